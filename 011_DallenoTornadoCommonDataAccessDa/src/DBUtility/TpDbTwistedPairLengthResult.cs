@@ -1,0 +1,164 @@
+using System.Collections;
+using System.Data;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess.Database;
+
+namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
+{
+	/// <summary>
+	/// Summary description for DbTwistedPairLengthResult.
+	/// </summary>
+	//
+	// All data access classes ( e.g., TpDbTwistedPairLengthResult) is the
+	// developer's concern. Developers can implement these functions as they wish as long as they follow the 
+	// signature as described in this class.
+	//
+	public class TpDbTwistedPairLengthResult : TpDataAccessBase, ITpDataAccess
+	{
+		public TpDbTwistedPairLengthResult()
+		{
+		}
+
+		/// <summary>
+		/// This is an interface function  
+		/// </summary>
+		/// <param name="SelectInfo">This is an input and output data structure</param>
+		/// <returns>return true if operation is performed successfully</returns>
+		public bool LoadRecord(ref DbSelectInfo SelectInfo)
+		{
+			bool Result;
+			string SQL;
+			DataSet  OutputData = null;
+
+			// Stored procedure mode runs the named procedure with the caller's parameter list;
+			// every other execute type builds a SELECT from the select info.
+			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoreProcedure)
+			{
+				#region STORE PROCEDURE RETRIEVAL
+				ArrayList aryParams = SelectInfo.Parameters;
+				Result = ExecuteQueryByStoredProcedure(SelectInfo.StoredProcedure, ref aryParams, ref OutputData);
+				#endregion
+			}
+			else	
+			{
+				
+				SQL = BuildSelectSQL(ref SelectInfo);
+
+				Result = ExecuteQueryByAdapter(SQL, ref OutputData);
+			}
+			
+			// The output is copied back into SelectInfo only on success, so on failure the
+			// caller's structure keeps whatever it held before.
+			if (Result == true )
+			{
+				SetOutputData(ref SelectInfo, ref OutputData);
+			}
+
+			return Result;		
+		}
+		
+		
+		public bool UpdateRecord(ref DbUpdateInfo UpdateInfo)
+		{
+			bool result = false;
+			DataSet dsUpdateInput, dsCriterias;
+			DbColumnValues aryColumns;
+			ArrayList aryCriterias;
+			// The trailing space after Set matters, because the update clause is appended straight
+			// onto this text.
+			string SqlString = "Update TwistedPairLengthResult Set ";
+
+			// Build update sql
+			if (UpdateInfo.InputType == "DataSet")
+			{
+				dsUpdateInput = UpdateInfo.DSUpdateData;
+				dsCriterias = UpdateInfo.DSCriterias;
+				SqlString += BuildUpdateClause(ref dsUpdateInput, ref dsCriterias);
+			}
+			else
+			{
+				aryColumns = UpdateInfo.ColumnValues;
+				aryCriterias = UpdateInfo.Criterias;
+				SqlString += BuildUpdateClause(ref aryColumns, ref aryCriterias);
+			}
+
+			// Execute SQL
+			result = ExecuteNonQuery(SqlString);
+
+			return result;
+		}
+		
+		
+		public bool InsertRecord(ref DbInsertInfo InsertInfo)
+		{
+			bool result = false;
+			DataSet dsColumnValues;
+			DbColumnValues aryColumnValues;
+			string SqlString;
+
+		    // No space is added after the table name, so the insert clause text must supply its
+		    // own leading separator.
+		    SqlString = "Insert Into TwistedPairLengthResult";
+			//
+			// Build insert sql
+			//
+            if (InsertInfo.InputType == "DataSet")
+            {
+                dsColumnValues = InsertInfo.DSColumnValues;
+                SqlString += BuildInsertClause(ref dsColumnValues);
+            }
+            else
+            {
+                aryColumnValues = InsertInfo.ColumnValues;
+                SqlString += BuildInsertClause(ref aryColumnValues);
+            }
+			
+			//
+			// Execute SQL
+			//
+			result = ExecuteNonQuery(SqlString);
+
+			return result;
+		}
+		
+		
+		public bool DeleteRecord(ref DbDeleteInfo DeleteInfo)
+		{
+			DataSet dsCriterias;
+			ArrayList aryCriterias;
+			bool result = false;
+			// The table name is followed directly by the where clause text, so what the criteria
+			// build into the filter decides which rows are removed.
+			string SqlString = "Delete From TwistedPairLengthResult" ;
+
+			//
+			// Build delete sql
+			//
+            if (DeleteInfo.InputType == "DataSet")
+            {
+                dsCriterias = DeleteInfo.DSCriterias;
+                SqlString += BuildWhereClause(ref dsCriterias);
+            }
+            else
+            {
+                aryCriterias = DeleteInfo.Criterias;
+                SqlString += BuildWhereClause(ref aryCriterias);
+            }
+
+			//
+			// Execute SQL
+			//
+			result = ExecuteNonQuery(SqlString);
+
+			return result;
+
+		}
+
+		//
+		// Accessors
+		//
+		public string LastErrorMessage { get { return _LastErrorMessage; } }
+		public string LastErrorMessageSource { get { return _LastErrorMessageSource; } }
+	}
+}
