@@ -816,11 +816,6 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			return RetCode;
 		}
 
-		// Doubles single quotes so a value can be placed inside a quoted DataTable filter literal.
-		private static string EscapeFilterValue(string Value)
-		{
-			return Value == null ? null : Value.Replace("'", "''");
-		}
 		#endregion SCTClass
 	}
 }

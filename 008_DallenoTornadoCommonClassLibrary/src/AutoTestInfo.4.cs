@@ -573,15 +573,5 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             _SCTAppDataFO.WaveLength2RefIndex = AppData.WaveLength2RefIndex;
         }
 
-        // Quotes a value for use inside a single-quoted DataTable filter literal.
-        private static string EscapeFilterValue(string value)
-        {
-            // Doubling a single quote is how a DataTable filter escapes it inside a quoted
-            // literal, so "A'B" becomes "A''B". A null value comes back as null, and string
-            // concatenation turns null into an empty string, so the filter then compares against
-            // ''.
-            return value == null ? value : value.Replace("'", "''");
-        }
-
     }
 }

@@ -97,7 +97,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 
 					// The read must come before the name and location are overwritten, because the
 					// lookup uses the old values.
-					retCode = this.i( ref tmpProject, ref tmpTPProject);
+					retCode = this.OnProjectReadFile( ref tmpProject, ref tmpTPProject);
 
 					SCTMonitorOutput("TpDefines.cs", "SaveProjectData", "BusinessLogicObj.ProjectReadFile() return true - Success!", "RetCode", retCode.ToString());
 
@@ -110,12 +110,12 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 
 					// The old name and location are passed alongside the changed record so the
 					// save can find what it replaces.
-					retCode = this.h(ref this.TmpExistProjectName, ref this.TmpExistProjectLocation, ref tmpProject, ref tmpTPProject);
+					retCode = this.OnSaveProjectData(ref this.TmpExistProjectName, ref this.TmpExistProjectLocation, ref tmpProject, ref tmpTPProject);
 
 					SCTMonitorOutput("TpDefines.cs", "SaveProjectData()", "After OnSaveProjectData() is called." + retCode.ToString());
 					#endregion
 				}
-				else if (this.ProjectMode == ProjectModeEnum.NewProject)
+				else if (this.ProjectMode == ProjectModeEnum.CreateProject)
 				{
 					#region ProjecdMode == ProjecdModeEnum.NewProject
 					tmpProject = new Project();
@@ -139,7 +139,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                     tmpTPProject.TwistedPairProjectKey = Oid.NewOID();
 
 					// Invoke OnFileProjectNew Event in Main.
-					retCode = this.j(ref tmpProject.Name, ref tmpProject, ref tmpTPProject);
+					retCode = this.OnProjectWriteFile(ref tmpProject.Name, ref tmpProject, ref tmpTPProject);
 					#endregion
 				}
 			}
@@ -228,7 +228,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			AppData.WaveLength1RefIndex = this.TmpWaveLength1RefIndex;
 			AppData.WaveLength2RefIndex = this.TmpWaveLength2RefIndex;
 
-			if (this.ProjectMode == ProjectModeEnum.NewProject)
+			if (this.ProjectMode == ProjectModeEnum.CreateProject)
 			{
 				// A new project is stored as never used, with the value "0".
 				AppData.LastUsedDateTime = "0";
@@ -299,7 +299,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 						{
 							this.SetCurrentSCTAppDataFO(ref AppData);
 						}
-						this.d(cableMediaTypeName);
+						this.OnUpdateProjectDataInMeasurementManager(cableMediaTypeName);
 					}
 				}
 				else

@@ -341,7 +341,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                 {
                     if( CheckIfCardIsLocked( @"\SDMMC" ))
                     {
-                        MessageBox.Show( Dalleno.Tornado.StringLoader.Invoke("MegCardLockedNoDataWritten") );
+                        MessageBox.Show( OnGetText("MegCardLockedNoDataWritten") );
                         return false;
                     }
                     FilePath        = @"\SDMMC\Project\SCTAppData.xml";
@@ -414,7 +414,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             {
                 if( CheckIfCardIsLocked( @"\SDMMC" ))
                 {
-                    MessageBox.Show( Dalleno.Tornado.StringLoader.Invoke("MegCardLockedNoDataWritten") );
+                    MessageBox.Show( OnGetText("MegCardLockedNoDataWritten") );
                     return false;
                 }
                 FilePath        = @"\SDMMC\Project\SCTAppData.xml";
@@ -537,7 +537,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             {
                 if( CheckIfCardIsLocked( @"\SDMMC" ))
                 {
-                    MessageBox.Show( Dalleno.Tornado.StringLoader.Invoke("MegCardLockedNoDataWritten") );
+                    MessageBox.Show( OnGetText("MegCardLockedNoDataWritten") );
                     return false;
                 }
                 FilePath        = @"\SDMMC\Project\SCTAppData.xml";
@@ -645,7 +645,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             {
                 if( CheckIfCardIsLocked( @"\SDMMC" ))
                 {
-                    MessageBox.Show( Dalleno.Tornado.StringLoader.Invoke("MegCardLockedNoDataWritten") );
+                    MessageBox.Show( OnGetText("MegCardLockedNoDataWritten") );
                     return false;
                 }
                 FilePath        = @"\SDMMC\Project\SCTAppData.xml";
@@ -732,7 +732,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                 {
                     if( CheckIfCardIsLocked( @"\SDMMC" ))
                     {
-                        MessageBox.Show( Dalleno.Tornado.StringLoader.Invoke("MegCardLockedNoProjectWritten") );
+                        MessageBox.Show( OnGetText("MegCardLockedNoProjectWritten") );
                         return false;
                     }
                     FilePath        = @"\SDMMC\Project\SCTAppData.xml";
@@ -861,7 +861,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             {
                 if( CheckIfCardIsLocked( @"\SDMMC" ))
                 {
-                    MessageBox.Show( Dalleno.Tornado.StringLoader.Invoke("MegCardLockedNoDataWritten") );
+                    MessageBox.Show( OnGetText("MegCardLockedNoDataWritten") );
                     return false;
                 }
                 FileName        = @"\SDMMC\Project\SCTAppData.xml";
@@ -997,17 +997,5 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             return retCode;
         }//AddEmptyFOSCTAppData
 
-
-        /// <summary>
-        /// Prepares a value for a single-quoted DataTable.Select literal by doubling quotes. For
-        /// example, O'Neil becomes O''Neil. A null value becomes an empty literal and matches only
-        /// empty keys.
-        /// </summary>
-        private static string EscapeFilterValue( string Value )
-        {
-            if( Value == null )
-                return "";
-            return Value.Replace("'", "''");
-        }//EscapeFilterValue
     }//AutoTestInfo
 }//namespace

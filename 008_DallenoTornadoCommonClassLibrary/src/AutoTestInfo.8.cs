@@ -4,9 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Data;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.DataTypes;
 using Dalleno.Tornado.Common.ClassLibrary;
-using Dalleno.Tornado.Common.ButtonNames;
 
 namespace Dalleno.Tornado.Common.ClassLibrary
 {
@@ -76,7 +74,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                 {
                     if( CheckIfCardIsLocked( "\\SDMMC" ) == true )
                     {
-                        MessageBox.Show( k.Invoke( "MegCardLockedNoDataWritten" ) ) ;
+                        MessageBox.Show( OnGetText( "MegCardLockedNoDataWritten" ) ) ;
                         return false;
                     }
                 }
@@ -409,7 +407,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                 {
                     if( CheckIfCardIsLocked( "\\SDMMC" ) == true )
                     {
-                        MessageBox.Show( k.Invoke( "MegCardLockedNoDataWritten" ) ) ;
+                        MessageBox.Show( OnGetText( "MegCardLockedNoDataWritten" ) ) ;
                         return false;
                     }
                 }

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Dalleno.Tornado.Common.UtilityServices;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Common.UtilityServices.AppResource;
 
 using System.Windows.Forms;
 using System.IO;

@@ -8,17 +8,6 @@ using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 
 namespace Dalleno.Tornado.Common.ClassLibrary
 {
-  /// <summary>
-  /// Carries project and cable details as plain strings. NVP stays text here and the shield flag is
-  /// a bool.
-  /// </summary>
-  public delegate void UpdateProjectDataInMeasurementManager(      
-    string ProjectName,      
-    string ProjectLocation,      
-    string CableManufacturerName,      
-    string CableName, 
-    string CableNVP, 
-    bool CableIsShielded);
 
   public partial class AutoTestInfo
   {
@@ -435,7 +424,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
       }
       // The duplicate-name check runs only for a new project, so editing an existing project may
       // keep its own name.
-      if (ProjectMode == ProjectModeEnum.New)
+      if (ProjectMode == ProjectModeEnum.CreateProject)
       {
         if( IsProjectNameUsedUnderProject(TmpProjectName))
         {

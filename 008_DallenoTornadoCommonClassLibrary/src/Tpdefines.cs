@@ -185,6 +185,35 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			// Callers get "" rather than null when no model matches.
 			return instrumentKey;
 		}
+
+		/// <summary>Origin of a cable or test configuration, with the values of OriginTypeEnum.</summary>
+		public enum CableOriginTypeEnum
+		{
+			enumNone				= 0,
+			enumManufacturers		= 1,
+			enumIndustryStandard	= 2,
+			enumVendorSupplied		= 3,
+			enumUserSupplied		= 4
+		}
+
+		/// <summary>Cable media type, with the values of CableMediaTypeValueEnum.</summary>
+		public enum CableMediaTypeEnum
+		{
+			enumNone				= -1,
+			enumTwistedPair			= 0,
+			enumTwistedPairLink		= 1,
+			enumMultiModeFiber		= 2,
+			enumSingleModeFiber		= 3,
+			enumAXT					= 4,
+			enumCoaxial				= 5
+		}
+
+		/// <summary>Direction of a walk along the characters of a circuit ID.</summary>
+		public enum MoveDirectionEnum
+		{
+			enumMoveLeft			= 0,
+			enumMoveRight			= 1
+		}
 	}
 
 	/// <summary>

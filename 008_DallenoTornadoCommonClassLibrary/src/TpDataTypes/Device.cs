@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.CommonDotNetHelper;
 using Dalleno.Tornado.Common.KeyGenerator;
 
 namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes

@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Text;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    public class ClassLibraryTests
+    {
+        [Fact]
+        public void CircuitIdIncrementCarriesLeftAndSkipsSeparators()
+        {
+            AutoTestInfo info = new AutoTestInfo();
+            StringBuilder circuitId = new StringBuilder("A-9Z");
+
+            info.IncreaseCircuitIDPiece(ref circuitId);
+
+            Assert.Equal("B-0A", circuitId.ToString());
+        }
+
+        [Fact]
+        public void DeviceMessageStreamRoundTripsStringAndData()
+        {
+            byte[] data = new byte[] { 1, 2, 3 };
+            byte[] bytes = DeviceMessage.CombineIntoByteStream(data.Length, "GetProject", ref data);
+
+            MemoryStream stream = new MemoryStream(bytes);
+            string deviceString;
+            byte[] parsed;
+            Assert.True(DeviceMessage.ParseByteStream(ref stream, out deviceString, out parsed));
+            Assert.Equal("GetProject", deviceString);
+            Assert.Equal(data, parsed);
+
+            stream = new MemoryStream(bytes);
+            int totalSize;
+            Assert.True(DeviceMessage.ParseByteStream(ref stream, out totalSize));
+            Assert.Equal(bytes.Length, totalSize);
+        }
+
+        [Fact]
+        public void DeviceMessageShortBufferFails()
+        {
+            MemoryStream stream = new MemoryStream(new byte[] { 9, 0, 0, 0, 3 });
+            string deviceString;
+
+            Assert.False(DeviceMessage.ParseByteStream(ref stream, out deviceString));
+            Assert.NotEqual("", DeviceMessage._LastErrorMessage);
+        }
+
+        [Fact]
+        public void LanguageFileIsReadAndMissingOneIsReported()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ClassLibraryTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string oldFolder = Environment.CurrentDirectory;
+            try
+            {
+                Environment.CurrentDirectory = folder;
+                // The same relative name that ReadFile builds for the desktop application.
+                using (BinaryWriter writer = new BinaryWriter(File.Create(@".\" + "Testish" + ".meg"), Encoding.Unicode))
+                {
+                    writer.Write(2);
+                    writer.Write("MegCancel");
+                    writer.Write("Abbrechen");
+                    writer.Write("MegCancel");
+                    writer.Write("Second");
+                }
+
+                LanguageTranslation translation = new LanguageTranslation(LanguageTranslation.LCMD);
+                int errorCode;
+                Assert.True(translation.ReadFile("Testish", out errorCode));
+                Assert.Equal(LanguageTranslation.Error_Success, errorCode);
+                Assert.Equal("Abbrechen", translation.GetText("MegCancel"));
+                Assert.Equal("Testish", translation.LanguageSelected);
+
+                Assert.False(translation.ReadFile("Missing", out errorCode));
+                Assert.Equal(LanguageTranslation.Error_LanguageFileNotExist, errorCode);
+                Assert.Equal("Abbrechen", translation.GetText("MegCancel"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = oldFolder;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ConfigSettingWritesAndReadsItsXml()
+        {
+            // Keep the settings file out of the real application data folder.
+            string folder = Path.Combine(Path.GetTempPath(), "ClassLibraryTests" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            Environment.SetEnvironmentVariable("APPDATA", folder);
+            string file = AppDataFile.GetFullFilePath("LCMDConfigFile.xml");
+            Assert.StartsWith(folder, file);
+
+            LCMDConfigSetting setting = new LCMDConfigSetting();
+            Assert.True(setting.WriteFile(LCMDConfigSetting.Language, LanguageIndexes.French));
+            Assert.True(File.Exists(file));
+
+            LCMDConfigSetting reread = new LCMDConfigSetting();
+            Assert.True(reread.ReadAllConfigData());
+            Assert.Equal(LanguageIndexes.French, reread.LanguageIndexSelected);
+            Assert.Equal(Languages.French, reread.LanguageSelected);
+        }
+    }
+}
