@@ -4,14 +4,15 @@
 -- Tables and columns are the ones the data layer's SQL (011), the class library's table
 -- classes (008 TpDataTypes) and the typed DataSet Tornado (012) name; they agree with
 -- 008's XMLSchemas/Tornado.xsd.
--- Keys are Oid strings (Oid.OidToShortString()) kept as TEXT. The declared column types are
+-- Keys are Oid strings (Oid.OidToShortString()) kept as TEXT; text compares without case, as
+-- the original engine did (COLLATE NOCASE). The declared column types are
 -- the ones the SQLite provider turns into the .NET types that the readers cast to:
 -- INT -> Int32, TINYINT -> Byte, REAL -> Single, DOUBLE -> Double, BIT -> Boolean,
 -- DATETIME -> DateTime (stored as text), BLOB -> Byte[].
 
 CREATE TABLE Version (
-    VersionKey TEXT NOT NULL,
-    Name TEXT,
+    VersionKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     Major TINYINT,
     Minor TINYINT,
     Build INT,
@@ -20,57 +21,57 @@ CREATE TABLE Version (
 );
 
 CREATE TABLE Client (
-    ClientKey TEXT NOT NULL,
-    Name TEXT,
-    Company TEXT,
-    Address1 TEXT,
-    Address2 TEXT,
-    City TEXT,
-    State TEXT,
-    PostalCode TEXT,
-    Country TEXT,
-    Phone TEXT,
-    Fax TEXT,
-    Email TEXT,
-    Contact TEXT,
+    ClientKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
+    Company TEXT COLLATE NOCASE,
+    Address1 TEXT COLLATE NOCASE,
+    Address2 TEXT COLLATE NOCASE,
+    City TEXT COLLATE NOCASE,
+    State TEXT COLLATE NOCASE,
+    PostalCode TEXT COLLATE NOCASE,
+    Country TEXT COLLATE NOCASE,
+    Phone TEXT COLLATE NOCASE,
+    Fax TEXT COLLATE NOCASE,
+    Email TEXT COLLATE NOCASE,
+    Contact TEXT COLLATE NOCASE,
     LastModified DATETIME,
     PRIMARY KEY (ClientKey)
 );
 
 CREATE TABLE Certifier (
-    CertifierKey TEXT NOT NULL,
-    Name TEXT,
-    Company TEXT,
-    Address1 TEXT,
-    Address2 TEXT,
-    City TEXT,
-    State TEXT,
-    PostalCode TEXT,
-    Country TEXT,
-    Phone TEXT,
-    Fax TEXT,
-    Email TEXT,
-    Contact TEXT,
+    CertifierKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
+    Company TEXT COLLATE NOCASE,
+    Address1 TEXT COLLATE NOCASE,
+    Address2 TEXT COLLATE NOCASE,
+    City TEXT COLLATE NOCASE,
+    State TEXT COLLATE NOCASE,
+    PostalCode TEXT COLLATE NOCASE,
+    Country TEXT COLLATE NOCASE,
+    Phone TEXT COLLATE NOCASE,
+    Fax TEXT COLLATE NOCASE,
+    Email TEXT COLLATE NOCASE,
+    Contact TEXT COLLATE NOCASE,
     LastModified DATETIME,
     PRIMARY KEY (CertifierKey)
 );
 
 CREATE TABLE Project (
-    ProjectKey TEXT NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
     CableMediaTypeEnum INT,
-    ClientKey TEXT,
-    CertifierKey TEXT,
-    Name TEXT,
-    Comment TEXT,
+    ClientKey TEXT COLLATE NOCASE,
+    CertifierKey TEXT COLLATE NOCASE,
+    Name TEXT COLLATE NOCASE,
+    Comment TEXT COLLATE NOCASE,
     OriginTypeEnum INT,
     IsTemplate INT,
     PRIMARY KEY (ProjectKey)
 );
 
 CREATE TABLE TwistedPairProject (
-    TwistedPairProjectKey TEXT NOT NULL,
-    ProjectKey TEXT,
+    TwistedPairProjectKey TEXT COLLATE NOCASE NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE,
     TotalCableLength INT,
     TotalCableLengthPass INT,
     TotalCableLengthFail INT,
@@ -81,101 +82,101 @@ CREATE TABLE TwistedPairProject (
 );
 
 CREATE TABLE CompanyLogo (
-    LogoKey TEXT NOT NULL,
-    LogoName TEXT,
+    LogoKey TEXT COLLATE NOCASE NOT NULL,
+    LogoName TEXT COLLATE NOCASE,
     LogoImage BLOB,
     DefaultInUse BIT,
     PRIMARY KEY (LogoKey)
 );
 
 CREATE TABLE EndpointTrees (
-    EndpointTreeKey TEXT NOT NULL,
-    ProjectKey TEXT,
+    EndpointTreeKey TEXT COLLATE NOCASE NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE,
     PRIMARY KEY (EndpointTreeKey)
 );
 
 CREATE TABLE EndpointTreeItems (
-    EndpointTreeItemKey TEXT NOT NULL,
-    EndpointTreeKey TEXT,
-    EndpointTypeKey TEXT,
-    ParentKey TEXT,
-    PrevSiblingKey TEXT,
-    NextSiblingKey TEXT,
-    Name TEXT,
+    EndpointTreeItemKey TEXT COLLATE NOCASE NOT NULL,
+    EndpointTreeKey TEXT COLLATE NOCASE,
+    EndpointTypeKey TEXT COLLATE NOCASE,
+    ParentKey TEXT COLLATE NOCASE,
+    PrevSiblingKey TEXT COLLATE NOCASE,
+    NextSiblingKey TEXT COLLATE NOCASE,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (EndpointTreeItemKey)
 );
 
 CREATE TABLE EndpointTreeItemInformation (
-    EndpointTreeItemInformationKey TEXT NOT NULL,
-    EndpointTreeItemKey TEXT,
+    EndpointTreeItemInformationKey TEXT COLLATE NOCASE NOT NULL,
+    EndpointTreeItemKey TEXT COLLATE NOCASE,
     PRIMARY KEY (EndpointTreeItemInformationKey)
 );
 
 CREATE TABLE EndpointTypes (
-    EndpointTypeKey TEXT NOT NULL,
-    Name TEXT,
-    Description TEXT,
+    EndpointTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
+    Description TEXT COLLATE NOCASE,
     PRIMARY KEY (EndpointTypeKey)
 );
 
 CREATE TABLE Cable (
-    CableKey TEXT NOT NULL,
+    CableKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
     CableMediaTypeEnum INT,
     OriginTypeEnum INT,
-    Name TEXT,
-    Comment TEXT,
+    Name TEXT COLLATE NOCASE,
+    Comment TEXT COLLATE NOCASE,
     PRIMARY KEY (CableKey)
 );
 
 CREATE TABLE CableQuickPick (
-    ProjectKey TEXT NOT NULL,
-    CableKey TEXT NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE NOT NULL,
+    CableKey TEXT COLLATE NOCASE NOT NULL,
     PRIMARY KEY (ProjectKey, CableKey)
 );
 
 CREATE TABLE CableManufacturer (
-    CableManufacturerKey TEXT NOT NULL,
-    Name TEXT,
+    CableManufacturerKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (CableManufacturerKey)
 );
 
 CREATE TABLE TwistedPairCableManufacturer (
-    TwistedPairCableManufacturerKey TEXT NOT NULL,
-    Name TEXT,
+    TwistedPairCableManufacturerKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairCableManufacturerKey)
 );
 
 CREATE TABLE TwistedPairCable (
-    TwistedPairCableKey TEXT NOT NULL,
-    TwistedPairCableManufacturerKey TEXT,
+    TwistedPairCableKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCableManufacturerKey TEXT COLLATE NOCASE,
     NVPValue DOUBLE,
     Impedance DOUBLE,
     IsShielded BIT,
-    CableKey TEXT,
+    CableKey TEXT COLLATE NOCASE,
     Obsolete BIT,
     PRIMARY KEY (TwistedPairCableKey)
 );
 
 CREATE TABLE TwistedPairCableQuickPick (
-    TwistedPairProjectKey TEXT NOT NULL,
-    TwistedPairCableKey TEXT NOT NULL,
+    TwistedPairProjectKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCableKey TEXT COLLATE NOCASE NOT NULL,
     PRIMARY KEY (TwistedPairProjectKey, TwistedPairCableKey)
 );
 
 CREATE TABLE TestConfiguration (
-    TestConfigurationKey TEXT NOT NULL,
+    TestConfigurationKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
     CableMediaTypeEnum INT,
     OriginTypeEnum INT,
-    Name TEXT,
-    Comment TEXT,
+    Name TEXT COLLATE NOCASE,
+    Comment TEXT COLLATE NOCASE,
     PRIMARY KEY (TestConfigurationKey)
 );
 
 CREATE TABLE TwistedPairAutotest (
-    TwistedPairAutotestKey TEXT NOT NULL,
-    TestConfigurationKey TEXT,
+    TwistedPairAutotestKey TEXT COLLATE NOCASE NOT NULL,
+    TestConfigurationKey TEXT COLLATE NOCASE,
     GoverningBodyEnum INT,
     StandardEnum INT,
     PhysicalLinkEnum INT,
@@ -190,24 +191,24 @@ CREATE TABLE TwistedPairAutotest (
 );
 
 CREATE TABLE TwistedPairAutotestQuickPick (
-    TwistedPairProjectKey TEXT NOT NULL,
-    TwistedPairAutotestKey TEXT NOT NULL,
+    TwistedPairProjectKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairAutotestKey TEXT COLLATE NOCASE NOT NULL,
     PRIMARY KEY (TwistedPairProjectKey, TwistedPairAutotestKey)
 );
 
 CREATE TABLE TwistedPairAutotestMeasurements (
-    TwistedPairAutotestMeasurementKey TEXT NOT NULL,
-    TwistedPairAutotestKey TEXT,
+    TwistedPairAutotestMeasurementKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairAutotestKey TEXT COLLATE NOCASE,
     MeasurementTypeEnum INT,
     Evaluate BIT,
-    TwistedPairLimitKey TEXT,
+    TwistedPairLimitKey TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairAutotestMeasurementKey)
 );
 
 CREATE TABLE AutotestSummary (
-    AutotestSummaryKey TEXT NOT NULL,
-    ProjectKey TEXT,
-    AutotestKey TEXT,
+    AutotestSummaryKey TEXT COLLATE NOCASE NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE,
+    AutotestKey TEXT COLLATE NOCASE,
     TotalLinksTested INT,
     TotalLinksPassed INT,
     TotalLinksPassedMarginal INT,
@@ -222,10 +223,10 @@ CREATE TABLE AutotestSummary (
 );
 
 CREATE TABLE AdaptorTestSummary (
-    AutotestKey TEXT NOT NULL,
-    ProjectKey TEXT NOT NULL,
-    AdaptorName TEXT,
-    SerialNumber TEXT,
+    AutotestKey TEXT COLLATE NOCASE NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE NOT NULL,
+    AdaptorName TEXT COLLATE NOCASE,
+    SerialNumber TEXT COLLATE NOCASE,
     TotalLinks INT,
     TotalLinksPassed INT,
     TotalLinksFailed INT,
@@ -234,22 +235,22 @@ CREATE TABLE AdaptorTestSummary (
 );
 
 CREATE TABLE TwistedPairLimit (
-    TwistedPairLimitKey TEXT NOT NULL,
+    TwistedPairLimitKey TEXT COLLATE NOCASE NOT NULL,
     MeasurementTypeEnum INT,
-    Description TEXT,
+    Description TEXT COLLATE NOCASE,
     OneMeterNormalized BIT,
     Obsolete BIT,
     CableMediaTypeEnum INT,
-    Comment TEXT,
+    Comment TEXT COLLATE NOCASE,
     LastModified DATETIME,
     OriginTypeEnum INT,
-    Name TEXT,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairLimitKey)
 );
 
 CREATE TABLE TwistedPairLimitEvaluationCondition (
-    TwistedPairLimitEvaluationConditionKey TEXT NOT NULL,
-    TwistedPairLimitKey TEXT,
+    TwistedPairLimitEvaluationConditionKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairLimitKey TEXT COLLATE NOCASE,
     PrimaryTestEnum INT,
     ConditionalTestEnum INT,
     ConditionalValue REAL,
@@ -258,8 +259,8 @@ CREATE TABLE TwistedPairLimitEvaluationCondition (
 );
 
 CREATE TABLE TwistedPairLimitLineFormula (
-    TwistedPairLimitLineFormulaKey TEXT NOT NULL,
-    TwistedPairLimitKey TEXT,
+    TwistedPairLimitLineFormulaKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairLimitKey TEXT COLLATE NOCASE,
     StopFrequency DOUBLE,
     FormulaEnum INT,
     UsedForEvaluation BIT,
@@ -287,8 +288,8 @@ CREATE TABLE TwistedPairLimitLineFormula (
 );
 
 CREATE TABLE SCT1000GainProfiles (
-    SCT1000GainProfilesKey TEXT NOT NULL,
-    TwistedPairLimitKey TEXT,
+    SCT1000GainProfilesKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairLimitKey TEXT COLLATE NOCASE,
     Frequency DOUBLE,
     TransmitGainenum INT,
     ReceiveGainEnum INT,
@@ -296,87 +297,87 @@ CREATE TABLE SCT1000GainProfiles (
 );
 
 CREATE TABLE Equipment (
-    EquipmentKey TEXT NOT NULL,
+    EquipmentKey TEXT COLLATE NOCASE NOT NULL,
     CableMediaTypeEnum INT,
-    PrimaryName TEXT,
-    PrimarySerialNumber TEXT,
-    PrimaryVersionKey TEXT,
-    SecondaryName TEXT,
-    SecondarySerialNumber TEXT,
-    SecondaryVersionKey TEXT,
-    AdaptorPrimaryName TEXT,
-    AdaptorPrimarySerialNumber TEXT,
-    AdaptorPrimaryVersionKey TEXT,
-    AdaptorSecondaryName TEXT,
-    AdaptorSecondarySerialNumber TEXT,
-    AdaptorSecondaryVersionKey TEXT,
+    PrimaryName TEXT COLLATE NOCASE,
+    PrimarySerialNumber TEXT COLLATE NOCASE,
+    PrimaryVersionKey TEXT COLLATE NOCASE,
+    SecondaryName TEXT COLLATE NOCASE,
+    SecondarySerialNumber TEXT COLLATE NOCASE,
+    SecondaryVersionKey TEXT COLLATE NOCASE,
+    AdaptorPrimaryName TEXT COLLATE NOCASE,
+    AdaptorPrimarySerialNumber TEXT COLLATE NOCASE,
+    AdaptorPrimaryVersionKey TEXT COLLATE NOCASE,
+    AdaptorSecondaryName TEXT COLLATE NOCASE,
+    AdaptorSecondarySerialNumber TEXT COLLATE NOCASE,
+    AdaptorSecondaryVersionKey TEXT COLLATE NOCASE,
     PRIMARY KEY (EquipmentKey)
 );
 
 CREATE TABLE TwistedPairEquipment (
-    TwistedPairEquipmentKey TEXT NOT NULL,
-    EquipmentKey TEXT,
-    PrimaryKey TEXT,
-    SecondaryKey TEXT,
-    AdaptorPrimaryKey TEXT,
-    AdaptorSecondaryKey TEXT,
+    TwistedPairEquipmentKey TEXT COLLATE NOCASE NOT NULL,
+    EquipmentKey TEXT COLLATE NOCASE,
+    PrimaryKey TEXT COLLATE NOCASE,
+    SecondaryKey TEXT COLLATE NOCASE,
+    AdaptorPrimaryKey TEXT COLLATE NOCASE,
+    AdaptorSecondaryKey TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairEquipmentKey)
 );
 
 CREATE TABLE TwistedPairPrimaryDeviceInfo (
-    TwistedPairPrimaryDeviceInfoKey TEXT NOT NULL,
-    SerialNumber TEXT,
-    DeviceName TEXT,
-    VersionKey TEXT,
-    Name TEXT,
-    Address1 TEXT,
-    Address2 TEXT,
-    City TEXT,
-    State TEXT,
-    PostalCode TEXT,
-    Country TEXT,
-    Phone TEXT,
-    Fax TEXT,
-    Email TEXT,
-    Comment TEXT,
+    TwistedPairPrimaryDeviceInfoKey TEXT COLLATE NOCASE NOT NULL,
+    SerialNumber TEXT COLLATE NOCASE,
+    DeviceName TEXT COLLATE NOCASE,
+    VersionKey TEXT COLLATE NOCASE,
+    Name TEXT COLLATE NOCASE,
+    Address1 TEXT COLLATE NOCASE,
+    Address2 TEXT COLLATE NOCASE,
+    City TEXT COLLATE NOCASE,
+    State TEXT COLLATE NOCASE,
+    PostalCode TEXT COLLATE NOCASE,
+    Country TEXT COLLATE NOCASE,
+    Phone TEXT COLLATE NOCASE,
+    Fax TEXT COLLATE NOCASE,
+    Email TEXT COLLATE NOCASE,
+    Comment TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairPrimaryDeviceInfoKey)
 );
 
 CREATE TABLE TwistedPairDevice (
-    TwistedPairDeviceKey TEXT NOT NULL,
-    SerialNumber TEXT,
-    DeviceName TEXT,
-    VersionKey TEXT,
+    TwistedPairDeviceKey TEXT COLLATE NOCASE NOT NULL,
+    SerialNumber TEXT COLLATE NOCASE,
+    DeviceName TEXT COLLATE NOCASE,
+    VersionKey TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairDeviceKey)
 );
 
 CREATE TABLE CertificationResults (
-    CertificationResultKey TEXT NOT NULL,
+    CertificationResultKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
-    ProjectKey TEXT,
-    TestConfigurationKey TEXT,
-    CableKey TEXT,
-    EndpointTreeItemKey TEXT,
+    ProjectKey TEXT COLLATE NOCASE,
+    TestConfigurationKey TEXT COLLATE NOCASE,
+    CableKey TEXT COLLATE NOCASE,
+    EndpointTreeItemKey TEXT COLLATE NOCASE,
     TestPerformed DATETIME,
-    CircuitId TEXT,
-    OperatorName TEXT,
+    CircuitId TEXT COLLATE NOCASE,
+    OperatorName TEXT COLLATE NOCASE,
     CableMediaTypeEnum INT,
     WorstCaseMargin DOUBLE,
-    EquipmentKey TEXT,
+    EquipmentKey TEXT COLLATE NOCASE,
     PassFailEnum INT,
     SocketTypeEnum INT,
     TestLimit INT,
-    CableType TEXT,
-    ModelNumber TEXT,
-    PrimarySerialNumber TEXT,
-    SecondarySerialNumber TEXT,
-    PrimaryAdapter TEXT,
-    SecondaryAdapter TEXT,
-    PrimaryDeviceSerialNumber TEXT,
-    SecondaryDeviceSerialNumber TEXT,
-    PrimaryAdapterSerialNumber TEXT,
-    SecondaryAdapterSerialNumber TEXT,
-    SoftwareVersion TEXT,
+    CableType TEXT COLLATE NOCASE,
+    ModelNumber TEXT COLLATE NOCASE,
+    PrimarySerialNumber TEXT COLLATE NOCASE,
+    SecondarySerialNumber TEXT COLLATE NOCASE,
+    PrimaryAdapter TEXT COLLATE NOCASE,
+    SecondaryAdapter TEXT COLLATE NOCASE,
+    PrimaryDeviceSerialNumber TEXT COLLATE NOCASE,
+    SecondaryDeviceSerialNumber TEXT COLLATE NOCASE,
+    PrimaryAdapterSerialNumber TEXT COLLATE NOCASE,
+    SecondaryAdapterSerialNumber TEXT COLLATE NOCASE,
+    SoftwareVersion TEXT COLLATE NOCASE,
     OverallMargin DOUBLE,
     GraphicDataSaved BIT,
     AXTResult INT,
@@ -385,53 +386,53 @@ CREATE TABLE CertificationResults (
 );
 
 CREATE TABLE TwistedPairCertificationResult (
-    TwistedPairCertificationResultKey TEXT NOT NULL,
-    CertificationResultKey TEXT,
-    TwistedPairNoiseResultKey TEXT,
-    TwistedPairWiremapResultKey TEXT,
-    TwistedPairLengthResultKey TEXT,
-    TwistedPairACRResultKey TEXT,
-    TwistedPairELFEXTResultKey TEXT,
-    TwistedPairNEXTResultKey TEXT,
-    TwistedPairPropagationDelayResultKey TEXT,
-    TwistedPairPSACRResultKey TEXT,
-    TwistedPairPSELFEXTResultKey TEXT,
-    TwistedPairPSNEXTResultKey TEXT,
-    TwistedPairDelaySkewResultKey TEXT,
-    TwistedPairDelayResultKey TEXT,
-    TwistedPairResistenceResultKey TEXT,
-    TwistedPairInsertionLossResultKey TEXT,
-    TwistedPairImpedanceResultKey TEXT,
-    TwistedPairReturnLossResultKey TEXT,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE NOT NULL,
+    CertificationResultKey TEXT COLLATE NOCASE,
+    TwistedPairNoiseResultKey TEXT COLLATE NOCASE,
+    TwistedPairWiremapResultKey TEXT COLLATE NOCASE,
+    TwistedPairLengthResultKey TEXT COLLATE NOCASE,
+    TwistedPairACRResultKey TEXT COLLATE NOCASE,
+    TwistedPairELFEXTResultKey TEXT COLLATE NOCASE,
+    TwistedPairNEXTResultKey TEXT COLLATE NOCASE,
+    TwistedPairPropagationDelayResultKey TEXT COLLATE NOCASE,
+    TwistedPairPSACRResultKey TEXT COLLATE NOCASE,
+    TwistedPairPSELFEXTResultKey TEXT COLLATE NOCASE,
+    TwistedPairPSNEXTResultKey TEXT COLLATE NOCASE,
+    TwistedPairDelaySkewResultKey TEXT COLLATE NOCASE,
+    TwistedPairDelayResultKey TEXT COLLATE NOCASE,
+    TwistedPairResistenceResultKey TEXT COLLATE NOCASE,
+    TwistedPairInsertionLossResultKey TEXT COLLATE NOCASE,
+    TwistedPairImpedanceResultKey TEXT COLLATE NOCASE,
+    TwistedPairReturnLossResultKey TEXT COLLATE NOCASE,
     IsShielded BIT,
     NVP TINYINT,
     FullSweepDataExists BIT,
     HorizontalBackboneEnum INT,
-    Comment1 TEXT,
-    Comment2 TEXT,
-    Comment3 TEXT,
-    Comment4 TEXT,
-    Comment5 TEXT,
-    Comment6 TEXT,
-    Comment7 TEXT,
-    Comment8 TEXT,
-    Comment9 TEXT,
-    Comment10 TEXT,
-    Comment11 TEXT,
+    Comment1 TEXT COLLATE NOCASE,
+    Comment2 TEXT COLLATE NOCASE,
+    Comment3 TEXT COLLATE NOCASE,
+    Comment4 TEXT COLLATE NOCASE,
+    Comment5 TEXT COLLATE NOCASE,
+    Comment6 TEXT COLLATE NOCASE,
+    Comment7 TEXT COLLATE NOCASE,
+    Comment8 TEXT COLLATE NOCASE,
+    Comment9 TEXT COLLATE NOCASE,
+    Comment10 TEXT COLLATE NOCASE,
+    Comment11 TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairCertificationResultKey)
 );
 
 CREATE TABLE TwistedPairWiremapResult (
-    TwistedPairWiremapResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairWiremapResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     ResultBitFieldPrimary BLOB,
     ResultBitFieldSecondary BLOB,
     PRIMARY KEY (TwistedPairWiremapResultKey)
 );
 
 CREATE TABLE TwistedPairLengthResult (
-    TwistedPairLengthResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairLengthResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     LengthInMeters DOUBLE,
     LengthLimit DOUBLE,
     WorstCasePassFailEnum INT,
@@ -447,15 +448,15 @@ CREATE TABLE TwistedPairLengthResult (
 );
 
 CREATE TABLE TwistedPairNoiseResult (
-    TwistedPairNoiseResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairNoiseResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     MeasuredNoiseInDecibals DOUBLE,
     PRIMARY KEY (TwistedPairNoiseResultKey)
 );
 
 CREATE TABLE TwistedPairResistenceResult (
-    TwistedPairResistenceResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairResistenceResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     OverallMargin DOUBLE,
     ResistenceLimit DOUBLE,
     WorstCasePassFailEnum INT,
@@ -471,8 +472,8 @@ CREATE TABLE TwistedPairResistenceResult (
 );
 
 CREATE TABLE TwistedPairDelayResult (
-    TwistedPairDelayResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairDelayResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     "Limit" INT,
     MaximumDelay INT,
     Pair12DelayInNanseconds INT,
@@ -483,8 +484,8 @@ CREATE TABLE TwistedPairDelayResult (
 );
 
 CREATE TABLE TwistedPairSkewResult (
-    TwistedPairSkewResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairSkewResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     DelaySkewLimitInNanseconds INT,
     Pair12DelaySkewInNanseconds INT,
     Pair36DelaySkewInNanseconds INT,
@@ -494,8 +495,8 @@ CREATE TABLE TwistedPairSkewResult (
 );
 
 CREATE TABLE TwistedPairImpedanceResult (
-    TwistedPairImpedanceResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairImpedanceResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseMargin DOUBLE,
     Primary12 DOUBLE,
     Primary36 DOUBLE,
@@ -509,8 +510,8 @@ CREATE TABLE TwistedPairImpedanceResult (
 );
 
 CREATE TABLE TwistedPairNEXTResult (
-    TwistedPairNEXTResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairNEXTResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -581,8 +582,8 @@ CREATE TABLE TwistedPairNEXTResult (
 );
 
 CREATE TABLE TwistedPairACRResult (
-    TwistedPairACRResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairACRResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -653,8 +654,8 @@ CREATE TABLE TwistedPairACRResult (
 );
 
 CREATE TABLE TwistedPairELFEXTResult (
-    TwistedPairELFEXTResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairELFEXTResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -785,8 +786,8 @@ CREATE TABLE TwistedPairELFEXTResult (
 );
 
 CREATE TABLE TwistedPairPSNEXTResult (
-    TwistedPairPSNEXTResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairPSNEXTResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -837,8 +838,8 @@ CREATE TABLE TwistedPairPSNEXTResult (
 );
 
 CREATE TABLE TwistedPairPSACRResult (
-    TwistedPairPSACRResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairPSACRResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -889,8 +890,8 @@ CREATE TABLE TwistedPairPSACRResult (
 );
 
 CREATE TABLE TwistedPairPSELFEXTResult (
-    TwistedPairPSELFEXTResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairPSELFEXTResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -941,8 +942,8 @@ CREATE TABLE TwistedPairPSELFEXTResult (
 );
 
 CREATE TABLE TwistedPairReturnLossResult (
-    TwistedPairReturnLossResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairReturnLossResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -993,8 +994,8 @@ CREATE TABLE TwistedPairReturnLossResult (
 );
 
 CREATE TABLE TwistedPairInsertionLossResult (
-    TwistedPairInsertionLossResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
+    TwistedPairInsertionLossResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
     WorstCaseOccuredAtEnum INT,
     WorstCasePassFailEnum INT,
     WorstCaseLimit DOUBLE,
@@ -1025,29 +1026,29 @@ CREATE TABLE TwistedPairInsertionLossResult (
 );
 
 CREATE TABLE TwistedPairFullSweepResults (
-    FullSweepResultKey TEXT NOT NULL,
-    TwistedPairCertificationResultKey TEXT,
-    Path TEXT,
+    FullSweepResultKey TEXT COLLATE NOCASE NOT NULL,
+    TwistedPairCertificationResultKey TEXT COLLATE NOCASE,
+    Path TEXT COLLATE NOCASE,
     PRIMARY KEY (FullSweepResultKey)
 );
 
 CREATE TABLE AXTCertificationResult (
-    AXTCertificationResultKey TEXT NOT NULL,
-    CertificationResultKey TEXT,
-    CircuitID TEXT,
+    AXTCertificationResultKey TEXT COLLATE NOCASE NOT NULL,
+    CertificationResultKey TEXT COLLATE NOCASE,
+    CircuitID TEXT COLLATE NOCASE,
     TestLimit INT,
     TestPerformed DATETIME,
     PassFailEnum INT,
-    PrimaryDeviceSerialNumber TEXT,
-    SecondaryDeviceSerialNumber TEXT,
-    PrimaryAdapterSerialNumber TEXT,
-    SecondaryAdapterSerialNumber TEXT,
+    PrimaryDeviceSerialNumber TEXT COLLATE NOCASE,
+    SecondaryDeviceSerialNumber TEXT COLLATE NOCASE,
+    PrimaryAdapterSerialNumber TEXT COLLATE NOCASE,
+    SecondaryAdapterSerialNumber TEXT COLLATE NOCASE,
     PRIMARY KEY (AXTCertificationResultKey)
 );
 
 CREATE TABLE AXTPSANEXTResult (
-    AXTPSANEXTResultKey TEXT NOT NULL,
-    AXTCertificationResultKey TEXT,
+    AXTPSANEXTResultKey TEXT COLLATE NOCASE NOT NULL,
+    AXTCertificationResultKey TEXT COLLATE NOCASE,
     EndType INT,
     PassFailEnum INT,
     Pair12PassFailEnum INT,
@@ -1079,8 +1080,8 @@ CREATE TABLE AXTPSANEXTResult (
 );
 
 CREATE TABLE AXTPSAACRFResult (
-    AXTPSAACRFResultKey TEXT NOT NULL,
-    AXTCertificationResultKey TEXT,
+    AXTPSAACRFResultKey TEXT COLLATE NOCASE NOT NULL,
+    AXTCertificationResultKey TEXT COLLATE NOCASE,
     EndType INT,
     PassFailEnum INT,
     Pair12PassFailEnum INT,
@@ -1112,8 +1113,8 @@ CREATE TABLE AXTPSAACRFResult (
 );
 
 CREATE TABLE AXTPSAXTMCResult (
-    AXTPSAXTMCResultKey TEXT NOT NULL,
-    AXTCertificationResultKey TEXT,
+    AXTPSAXTMCResultKey TEXT COLLATE NOCASE NOT NULL,
+    AXTCertificationResultKey TEXT COLLATE NOCASE,
     EndType INT,
     Pair12PassFailEnum INT,
     Pair12Margin DOUBLE,
@@ -1129,23 +1130,23 @@ CREATE TABLE AXTPSAXTMCResult (
 );
 
 CREATE TABLE FiberOpticalCertificationResult (
-    FiberOpticalCertificationResultKey TEXT NOT NULL,
-    CertificationResultKey TEXT,
+    FiberOpticalCertificationResultKey TEXT COLLATE NOCASE NOT NULL,
+    CertificationResultKey TEXT COLLATE NOCASE,
     SecondaryMode INT,
     IsBiDirection BIT,
     NumberOfAdapters INT,
     NumberOfSplices INT,
-    ConnectorType TEXT,
-    TestMethod TEXT,
-    RefIndexSelection TEXT,
+    ConnectorType TEXT COLLATE NOCASE,
+    TestMethod TEXT COLLATE NOCASE,
+    RefIndexSelection TEXT COLLATE NOCASE,
     WaveLength1RefIndex DOUBLE,
     WaveLength2RefIndex DOUBLE,
     PRIMARY KEY (FiberOpticalCertificationResultKey)
 );
 
 CREATE TABLE FiberOpticalLengthResult (
-    FiberOpticalLengthResultKey TEXT NOT NULL,
-    FiberOpticalCertificationResultKey TEXT,
+    FiberOpticalLengthResultKey TEXT COLLATE NOCASE NOT NULL,
+    FiberOpticalCertificationResultKey TEXT COLLATE NOCASE,
     PrimaryToPrimaryLengthPassFailEnum INT,
     PrimaryToPrimaryLengthValue DOUBLE,
     PrimaryToPrimaryLengthMargin DOUBLE,
@@ -1168,8 +1169,8 @@ CREATE TABLE FiberOpticalLengthResult (
 );
 
 CREATE TABLE FiberOpticalLossResult (
-    FiberOpticalLossResultKey TEXT NOT NULL,
-    FiberOpticalCertificationResultKey TEXT,
+    FiberOpticalLossResultKey TEXT COLLATE NOCASE NOT NULL,
+    FiberOpticalCertificationResultKey TEXT COLLATE NOCASE,
     ReferenceDateTime DATETIME,
     PrimaryWaveLength1ReferencePower DOUBLE,
     PrimaryWaveLength2ReferencePower DOUBLE,
@@ -1239,7 +1240,7 @@ CREATE TABLE FiberOpticalLossResult (
 );
 
 CREATE TABLE SinglePoint (
-    SinglePointKey TEXT NOT NULL,
+    SinglePointKey TEXT COLLATE NOCASE NOT NULL,
     Frequency DOUBLE,
     "Limit" DOUBLE,
     Margin DOUBLE,
@@ -1249,11 +1250,11 @@ CREATE TABLE SinglePoint (
 );
 
 CREATE TABLE Trace (
-    TraceKey TEXT NOT NULL,
-    ProjectKey TEXT,
-    LinkedTraceKey TEXT,
-    TraceName TEXT,
-    CableID TEXT,
+    TraceKey TEXT COLLATE NOCASE NOT NULL,
+    ProjectKey TEXT COLLATE NOCASE,
+    LinkedTraceKey TEXT COLLATE NOCASE,
+    TraceName TEXT COLLATE NOCASE,
+    CableID TEXT COLLATE NOCASE,
     LastModified DATETIME,
     Gain INT,
     PulseWidth INT,
@@ -1265,7 +1266,7 @@ CREATE TABLE Trace (
     Wave1 DOUBLE,
     Wave2 DOUBLE,
     Value DOUBLE,
-    Note TEXT,
+    Note TEXT COLLATE NOCASE,
     FromMemory INT,
     FromTDR INT,
     NumberOfPoints INT,
@@ -1275,85 +1276,85 @@ CREATE TABLE Trace (
 );
 
 CREATE TABLE Product (
-    ProductKey TEXT NOT NULL,
+    ProductKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
-    Name TEXT,
-    Description TEXT,
+    Name TEXT COLLATE NOCASE,
+    Description TEXT COLLATE NOCASE,
     PRIMARY KEY (ProductKey)
 );
 
 CREATE TABLE Firmware (
-    FirmwareKey TEXT NOT NULL,
+    FirmwareKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
-    ProductKey TEXT,
+    ProductKey TEXT COLLATE NOCASE,
     Released BIT,
-    Name TEXT,
-    Description TEXT,
-    FileName TEXT,
+    Name TEXT COLLATE NOCASE,
+    Description TEXT COLLATE NOCASE,
+    FileName TEXT COLLATE NOCASE,
     PRIMARY KEY (FirmwareKey)
 );
 
 CREATE TABLE Archive (
-    ArchiveKey TEXT NOT NULL,
+    ArchiveKey TEXT COLLATE NOCASE NOT NULL,
     LastModified DATETIME,
-    Name TEXT,
-    Location TEXT,
+    Name TEXT COLLATE NOCASE,
+    Location TEXT COLLATE NOCASE,
     Created DATETIME,
     PRIMARY KEY (ArchiveKey)
 );
 
 CREATE TABLE LinkType (
-    LinkTypeKey TEXT NOT NULL,
-    Name TEXT,
+    LinkTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (LinkTypeKey)
 );
 
 CREATE TABLE Pairs (
-    PairKey TEXT NOT NULL,
-    Name TEXT,
+    PairKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (PairKey)
 );
 
 CREATE TABLE PhysicalMediaStorageType (
-    PhysicalMediaStorageTypeKey TEXT NOT NULL,
-    Name TEXT,
-    Description TEXT,
+    PhysicalMediaStorageTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
+    Description TEXT COLLATE NOCASE,
     PRIMARY KEY (PhysicalMediaStorageTypeKey)
 );
 
 CREATE TABLE DeviceHardwareType (
-    DeviceHardwareTypeKey TEXT NOT NULL,
-    Name TEXT,
+    DeviceHardwareTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (DeviceHardwareTypeKey)
 );
 
 CREATE TABLE CableMediaType (
     CableMediaTypeEnum INT NOT NULL,
-    Name TEXT,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (CableMediaTypeEnum)
 );
 
 CREATE TABLE OriginType (
-    OriginTypeKey TEXT NOT NULL,
-    Name TEXT,
+    OriginTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (OriginTypeKey)
 );
 
 CREATE TABLE MeasurementType (
-    MeasurementTypeKey TEXT NOT NULL,
-    Name TEXT,
+    MeasurementTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (MeasurementTypeKey)
 );
 
 CREATE TABLE CertificationTestResultType (
-    CertificationTestResultTypeKey TEXT NOT NULL,
-    Name TEXT,
+    CertificationTestResultTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (CertificationTestResultTypeKey)
 );
 
 CREATE TABLE TwistedPairTestType (
-    TwistedPairTestTypeKey TEXT NOT NULL,
-    Name TEXT,
+    TwistedPairTestTypeKey TEXT COLLATE NOCASE NOT NULL,
+    Name TEXT COLLATE NOCASE,
     PRIMARY KEY (TwistedPairTestTypeKey)
 );
 
