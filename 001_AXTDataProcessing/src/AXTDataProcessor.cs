@@ -50,6 +50,25 @@ namespace AXTDataProcessing
         
         public static uint[] NumberOfBuffer = new uint[5] { 4, 4, 4, 8, 8 };
 
+        /// <summary>
+        /// Values of the pass/fail fields below and in AXTResultData. 1 (failure) is written as a
+        /// plain number by the evaluation methods.
+        /// </summary>
+        public enum PassFailEnum
+        {
+            PASS = 0,
+            NA = 2
+        }
+
+        /// <summary>
+        /// The EndType argument of the margin and evaluation methods: 1 is End1, anything else End2.
+        /// </summary>
+        public enum AXTEndType
+        {
+            END1 = 1,
+            END2 = 2
+        }
+
         public int OverallPassFailEnum;       // 0 for Pass, 1 for Failure and 2 for Not Applicable. Applicable for All IL related data.
         public int OverallPassFailEnumEnd1 = 2;   //0 for Pass, 1 for Failure and 2 for Not Applicable. Applicable for the NEXT and FEXT result data measured at the end1. Reason for Initialization to "2" is Not Applicable.
         public int OverallPassFailEnumEnd2 = 2;   //0 for Pass, 1 for Failure and 2 for Not Applicable. Applicable for the NEXT and FEXT result data measured at the end2. Reason for Initialization to "2" is Not Applicable.

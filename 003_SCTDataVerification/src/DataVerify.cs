@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 
 using Dalleno.Tornado.Common.ClassLibrary;
+using TpDataTypes = Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using SCTDataFiltering;
 
 

@@ -148,7 +148,14 @@ public enum AdapterNumber : short
     Adapter5,
     Adapter6,
     Adapter7,
-	Adapter8
+	Adapter8,
+    Adapter5cm,
+    Guardless5cm,
+    Guarded5cm,
+    Adapter7cm,
+    Adapter20cm,
+    Guardless20cm,
+    Guarded20cm
 }
 
 #endregion
@@ -427,7 +434,9 @@ public enum SweepDataSetType : short
     RL,
     HG,
     LO,
-    RL_PostPrecessing
+    RL_PostPrecessing,
+    CommonCalHigh,
+    CommonCal20cm
 }
 
 #endregion

@@ -42,6 +42,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         Float,
         Boolean,
         NotSpecify,
+        ByteArray, XmlData, Varchar, OLEdata, UIDType, UniqueIdentity,
     };
 
     public struct DVCable
@@ -225,6 +226,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         CalibrationAdapter6,
         CalibrationAdapter7,
         CalibrationAdapter8,
+        _56_64,
 
     };
 
