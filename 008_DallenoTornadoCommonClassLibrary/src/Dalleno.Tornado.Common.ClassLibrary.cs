@@ -60,7 +60,15 @@ public enum DbServerTypeEnum
 public enum UniqueKeyType
 {
     UniqueIdentifier = 0,
-    Number = 1
+    Number = 1,
+    Firmware,
+    ProductKey,
+    ArchiveKey,
+    AdaptorTestSummaryKey,
+    TwistedPairAutotestKey,
+    TwistPairAutotestMeasurementKey,
+    TwistedPairFullSweepResult,
+    ENDPOINTTREE_TABLE
 }
 
 #endregion

@@ -39,7 +39,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public GenericDbCommand(string SQL, DbServerTypeEnum DbServerType)
 		{
 			_DbServerType = DbServerType;
-			if(_DbServerType == DbServerTypeEnum.SQLServer)
+			if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 				_DbCommandSQLServer = new SqlCommand(SQL);
 			else
 				_DbCommandVistaDB = new VistaDBCommand(SQL);
@@ -48,7 +48,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public GenericDbCommand(string SQL, ref GenericDbConnection DbConnect)
 		{
 			_DbServerType = DbConnect.DbServerType;
-			if(DbConnect.DbServerType == DbServerTypeEnum.SQLServer)
+			if(DbConnect.DbServerType == DbServerTypeEnum.SQLServer2005)
 				_DbCommandSQLServer = new SqlCommand(SQL, DbConnect.SQLServerConnection);
 			else
 				_DbCommandVistaDB = new VistaDBCommand(SQL, DbConnect.VistaDBConnection);
@@ -63,7 +63,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			_ParamArray = ParamArray;
 			
 			_DbServerType = DbConnect.DbServerType;
-			if(DbConnect.DbServerType == DbServerTypeEnum.SQLServer)
+			if(DbConnect.DbServerType == DbServerTypeEnum.SQLServer2005)
 				_DbCommandSQLServer = new SqlCommand(SQL, DbConnect.SQLServerConnection);
 			else
 				_DbCommandVistaDB = new VistaDBCommand(SQL, DbConnect.VistaDBConnection);
@@ -117,7 +117,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			set
 			{
 				_DbTransaction = value;
-				if(_DbServerType == DbServerTypeEnum.SQLServer)
+				if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 					_DbCommandSQLServer.Transaction = value.TransactionSQLServer;
 				else
 					_DbCommandVistaDB.Transaction = value.TransactionVistaDB;
@@ -129,7 +129,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			set
 			{
-				if(_DbServerType == DbServerTypeEnum.SQLServer)
+				if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 					_DbCommandSQLServer.CommandText = value;
 				else
 					_DbCommandVistaDB.CommandText = value;
@@ -137,7 +137,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 			get
 			{
-				if(_DbServerType == DbServerTypeEnum.SQLServer)
+				if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 					 return _DbCommandSQLServer.CommandText;
 				else
 					 return _DbCommandVistaDB.CommandText;
@@ -153,7 +153,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			set
 			{
-				if(_DbServerType == DbServerTypeEnum.SQLServer)
+				if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 					this._DbCommandSQLServer.Connection =  value.SQLServerConnection;
 				else 
 					_DbCommandVistaDB.Connection = value.VistaDBConnection;
@@ -161,7 +161,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		}
 		public int ExecuteNonQuery()
 		{
-			if(_DbServerType == DbServerTypeEnum.SQLServer)
+			if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 				return _DbCommandSQLServer.ExecuteNonQuery();
 			else
 				return _DbCommandVistaDB.ExecuteNonQuery();
@@ -169,7 +169,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 		public GenericDbDataReader ExecuteReader()
 		{
-			if(_DbServerType == DbServerTypeEnum.SQLServer) 
+			if(_DbServerType == DbServerTypeEnum.SQLServer2005) 
 				return new GenericDbDataReader(_DbCommandSQLServer.ExecuteReader());
 			else
 				return new GenericDbDataReader(_DbCommandVistaDB.ExecuteReader());
@@ -185,7 +185,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			int RowAffected = 0;
 
 			// Add parameter
-			 if(_DbServerType == DbServerTypeEnum.SQLServer)
+			 if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 			 {
 				 AddParameter(ref _ParamArray);
 				 RowAffected = _DbCommandSQLServer.ExecuteNonQuery();
@@ -202,7 +202,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public object ExecuteScalar()
 		{
 			object  InsertID;
-			if(_DbServerType == DbServerTypeEnum.SQLServer)			
+			if(_DbServerType == DbServerTypeEnum.SQLServer2005)			
 				InsertID = _DbCommandSQLServer.ExecuteScalar();
 			else
 				InsertID = _DbCommandVistaDB.ExecuteScalar();
@@ -228,7 +228,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					//Define a DbColumnValue
 					ColumnValue = (DbColumnValue)ParamArray[i];
 
-					if(_DbServerType == DbServerTypeEnum.SQLServer)
+					if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 					{
 						SqlParameter Parameter = _DbCommandSQLServer.CreateParameter();
                         Parameter.ParameterName = "@" + ColumnValue.ColumnName;
@@ -380,7 +380,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 			AddParameter(ref _ParamArray);
 
-			if(_DbServerType == DbServerTypeEnum.SQLServer)
+			if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				_DbCommandSQLServer.CommandType = CommandType.StoredProcedure;
 				XmlResultReader = _DbCommandSQLServer.ExecuteXmlReader();
@@ -396,7 +396,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 			AddParameter(ref _ParamArray);
 
-			if(_DbServerType == DbServerTypeEnum.SQLServer)
+			if(_DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				_DbCommandSQLServer.CommandType = CommandType.StoredProcedure;
 				IntRows = _DbCommandSQLServer.ExecuteNonQuery();
@@ -418,7 +418,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			GenericDbXmlDataReader _DbXmlReader;
 
-			if ( _DbServerType == DbServerTypeEnum.SQLServer )
+			if ( _DbServerType == DbServerTypeEnum.SQLServer2005 )
 			{
 				_DbXmlReader = new GenericDbXmlDataReader( ref this._DbCommandSQLServer );
 			}

@@ -8,11 +8,11 @@ namespace  Dalleno.Tornado.Common.DataAccess.Database
 	{
 		private SqlCommandBuilder	_DbCmdBuilderSQLServer;
 		private VistaDBCommandBuilder	_DbCmdBuilderVistaDB;
-		private DbServerTypeEnum	_DbServerType = DbServerTypeEnum.VISTA_DB; 
+		private DbServerTypeEnum	_DbServerType = DbServerTypeEnum.VistaDB; 
 	
 		public void Dispose()
 		{
-			if (_DbServerType == DbServerTypeEnum.SQL_SERVER)
+			if (_DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				_DbCmdBuilderSQLServer.Dispose();
 			}
@@ -37,7 +37,7 @@ namespace  Dalleno.Tornado.Common.DataAccess.Database
 		public GenericDbCommandBuilder(GenericDbDataAdapter DbAdapter)
 		{
 			_DbServerType = DbAdapter.DbServerType;
-			if (DbAdapter.DbServerType == DbServerTypeEnum.SQL_SERVER)
+			if (DbAdapter.DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				_DbCmdBuilderSQLServer = new SqlCommandBuilder(DbAdapter.DbAdapterSQLServer);
 			}

@@ -7,15 +7,12 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 
 using VistaDB;
-using VistaDB.Diagnostic;
-using VistaDB.DDA;
 
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using System.IO;
 using System.Management;
 
-using Dalleno.Tornado.Common.KeyGenerator.Utility;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database
 {
@@ -86,7 +83,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         //
         public void Open()
         {
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 _DbConnectSQLServer.Open();
             else
                 _DbConnectVistaDB.Open();
@@ -96,7 +93,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         //
         public void Close()
         {
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 _DbConnectSQLServer.Close();
             else
                 _DbConnectVistaDB.Close();
@@ -106,7 +103,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         //
         public void Dispose()
         {
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 _DbConnectSQLServer.Dispose();
             else
                 _DbConnectVistaDB.Dispose();
@@ -116,7 +113,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         //
         public void PackDatabase()
         {
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 return;
 
             _DbConnectVistaDB.PackDatabase();
@@ -130,7 +127,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     // Only the transaction for the current server type is disposed before being
                     // replaced; a transaction of the other type held in _DbTransaction is dropped
@@ -138,7 +135,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                     if (_DbTransaction != null && _DbTransaction.TransactionSQLServer != null)
                         _DbTransaction.TransactionSQLServer.Dispose();
 
-                    _DbTransaction = new GenericDbTransaction(DbServerTypeEnum.SQLServer);
+                    _DbTransaction = new GenericDbTransaction(DbServerTypeEnum.SQLServer2005);
                     // The connection must already be open, otherwise BeginTransaction throws and
                     // the method returns false with the message in LastErrorMessage.
                     _DbTransaction.TransactionSQLServer = _DbConnectSQLServer.BeginTransaction();
@@ -170,12 +167,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     if (_DbTransaction != null && _DbTransaction.TransactionSQLServer != null)
                         _DbTransaction.TransactionSQLServer.Dispose();
 
-                    _DbTransaction = new GenericDbTransaction(DbServerTypeEnum.SQLServer);
+                    _DbTransaction = new GenericDbTransaction(DbServerTypeEnum.SQLServer2005);
                     _DbTransaction.TransactionSQLServer = _DbConnectSQLServer.BeginTransaction(Iso);
                 }
                 else
@@ -298,7 +295,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // A new GUID is returned on every call and plays no part in the connection string.
             ConnectionKey = Guid.NewGuid().ToString();
             
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 BuildConnectionStringForSQLServer2005(ref DataSourceInfo);
             else
                 BuildConnectionStringForVistaDB(ref DataSourceInfo);
@@ -310,7 +307,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         /// </summary>
         public void BuildConnectionString(ref DbDataSourceInfo DataSourceInfo)
         {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                     BuildConnectionStringForSQLServer2005WithoutDatabase(ref DataSourceInfo);
             
             
@@ -461,7 +458,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 Directory.CreateDirectory(DatabasePath);
             }
 
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
             {
                 databaseMDF = DatbaseName + "\\DallenoDB_DATA.MDF";
                 databaseLDF = DatbaseName + "\\DallenoDB_Data_log.LDF";
@@ -559,7 +556,7 @@ catch (System.Exception e)
             else
                 DatabasePath = DataSourceInfo.DatabasePath.ToString();
 
-            if (_DbServerType == DbServerTypeEnum.SQLServer)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
             {
                 databaseMDF = DatabasePath + "\\" + DataSourceInfo.Database.ToString() + "_DATA.MDF";
                 databaseLDF = DatabasePath + "\\" + DataSourceInfo.Database.ToString() + "_Data_log.LDF";
@@ -641,7 +638,7 @@ catch (System.Exception e)
         {
             get
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                     return _DbConnectSQLServer.State;
                 else
                     return  _DbConnectVistaDB.State;
@@ -654,14 +651,14 @@ catch (System.Exception e)
         {
             get
             {
-                if(_DbServerType == DbServerTypeEnum.SQLServer)
+                if(_DbServerType == DbServerTypeEnum.SQLServer2005)
                     return _DbConnectSQLServer.ConnectionString;
                 else
                     return _DbConnectVistaDB.ConnectionString;
             }
             set
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                     _DbConnectSQLServer.ConnectionString = value;
                 else
                     _DbConnectVistaDB.ConnectionString = value;

@@ -4,8 +4,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 
 using VistaDB;
-using VistaDB.DDA;
-using VistaDB.Diagnostic;
 using VistaDB.Provider;
 
 using Dalleno.Tornado.Common.ClassLibrary;
@@ -37,7 +35,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // Only the adapter for this type is created, so changing DbServerType later makes the
             // calls reach a null adapter.
             _DbServerType = DbConnection.DbServerType;
-            if (DbConnection.DbServerType == DbServerTypeEnum.SQLServer)
+            if (DbConnection.DbServerType == DbServerTypeEnum.SQLServer2005)
             {
                 _DbAdapterSQLServer = new SqlDataAdapter(SqlStmt, DbConnection.SQLServerConnection);
             }
@@ -53,7 +51,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             DataTable[] TableArray = null;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     // SchemaType.Mapped applies the adapter's table mappings to the schema it adds
                     // to the DataSet.
@@ -76,7 +74,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             DataTable[] TableArray = null;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     TableArray = _DbAdapterSQLServer.FillSchema(DbDataSet.DbDataSet, SchemaType.Mapped);
                 }
@@ -99,7 +97,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             int retcode = -1;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     retcode = _DbAdapterSQLServer.Fill(DbDataSet);
                 }
@@ -120,7 +118,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             int retcode = -1;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     retcode = _DbAdapterSQLServer.Fill(Table);
                 }
@@ -140,7 +138,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             int retcode = -1;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     retcode = _DbAdapterSQLServer.Fill(DbDataSet.DbDataSet);
                 }
@@ -161,7 +159,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             int retcode = -1;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     // Update uses the adapter's insert, update and delete commands, none of which
                     // are set in this class.
@@ -183,7 +181,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             int retcode = -1;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     retcode = _DbAdapterSQLServer.Update(DbDataSet);
                 }
@@ -204,7 +202,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             int retcode = -1;
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     retcode = _DbAdapterSQLServer.Update(Table);
                 }
@@ -228,7 +226,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         {
             try
             {
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     _DbAdapterSQLServer.Dispose();
                 }
@@ -262,7 +260,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             set
             {
                 _DbCommand = value;
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     _DbAdapterSQLServer.SelectCommand = value.SQLServerCommand;
                 }
@@ -280,7 +278,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             set
             {
                 _DbTransaction = value;
-                if (_DbServerType == DbServerTypeEnum.SQLServer)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     _DbAdapterSQLServer.SelectCommand.Transaction = value.TransactionSQLServer;
                 }

@@ -22,7 +22,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         /// Defaults to VistaDB, so an instance made with the parameterless constructor forwards to
         /// a null VistaDB reader and throws on first use.
         /// </summary>
-        DbServerTypeEnum _DbServerType = DbServerTypeEnum.VISTADB;
+        DbServerTypeEnum _DbServerType = DbServerTypeEnum.VistaDB;
 
         public GenericDbDataReader()
         { 
@@ -31,20 +31,20 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public GenericDbDataReader(SqlDataReader DbReaderSQLServer)
         {
             _DbReaderSQLServer = DbReaderSQLServer;
-            _DbServerType = DbServerTypeEnum.SQLSERVER;
+            _DbServerType = DbServerTypeEnum.SQLServer2005;
         }
 
         public GenericDbDataReader(VistaDBDataReader DbReaderVistaDB)
         {
             _DbReaderVistaDB = DbReaderVistaDB;
-            _DbServerType = DbServerTypeEnum.VISTADB;
+            _DbServerType = DbServerTypeEnum.VistaDB;
         }
 
         public bool Read()
         {
             // Every member takes this branch test; any value other than SQLSERVER goes to the
             // VistaDB reader.
-            if (_DbServerType == DbServerTypeEnum.SQLSERVER)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
             {
                 return _DbReaderSQLServer.Read();
             }
@@ -56,7 +56,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
         public void Close()
         {
-            if (_DbServerType == DbServerTypeEnum.SQLSERVER)
+            if (_DbServerType == DbServerTypeEnum.SQLServer2005)
             {
                 _DbReaderSQLServer.Close();
                 return;
@@ -72,7 +72,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         {
             get
             {
-                if (_DbServerType == DbServerTypeEnum.SQLSERVER)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     return _DbReaderSQLServer[ColumnName];
                 }
@@ -87,7 +87,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         {
             get
             {
-                if (_DbServerType == DbServerTypeEnum.SQLSERVER)
+                if (_DbServerType == DbServerTypeEnum.SQLServer2005)
                 {
                     return _DbReaderSQLServer[ColumnIndex];
                 }

@@ -6,7 +6,6 @@ using System.Runtime;
 
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.DataSets;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database
 {

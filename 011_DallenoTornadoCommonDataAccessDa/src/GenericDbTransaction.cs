@@ -25,7 +25,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			// Only the field matching DbServerType is used, so it must be set before Commit,
 			// Rollback or Dispose.
-			if (_DbServerType == DbServerTypeEnum.SQLServer)
+			if (_DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				this._DbTransactionSQLServer.Commit ();
 			}
@@ -37,7 +37,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 		public void Rollback ()
 		{
-			if (_DbServerType == DbServerTypeEnum.SQLServer)
+			if (_DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				this._DbTransactionSQLServer.Rollback ();
 			}
@@ -49,7 +49,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 		public void Dispose ()
 		{
-			if (_DbServerType == DbServerTypeEnum.SQLServer)
+			if (_DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				this._DbTransactionSQLServer.Dispose ();
 			}

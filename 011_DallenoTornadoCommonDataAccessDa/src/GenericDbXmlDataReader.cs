@@ -30,7 +30,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				// Only the SQL Server branch produces a reader; on VistaDB, Execute returns true
 				// and Reader stays null.
-				if (this._DbServerType == DbServerTypeEnum.SQLServer)
+				if (this._DbServerType == DbServerTypeEnum.SQLServer2005)
 				{
 					// Appending the FOR XML clause changes the command text, so a second Execute
 					// on the same command would append it twice.

@@ -2,7 +2,6 @@ using System;
 
 using Dalleno.Tornado.Common.KeyGenerator;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Common.ClassLibrary.SensorTypes;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 
 

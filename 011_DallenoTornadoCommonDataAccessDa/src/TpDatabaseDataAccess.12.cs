@@ -179,10 +179,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if(NoiseReader.Read())
 				{			
 					Noise.TwistedPairCertificationResultKey = new Oid(NoiseReader["TwistedPairCertificationResultKey"].ToString());
-					// Unlike the length and resistance columns, this value is unboxed straight to
-					// float. It succeeds only if the reader returns a single-precision value; a
-					// double here throws and the method returns false.
-					Noise.MeasureNoiseInDb = (float)(NoiseReader["MeasureNoiseInDb"]);
+					Noise.MeasureNoiseInDb = (float)(double)(NoiseReader["MeasuredNoiseInDecibals"]);
 				} 
 				NoiseReader.Close();	
 				returnValue=true;

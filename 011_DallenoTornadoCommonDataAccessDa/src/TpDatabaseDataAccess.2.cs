@@ -52,7 +52,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 // Update and delete calls also pass the database engine, but the Pair and
                 // QuickPickType inserts do not.
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_PAIRS, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_PAIRS, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -91,7 +91,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_PAIRS, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_PAIRS, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -165,7 +165,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_QUICK_PICK_TYPE, Features.UseStoredProcedures);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_QUICK_PICK_TYPE, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -207,7 +207,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_QUICK_PICK_TYPE, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_QUICK_PICK_TYPE, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -244,7 +244,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_QUICK_PICK_TYPE, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_QUICK_PICK_TYPE, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -315,7 +315,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_TWISTED_PAIR_TEST_TYPES, Features.UseStoredProcedures);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_TWISTED_PAIR_TEST_TYPES, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -360,7 +360,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("TwistedPairTestType", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("TwistedPairTestType", 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -400,7 +400,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("TwistedPairTestType", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("TwistedPairTestType", 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -469,7 +469,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_ENDPOINT_TYPES, Features.UseStoredProcedures);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_ENDPOINT_TYPES, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -510,7 +510,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_ENDPOINT_TYPES, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_ENDPOINT_TYPES, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -553,7 +553,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_ENDPOINT_TYPES, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_ENDPOINT_TYPES, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -622,7 +622,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement("PhysicalMediaStorageType", Features.UseStoredProcedures);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement("PhysicalMediaStorageType", 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -663,7 +663,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("PhysicalMediaStorageType", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("PhysicalMediaStorageType", 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -706,7 +706,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("PhysicalMediaStorageType", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("PhysicalMediaStorageType", 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -785,7 +785,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_ADPATOR_TEST_SUMMARY, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_ADPATOR_TEST_SUMMARY, 0, 0);
 
 				command.ExecuteNonQuery();
 
@@ -839,7 +839,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_ADPATOR_TEST_SUMMARY, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_ADPATOR_TEST_SUMMARY, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -878,7 +878,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_ADAPTOR_TEST_SUMMARY, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_ADAPTOR_TEST_SUMMARY, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -954,7 +954,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_ARCHIVE, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement(TpDataSet.TABLE_ARCHIVE, 0, 0);
 
 				command.ExecuteNonQuery();
 
@@ -1005,7 +1005,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_ARCHIVE, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_ARCHIVE, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -1040,7 +1040,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_ARCHIVE, Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement(TpDataSet.TABLE_ARCHIVE, 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -1113,7 +1113,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement("TwistedPairAutotest", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement("TwistedPairAutotest", 0, 0);
 
 				command.ExecuteNonQuery();
 
@@ -1166,7 +1166,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("TwistedPairAutotest", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("TwistedPairAutotest", 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;
@@ -1206,7 +1206,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("TwistedPairAutotest", Features.UseStoredProcedures, Features.DatabaseEngine);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("TwistedPairAutotest", 0, 0);
 
 				command.ExecuteNonQuery();
 				result = true;

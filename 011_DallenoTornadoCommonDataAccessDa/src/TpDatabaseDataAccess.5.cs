@@ -55,7 +55,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 // The generator is given the firmware key type and the index 0, the first row of
                 // the table. That first row is the one added just above.
-                command.CommandText = sqlGenerator.GenerateInsertSQLStatement("Firmware", (int) UniqueKeyType.Firmware, 0);
+                command.CommandText = sqlGenerator.GenerateInsertSQLStatement("Firmware", 0, 0);
 
                 command.ExecuteNonQuery();
                 // The key is read back only after the insert has run. The caller's firmware then
@@ -111,7 +111,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 // Index 0 refers to the row staged above. This relies on the finally block of the
                 // previous call having left the table empty.
-                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("Firmware", (int) UniqueKeyType.Firmware, 0);
+                command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("Firmware", 0, 0);
 
                 command.ExecuteNonQuery();
                 result = true;
@@ -154,7 +154,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 // The delete statement is generated from the key of the row at index 0, the row
                 // staged just above.
-                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("Firmware", (int) UniqueKeyType.Firmware, 0);
+                command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("Firmware", 0, 0);
 
                 command.ExecuteNonQuery();
                 result = true;
@@ -238,8 +238,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                                       limit.TwistedPairLimitKey.OidToShortString() + "'," +
                                       (int)limit.MeasurementType + ",'" + 
                                       limit.Description.ToString().Replace("'", "''") + "'," + 
-                                      (limit.OneMeterNormalized?0:1) + "," + 
-                                      (limit.Obsolete?0:1) + "," + 
+                                      (limit.OneMeterNormalized?1:0) + "," + 
+                                      (limit.Obsolete?1:0) + "," + 
                                       limit.CableMediaTypeEnum + ",'" + 
                                       limit.Comment.ToString().Replace("'", "''") + "','" + 
                                       limit.LastModified.ToLongTimeString() + "'," + 
@@ -790,7 +790,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                                     TpLimitLineFormula.TwistedPairLimitKey.OidToShortString() + "'," +
                                     TpLimitLineFormula.StopFrequency + "," +
                                     TpLimitLineFormula.FormulaEnum + "," +
-                                    (TpLimitLineFormula.UsedForEvaluation?0:1) + "," +
+                                    (TpLimitLineFormula.UsedForEvaluation?1:0) + "," +
                                     TpLimitLineFormula.Coefficient1 + "," +
                                     TpLimitLineFormula.Coefficient2 + "," +
                                     TpLimitLineFormula.Coefficient3 + "," +

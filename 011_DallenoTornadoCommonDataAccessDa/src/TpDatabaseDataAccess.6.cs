@@ -10,7 +10,6 @@ using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.ClassLibrary.SqlGenerator;
 using Dalleno.Tornado.Common.KeyGenerator;
 using System.Data.SqlTypes;
-using System.Security.Cryptography;
 
 
 namespace Dalleno.Tornado.Common.DataAccess.Database {
@@ -86,7 +85,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["Description"] = product.Description;
                 this.transactTpDataSet.Tables["Product"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateInsertSQLStatement("Product", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateInsertSQLStatement("Product", 0, 0);
                 command.ExecuteNonQuery();
                 product.ProductKey = this.RetrieveLastUniqueKey(UniqueKeyType.ProductKey);
 				retval = true;
@@ -110,7 +109,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["Description"] = product.Description;
                 this.transactTpDataSet.Tables["Product"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateUpdateSQLStatement("Product", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateUpdateSQLStatement("Product", 0, 0);
                 command.ExecuteNonQuery();
 				retval = true;
 			}catch(Exception E){
@@ -131,7 +130,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["ProductKey"] = product.ProductKey;
                 this.transactTpDataSet.Tables["Product"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("Product", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("Product", 0, 0);
 				command.ExecuteNonQuery();
 				retval = true;
 			}catch(Exception E){
@@ -170,7 +169,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 					+ project.CableMediaTypeEnum +  ",'" 
 					+ EscapeSqlText(project.Name) + "',null, '" 
 					+ EscapeSqlText(project.Comment) + "'," 
-					+ (project.IsTemplate == 1 ? 0 : 1) + "," 
+					+ project.IsTemplate + "," 
 					+ project.OriginTypeEnum  + ")"	;
 				command.ExecuteNonQuery();
 				retval = true;
@@ -562,7 +561,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["TotalLinksTested"] = autotestSummary.TotalLinksTested;
                 this.transactTpDataSet.Tables["AutotestSummary"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateInsertSQLStatement("AutotestSummary", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateInsertSQLStatement("AutotestSummary", 0, 0);
                 command.ExecuteNonQuery();
                 autotestSummary.AutotestSummaryKey = this.RetrieveLastUniqueKey(UniqueKeyType.ProductKey);
 				retval = true;
@@ -590,7 +589,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["TotalLinksTested"] = autotestSummary.TotalLinksTested;
                 this.transactTpDataSet.Tables["AutotestSummary"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateUpdateSQLStatement("AutotestSummary", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateUpdateSQLStatement("AutotestSummary", 0, 0);
                 command.ExecuteNonQuery();
 				retval = true;
 			}catch(Exception E){
@@ -611,7 +610,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["AutotestSummaryKey"] = autotestSummary.AutotestSummaryKey;
                 this.transactTpDataSet.Tables["AutotestSummary"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("AutotestSummary", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("AutotestSummary", 0, 0);
 				command.ExecuteNonQuery();
 				retval = true;
 			}catch(Exception E){
@@ -660,7 +659,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 dr["CertificationResultKey"] = certificationResult.CertificationResultKey;
                 this.transactTpDataSet.Tables["CertificationResult"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("CertificationResult", DbAccessProvider.MSAccess, UniqueKeyHandling.TpLibrary);
+                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("CertificationResult", 0, 0);
 				command.ExecuteNonQuery();
 				retval = true;
 			}catch(Exception E){

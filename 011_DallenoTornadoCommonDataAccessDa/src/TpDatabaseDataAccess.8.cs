@@ -5,13 +5,8 @@ using System.Xml.Schema;
 using VistaDB;
 using VistaDB.Provider;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Common.ClassLibrary.SQLStrings;
-using Dalleno.Tornado.Common.ClassLibrary.Settings;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Common.ClassLibrary.LoggingEngine;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.TDR;
-using Dalleno.Tornado.Common.ClassLibrary.Compensation;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database
 {

@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Dalleno.Tornado.Common.ClassLibrary.Dataset;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Common.ClassLibrary.Enum;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database
 {

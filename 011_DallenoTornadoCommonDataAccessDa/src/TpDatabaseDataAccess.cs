@@ -11,14 +11,10 @@ using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.SqlGenerator;
 using Dalleno.Tornado.Common.ClassLibrary.TpTypes;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Common.ClassLibrary.TpTypes.Commands;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;
-using VistaDB.DDA;
-using VistaDB.Diagnostic;
 using VistaDB.Provider;
 
-using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Collections;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database
 {

@@ -92,7 +92,7 @@ namespace Dalleno.Tornado.Tests
             string folder = Path.Combine(Path.GetTempPath(), "ClassLibraryTests" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
             Environment.SetEnvironmentVariable("APPDATA", folder);
-            string file = AppDataFile.GetFullFilePath("LCMDConfigFile.xml");
+            string file = Dalleno.Tornado.Common.ClassLibrary.AppDataFile.GetFullFilePath("LCMDConfigFile.xml");
             Assert.StartsWith(folder, file);
 
             LCMDConfigSetting setting = new LCMDConfigSetting();

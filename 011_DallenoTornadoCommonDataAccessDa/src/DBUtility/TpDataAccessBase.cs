@@ -17,7 +17,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 		protected string				_LastErrorMessageSource = "";
 		protected ArrayList				_ParamArray = new ArrayList();
 		protected string				_LastUsedSQL = "";
-		private   DbServerTypeEnum       _DbServerType = DbServerTypeEnum.VISTA_DB;
+		private   DbServerTypeEnum       _DbServerType = DbServerTypeEnum.VistaDB;
 
 		protected TpDataAccessBase()
 		{
@@ -628,7 +628,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				{
 					tempColumnNames+= column.ColumnName;
 					tempColumnValues+= column.Value.ToString().Replace(',','.');
-                    if ((_DbServerType == DbServerTypeEnum.VISTA_DB) &&  tempColumnValues.Contains("{ts"))
+                    if ((_DbServerType == DbServerTypeEnum.VistaDB) &&  tempColumnValues.Contains("{ts"))
                     {
                         ChangeTimeString(ref tempColumnValues);
                     }
@@ -673,7 +673,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				{
 					tempColumnName = column.ColumnName;
 					tempColumnValue = column.Value.ToString().Replace(',','.');
-                    if ((_DbServerType == DbServerTypeEnum.VISTA_DB) && tempColumnValue.Contains("{ts"))
+                    if ((_DbServerType == DbServerTypeEnum.VistaDB) && tempColumnValue.Contains("{ts"))
                     {
                         ChangeTimeString(ref tempColumnValue);
                     }
@@ -719,7 +719,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				{
 					value = DbInsert.Tables[0].Rows[0][column].ToString().Replace(',','.');
 				}
-                if ((_DbServerType == DbServerTypeEnum.VISTA_DB) && value.Contains("{ts"))
+                if ((_DbServerType == DbServerTypeEnum.VistaDB) && value.Contains("{ts"))
                 {
                     ChangeTimeString(ref value);
                 }
@@ -780,7 +780,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				{
 					columnValue = DbUpdateData.Tables[0].Rows[0][columnName].ToString().Replace(',','.');
 				}
-                if ((_DbServerType == DbServerTypeEnum.VISTA_DB) && columnValue.Contains("{ts"))
+                if ((_DbServerType == DbServerTypeEnum.VistaDB) && columnValue.Contains("{ts"))
                 {
                     ChangeTimeString(ref columnValue);
                 }

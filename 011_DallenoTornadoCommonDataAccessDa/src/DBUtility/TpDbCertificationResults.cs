@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ProjectType;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using System.Data.SqlClient;
 
@@ -29,7 +28,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
             string SQL;
             DataSet DS = null;
 
-            if ( SelectInfo.ExecuteType == ExecuteType.ADOStoredProcedure )
+            if ( SelectInfo.ExecuteType == ExecuteType.StoredProcedure )
             {
                 ArrayList SPParams = SelectInfo.Parameters;
                 // The ref parameter list carries the procedure's output values back into

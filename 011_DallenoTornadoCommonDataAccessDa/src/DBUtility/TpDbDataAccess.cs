@@ -29,7 +29,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
             string SQL;
             DataSet DS = null;
 
-            if (SelectInfo.ExecuteType == ExecuteType.ADOStoredProcedure)
+            if (SelectInfo.ExecuteType == ExecuteType.StoredProcedure)
             {
                 ArrayList SPParams=SelectInfo.Parameters ;
 
@@ -64,7 +64,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
             // A stored-procedure update uses UpdateInfo.Parameters only. ColumnValues and
             // Criterias are not read on this path.
-            if (UpdateInfo.ExecuteType == ExecuteType.ADOStoredProcedure)
+            if (UpdateInfo.ExecuteType == ExecuteType.StoredProcedure)
             {
                 ArrayList SPParams = UpdateInfo.Parameters;
                 // This overload takes no DataSet, so no rows are returned for the update.

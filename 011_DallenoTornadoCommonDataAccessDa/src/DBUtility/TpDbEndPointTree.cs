@@ -33,7 +33,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			// The ExecuteType value alone picks the path; the StoredProcedure and Parameters
 			// fields are read only when it is StoreProcedure.
-			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoreProcedure)
+			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoredProcedure)
 			{
 				#region STORE PROCEDURE RETRIEVAL
 				ArrayList aryParams = SelectInfo.Parameters;

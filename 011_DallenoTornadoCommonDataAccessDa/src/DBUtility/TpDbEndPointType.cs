@@ -32,7 +32,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			string SQL;
 			System.Data.DataSet ds=null;
 
-			if (SelectInfo.ExecuteType == ExecuteType.Stored_Procedure)
+			if (SelectInfo.ExecuteType == ExecuteType.StoredProcedure)
 			{
 				ArrayList sParams= SelectInfo.Parameters;
 				IsSuccess = ExecuteQueryByStoredProcedure(SelectInfo.StoredProcedure, ref sParams, ref ds);

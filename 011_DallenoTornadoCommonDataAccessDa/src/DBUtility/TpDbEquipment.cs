@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ProjectType;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using System.Data.SqlClient;
 

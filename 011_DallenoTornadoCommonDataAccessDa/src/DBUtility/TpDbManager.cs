@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Management;
 using System.Collections;
 using Dalleno.Tornado.Common.ClassLibrary;
+using TpDataTypes = Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Microsoft.Win32;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
@@ -1606,7 +1607,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			string OriginalLogFile;
 			string BackupPath;
 			string BackupFolder = "DBBackup";
-			if(DataSourceInfo.DbServerType == DbServerTypeEnum.SQLServer)
+			if(DataSourceInfo.DbServerType == (int)DbServerTypeEnum.SQLServer2005)
 			{
 				BuildDbPathString("ToolPath",out ToolPath);
 				CmdString = "BACKUP DATABASE ";
@@ -1684,7 +1685,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				tempDbConnection = (GenericDbConnection)_ConnectionPool[this._CurrentConnectionKey];
 			}
 
-			if(tempDbConnection != null && tempDbConnection.DbServerType == DbServerTypeEnum.SQLServer)
+			if(tempDbConnection != null && tempDbConnection.DbServerType == DbServerTypeEnum.SQLServer2005)
 			{
 				System.Threading.Thread.Sleep(500);
 
@@ -1717,7 +1718,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			bool bRetVal = true;
 			string DetachScriptString,CmdString;
 
-			if(DataSourceInfo.DbServerType == DbServerTypeEnum.SQLServer)
+			if(DataSourceInfo.DbServerType == (int)DbServerTypeEnum.SQLServer2005)
 			{
 				BuildDbPathString(out DataPath,out ToolPath);
 
@@ -1743,7 +1744,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 		{
 			bool bRetVal = true;
 
-			if(DataSourceInfo.DbServerType == DbServerTypeEnum.SQLServer)
+			if(DataSourceInfo.DbServerType == (int)DbServerTypeEnum.SQLServer2005)
 			{
 				bRetVal = PrepareDatabaseForSQLServer(DatabaseCreate,ref DataSourceInfo);
 			}
@@ -2221,7 +2222,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			ExptSQLResult = new TpDataTypes.DbSQLResult();
 			ExptSQLResult.DbDataSet = new DataSet();
 			ExptSQLResult.ConnectionKey = TableInfo.ConnectionKey;
-			bRetVal = ExecuteSQL(SelectString,TpDataTypes.DbSQLExecuteType.ExecuteDataSet,ref ExptSQLResult);
+			bRetVal = ExecuteSQL(SelectString,TpDataTypes.DbSQLExecuteType.DataAdapter,ref ExptSQLResult);
 
 			if(bRetVal == false)
 			{
@@ -2363,7 +2364,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 					DbConnection.Open();
 				}
 
-				if(SQLExecuteType == TpDataTypes.DbSQLExecuteType.ExecuteDataSet)
+				if(SQLExecuteType == TpDataTypes.DbSQLExecuteType.DataAdapter)
 				{
 					DbDataAdapter = new GenericDbDataAdapter(SqlStmt,ref DbConnection);
 					DbDataAdapter.SelectCommand = new GenericDbCommand(SqlStmt,ref DbConnection);
@@ -2451,7 +2452,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			string UniqueFilePath;
 
-			if(DataSourceInfo.DbServerType == DbServerTypeEnum.SQLServer)
+			if(DataSourceInfo.DbServerType == (int)DbServerTypeEnum.SQLServer2005)
 			{
 				UniqueFilePath = DatabasePath + "\\" + DataSourceInfo.Database + "_Data.MDF";
 			}

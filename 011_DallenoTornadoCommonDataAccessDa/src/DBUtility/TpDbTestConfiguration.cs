@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Dalleno.Tornado.Common.ClassLibrary;
-using Dalleno.Tornado.Common.ClassLibrary.DataSets;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 
 namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility

@@ -33,7 +33,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			// Stored procedure mode passes the caller's parameters; every other mode builds a
 			// SELECT from the select info.
-			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoreProcedure)
+			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoredProcedure)
 			{
 				#region STORE PROCEDURE RETRIEVAL
 				ArrayList aryParams = SelectInfo.Parameters;

@@ -33,7 +33,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			// Only StoreProcedure uses the stored procedure path; every other execute type builds
 			// and runs a SELECT.
-			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoreProcedure)
+			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoredProcedure)
 			{
 				#region STORE PROCEDURE RETRIEVAL
 				ArrayList aryParams = SelectInfo.Parameters;

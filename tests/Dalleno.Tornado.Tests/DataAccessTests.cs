@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.IO;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess;
+using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    /// <summary>
+    /// The data layer as the desktop business logic drives it: TpDataAccess.Initialize, then the
+    /// storage system opened on a copy of the template database.
+    /// </summary>
+    public class DataAccessTests
+    {
+        private static ITpDataStorageSystem OpenStorage()
+        {
+            TpDbManager.GetInstance().OnLogFileEvent = delegate { return true; };
+            TpDataAccess tpDataAccess = new TpDataAccess();
+            tpDataAccess.Initialize("Tornado.xsd");
+            ITpDataStorageSystem storage = tpDataAccess.TpDataStorageSystem;
+
+            string folder = Path.Combine(Path.GetTempPath(), "DataAccessTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string template = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4");
+            File.Copy(template, Path.Combine(folder, "Test.vdb4"));
+
+            DbDataSourceInfo info = new DbDataSourceInfo();
+            info.DbServerType = (int)DbServerTypeEnum.VistaDB;
+            info.Database = "Test";
+            info.DatabasePath = folder;
+            Assert.True(storage.OpenDatabase(ref info), storage.GetLastErrorMessage());
+            return storage;
+        }
+
+        [Fact]
+        public void ProjectIsAddedReadUpdatedAndDeleted()
+        {
+            ITpDataStorageSystem storage = OpenStorage();
+            Project project = new Project();
+            project.Name = "Building 'A'";
+            project.Comment = "first floor";
+            project.IsTemplate = 1;
+            project.LastModified = DateTime.Now;
+            Assert.True(storage.AddProject(ref project), storage.GetLastErrorMessage());
+
+            Project read = new Project();
+            read.ProjectKey = project.ProjectKey;
+            Assert.True(storage.RetrieveProject(ref read), storage.GetLastErrorMessage());
+            Assert.Equal("Building 'A'", read.Name);
+            Assert.Equal("first floor", read.Comment);
+            Assert.Equal(1, read.IsTemplate);
+
+            project.Name = "Building B";
+            Assert.True(storage.UpdateProject(ref project), storage.GetLastErrorMessage());
+            string where = "WHERE ProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
+            ArrayList projects = new ArrayList();
+            Assert.True(storage.RetrieveProjects(where, ref projects), storage.GetLastErrorMessage());
+            Assert.Equal("Building B", ((Project)Assert.Single(projects)).Name);
+
+            Assert.True(storage.DeleteProject(ref project), storage.GetLastErrorMessage());
+            Assert.True(storage.RetrieveProjects(where, ref projects));
+            Assert.Empty(projects);
+        }
+
+        [Fact]
+        public void CableAndLimitAreAdded()
+        {
+            ITpDataStorageSystem storage = OpenStorage();
+            Cable cable = new TwistedPairCable();
+            cable.Name = "Cat6";
+            Assert.True(storage.AddCable(ref cable), storage.GetLastErrorMessage());
+            DbDataSourceInfo main = new DbDataSourceInfo();
+            main.ConnectionKey = TpDbManager.GetInstance().MainConnectionKey;
+            Assert.True(storage.IsRecordExist(ref main, "Cable", "CableKey", cable.CableKey.OidToShortString()));
+
+            TwistedPairLimit limit = new TwistedPairLimit();
+            limit.Name = "Cat6 Channel";
+            limit.MeasurementType = MeasurementTypeEnum.NEXT;
+            limit.OneMeterNormalized = true;
+            Assert.True(storage.AddTwistedPairLimit(ref limit), storage.GetLastErrorMessage());
+            TwistedPairLimit read = new TwistedPairLimit();
+            read.TwistedPairLimitKey = limit.TwistedPairLimitKey;
+            Assert.True(storage.RetrieveTwistedPairLimit(ref read), storage.GetLastErrorMessage());
+            Assert.Equal("Cat6 Channel", read.Name);
+            Assert.Equal(MeasurementTypeEnum.NEXT, read.MeasurementType);
+            Assert.True(read.OneMeterNormalized);
+            Assert.False(read.Obsolete);
+        }
+
+        [Fact]
+        public void FailingCallLeavesLastErrorMessage()
+        {
+            ITpDataStorageSystem storage = OpenStorage();
+            Project project = new Project();
+            Assert.True(storage.AddProject(ref project), storage.GetLastErrorMessage());
+
+            Assert.False(storage.AddProject(ref project));
+            Assert.NotEqual("", storage.GetLastErrorMessage());
+        }
+    }
+}
