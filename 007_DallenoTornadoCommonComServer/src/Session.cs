@@ -135,7 +135,7 @@ namespace Dalleno.Tornado.Common.ComServer
             MemoryStream Stream = null;
             try
             {
-                DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+                DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
                 Project Proj = new Project();
                 Proj.ProjectKey = new KeyGenerator.Oid(DeviceName);
                 Proj.Name = RevNumber;
@@ -161,7 +161,7 @@ namespace Dalleno.Tornado.Common.ComServer
             MemoryStream Stream = null;
             try
             {
-                DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+                DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
                 Project Proj = new Project();
                 Proj.ProjectKey = new KeyGenerator.Oid(DeviceName);
                 Proj.Name = RevNumber;
@@ -187,7 +187,7 @@ namespace Dalleno.Tornado.Common.ComServer
             MemoryStream Stream = null;
             try
             {
-                DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+                DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
                 Project Proj = new Project();
                 Proj.ProjectKey = new KeyGenerator.Oid(DeviceName);
                 Proj.Name = RevNumber;
@@ -214,7 +214,7 @@ namespace Dalleno.Tornado.Common.ComServer
             MemoryStream Stream = null;
             try
             {
-                DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+                DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
                 Project Proj = new Project();
                 Proj.ProjectKey = new KeyGenerator.Oid(DeviceName);
                 Proj.Name = RevNumber;
@@ -262,7 +262,7 @@ namespace Dalleno.Tornado.Common.ComServer
             DesktopDeviceComm.OutActionEnum OutAction = DesktopDeviceComm.OutActionEnum.None;
             try
             {
-                DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+                DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
                 Proj = new Project();
                 Proj.ProjectKey = new KeyGenerator.Oid(DeviceName);
                 Proj.Name = RevNumber;
@@ -454,9 +454,9 @@ namespace Dalleno.Tornado.Common.ComServer
             try
             {
 
-                DeviceMessage.ParseDeviceStringGetLimitFileInfo(DeviceString, ref LimitFileName, ref LimitInfo);
+                DeviceMessage.ParseDeviceStringGetLimitFileInfo(DeviceString, out LimitFileName, out LimitInfo);
 
-                 IsSuccessful = Limit.ParseLimitInfo(LimitInfo, ref LimitDataList, ref LimitLabelList, ref LimitDataNumList);
+                 IsSuccessful = Limit.ParseLimitInfo(LimitInfo, ref LimitDataList, out LimitLabelList, out LimitDataNumList);
                  if(IsSuccessful) Limit.CompareAndSaveLimitInfo(LimitFileName, ref LimitLabelList, ref LimitDataNumList);
                  SendMessage(ref BytData, "Acknowledge", DesktopDeviceComm.OutActionEnum.Normal);
              }
@@ -487,8 +487,8 @@ namespace Dalleno.Tornado.Common.ComServer
             try
             {
 
-                DeviceMessage.ParseDeviceStringGetCableFileInfo(DeviceString, ref CableFileName, ref CableInfo);
-                IsSuccessful = Cable.ParseCableInfo(CableInfo, ref  CableDataList , ref  CableLabelList, ref CableDataNumList );
+                DeviceMessage.ParseDeviceStringGetCableFileInfo(DeviceString, out CableFileName, out CableInfo);
+                IsSuccessful = Cable.ParseCableInfo(CableInfo, ref  CableDataList , out  CableLabelList, out CableDataNumList );
                 if (IsSuccessful) Cable.CompareAndSaveCableInfo(CableFileName, ref  CableLabelList, ref  CableDataNumList );
                 SendMessage(ref BytData, "Acknowledge", DesktopDeviceComm.OutActionEnum.Normal);
             }
@@ -507,7 +507,7 @@ namespace Dalleno.Tornado.Common.ComServer
             bool IsSuccessful = true;
 
             string StrSerialNum = null;
-            DeviceMessage.ParseDeviceStringGetSerialNumberInfo(DeviceString, ref  StrSerialNum );
+            DeviceMessage.ParseDeviceStringGetSerialNumberInfo(DeviceString, out StrSerialNum );
 
 
            
@@ -539,7 +539,7 @@ namespace Dalleno.Tornado.Common.ComServer
                     _DeviceMonitor.MonitorEnabled = false;
 
                 _DeviceMonitor.SwapFiles();
-                _DeviceMonitor.ReadFile(ref  DataList);
+                _DeviceMonitor.ReadFile(out DataList);
                 IsSuccessful = SendMessage(ref DataList, MsgType, DesktopDeviceComm.OutActionEnum.None);
             }
             catch (Exception e)
@@ -577,7 +577,7 @@ namespace Dalleno.Tornado.Common.ComServer
             string DeviceName = null;
             string RevNumber = null;
             int ProjectLocation = 0;
-            DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+            DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
             MemoryStream Stream = new MemoryStream(BytData);
             DesktopDeviceComm.OutActionEnum NextAction = DesktopDeviceComm.OutActionEnum.None;
             IsSuccessful = _DesktopDeviceComm.ParseStream(ref Stream, ref _DeviceCommImplementation, ref NextAction);
@@ -596,7 +596,7 @@ namespace Dalleno.Tornado.Common.ComServer
             string DeviceName = null;
             string RevNumber = null;
             int ProjectLocation = 0;
-            DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+            DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
             MemoryStream Stream = new MemoryStream(BytData);
             DesktopDeviceComm.OutActionEnum NextAction = DesktopDeviceComm.OutActionEnum.None;
             IsSuccessful = _DesktopDeviceComm.ParseStream(ref Stream, ref _DeviceCommImplementation, ref NextAction);
@@ -614,7 +614,7 @@ namespace Dalleno.Tornado.Common.ComServer
             string DeviceName = null;
             string RevNumber = null;
             int ProjectLocation = 0;
-            DeviceMessage.ParseDeviceString(DeviceString, ref DeviceName, ref RevNumber, ref ProjectLocation);
+            DeviceMessage.ParseDeviceString(DeviceString, out DeviceName, out RevNumber, out ProjectLocation);
             MemoryStream Stream = new MemoryStream(BytData);
             DesktopDeviceComm.OutActionEnum NextAction = DesktopDeviceComm.OutActionEnum.None;
             IsSuccessful = _DesktopDeviceComm.ParseStream(ref Stream, ref _DeviceCommImplementation, ref NextAction);
@@ -642,7 +642,7 @@ namespace Dalleno.Tornado.Common.ComServer
             switch (MsgType)
             {
                 case "MonitorOutput":
-                    DeviceMessage.ParseDeviceStringGetMonitorInfo(DeviceString, ref MonitorEnabled);
+                    DeviceMessage.ParseDeviceStringGetMonitorInfo(DeviceString, out MonitorEnabled);
                     ProcessMonitorOutput(MsgType, MonitorEnabled);
                     break;
                 case "Broadcast":
@@ -667,7 +667,7 @@ namespace Dalleno.Tornado.Common.ComServer
             switch (MsgType)
             {
                 case "MonitorOutput":
-                    DeviceMessage.ParseDeviceStringGetMonitorInfo(DeviceString, ref MonitorEnabled);
+                    DeviceMessage.ParseDeviceStringGetMonitorInfo(DeviceString, out MonitorEnabled);
                     ProcessMonitorOutput(MsgType, MonitorEnabled);
                     break;
                 case "MonitorCommunication":
@@ -740,7 +740,7 @@ namespace Dalleno.Tornado.Common.ComServer
             switch (MsgType)
             {
                 case "LCMDInitiateAXTTest":
-                    DeviceMessage.ParseDeviceStringGetAXTInfo(DeviceString, ref TestType);
+                    DeviceMessage.ParseDeviceStringGetAXTInfo(DeviceString, out TestType);
                     InitiateAXTTest(TestType, ref BytData);
                     break;
                 case "LCMDRequestUploadAXTResult":
@@ -770,11 +770,11 @@ namespace Dalleno.Tornado.Common.ComServer
             _ComServer.AXTEvent.Reset();
             _ComServer.AXTEvent.WaitOne();
 
-            if (_ComServer.TestStatus == TestStatusEnum.TestInProcess)
+            if (_ComServer.TestStatus == TestStatusEnum.TestInProgress)
             {
                 SendMessage(ref XmlBytData, "SCTAXTTestStart", DesktopDeviceComm.OutActionEnum.None);
             }
-            else if (_ComServer.TestStatus == TestStatusEnum.Error)
+            else if (_ComServer.TestStatus == TestStatusEnum.TestError)
             {
                 SendAXTErrMsg("SCTAXTTestError", (int)_ComServer.ErrMsg);
                 _ComServer.GoHomeScreen();
@@ -805,23 +805,23 @@ namespace Dalleno.Tornado.Common.ComServer
             byte[] ByteDataList = null;
             string MsgString = ""; ;
 
-            if (_ComServer.TestStatus == TestStatusEnum.TestEnd)
+            if (_ComServer.TestStatus == TestStatusEnum.TestComplete)
             {
                 MsgString = "SCTAXTTestEnd";
                 SendMessage(ref ByteDataList, MsgString, DesktopDeviceComm.OutActionEnum.None);
             }
-            else if (_ComServer.TestStatus == TestStatusEnum.TestInProcess)
+            else if (_ComServer.TestStatus == TestStatusEnum.TestInProgress)
             {
                 MsgString = "SCTAXTTestInProcess";
                 SendMessage(ref ByteDataList, MsgString, DesktopDeviceComm.OutActionEnum.None);
             }
-            else if (_ComServer.TestStatus == TestStatusEnum.Error)
+            else if (_ComServer.TestStatus == TestStatusEnum.TestError)
             {
                MsgString = "SCTAXTTestError";
                SendAXTErrMsg(MsgString, (int)_ComServer.ErrMsg);
 
-               _ComServer.TestStatus = Dalleno.Tornado.Common.ClassLibrary.TestStatusEnum.Unknown;
-               _ComServer.ErrMsg = Dalleno.Tornado.Common.ClassLibrary.ErrMsgEnum.Unknown_Error;
+               _ComServer.TestStatus = Dalleno.Tornado.Common.ClassLibrary.TestStatusEnum.None;
+               _ComServer.ErrMsg = Dalleno.Tornado.Common.ClassLibrary.ErrMsgEnum.None;
 
             }
         }
@@ -843,7 +843,7 @@ namespace Dalleno.Tornado.Common.ComServer
             MsgTypeString = DeviceMessage.BuildDeviceStringGetAquisitionInfo(MsgType, Acquisition);
             ByteMsgType = DeviceMessage.CombineIntoByteStream(DataLength, MsgTypeString, ref BytData);
 
-            IsSuccessful = _ComServer.SendByUsb(ref ByteMsgType);
+            IsSuccessful = SendOnSessionLink(ref ByteMsgType);
             if (!IsSuccessful)
             {
                 _LastErrorMessage = _ComServer.LastErrorMessage;
@@ -866,7 +866,7 @@ namespace Dalleno.Tornado.Common.ComServer
 
             MsgTypeByte = DeviceMessage.CombineIntoByteStream(DataLength , MsgTypeString, ref BytData);
              
-            IsSuccessful = _ComServer.SendByUsb(ref MsgTypeByte);
+            IsSuccessful = SendOnSessionLink(ref MsgTypeByte);
             if (!IsSuccessful)
             {
                 _LastErrorMessage = _ComServer.LastErrorMessage;
@@ -895,7 +895,7 @@ namespace Dalleno.Tornado.Common.ComServer
             else
                 DataLength = 0;
             MsgTypeByte = DeviceMessage.CombineIntoByteStream(DataLength, MsgTypeString, ref BytData);
-            IsSuccessful = _ComServer.SendByUsb(ref MsgTypeByte);
+            IsSuccessful = SendOnSessionLink(ref MsgTypeByte);
             if (!IsSuccessful)
             {
                 _LastErrorMessage = _ComServer.LastErrorMessage;
@@ -916,7 +916,7 @@ namespace Dalleno.Tornado.Common.ComServer
             else
                 DataLength = 0;
             MsgTypeByte = DeviceMessage.CombineIntoByteStream(DataLength, MsgTypeString, ref BytData);
-            IsSuccessful = _ComServer.SendByUsb(ref MsgTypeByte);
+            IsSuccessful = SendOnSessionLink(ref MsgTypeByte);
             if (!IsSuccessful)
             {
                 _LastErrorMessage = _ComServer.LastErrorMessage;
@@ -924,6 +924,16 @@ namespace Dalleno.Tornado.Common.ComServer
             }
 
             return IsSuccessful;
+        }
+
+        /// <summary>
+        /// Sends on the link this session serves: the desktop's TCP connection or the USB port.
+        /// </summary>
+        private bool SendOnSessionLink(ref byte[] BytStream)
+        {
+            if (tcpClient != null)
+                return _ComServer.SendByEthernet(ref BytStream);
+            return _ComServer.SendByUsb(ref BytStream);
         }
 
         private bool SendAXTErrMsgEventHandler(string MsgType, int ErrMsg)
@@ -945,7 +955,7 @@ namespace Dalleno.Tornado.Common.ComServer
             else
                 DataLength = 0;
             MsgTypeByte = DeviceMessage.CombineIntoByteStream(DataLength, MsgTypeString, ref BytData);
-            IsSuccessful = _ComServer.SendByUsb(ref MsgTypeByte);
+            IsSuccessful = SendOnSessionLink(ref MsgTypeByte);
             if (!IsSuccessful)
             {
                 _LastErrorMessage = _ComServer.LastErrorMessage;
@@ -1008,13 +1018,20 @@ namespace Dalleno.Tornado.Common.ComServer
 			{
                 try
                 {
-                    byte[] TmpByteStream = binRead.ReadBytes(8192);
+                    // One message: its total size (the first four bytes, which it includes), then the rest.
+                    byte[] SizeBytes = binRead.ReadBytes(4);
+                    if (SizeBytes.Length < 4)
+                        break;      // the desktop closed the connection
+                    byte[] TmpByteStream = new byte[Math.Max(4, BitConverter.ToInt32(SizeBytes, 0))];
+                    Buffer.BlockCopy(SizeBytes, 0, TmpByteStream, 0, 4);
+                    byte[] RestBytes = binRead.ReadBytes(TmpByteStream.Length - 4);
+                    Buffer.BlockCopy(RestBytes, 0, TmpByteStream, 4, RestBytes.Length);
                     _DeviceMonitor.ConnectionType = "Ethernet";
                     byte[] BytData;
                     MemoryStream ReceivedStream = new MemoryStream(TmpByteStream);
                     string DeviceString;
                     DeviceMessage.ParseByteStream(ref ReceivedStream, out DeviceString, out BytData);
-                    DeviceMessage.ParseDeviceStringGetMsgType(DeviceString, ref MsgType);
+                    DeviceMessage.ParseDeviceStringGetMsgType(DeviceString, out MsgType);
                     switch (MsgType)
                     {
                         case "GetAllProjectNames":
@@ -1093,7 +1110,7 @@ namespace Dalleno.Tornado.Common.ComServer
                             {
                                 _DeviceMonitor.ConnectionType = "USB";
                                 DeviceMessage.ParseByteStream(ref DstrmStream, out DeviceString, out BytData);
-                                DeviceMessage.ParseDeviceStringGetMsgType(DeviceString, ref MsgType);
+                                DeviceMessage.ParseDeviceStringGetMsgType(DeviceString, out MsgType);
                                 if (_DeviceType == "Primary")
                                     ProcessPrimaryDeviceMessage(MsgType, DeviceString, ref BytData);
                                 else

@@ -95,6 +95,18 @@ namespace Dalleno.Tornado.Common.ComServer
         /// </summary>
         int UdpRemotePort = 51907;
 
+        /// <summary>
+        /// Multicast group of the discovery messages. A setting, so that a run without the
+        /// tester's network can point it at this machine.
+        /// </summary>
+        string _DiscoveryGroupAddress = "239.255.255.255";
+
+        /// <summary>
+        /// Address the TCP listener binds. A setting; empty means the first address the host
+        /// name resolves to.
+        /// </summary>
+        string _ListenAddress = "";
+
         string lastErrorMessage="";
         string lastErrorMessageSource = "";
 
@@ -114,9 +126,9 @@ namespace Dalleno.Tornado.Common.ComServer
         /// <summary>
         /// Held for the host and sessions to read and write. Nothing in this class changes it.
         /// </summary>
-        private TestStatusEnum _TestStatus = TestStatusEnum.InitiateLooping;
+        private TestStatusEnum _TestStatus = TestStatusEnum.None;
 
-        private ErrMsgEnum _ErrMsg = ErrMsgEnum.ERROR_NO_ERROR;
+        private ErrMsgEnum _ErrMsg = ErrMsgEnum.None;
 
         private IDesktopDeviceCommImplementation _DeviceCommImplementation;
 
@@ -253,6 +265,18 @@ namespace Dalleno.Tornado.Common.ComServer
                 return lastErrorMessage;
             }
         }
+        public string ListenAddress
+        {
+            get { return _ListenAddress; }
+            set { _ListenAddress = value; }
+        }
+
+        public string DiscoveryGroupAddress
+        {
+            get { return _DiscoveryGroupAddress; }
+            set { _DiscoveryGroupAddress = value; }
+        }
+
         public string LastErrorMessageSource
 		{
             get
@@ -382,6 +406,7 @@ namespace Dalleno.Tornado.Common.ComServer
                     // Initialize session
                     session.ComServer = this;
                     session.DeviceType = _DeviceType;
+                    session.DeviceMonitor = _DeviceMonitor;
                     // RunSession gets its own ID and a back reference to this server. The ID is
                     // later matched in OnSessionShutdown to remove the session.
                     session.RunSession(ref tcpClient, GenerateUniqueSessionID(), ref commMessageHandler, ref CommunicatingWithDeviceNotification);
@@ -425,8 +450,6 @@ namespace Dalleno.Tornado.Common.ComServer
             {
                 // New Connecti0n! Create new session to serve this client
                 Session session = new Session(_DeviceCommImplementation);
-                // Only the USB session gets the DeviceMonitor. TCP sessions are created without
-                // it.
                 session.DeviceMonitor = _DeviceMonitor;
                 // 06 - June .14. Adding correction
                 if (OnCommunicatingWithDesktop != null)
@@ -482,7 +505,7 @@ namespace Dalleno.Tornado.Common.ComServer
             // Binds to the first address the host name resolves to. Clients reaching the device on
             // any other local address are not accepted.
             IPHostEntry MyHost = Dns.GetHostEntry(Dns.GetHostName());
-            LocalHostIPAddress = MyHost.AddressList[0].ToString();
+            LocalHostIPAddress = (_ListenAddress != "") ? _ListenAddress : MyHost.AddressList[0].ToString();
 
             localAddr = IPAddress.Parse(LocalHostIPAddress);
 
@@ -629,7 +652,7 @@ namespace Dalleno.Tornado.Common.ComServer
             exitThread = true;
             byBroadCastData = Encoding.ASCII.GetBytes("DeviceInfo");
             UdpClient udpClnt = new UdpClient();
-            IPAddress GroupAddr = IPAddress.Parse("239.255.255.255");
+            IPAddress GroupAddr = IPAddress.Parse(_DiscoveryGroupAddress);
             // Automatically generate remote endpoint and local endpoint
             IPEndPoint remote2 = new IPEndPoint(GroupAddr, UdpLocalPort);
             udpClnt.Send(byBroadCastData, byBroadCastData.Length, remote2); // Can't broadcast
@@ -1221,7 +1244,7 @@ namespace Dalleno.Tornado.Common.ComServer
             // Send the message to the multicast group on the remote port
             // Set up socket comm
             udpClnt = new UdpClient();
-            GroupAddr = IPAddress.Parse("239.255.255.255");
+            GroupAddr = IPAddress.Parse(_DiscoveryGroupAddress);
             // Automatically generate remote endpoint and local endpoint
             remote2 = new IPEndPoint(GroupAddr, UdpRemotePort);
             try
@@ -1282,7 +1305,7 @@ namespace Dalleno.Tornado.Common.ComServer
             try
             {
                 udpClnt = new UdpClient(UdpLocalPort);	// Setup port number 11000 for temp PC UI
-                GroupAddr = IPAddress.Parse("239.255.255.255");
+                GroupAddr = IPAddress.Parse(_DiscoveryGroupAddress);
                 // Joins with TTL 100 so the group membership covers routed segments and not just
                 // the local link.
                 udpClnt.JoinMulticastGroup(GroupAddr, 100);

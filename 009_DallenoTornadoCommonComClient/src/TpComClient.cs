@@ -238,7 +238,7 @@ namespace Dalleno.Tornado.Common.ComClient
 			// OnProcessDataEvent. Returns false on any error, with the text in LastErrorMessage.
 			bool success = false;			
 			Int32 initBytesToRead = 4;
-			Int32 byteLengthInfoReaded = 0;
+			Int32 byteLengthInfoReaded = initBytesToRead;		// the length prefix is read first
 			Int32 byteLengthInfo; 
 			MemoryStream memoryStream = null;		
 			Byte[] InitBytStream = null;
@@ -555,7 +555,7 @@ namespace Dalleno.Tornado.Common.ComClient
 
 			{
 				//open an instance of the USB_Stream specified by VID and PID values for use.
-				m_USBStream = ZallaRel.Open (5194, 21846);
+				m_USBStream = ZallaRel.ZallaRel.Open (5194, 21846);
 
 				//if the stream value is null, then no communication has been initiated.
 				if (m_USBStream == null)

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinTree;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
-using Dalleno.Tornado.Desktop.ClassLibrary.ControlPanes;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.ClassLibrary.DesktopDeviceComm;
@@ -2082,7 +2081,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 _CurrentDeviceID = DeviceID;
 
                 IDesktopDeviceCommImplementation ddci = this;
-                IsSuccess = _DesktopDeviceComm.ParseStream(ref Stream, ref ddci, out opOutActionEnum);
+                IsSuccess = _DesktopDeviceComm.ParseStream(ref Stream, ref ddci, ref opOutActionEnum);
             }
             catch (Exception Error)
             {
@@ -2217,7 +2216,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 _CurrentDeviceID = DeviceID;
 
                 IDesktopDeviceCommImplementation ddci = this;
-                IsSuccess = _DesktopDeviceComm.ParseStream(ref Stream, ref ddci, out opOutActionEnum);
+                IsSuccess = _DesktopDeviceComm.ParseStream(ref Stream, ref ddci, ref opOutActionEnum);
                 if (opOutActionEnum != DesktopDeviceComm.OutActionEnum.MoreDataRequired)
                     _TransferDataInProcess = false;
             }
@@ -2248,7 +2247,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 _CurrentDeviceID = DeviceID;
 
                 IDesktopDeviceCommImplementation ddci = this;
-                IsSuccess = _DesktopDeviceComm.ParseStream(ref Stream, ref ddci, out opOutActionEnum);
+                IsSuccess = _DesktopDeviceComm.ParseStream(ref Stream, ref ddci, ref opOutActionEnum);
                 if (opOutActionEnum != DesktopDeviceComm.OutActionEnum.MoreDataRequired)
                 {
                     if (_ImportMultiProjectsSelected)

@@ -1116,7 +1116,7 @@ namespace Device.WiremapControls
 										192, CalculateLineDrawCoordinates(this.ConvertConnectedWireEnum((TpWiremapTranslation.WireEnum)connWires.RightWire[0], false)).Y - 1);
 				}
 
-				else if(connWires.ConnEnum == ConnectedWireEnum.NotConn)
+				else if(connWires.ConnEnum == ConnectedWireEnum.Open)
 				{
 					// Open wires get no line. Their labels turn red on both ends.
 					DrawLabelsForWire((TpWiremapTranslation.WireEnum)connWires.LeftWire[0],  true, false);

@@ -1,0 +1,167 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Threading;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.DesktopDeviceComm;
+using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.ComClient;
+using Dalleno.Tornado.Common.ComServer;
+using Dalleno.Tornado.Common.KeyGenerator;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    public class LinkTests
+    {
+        /// <summary>
+        /// One side's storage for the link: the tester lists its projects, the desktop keeps the
+        /// list it receives. The link's other requests are not used here.
+        /// </summary>
+        private class SideStorage : IDesktopDeviceCommImplementation
+        {
+            public bool OnDesktop;
+            public ArrayList Projects = new ArrayList();
+            public int ProjectListCalls;
+
+            public bool RunningOnDesktop() { return OnDesktop; }
+            public bool GetAllProjectNames(ref ArrayList ProjectList)
+            {
+                ProjectListCalls++;
+                if (OnDesktop) Projects = ProjectList; else ProjectList.AddRange(Projects);
+                return true;
+            }
+            public bool GetSpecifiedProject(ref MemoryStream stream, ref Project project, ref TwistedPairProject TpProject) { return false; }
+            public bool GetAllCablesForSpecifiedProject(ref MemoryStream stream, ref Project project, ref ArrayList CableList) { return false; }
+            public bool GetAllTestConfigurationsForSpecifiedProject(ref MemoryStream stream, ref Project project, ref ArrayList TestConfigurationList) { return false; }
+            public bool GetAllCertificationResultsForSpecifiedProject(ref MemoryStream stream, ref Project project, ref ArrayList CertResultList) { return false; }
+            public bool ResultsLoadCertResultFileNamesForProject(ref MemoryStream stream, ref Project project, ref ArrayList CertResultFileNames) { return false; }
+            public bool GetAllSweptResultsForSpecifiedProject(ref MemoryStream stream, ref Project project) { return false; }
+            public bool GetSpecificCableForSpecifiedProject(ref MemoryStream stream, ref Project project, ref Cable cable) { return false; }
+            public bool GetSpecificTestConfigurationForSpecifiedProject(ref MemoryStream stream, ref Project project, ref TestConfiguration testConfiguration, ref TwistedPairAutotest TpAutotest, ref ArrayList TpAutotestMeasurementsList) { return false; }
+            public bool GetLibraryCable(ref MemoryStream stream, ref Cable cable) { return false; }
+            public bool GetLibraryTestConfiguration(ref MemoryStream stream, ref TestConfiguration testConfiguration, ref TwistedPairAutotest TpAutotest, ref ArrayList TpAutotestMeasurementsList) { return false; }
+            public bool PutProject(ref MemoryStream stream, ref Project project, ref TwistedPairProject TpProject) { return false; }
+            public bool PutCableForSpecifiedProject(ref MemoryStream stream, ref Project project, ref Cable cable) { return false; }
+            public bool PutTestConfigurationForSpecifiedProject(ref MemoryStream stream, ref Project project, ref TestConfiguration testConfiguration, ref TwistedPairAutotest TpAutotest, ref ArrayList TpAutotestMeasurementsList) { return false; }
+            public bool PutLibraryCable(ref MemoryStream stream, ref Cable cable) { return false; }
+            public bool PutLibraryTestConfiguration(ref MemoryStream stream, ref TestConfiguration testConfiguration, ref TwistedPairAutotest TpAutotest, ref ArrayList TpAutotestMeasurementsList) { return false; }
+            public bool DeleteSpecificResultForSpecifiedProject(ref MemoryStream stream, ref Project project, ref CertificationResult certificationResult) { return false; }
+            public bool DeleteProject(ref MemoryStream stream, ref Project project) { return false; }
+            public bool GetFiberOpticalCertificationResultsForSpecifiedProject(ref MemoryStream stream, ref Project project, ref CertificationResult certResult, ref FiberOpticalCertificationResult FOCertificationResult, ref FiberOpticalLossResult FOLossResult, ref FiberOpticalLengthResult FOLengthResult) { return false; }
+            public bool GetTwistedPairCertificationResultsForSpecifiedProject(ref MemoryStream stream, ref Project project, ref CertificationResult certResult, ref TwistedPairCertificationResult TpCertificationResult, ref TwistedPairFullSweepResult TpFullSweepResult, ref TwistedPairACRResult TpACRResult, ref TwistedPairNEXTResult TpNEXTResult, ref TwistedPairPSACRResult TpPSACRResult, ref TwistedPairPSELFEXTResult TpPSELFEXTResult, ref TwistedPairPSNEXTResult TpPSNEXTResult, ref TwistedPairELFEXTResult TpELFEXTResult, ref TwistedPairDelayResult TpDelayResult, ref TwistedPairImpedanceResult TpImpedanceResult, ref TwistedPairInsertionLossResult TpInsertionLossResult, ref TwistedPairLengthResult TpLengthResult, ref TwistedPairNoiseResult TpNoiseResult, ref TwistedPairResistenceResult TpResistenceResult, ref TwistedPairReturnLossResult TpReturnLossResult, ref TwistedPairSkewResult TpSkewResult, ref TwistedPairWiremapResult WiremapResult) { return false; }
+            public bool GetSpecificCertificationResultForSpecifiedProject(ref MemoryStream stream, ref string FilePath, ref CertificationResult certResult) { return false; }
+            public bool GetSpecificSweepResultForSpecifiedProject(ref MemoryStream stream, ref string FilePath, ref CertificationResult certResult) { return false; }
+            public bool GetSpecificSweepResultForSpecifiedProject(ref MemoryStream stream, ref Project project, ref CertificationResult certResult, ref byte[] SweepData) { return false; }
+            public bool ResultsLoadSweepResultFileNamesForProject(ref MemoryStream stream, ref Project project, ref ArrayList SweepResultFileNames) { return false; }
+        }
+
+        private static SideStorage TesterWithOneProject(out Oid key)
+        {
+            SideStorage tester = new SideStorage();
+            Project project = new Project();
+            key = Oid.NewOID();
+            project.ProjectKey = key;
+            project.Name = "Building A";
+            project.projectLocation = Project.ProjectLocationEnum.SDMMC;
+            tester.Projects.Add(project);
+            return tester;
+        }
+
+        [Fact]
+        public void ProjectNamesTravelFromTesterToDesktopOverTcp()
+        {
+            Oid key;
+            SideStorage tester = TesterWithOneProject(out key);
+            SideStorage desktop = new SideStorage { OnDesktop = true };
+
+            // The tester's side: TCP listener on this machine, discovery pointed at this machine;
+            // the USB port is not part of this test, so its session is told to end at once.
+            TpComServer server = new TpComServer();
+            server.ListenAddress = "127.0.0.1";
+            server.DiscoveryGroupAddress = "127.0.0.1";
+            server.DeviceMonitor = new DeviceMonitor();
+            server.UsbDeviceConnected = true;
+            server.EndUSBSession = true;
+            ICommMessageHandler handler = null;
+            Assert.True(server.StartServer(51907, 1, ref handler, tester));
+
+            TpComClient client = new TpComClient(51907, "127.0.0.1");
+            string answerType = null;
+            DesktopDeviceComm desktopComm = new DesktopDeviceComm();
+            bool parsed = false;
+            client.OnProcessDataEvent += delegate (ref byte[] data, ref string deviceString)
+            {
+                DeviceMessage.ParseDeviceStringGetMsgType(deviceString, out answerType);
+                MemoryStream answer = new MemoryStream(data);
+                IDesktopDeviceCommImplementation side = desktop;
+                DesktopDeviceComm.OutActionEnum action = DesktopDeviceComm.OutActionEnum.None;
+                parsed = desktopComm.ParseStream(ref answer, ref side, ref action);
+                return parsed;
+            };
+
+            try
+            {
+                Assert.True(client.ConnectByEthernet(), client.LastErrorMessage);
+
+                MemoryStream request = null;
+                Assert.True(desktopComm.BuildStreamGetAllProjectNames(ref request));
+                byte[] requestData = request.ToArray();
+                byte[] packet = DeviceMessage.CombineIntoByteStream(requestData.Length, DeviceMessage.BuildDeviceString("GetAllProjectNames"), ref requestData);
+                Assert.True(client.SendByEthernet(packet));
+
+                byte[] received;
+                Assert.True(client.ReceiveByEthernet(out received), client.LastErrorMessage);
+            }
+            finally
+            {
+                client.DisconnectByEthernet();
+                server.StopServer();
+            }
+
+            Assert.Equal("GetAllProjectNames", answerType);
+            Assert.True(parsed, desktopComm.LastErrorMessage);
+            Assert.Equal(1, tester.ProjectListCalls);
+            Project received0 = Assert.IsType<Project>(Assert.Single(desktop.Projects));
+            Assert.Equal(key.OidToShortString(), received0.ProjectKey.OidToShortString());
+            Assert.Equal("Building A", received0.Name);
+            Assert.Equal(Project.ProjectLocationEnum.SDMMC, received0.projectLocation);
+        }
+
+        [Fact]
+        public void TruncatedResponseIsRejectedBeforeTheDesktopStoresAnything()
+        {
+            Oid key;
+            IDesktopDeviceCommImplementation tester = TesterWithOneProject(out key);
+            SideStorage desktop = new SideStorage { OnDesktop = true };
+            IDesktopDeviceCommImplementation desktopSide = desktop;
+            DesktopDeviceComm comm = new DesktopDeviceComm();
+            DesktopDeviceComm.OutActionEnum action = DesktopDeviceComm.OutActionEnum.None;
+
+            MemoryStream stream = null;
+            Assert.True(comm.BuildStreamGetAllProjectNames(ref stream));
+            Assert.True(comm.ParseStream(ref stream, ref tester, ref action));
+            byte[] response = stream.ToArray();
+
+            MemoryStream truncated = new MemoryStream(response, 0, response.Length - 3);
+            Assert.False(comm.ParseStream(ref truncated, ref desktopSide, ref action));
+            Assert.Equal(0, desktop.ProjectListCalls);
+            Assert.NotEqual("", comm.LastErrorMessage);
+        }
+
+        [Fact]
+        public void DesktopRefusesARequestMeantForTheTester()
+        {
+            SideStorage desktop = new SideStorage { OnDesktop = true };
+            IDesktopDeviceCommImplementation desktopSide = desktop;
+            DesktopDeviceComm comm = new DesktopDeviceComm();
+            DesktopDeviceComm.OutActionEnum action = DesktopDeviceComm.OutActionEnum.None;
+
+            MemoryStream stream = null;
+            Assert.True(comm.BuildStreamGetAllProjectNames(ref stream));
+            Assert.False(comm.ParseStream(ref stream, ref desktopSide, ref action));
+            Assert.Equal(0, desktop.ProjectListCalls);
+        }
+    }
+}
