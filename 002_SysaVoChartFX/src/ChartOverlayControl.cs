@@ -105,7 +105,7 @@ namespace SysaVo.ChartFX{
 
 		#region IToolTipProvider Members
 
-		bool IToolTipProvider.GetTip(Point pt, ref String str){
+		bool IToolTipProvider.__n31489056e0916d59fe3add79(Point pt, ref String str){
 			if (m_bIgnoreMouseEvents){
 				str = String.Empty;
 				return false;
@@ -121,7 +121,7 @@ namespace SysaVo.ChartFX{
 			return (oHit != this);
 		}
 
-		bool IToolTipProvider.ShowTips(){
+		bool IToolTipProvider.__n98010bd9270f9b100b6214a2(){
 			return OwnerChart.ShowTips && TrackingObject == null;
 		}
 

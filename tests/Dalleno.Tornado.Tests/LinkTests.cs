@@ -81,6 +81,8 @@ namespace Dalleno.Tornado.Tests
             TpComServer server = new TpComServer();
             server.ListenAddress = "127.0.0.1";
             server.DiscoveryGroupAddress = "127.0.0.1";
+            // The tester keeps its monitor log in its \IPSM storage folder.
+            System.IO.Directory.CreateDirectory(@"\IPSM");
             server.DeviceMonitor = new DeviceMonitor();
             server.UsbDeviceConnected = true;
             server.EndUSBSession = true;

@@ -1,0 +1,940 @@
+// Stand-in for the core of the chart control of the chart library (ChartCore and ChartWinForms, the
+// bases of part 002's Chart), with the command bar, highlight host, legend and toolbar objects,
+// constant lines, printer and the chart-wide state that 002's painter, axes and pages read. Data
+// members hold their data for real; drawing is plain. Neither class has a public constructor:
+// Chart() (with its licence check) stays the only way to a chart, and nothing here touches licence
+// state. Written from the uses in 002 and in the program's panes (012/015).
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using SysaVo.ChartFX.Base;
+using SysaVo.ChartFX.UI;
+
+namespace SysaVo.ChartFX
+{
+	#region Command bar
+	/// <summary>One command of a command bar.</summary>
+	public sealed class CommandItem
+	{
+		private int _ID;
+		private bool _Checked;
+		private bool _Enabled = true;
+
+		internal CommandItem(int id)
+		{
+			_ID = id;
+		}
+
+		public int ID { get { return _ID; } }
+		public bool Checked { get { return _Checked; } set { _Checked = value; } }
+		public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
+	}
+
+
+	/// <summary>The commands of a chart (toolbar buttons, menu items).</summary>
+	public class CommandBar : ICommandBar
+	{
+		private ArrayList _Items = new ArrayList();
+
+		internal CommandBar()
+		{
+		}
+
+		public int Count { get { return _Items.Count; } }
+
+		/// <summary>The commands by position.</summary>
+		public CommandItem this[int pos] { get { return GetCommandFromPos(pos); } }
+
+		public CommandBar Commands { get { return this; } }
+
+		public CommandItem GetCommandFromPos(int pos)
+		{
+			while (_Items.Count <= pos)
+				_Items.Add(new CommandItem(_Items.Count));
+			return (CommandItem)_Items[pos];
+		}
+
+		public int GetCommandPosFromID(int id)
+		{
+			for (int i = 0; i < _Items.Count; i++)
+				if (((CommandItem)_Items[i]).ID == id)
+					return i;
+			return -1;
+		}
+
+		public void RemoveAt(int pos)
+		{
+			if (pos >= 0 && pos < _Items.Count)
+				_Items.RemoveAt(pos);
+		}
+
+		void ICommandBar.ShowCommandMenu(object owner, int id, Control control, Point pt, CommandEventHandler handler, CommandMenuFlags flags, IUIObject obj)
+		{
+		}
+	}
+	#endregion
+
+	#region Highlighting
+	/// <summary>Keeps the highlighted series or point of a chart.</summary>
+	internal interface IHighlightManager
+	{
+		event HighlightEventHandler Highlighted;
+		HighlightModes Mode { get; }
+		int Series { get; }
+		int Point { get; }
+		object Attributes { get; }
+		void ClearHighlight(object source);
+		void IgnoreNext(IHighlightSource source);
+		void Lock(int delta);
+		void OnMouseEnter(object source);
+		void OnMouseHover(object source, object target);
+		void OnMouseLeave(object source);
+		void OnMouseMove(int x, int y, object source);
+		void SolveHighlight(AttributesBase attributes);
+	}
+
+	/// <summary>The highlight state of a chart.</summary>
+	internal sealed class HighlightHost : IHighlightManager
+	{
+		internal HighlightEventHandler azq;
+		private HighlightEventArgs _Current = new HighlightEventArgs();
+		private IHighlightSource _Ignore;
+		private int _Lock;
+
+		event HighlightEventHandler IHighlightManager.Highlighted
+		{
+			add { azq += value; }
+			remove { azq -= value; }
+		}
+
+		public HighlightModes Mode { get { return _Current.Mode; } }
+		public int Series { get { return _Current.Series; } }
+		public int Point { get { return _Current.Point; } }
+		public object Attributes { get { return _Current.Attributes; } }
+
+		public void ClearHighlight(object source)
+		{
+			_Current = new HighlightEventArgs();
+			if (azq != null)
+				azq(source, _Current);
+		}
+
+		public void IgnoreNext(IHighlightSource source)
+		{
+			_Ignore = source;
+		}
+
+		public void Lock(int delta)
+		{
+			_Lock += delta;
+		}
+
+		public void OnMouseEnter(object source) { }
+		public void OnMouseLeave(object source) { }
+		public void OnMouseHover(object source, object target) { }
+
+		/// <summary>Asks the source what lies under the mouse and raises Highlighted on a change.</summary>
+		public void OnMouseMove(int x, int y, object source)
+		{
+			IHighlightSource hs = source as IHighlightSource;
+			if (_Lock > 0 || hs == null)
+				return;
+			if (_Ignore == hs)
+			{
+				_Ignore = null;
+				return;
+			}
+			HighlightEventArgs e = new HighlightEventArgs();
+			if (hs.IsHighlight(new Point(x, y), e) && (e.Series != _Current.Series || e.Point != _Current.Point || e.Mode != _Current.Mode))
+			{
+				_Current = e;
+				if (azq != null)
+					azq(source, e);
+			}
+		}
+
+		public void SolveHighlight(AttributesBase attributes) { }
+	}
+	#endregion
+
+	#region Chart objects
+	/// <summary>A line drawn across the chart at a value.</summary>
+	public sealed class ConstantLine
+	{
+		private double _Value;
+		private Color _Color = Color.Black;
+		private AxisItem _Axis = AxisItem.Primary;
+		private StringAlignment _Alignment;
+		private string _Text;
+
+		public double Value { get { return _Value; } set { _Value = value; } }
+		public Color Color { get { return _Color; } set { _Color = value; } }
+		public AxisItem Axis { get { return _Axis; } set { _Axis = value; } }
+		public StringAlignment Alignment { get { return _Alignment; } set { _Alignment = value; } }
+		public string Text { get { return _Text; } set { _Text = value; } }
+	}
+
+	/// <summary>The constant lines of a chart.</summary>
+	public sealed class ConstantLineCollection : CollectionBase
+	{
+		public ConstantLine this[int index] { get { return (ConstantLine)List[index]; } }
+
+		public int Add(ConstantLine line)
+		{
+			return List.Add(line);
+		}
+
+		public void AddRange(ConstantLine[] lines)
+		{
+			foreach (ConstantLine line in lines)
+				List.Add(line);
+		}
+	}
+
+	/// <summary>The legend texts of the series.</summary>
+	public sealed class SeriesLegend
+	{
+		private ArrayList _Texts = new ArrayList();
+
+		public int Count { get { return _Texts.Count; } }
+
+		public string this[int index]
+		{
+			get { return index >= 0 && index < _Texts.Count ? (string)_Texts[index] : null; }
+			set
+			{
+				while (_Texts.Count <= index)
+					_Texts.Add(null);
+				_Texts[index] = value;
+			}
+		}
+	}
+
+	/// <summary>A legend box of the chart.</summary>
+	public sealed class LegendBox
+	{
+		private LegendBoxFlag _Flags;
+		private int _Width;
+		private bool _Visible;
+
+		public LegendBoxFlag Flags { get { return _Flags; } set { _Flags = value; } }
+		public int Width { get { return _Width; } set { _Width = value; } }
+		public bool Visible { get { return _Visible; } set { _Visible = value; } }
+	}
+
+	/// <summary>Prints the chart.</summary>
+	public sealed class ChartPrinter
+	{
+		private ChartCore _Chart;
+		private PrintDocument _Document;
+
+		internal ChartPrinter(ChartCore chart)
+		{
+			_Chart = chart;
+		}
+
+		/// <summary>The document that prints the chart as a bitmap of its size.</summary>
+		public PrintDocument Document
+		{
+			get
+			{
+				if (_Document == null)
+				{
+					_Document = new PrintDocument();
+					_Document.PrintPage += new PrintPageEventHandler(PrintPage);
+				}
+				return _Document;
+			}
+		}
+
+		public bool PrintDialog()
+		{
+			using (PrintDialog dialog = new PrintDialog())
+			{
+				dialog.Document = Document;
+				return dialog.ShowDialog() == DialogResult.OK;
+			}
+		}
+
+		private void PrintPage(object sender, PrintPageEventArgs e)
+		{
+			using (Bitmap bitmap = new Bitmap(Math.Max(_Chart.Width, 1), Math.Max(_Chart.Height, 1)))
+			{
+				_Chart.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+				e.Graphics.DrawImage(bitmap, e.MarginBounds.Location);
+			}
+		}
+	}
+
+	/// <summary>Scroll state of the chart view.</summary>
+	internal sealed class ScrollState
+	{
+		internal int ScrollPosition;
+		internal bool azo;
+	}
+
+	/// <summary>Bounds of a docked element.</summary>
+	internal sealed class DockedElement
+	{
+		internal RECT DockedBounds;
+	}
+
+	/// <summary>Appearance settings of the chart.</summary>
+	internal sealed class ChartAppearance
+	{
+		internal LineInfo m_Border;
+		internal ZoomFlag m_dwTypeMask;
+		internal int m_nMarkerSize = 4;
+
+		/// <summary>Above this many series the painter highlights whole series only.</summary>
+		internal int HighlightSeriesLimit()
+		{
+			return 64;
+		}
+	}
+
+	/// <summary>Counts of the chart data.</summary>
+	internal sealed class ChartDataCounts
+	{
+		private ChartDataSet _Data;
+
+		internal ChartDataCounts(ChartDataSet data)
+		{
+			_Data = data;
+		}
+
+		internal int m_nSeries { get { return _Data.ami; } }
+	}
+
+	/// <summary>Licence display flags of the chart (what the designer shows; no licence checking).</summary>
+	internal sealed class LicenseDisplay
+	{
+		internal LicenseFlags m_dwFlags;
+		internal LicenseFlags m_dwCurrentFlags;
+	}
+
+	/// <summary>Element hit testing of annotations and the 3D view (plain: nothing to hit).</summary>
+	internal sealed class ElementHitTester
+	{
+		internal IUIObject HitTestElements(MarkerPainter painter) { return null; }
+		internal IUIObject HitTestCustAnnotations(MarkerPainter painter, Rectangle[] areas) { return null; }
+		internal IUIObject HitTestSysAnnotations(MarkerPainter painter, bool front) { return null; }
+		internal IUIObject HitTest(int x, int y) { return null; }
+		internal void Invalidate() { }
+	}
+
+	/// <summary>The axes of a chart by index.</summary>
+	internal sealed class AxisSet : IEnumerable
+	{
+		private ArrayList _Axes = new ArrayList();
+
+		internal void Add(Axis axis)
+		{
+			_Axes.Add(axis);
+		}
+
+		public Axis this[int index] { get { return (Axis)_Axes[index]; } }
+
+		internal AxisBase JM(int index)
+		{
+			return index >= 0 && index < _Axes.Count ? (AxisBase)_Axes[index] : null;
+		}
+
+		internal void JG() { }
+		internal void JI() { }
+		internal void JJ(SetPropFlag flags, ref Rectangle rect, IGraphicsEx gx) { }
+
+		internal IUIObject HitTestElements(MarkerPainter painter, Rectangle[] areas, int x, int y, ref object item)
+		{
+			return null;
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			return _Axes.GetEnumerator();
+		}
+	}
+
+	/// <summary>Lays out a decoration of the chart area.</summary>
+	internal sealed class AreaDecoration
+	{
+		internal void KL(SetPropFlag flags, ref Rectangle rect, IGraphicsEx gx) { }
+		internal void Q0(SetPropFlag flags, ref Rectangle rect, IGraphicsEx gx) { }
+	}
+
+	/// <summary>The anchor marker of the chart (plain: marks nothing).</summary>
+	internal sealed class MarkerAnchor
+	{
+		internal void GetMarkerBounds(MarkerPainter painter, Point offset, bool all, out Rectangle rect, bool scroll)
+		{
+			rect = Rectangle.Empty;
+		}
+
+		internal void Invalidate(Rectangle rect) { }
+	}
+
+	/// <summary>The chart extensions (none are loaded).</summary>
+	internal sealed class ChartExtensions
+	{
+		internal bool DispatchMouseMethod(ExtensionPhase phase, IMouseXMethod method, object[] args)
+		{
+			return false;
+		}
+	}
+
+	/// <summary>Converts and runs commands of the chart.</summary>
+	internal sealed class ChartCommands
+	{
+		internal bool ConvertCommand2(CommandsEventArgs e) { return false; }
+		internal void OnCommandROIEnvironment(object sender, CommandsEventArgs e) { }
+	}
+
+	/// <summary>Point attributes of the data values.</summary>
+	internal sealed class ValueAttributes
+	{
+		private ChartCore _Chart;
+
+		internal ValueAttributes(ChartCore chart)
+		{
+			_Chart = chart;
+		}
+
+		internal PointAttributes ElementAttributes(int series, int point)
+		{
+			return _Chart.PointTable.HE(series, point);
+		}
+	}
+
+	/// <summary>The colour palette of the chart.</summary>
+	internal sealed class ColorStyle
+	{
+		internal Color[] Palette;
+		internal Color[] p_colors;
+
+		internal ColorStyle(ChartData data)
+		{
+			Palette = p_colors = data.bav;
+		}
+	}
+
+	/// <summary>Links a gallery to its gallery type.</summary>
+	internal sealed class GalleryLinker
+	{
+		private ChartCore _Chart;
+
+		internal GalleryLinker(ChartCore chart)
+		{
+			_Chart = chart;
+		}
+
+		internal void GalleryGetLink(Gallery gallery, out IGalleryType type, out IGalleryTypeEx typeEx)
+		{
+			type = GalleryTypes.Get((int)gallery);
+			typeEx = null;
+		}
+	}
+
+	/// <summary>The gallery types by gallery number.</summary>
+	internal static class GalleryTypes
+	{
+		internal static IGalleryType Get(int gallery)
+		{
+			switch ((Gallery)gallery)
+			{
+				case Gallery.HiLow:
+				case Gallery.HiLoClose:
+				case Gallery.HiLoOpenClose:
+				case Gallery.CandleStick:
+					return new GalleryObj.HiLow();
+				default:
+					return new GalleryObj.Line();
+			}
+		}
+
+		/// <summary>The gallery type of a gallery number, with its sub-type.</summary>
+		internal static IGalleryType GalleryGetLink(this Gallery current, int gallery, out int subtype)
+		{
+			subtype = gallery;
+			return Get(gallery);
+		}
+	}
+
+	/// <summary>Repaints the chart after a design change.</summary>
+	internal sealed class ChartExtender
+	{
+		private ChartCore _Chart;
+
+		internal ChartExtender(ChartCore chart)
+		{
+			_Chart = chart;
+		}
+
+		internal void Repaint(DesignChangeKind kind)
+		{
+			_Chart.Invalidate();
+		}
+	}
+	#endregion
+
+	/// <summary>The chart control core: data, series, axes and chart-wide settings.</summary>
+	public abstract class ChartCore : UserControl, IFrameClient
+	{
+		#region Fields
+		internal ChartDataSet yd = new ChartDataSet();
+		internal ChartData yr = new ChartData();
+		internal SeriesAttributesCollection zu;
+		internal PointAttributesTable zv = new PointAttributesTable();
+		internal AttributesBase zs = new AttributesBase();
+		internal Axis zp;
+		internal Axis zq;
+		internal AxisSet zr = new AxisSet();
+		internal AxisSet yAxisSet = new AxisSet();
+		internal ChartDisplayInfo chartLayout;
+		internal ContainerFrame chartContext;
+		internal ChartLicense license;
+		internal HighlightHost highlightHost = new HighlightHost();
+		internal CultureInfo zg = CultureInfo.CurrentCulture;
+		internal CultureInfo m_cultureInvariant = CultureInfo.InvariantCulture;
+		internal I3DView yn;
+		internal IAdornment zo;
+		internal RECT yf;
+		internal Font aag;
+		internal Font ym;
+		internal string[] aah;
+		internal BarControl aaj;
+		internal ScrollState aam;
+		internal DockedElement aan = new DockedElement();
+		internal object aaw;
+		internal object bae;
+		internal int yg;
+		internal ChartTypeEx yh;
+		internal BehaviorOptions yi;
+		internal BehaviorOptions yj;
+		internal int yl;
+		internal Color yo;
+		internal Color yp;
+		internal Line yt;
+		internal string yu;
+		internal int zd;
+		internal int ze;
+		internal AreaDecoration zx;
+		internal AreaDecoration zy;
+		internal ElementHitTester m_Animation;
+		internal ElementHitTester m_Annotations;
+		internal ElementHitTester m_CustAnnotations;
+		internal ElementHitTester m_SysAnnotations;
+		internal ElementHitTester m_ThreeD = new ElementHitTester();
+		internal ElementHitTester m_Timer3D;
+		internal ChartAppearance m_Appearance = new ChartAppearance();
+		internal ChartCommands m_Commands = new ChartCommands();
+		internal ChartDataCounts m_Data;
+		internal ChartExtensions m_Extensions;
+		internal LicenseDisplay m_License = new LicenseDisplay();
+		internal object m_StatusBar;
+		internal ValueAttributes m_Values;
+		internal MarkerAnchor m_aAnchor = new MarkerAnchor();
+		internal bool m_bDrag;
+		internal ColorStyle m_crgb;
+		internal ColorStyle colorStyle;
+		internal ChartInteractionFlags m_dwOptions;
+		internal ChartStats m_dwStat;
+		internal Control m_panel;
+		internal Control m_parent;
+		internal PaneCollection m_panes = new PaneCollection();
+		internal LabelData m_labels = new LabelData();
+		internal SeriesAttributes[] conditionalSeriesAttributes;
+		internal ChartExtender Extender;
+		internal GalleryLinker CS;
+		internal PointAttributesAccess PointAccess;
+
+		private TitleCollection _Titles = new TitleCollection();
+		private ConstantLineCollection _ConstantLines = new ConstantLineCollection();
+		private SeriesLegend _SerLeg = new SeriesLegend();
+		private LegendBox _LegendBox = new LegendBox();
+		private LegendBox _SerLegBox = new LegendBox();
+		private CommandBar _ToolBar = new CommandBar();
+		private ChartPrinter _Printer;
+		private Gallery _Gallery = Gallery.Lines;
+		private MarkerShape _MarkerShape = MarkerShape.Rect;
+		private short _MarkerSize = 4;
+		private string _Palette;
+		private Color _BorderColor = Color.Black;
+		private BorderEffect _BorderEffect;
+		private Color _InsideColor = Color.White;
+		private AxesStyle _AxesStyle;
+		private Stacked _Stacked;
+		private SmoothFlags _SmoothFlags;
+		private int _AngleX = 30;
+		private int _AngleY = 30;
+		private bool _Chart3D;
+		private bool _View3D;
+		private bool _Cluster;
+		private bool _ContextMenus = true;
+		private bool _Zoom;
+		private bool _ToolBarVisible;
+		private bool _Scrollable;
+		private bool _CrossHairs;
+		private bool _ShowTips = true;
+		private string _DesignTimeData;
+		private ChartStyle _Style;
+		#endregion
+
+		/// <summary>Sets up the data and objects of a chart; touches no licence state.</summary>
+		internal ChartCore()
+		{
+			zu = new SeriesAttributesCollection(this);
+			m_Data = new ChartDataCounts(yd);
+			m_Values = new ValueAttributes(this);
+			colorStyle = m_crgb = new ColorStyle(yr);
+			Extender = new ChartExtender(this);
+			CS = new GalleryLinker(this);
+			PointAccess = new PointAttributesAccess(this);
+			aag = ym = Control.DefaultFont;
+		}
+
+		#region Internal services
+		internal PointAttributesTable PointTable { get { return zv; } }
+		internal ChartDisplayInfo zm { get { return chartLayout; } }
+		internal ChartDisplayInfo m_Area { get { return chartLayout; } }
+		internal ContainerFrame m_Legend { get { return chartContext; } }
+		internal IHighlightManager Highlight { get { return highlightHost; } }
+		internal PaneCollection Panes { get { return m_panes; } }
+		internal CommandBar Commands { get { return _ToolBar; } }
+		internal bool IsDesignMode { get { return DesignMode; } }
+		internal bool CrossHairs { get { return _CrossHairs; } }
+		internal bool ShowTips { get { return _ShowTips; } }
+		internal bool Scrollable { get { return _Scrollable; } }
+
+		/// <summary>Sets up the defaults of a new chart: axes, layout link and data size.</summary>
+		internal void DV()
+		{
+			if (zq == null)
+				zq = new Axis();
+			if (zp == null)
+				zp = new Axis();
+			zr.Add(zp);
+			zr.Add(zq);
+			yAxisSet.Add(zp);
+			yd.SetSize(1, 5);
+			EnsureDefaultBackground();
+		}
+
+		/// <summary>Reads or writes the chart state.</summary>
+		internal void F4(bool write, StateReader reader, bool all) { }
+		internal void F4(bool write, StateWriter writer, bool all) { }
+
+		/// <summary>Installs a background adornment.</summary>
+		internal void FI(IAdornment background, bool repaint)
+		{
+			if (chartContext != null)
+				chartContext.backAdornmentItem = background;
+			zo = background;
+			if (repaint)
+				Invalidate();
+		}
+
+		internal virtual void EnsureDefaultBackground() { }
+		internal virtual void RefreshCharts() { }
+		internal virtual void SerializeOptions(IPersistBase persist, bool flag) { }
+
+		/// <summary>The font of point labels.</summary>
+		internal Font EA(Font font)
+		{
+			return font ?? Font;
+		}
+
+		internal bool EG(ChartTypeEx type)
+		{
+			return (yh & type) != 0;
+		}
+
+		/// <summary>True when the gallery offers the style (every gallery here offers them all).</summary>
+		internal bool EH(ChartStyle style)
+		{
+			return true;
+		}
+
+		/// <summary>True when the series differ in the attribute.</summary>
+		internal bool EJ(PaintMarkBase painter, MultiFlag flag)
+		{
+			return (zs.aqz & flag) != 0;
+		}
+
+		/// <summary>The attributes of a series.</summary>
+		internal SeriesAttributes EK(PaintMarkBase painter, int series, MultiFlag flag)
+		{
+			return zu[series < 0 ? 0 : series];
+		}
+
+		internal SeriesAttributes SeriesAttributes(PaintMarkBase painter, int series, MultiFlag flag)
+		{
+			return EK(painter, series, flag);
+		}
+
+		/// <summary>The Y axis of a series.</summary>
+		internal Axis EM(PaintMarkBase painter, int series)
+		{
+			return zp;
+		}
+
+		/// <summary>A string resource (its key when none is stored).</summary>
+		internal string ES(string key)
+		{
+			return key;
+		}
+
+		internal string LoadString(string key)
+		{
+			return ES(key);
+		}
+
+		/// <summary>The resources of a page (none are shipped; pages use their own texts).</summary>
+		internal System.Resources.ResourceSet GetResourceString(string key, Type type)
+		{
+			return null;
+		}
+
+		internal void LoadResources() { }
+
+		internal object RegisterService(string name, Type type)
+		{
+			return type;
+		}
+
+		internal bool GalleryHasProperty(ChartStyle style)
+		{
+			return true;
+		}
+
+		internal bool HasStyle(ChartStyle style)
+		{
+			return (_Style & style) != 0;
+		}
+
+		internal ChartState GetState()
+		{
+			return ChartState.Stable;
+		}
+
+		internal void PA(AttributeCode code) { }
+
+		internal void SetGallery(int series, int gallery)
+		{
+			if (series < 0)
+				Gallery = (Gallery)gallery;
+			else
+				zu[series].Gallery = (Gallery)gallery;
+		}
+
+		internal void OnSetProp(SetPropFlag flag)
+		{
+			if (flag != SetPropFlag.None && (flag & SetPropFlag.NoPaint) == 0)
+				Invalidate();
+		}
+
+		/// <summary>Paints the chart parts (plain: the frame paints itself).</summary>
+		internal void PaintAll(PaintBar paint, IGraphicsEx gx, ref Rectangle rect) { }
+
+		#region IFrameClient
+		IBar IFrameClient.CreateKnownBar(int id) { return null; }
+		IDisplayInfo IFrameClient.DisplayInfo { get { return chartLayout; } }
+		void IFrameClient.GetAdornmentInfo(ref AdornmentInfo info) { info.host = this; info.clrBack = BackColor; }
+		void IFrameClient.Invalidate() { Invalidate(); }
+		void IFrameClient.LayoutClient(BarLayoutEventArgs args, LayoutClientState state) { }
+		void IFrameClient.PaintClient(PaintBar paint, IGraphicsEx gx, ref Rectangle rect) { }
+		#endregion
+
+		internal new void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); }
+		internal new void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); }
+		#endregion
+
+		#region Events raised for the chart
+		protected internal virtual void OnAttributesChanged(EventArgs e) { }
+		protected internal virtual void OnChangedByUser(ChangedByUserEventArgs e) { }
+		protected internal virtual void OnConditionalAttributes(ConditionalAttributesEventArgs e) { }
+		protected internal virtual void OnDataChangedByUser(PointLabelEventArgs e) { }
+		protected internal virtual void OnDoubleClick(MouseEventArgsX args) { }
+		protected internal virtual void OnGetAxisLabel(AxisLabelEventArgs e) { }
+		protected internal virtual void OnGetPointLabel(PointLabelEventArgs e) { }
+		protected internal virtual void OnGetTip(GetTipEventArgs e) { }
+		protected internal virtual void OnInternalCommand(CommandUIEventArgs e) { }
+		protected internal virtual void OnMouseDown(MouseEventArgsX args) { }
+		protected internal virtual void OnMouseMove(MouseEventArgsX args) { }
+		protected internal virtual void OnMouseUp(MouseEventArgsX args) { }
+		protected internal virtual void OnPaintMarker(PaintMarkerEventArgs e) { }
+		protected internal virtual void OnPostPaint(WHEventArgs e) { }
+		protected internal virtual void OnPrePaint(WHEventArgs e) { }
+		protected internal virtual void OnPrePaintMarker(PaintMarkerEventArgs e) { }
+		protected internal virtual void OnProcessUrl(IUIObject uiObject) { }
+		protected internal virtual void OnUserCommand(CommandUIEventArgs e) { }
+		protected internal virtual void OnUserScroll(AxisEventArgs e) { }
+		#endregion
+
+		#region Public chart settings
+		public Axis AxisX { get { return zq; } }
+		public Axis AxisY { get { return zp; } }
+		public TitleCollection Titles { get { return _Titles; } }
+		public SeriesAttributesCollection Series { get { return zu; } }
+		public DataArray Value { get { return yd.amn; } }
+		public DataArray XValue { get { return yd.amp; } }
+		public PointAttributesAccess Point { get { return PointAccess; } }
+		public ConstantLineCollection ConstantLines { get { return _ConstantLines; } }
+		public SeriesLegend SerLeg { get { return _SerLeg; } }
+		public LegendBox LegendBoxObj { get { return _LegendBox; } }
+		public LegendBox SerLegBoxObj { get { return _SerLegBox; } }
+		public bool SerLegBox { get { return _SerLegBox.Visible; } set { _SerLegBox.Visible = value; Invalidate(); } }
+		public CommandBar ToolBarObj { get { return _ToolBar; } }
+		public bool ToolBar { get { return _ToolBarVisible; } set { _ToolBarVisible = value; Invalidate(); } }
+		public ChartPrinter Printer { get { return _Printer ?? (_Printer = new ChartPrinter(this)); } }
+
+		public int NSeries { get { return yd.ami; } set { yd.SetSize(value, -1); } }
+		public int NValues { get { return yd.amh; } set { yd.SetSize(-1, value); } }
+
+		public Gallery Gallery { get { return _Gallery; } set { _Gallery = value; Invalidate(); } }
+		public MarkerShape MarkerShape { get { return _MarkerShape; } set { _MarkerShape = value; zs.m_nMarkerShape = value; Invalidate(); } }
+		public short MarkerSize { get { return _MarkerSize; } set { _MarkerSize = value; zs.m_nMarkerSize = value; Invalidate(); } }
+		public string Palette { get { return _Palette; } set { _Palette = value; Invalidate(); } }
+		public Color BorderColor { get { return _BorderColor; } set { _BorderColor = value; Invalidate(); } }
+		public BorderEffect BorderEffect { get { return _BorderEffect; } set { _BorderEffect = value; Invalidate(); } }
+		public Color InsideColor { get { return _InsideColor; } set { _InsideColor = value; Invalidate(); } }
+		public AxesStyle AxesStyle { get { return _AxesStyle; } set { _AxesStyle = value; Invalidate(); } }
+		public Stacked Stacked { get { return _Stacked; } set { _Stacked = value; Invalidate(); } }
+		public SmoothFlags SmoothFlags { get { return _SmoothFlags; } set { _SmoothFlags = value; Invalidate(); } }
+		public int AngleX { get { return _AngleX; } set { _AngleX = value; Invalidate(); } }
+		public int AngleY { get { return _AngleY; } set { _AngleY = value; Invalidate(); } }
+		public bool Chart3D { get { return _Chart3D; } set { _Chart3D = value; Invalidate(); } }
+		public bool View3D { get { return _View3D; } set { _View3D = value; Invalidate(); } }
+		public bool Cluster { get { return _Cluster; } set { _Cluster = value; Invalidate(); } }
+		public bool ContextMenus { get { return _ContextMenus; } set { _ContextMenus = value; } }
+		public bool Zoom { get { return _Zoom; } set { _Zoom = value; Invalidate(); } }
+		public string DesignTimeData { get { return _DesignTimeData; } set { _DesignTimeData = value; } }
+		#endregion
+
+		#region Public chart methods
+		/// <summary>Starts filling data; the counts size the data when not negative.</summary>
+		public void OpenData(COD what, int series, int points)
+		{
+			yd.Open(what, series, points);
+		}
+
+		public void CloseData(COD what)
+		{
+			yd.Close(what);
+			Invalidate();
+		}
+
+		public void ClearData(ClearDataFlag flags)
+		{
+			yd.Clear(flags);
+			Invalidate();
+		}
+
+		/// <summary>Sets the axes to the range of the data.</summary>
+		public void PerformAutoScale()
+		{
+			double min = double.MaxValue, max = double.MinValue;
+			for (int s = 0; s < yd.ami; s++)
+				for (int p = 0; p < yd.amh; p++)
+				{
+					double v = yd.amn[s, p];
+					if (ChartDataSet.KV(v))
+						continue;
+					min = Math.Min(min, v);
+					max = Math.Max(max, v);
+				}
+			if (min <= max && zp != null)
+			{
+				zp.Min = min;
+				zp.Max = max;
+			}
+			Invalidate();
+		}
+
+		/// <summary>Writes the chart: its picture for Bitmap/Bmp, its data for Binary/Native.</summary>
+		public void Export(FileFormat format, Stream stream)
+		{
+			if (format == FileFormat.Bitmap || format == FileFormat.Bmp)
+			{
+				using (Bitmap bitmap = new Bitmap(Math.Max(Width, 1), Math.Max(Height, 1)))
+				{
+					DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+					bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+				}
+				return;
+			}
+			BinaryWriter writer = new BinaryWriter(stream);
+			writer.Write(yd.ami);
+			writer.Write(yd.amh);
+			for (int s = 0; s < yd.ami; s++)
+				for (int p = 0; p < yd.amh; p++)
+				{
+					writer.Write(yd.amn[s, p]);
+					writer.Write(yd.amp[s, p]);
+				}
+			writer.Flush();
+		}
+
+		public void Export(FileFormat format, string fileName)
+		{
+			using (FileStream stream = new FileStream(fileName, FileMode.Create))
+				Export(format, stream);
+		}
+
+		/// <summary>Reads chart data written by Export (Binary/Native).</summary>
+		public void Import(FileFormat format, Stream stream)
+		{
+			BinaryReader reader = new BinaryReader(stream);
+			int series = reader.ReadInt32();
+			int points = reader.ReadInt32();
+			yd.SetSize(series, points);
+			for (int s = 0; s < series; s++)
+				for (int p = 0; p < points; p++)
+				{
+					yd.amn[s, p] = reader.ReadDouble();
+					yd.amp[s, p] = reader.ReadDouble();
+				}
+			Invalidate();
+		}
+
+		public void Import(FileFormat format, string fileName)
+		{
+			using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				Import(format, stream);
+		}
+		#endregion
+	}
+
+	/// <summary>The Windows Forms side of the chart control.</summary>
+	public abstract class ChartWinForms : ChartCore
+	{
+		/// <summary>Touches no licence state; only Chart() makes a chart.</summary>
+		internal ChartWinForms()
+		{
+		}
+
+		/// <summary>The colour of a point of a gallery in the gallery picture.</summary>
+		internal static object GF(Gallery gallery, int n)
+		{
+			return new ChartData().NU(n);
+		}
+
+		/// <summary>What lies at x, y: the hit type, the point and series there and the object.</summary>
+		public HitType HitTest(int x, int y, out int point, out int series, out object obj)
+		{
+			point = -1;
+			series = -1;
+			obj = null;
+			ChartDisplayInfo info = chartLayout;
+			if (info == null || !info.m_rcChart.Contains(new Point(x, y)) || yd.amh <= 0 || yd.ami <= 0)
+				return HitType.None;
+			int width = Math.Max(info.m_rcChart.Width, 1);
+			point = Math.Min(yd.amh - 1, (int)((long)(x - info.m_rcChart.left) * yd.amh / width));
+			series = 0;
+			return HitType.Point;
+		}
+	}
+}
