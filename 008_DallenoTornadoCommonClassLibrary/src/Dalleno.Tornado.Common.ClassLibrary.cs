@@ -186,7 +186,15 @@ public enum UnitEnum
     None = -1,
     Feet = 0,
     Meter = 1,
-    US = 2
+    US = 2,
+    /// <summary>
+    /// Times in nanoseconds instead of a length (the third unit choice).
+    /// </summary>
+    NanoSecond = 3,
+    /// <summary>
+    /// Another name for Meter.
+    /// </summary>
+    Metric = Meter
 }
 
 #endregion

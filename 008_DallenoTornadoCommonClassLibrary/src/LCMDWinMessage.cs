@@ -131,8 +131,30 @@ namespace Dalleno.Tornado.Common.ClassLibrary
         /// SetLastError lets a caller read the native error code through Marshal.GetLastWin32Error
         /// after a false return.
         /// </summary>
-        [DllImport("User32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern bool PostMessage(IntPtr hWnd, UInt32 Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("User32.dll", EntryPoint = "PostMessage", CharSet = CharSet.Unicode, SetLastError = true)]
+        private static extern bool NativePostMessage(IntPtr hWnd, UInt32 Msg, IntPtr wParam, IntPtr lParam);
+
+        /// <summary>
+        /// Where User32 is missing (Mono), the message is queued on the program's own window through
+        /// Windows Forms and handed to that window's WndProc.
+        /// </summary>
+        public static bool PostMessage(IntPtr hWnd, UInt32 Msg, IntPtr wParam, IntPtr lParam)
+        {
+            try
+            {
+                return NativePostMessage(hWnd, Msg, wParam, lParam);
+            }
+            catch (Exception err) when (err is DllNotFoundException || err is EntryPointNotFoundException)
+            {
+                Control Target = Control.FromHandle(hWnd);
+                if (Target == null || !Target.IsHandleCreated)
+                    return false;
+                Message WinMessage = Message.Create(hWnd, unchecked((int)Msg), wParam, lParam);
+                System.Reflection.MethodInfo WndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Target.BeginInvoke(new MethodInvoker(delegate { WndProc.Invoke(Target, new object[] { WinMessage }); }));
+                return true;
+            }
+        }
 
     }
 

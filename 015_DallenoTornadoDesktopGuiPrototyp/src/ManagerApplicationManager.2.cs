@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Dalleno.Tornado.Desktop.Client;
-using Dalleno.Tornado.Common.ClassLibrary.RemoteClientCallBacks;
 
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary;

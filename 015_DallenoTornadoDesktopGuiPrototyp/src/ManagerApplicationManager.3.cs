@@ -3,15 +3,11 @@ using System.Windows.Forms;
 using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 using Dalleno.Tornado.Desktop.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.Utility;
 
 using Dalleno.Tornado.Common.ComClient;
-using Dalleno.Tornado.Common.ClassLibrary.Utility;
-using Dalleno.Tornado.Device.Device;
 using Dalleno.Tornado.Desktop.RemoteClient;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Common.ClassLibrary.PackageBase;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 
 namespace Dalleno.Tornado.Desktop.GuiPrototype1

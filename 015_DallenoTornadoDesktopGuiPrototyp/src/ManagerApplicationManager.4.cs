@@ -556,8 +556,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             DbSelectInfo SelectInfo = new DbSelectInfo();
             // Loads the logo flagged DefaultInUse = 1. If several rows match, only the first is
             // used.
-            SelectInfo.SetQueryInfo(QueryType.SINGLE_TABLE_QUERY, "NoneDataSet", "DataSet", ExecuteType.LoadRecord);
-            SelectInfo.AddFromTables("CompanyLogo");
+            SelectInfo.SetQueryInfo(QueryType.SingleTableQuery, "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
+            SelectInfo.AddFromTables(new object[] { "CompanyLogo" });
             SelectInfo.AddCriteria("CompanyLogo", "DefaultInUse", "1", "=");
 
             bool success = LoadRecord("CompanyLogo", ref SelectInfo);
@@ -862,9 +862,9 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             DbSelectInfo SelectInfo = new DbSelectInfo();
             // Inner join of EndpointTrees and EndpointTreeItems on EndpointTreeKey, limited to the
             // given project.
-            SelectInfo.SetQueryInfo(QueryType.INNER_JOIN, "NoneDataSet", "DataSet", ExecuteType.LoadRecord);
+            SelectInfo.SetQueryInfo(QueryType.InnerJoin, "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
-            SelectInfo.AddFromTables("EndpointTrees", "EndpointTreeItems");
+            SelectInfo.AddFromTables(new object[] { "EndpointTrees", "EndpointTreeItems" });
             SelectInfo.AddCriteria("EndpointTrees", "ProjectKey", QuoteSqlValue(ProjectKey), "=", "And");
             SelectInfo.AddCriteria2("EndpointTreeItems", "EndpointTreeKey", "EndpointTrees", "EndpointTreeKey", "=");
             SelectInfo.AddSelectColumn("EndpointTreeItems", "EndpointTreeItemKey");
@@ -905,7 +905,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             string _SQL = "Select Distinct(EndPointTreeItemKey), CircuitId";
             _SQL += " From CertificationResults Where ProjectKey=" + QuoteSqlValue(ProjectKey);
 
-            DbSQLResult SQLResult = new DbSQLResult(); bool success = remoteClient.ExecuteSQL(_SQL, DbSQLExecuteType.ExecuteReader, ref SQLResult);
+            DbSQLResult SQLResult = new DbSQLResult(); bool success = remoteClient.ExecuteSQL(_SQL, DbSQLExecuteType.DataAdapter, ref SQLResult);
             if (success)
             {
                 if (SQLResult.DbDataSet.Tables.Count > 0)
@@ -940,8 +940,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         {
             Table = null;
             DbSelectInfo SelectInfo = new DbSelectInfo();
-            SelectInfo.SetQueryInfo(QueryType.SINGLE_TABLE_QUERY, "NoneDataSet", "DataSet", ExecuteType.LoadRecord);
-            SelectInfo.AddFromTables("Project");
+            SelectInfo.SetQueryInfo(QueryType.SingleTableQuery, "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
+            SelectInfo.AddFromTables(new object[] { "Project" });
             // ProjectInfo is passed by ref, but only its ProjectKey is read here. The method does
             // not change it.
             SelectInfo.AddCriteria("Project", "ProjectKey", QuoteSqlValue(ProjectInfo.ProjectKey), "=");

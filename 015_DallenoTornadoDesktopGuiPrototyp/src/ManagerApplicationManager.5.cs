@@ -15,7 +15,6 @@ using Dalleno.Tornado.Desktop.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 using Dalleno.Tornado.Desktop.RemoteClient;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.SplashManagers;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 
@@ -39,7 +38,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
             DbSelectInfo SelectInfo = new DbSelectInfo();
 
-            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Synchronization);
+            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "Project" });
 
@@ -85,7 +84,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             // Inner join across the four tables. Only auto-tests on this project's quick-pick list
             // are returned.
             SelectInfo.SetQueryInfo("INNER_JOIN", "NoneDataSet", "DataSet",
-                ExecuteType.Synchronization);
+                ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "TestConfiguration", "TwistedPairAutoTest",
                                     "TwistedPairAutoTestQuickPick", "TwistedPairProject"});
@@ -133,7 +132,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             DbSelectInfo SelectInfo = new DbSelectInfo();
 
             SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                                        ExecuteType.Synchronization);
+                                        ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "TwistedPairProject" });
 
@@ -168,7 +167,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             // it.
             string SQL = "Select Distinct(TestConfigurationKey) From CertificationResults Where ProjectKey='" + EscapeSqlLiteral(ProjectKey) + "'";
 
-            ret = ExecuteSQL(SQL, DbSQLExecuteType.DataSet, ref DbResult);
+            ret = ExecuteSQL(SQL, DbSQLExecuteType.DataAdapter, ref DbResult);
 
             if (ret == true)
             {
@@ -180,7 +179,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     // info again on every pass.
                     SelectInfo.Clear();
                     SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                                                ExecuteType.Synchronization);
+                                                ExecuteType.DataAdapter);
                     SelectInfo.AddFromTables(new object[] { "TwistedPairAutoTest" });
                     SelectInfo.AddCriteria("TwistedPairAutoTest", "TestConfigurationKey", "'" + EscapeSqlLiteral(testConfigurationKey) + "'", "=");
                     ret = remoteClient.LoadRecord("TwistedPairAutoTest", ref SelectInfo);
@@ -193,15 +192,15 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
                         SQL = "Select Count(*) From TwistedPairAutoTestQuickPick Where TwistedPairProjectKey='" +
                                 EscapeSqlLiteral(twistedPairProjectKey) + "' And TwistedPairAutotestKey='" + EscapeSqlLiteral(twistedPairAutotestKey) + "'";
-                        ret = ExecuteSQL(SQL, DbSQLExecuteType.IntValue, ref DbSQLResult);
+                        ret = ExecuteSQL(SQL, DbSQLExecuteType.ExecuteScalar, ref DbSQLResult);
 
                         // A count of zero is the only case that inserts. Running the update again
                         // therefore adds no duplicate pairs.
-                        if (ret == true && (int)DbSQLResult.Value == 0)
+                        if (ret == true && DbSQLResult.NumValue == 0)
                         {
                             InsertInfo.InsertTable = "TwistedPairAutoTestQuickPick";
-                            InsertInfo.AddColumnValue("TwistedPairProjectKey", "'" + EscapeSqlLiteral(twistedPairProjectKey) + "'", ColumnType.StringList);
-                            InsertInfo.AddColumnValue("TwistedPairAutotestKey", "'" + EscapeSqlLiteral(twistedPairAutotestKey) + "'", ColumnType.StringList);
+                            InsertInfo.AddColumnValue("TwistedPairProjectKey", "'" + EscapeSqlLiteral(twistedPairProjectKey) + "'", ColumnType.String);
+                            InsertInfo.AddColumnValue("TwistedPairAutotestKey", "'" + EscapeSqlLiteral(twistedPairAutotestKey) + "'", ColumnType.String);
                             ret = remoteClient.InsertRecord(ref InsertInfo);
 
                             // Cleared after each insert, so the next row starts with no column
@@ -227,7 +226,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             DbSelectInfo SelectInfo = new DbSelectInfo();
 
             SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                                        ExecuteType.Synchronization);
+                                        ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "TwistedPairProject" });
 
@@ -258,7 +257,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
             string SQL = "Select Distinct(CableKey) From CertificationResults Where ProjectKey='" + EscapeSqlLiteral(ProjectKey) + "'";
 
-            ret = ExecuteSQL(SQL, DbSQLExecuteType.DataSet, ref DbResult);
+            ret = ExecuteSQL(SQL, DbSQLExecuteType.DataAdapter, ref DbResult);
 
             if (ret == true)
             {
@@ -268,7 +267,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
                     SelectInfo.Clear();
                     SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                                                ExecuteType.Synchronization);
+                                                ExecuteType.DataAdapter);
                     SelectInfo.AddFromTables(new object[] { "TwistedPairCable" });
                     SelectInfo.AddCriteria("TwistedPairCable", "CableKey", "'" + EscapeSqlLiteral(cableKey) + "'", "=");
                     ret = remoteClient.LoadRecord(ref SelectInfo);
@@ -279,15 +278,15 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
                         SQL = "Select Count(*) From TwistedPairCableQuickPick Where TwistedPairProjectKey='" +
                                 EscapeSqlLiteral(twistedPairProjectKey) + "' And TwistedPairCableKey='" + EscapeSqlLiteral(twistedPairCableKey) + "'";
-                        ret = ExecuteSQL(SQL, DbSQLExecuteType.IntValue, ref DbSQLResult);
+                        ret = ExecuteSQL(SQL, DbSQLExecuteType.ExecuteScalar, ref DbSQLResult);
 
                         // Only when no row pairs this project with this cable is a quick-pick row
                         // inserted. The insert table is set here before each insert.
                         if (ret == true && DbSQLResult.NumValue == 0)
                         {
                             InsertInfo.InsertTable = "TwistedPairCableQuickPick";
-                            InsertInfo.AddColumnValue("TwistedPairProjectKey", "'" + EscapeSqlLiteral(twistedPairProjectKey) + "'", ColumnType.StringList);
-                            InsertInfo.AddColumnValue("TwistedPairCableKey", "'" + EscapeSqlLiteral(twistedPairCableKey) + "'", ColumnType.StringList);
+                            InsertInfo.AddColumnValue("TwistedPairProjectKey", "'" + EscapeSqlLiteral(twistedPairProjectKey) + "'", ColumnType.String);
+                            InsertInfo.AddColumnValue("TwistedPairCableKey", "'" + EscapeSqlLiteral(twistedPairCableKey) + "'", ColumnType.String);
                             ret = remoteClient.InsertRecord(ref InsertInfo);
 
                             InsertInfo.Clear();
@@ -314,7 +313,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             DbSelectInfo SelectInfo = new DbSelectInfo();
 
             SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                ExecuteType.Synchronization);
+                ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "Cable", "TwistedPairCable", "TwistedPairCableQuickPick",
                                     "TwistedPairCableManufacturer", "TwistedPairProject"});
@@ -378,7 +377,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             Table = null;
 
             DbSelectInfo SelectInfo = new DbSelectInfo();
-            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Synchronization);
+            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "Project" });
             SelectInfo.AddCriteria("Project", "ProjectKey", "'" + EscapeSqlLiteral(ProjectInfo.ProjectKey) + "'", "=");
@@ -403,7 +402,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             // A fresh DbSelectInfo is used for the second query. On this path it is not cleared
             // before returning.
             SelectInfo = new DbSelectInfo();
-            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Synchronization);
+            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "Client" });
             SelectInfo.AddCriteria("Client", "ClientKey", "'" + EscapeSqlLiteral(clientKey) + "'", "=");
@@ -435,7 +434,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             Table = null;
 
             DbSelectInfo SelectInfo = new DbSelectInfo();
-            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Synchronization);
+            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "Project" });
             SelectInfo.AddCriteria("Project", "ProjectKey", "'" + EscapeSqlLiteral(ProjectInfo.ProjectKey) + "'", "=");
@@ -455,7 +454,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
             // The same DbSelectInfo is cleared and reused for the Certifier query.
             SelectInfo.Clear();
-            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Synchronization);
+            SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables(new object[] { "Certifier" });
             SelectInfo.AddCriteria("Certifier", "CertifierKey", "'" + EscapeSqlLiteral(certifierKey) + "'", "=");
@@ -708,11 +707,11 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 // DataSourceInfo already points to the new database at this point. When the prompt
                 // is handled (result true), the last-used time and extra data source info are not
                 // updated here.
-                bool result = DataControlMgr.PromptUserToExportDataIfVersionNotMatch(tmpInfo.Version, ref convertDB);
+                bool result = DataControlMgr.PromptUserToExportDataIfVersionNotMatch(tmpInfo.Version, out convertDB);
 
                 if (result)
                 {
-                    DBExportAction = DBExportActionEnum.DES_NONE;
+                    DBExportAction = DBExportActionEnum.None;
 
                     // With convertDB false the newly opened database is converted. Otherwise it is
                     // closed and detached, and the previous one is reopened. DataSourceInfo is
@@ -777,7 +776,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 // AddDockableControlPane is not repeated.
                 if (PanesUnloaded)
                 {
-                    if (TraceXpertViewType == TraceXpertViewTypeEnum.Troubleshoot)
+                    if (TraceXpertViewType == TraceXpertViewTypeEnum.Professional)
                         LoadInitialPanes();
                     else
                         LoadInitialPanesStandard();

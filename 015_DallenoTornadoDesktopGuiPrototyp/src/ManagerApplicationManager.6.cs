@@ -184,7 +184,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 						}
 						else
 						{
-							ResultChart.Value[i + 1, j] = (this._InitRowsSize * i) / 100 + TempPairData.Value;
+							ResultChart.Value[i + 1, j] = (_InitRowsSize * i) / 100 + TempPairData.Value;
 						}
 					}
 					else
@@ -228,7 +228,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			double Frequency = 0.0;
 			Random RandomGen = new Random(Seed);
 
-			for (int i = 0; i < this.MaxPoints; i++)
+			for (int i = 0; i < MaxPoints; i++)
 			{
 				RandomData = RandomGen.NextDouble();
 				Frequency = i * 100.0 / 500;
@@ -510,7 +510,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 		{
 			DataSet HistoryDataSet = null;
 
-			if (XmlDataSourceMgr.GetLatestUsedDataSourceInfo(5, ref HistoryDataSet) == true)
+			if (XmlDataSourceMgr.GetLatestUsedDataSourceInfo(5, out HistoryDataSet) == true)
 			{
 				if (HistoryDataSet.Tables[0].Rows.Count == 0)
 					return;
@@ -673,7 +673,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			bool Result = false;
 			Table = null;
 			DbSelectInfo SelectInfo = new DbSelectInfo();
-			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.QueryExecuteType);
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 			SelectInfo.AddFromTables(new object[] { "TwistedPairCableManufacturer" });
 			SelectInfo.AddSelectColumn("TwistedPairCableManufacturer", "Name as Manufacturer");
 			SelectInfo.AddSelectColumn("TwistedPairCableManufacturer", "TwistedPairCableManufacturerKey");
@@ -755,7 +755,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			SQLResult.ConnectionKey = ConnectionKey;
 			bool Result;
 			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + Value;
-			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalarType, ref SQLResult);
+			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalar, ref SQLResult);
 			if ((Result == true) && (SQLResult.NumValue > 0))
 			{
 				RecordExist = true;
@@ -770,7 +770,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			SQLResult.ConnectionKey = this._DataSourceInfo.ConnectionKey;
 			bool Result;
 			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + Value;
-			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalarType, ref SQLResult);
+			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalar, ref SQLResult);
 			if ((Result == true) && (SQLResult.NumValue > 0))
 			{
 				RecordExist = true;
@@ -786,7 +786,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			bool Result;
 			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + Value +
 				" And " + Column2 + " = " + Value2;
-			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalarType, ref SQLResult);
+			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalar, ref SQLResult);
 			if ((Result == true) && (SQLResult.NumValue > 0))
 			{
 				RecordExist = true;
@@ -878,7 +878,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			bool Result;
 			string TwistedPairProjKey = "";
 			SelectInfo = new DbSelectInfo();
-			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.QueryExecuteType);
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 			SelectInfo.AddFromTables(new object[] { "TwistedPairProject" });
 			SelectInfo.AddCriteria("TwistedPairProject", "ProjectKey", "'" + (ProjectKey ?? "").Replace("'", "''") + "'", "=");
 			SelectInfo.AddSelectColumn("TwistedPairProject", "TwistedPairProjectKey");
@@ -908,7 +908,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			DbSelectInfo SelectInfo;
 
 			SelectInfo = new DbSelectInfo();
-			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.QueryExecuteType);
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 			SelectInfo.AddFromTables(new object[] { "TwistedPairProject" });
 
 			Result = this.LoadRecord(ref SelectInfo);
@@ -933,7 +933,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			DbSelectInfo SelectInfo;
 
 			SelectInfo = new DbSelectInfo();
-			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.QueryExecuteType);
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 			SelectInfo.AddFromTables(new object[] { "FiberOpticalLengthResult" });
 
 			Result = this.LoadRecord(ref SelectInfo);

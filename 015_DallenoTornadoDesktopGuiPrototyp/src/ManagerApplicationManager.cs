@@ -91,7 +91,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         private Hashtable _MediaMap = new Hashtable();
         private Hashtable _DeviceProjectMap = new Hashtable();
         private Hashtable _MediaProjectMap = new Hashtable();
-        private MouseDragAction _MouseDragAction = MouseDragAction.DragProtocols;
+        private MouseDragAction _MouseDragAction = MouseDragAction.MoveNone;
         private ArrayList _ProjectResultList = new ArrayList();
         private ArrayList _DeviceMenuItemList = new ArrayList();
         private ResultsManager _ResultsManager = new ResultsManager();
@@ -105,7 +105,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         private string _CurrentTestType = "";
         private string _CurrentEndType = "";
         private bool _USBConnected = true;
-        private DBExportActionEnum _DBExportAction = DBExportActionEnum.UnDefined;
+        private DBExportActionEnum _DBExportAction = DBExportActionEnum.None;
         private ArrayList _PairArray = new ArrayList();
         private System.Windows.Forms.Form ParentForm;
         public TwistedPairWiremapResult _Wiremap;
@@ -174,7 +174,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         private System.Windows.Forms.UserControl _AXTTalk;
         private bool _ReflectMainDatabaseChangeNeeded = false;
         private DbDataSourceInfo _SecondDataSourceInfo;
-        private ShowLevel _ShowLevel = ShowLevel.TestResultLevel;
+        private ShowLevel _ShowLevel = ShowLevel.None;
         private DataTable _AutoTestItemTable;
         private Hashtable _ReportPlotHashTable;
         private ArrayList _SelectedReportPlotArray;
@@ -183,13 +183,13 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         private System.Windows.Forms.Form _DVExportProject;
         private long _StartTicks;
         private long _EndTicks;
-        private DeviceMediaEnum _DeviceMediaType = DeviceMediaEnum.InternalDevice;
+        private DeviceMediaEnum _DeviceMediaType = DeviceMediaEnum.SCT;
         private string _CableMediaTypeName;
         private int _PageCount = 0;
-        private TraceXpertViewTypeEnum _TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertView;
+        private TraceXpertViewTypeEnum _TraceXpertViewType = TraceXpertViewTypeEnum.Professional;
         private DbDataSourceInfo _PrevDataSourceInfo;
         private ArrayList _ProjectDataArray;
-        private ViewReportSelectionEnum _ViewReportSelection = ViewReportSelectionEnum.NotReady;      //20111213 - text reporttype
+        private ViewReportSelectionEnum _ViewReportSelection = ViewReportSelectionEnum.None;      //20111213 - text reporttype
         #endregion
 
         // Added for display icon on left pane tree view node
@@ -252,6 +252,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             xmlDataSourceManager = new XmlDataSourceManager(this);
             monitorManager = new MonitorManager(this);
             m_tdrTraceManager = new TDRTraceManager(this);
+            m_tdrTraceUSBManager = m_tdrTraceManager.TraceUSBMgr;
             m_tdrTraceDataManager = new TDRTraceDataManager(this);
 
             // Config and message box are created after the managers, and each call replaces them.

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary;
-using Dalleno.Tornado.Desktop.ClassLibrary.DatabaseServices;
 using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
@@ -14,7 +13,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinProgressBar;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Desktop.ClassLibrary.PersistenceManagers;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Device.Measurement.ManagerObjects;
 using Infragistics.Win;
@@ -105,7 +103,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				FileNameBuilder.StorageBaseLocation = ".\\IPSM";
 
                 D = new Oid(PrevOidResult);
-				AXTFileName = FileNameBuilder.BuildLibraryFileName(FileNameBuilder.FileNameTypeEnum.MeasurementResult,
+				AXTFileName = FileNameBuilder.BuildLibraryFileName(FileNameBuilder.FileNameTypeEnum.ProjectResultSweep,
                                                                     ref D,
                                                                     ref PrevOidCircuit,
                                                                     ref D,
@@ -194,11 +192,11 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				{
 					ProjectDeviceTree.UpdateDatabaseInfoInTreeView();
 				}
-				ContextMenuMgr.SetContextMenu(leftPaneManager.LeftVisiblePane, (int)LeftPaneManager.LeftPaneTypeEnum.DatabaseView);
+				ContextMenuMgr.SetContextMenu(leftPaneManager.LeftVisiblePane, (int)ManagerContextMenus.ProjectDeviceTreeDatabaseHome);
 
-				if (TraceXpertViewType == TraceXpertViewTypeEnum.DatabaseView)
+				if (TraceXpertViewType == TraceXpertViewTypeEnum.Professional)
 				{
-					rightPaneManager.SwitchPanes((int)RightPaneManager.RightPaneTypeEnum.DatabaseView);
+					rightPaneManager.SwitchPanes((int)ManagerRightPanes.DatabaseHome);
 				}
 			}
 			catch (Exception ex)
@@ -218,11 +216,11 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				{
 					ProjectDeviceTree.UpdateDatabaseInfoInTreeView();
 				}
-				ContextMenuMgr.SetContextMenu(leftPaneManager.LeftVisiblePane, (int)LeftPaneManager.LeftPaneTypeEnum.DatabaseView);
+				ContextMenuMgr.SetContextMenu(leftPaneManager.LeftVisiblePane, (int)ManagerContextMenus.ProjectDeviceTreeDatabaseHome);
 
-				if (TraceXpertViewType == TraceXpertViewTypeEnum.DatabaseView)
+				if (TraceXpertViewType == TraceXpertViewTypeEnum.Professional)
 				{
-					rightPaneManager.SwitchPanes((int)RightPaneManager.RightPaneTypeEnum.DatabaseView);
+					rightPaneManager.SwitchPanes((int)ManagerRightPanes.DatabaseHome);
 				}
 			}
 			catch (Exception ex)

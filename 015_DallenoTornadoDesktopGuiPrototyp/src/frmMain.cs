@@ -1615,8 +1615,10 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				// Set boxes for controls
 				managerApplicationManager.RightPaneMgr.GBoxRight = GBoxRight;
 
-				// Register for device notification
-				managerApplicationManager.ComClient.RegisterDeviceNotification(Handle,ref _hRegister);
+				// Register for device notification (user32 exists only on a Windows host; elsewhere
+				// no notification arrives, as on a PC with no device attached)
+				try { managerApplicationManager.ComClient.RegisterDeviceNotification(Handle,out _hRegister); }
+				catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { }
 			
 				// Set window handle to OneTowerControlManager
 				managerApplicationManager.OperationControlMgr.LCMDWindowMessage.hWnd = Handle;
@@ -1686,7 +1688,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				}
 
 				//Init the language menu items;
-				bRet = managerApplicationManager.LangTranslation.ReadLanguageFile(ref arrayLanguageItems);
+				bRet = managerApplicationManager.LangTranslation.ReadLanguageFile(out arrayLanguageItems);
 				// Without the language list the menu cannot be built, so the application exits.
 				if(bRet == false)
 				{
@@ -1906,13 +1908,13 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				    // View Cables
 				    //
 					case "UtilitiesViewCables":
-						managerApplicationManager.PopupPaneMgr.ShowCableList(ListAllOr.All);
+						managerApplicationManager.PopupPaneMgr.ShowCableList(ListAllOr.ShowAll);
 						break;
 					//
 				    // View Autotest
 				    //
 					case "UtilitiesViewAutotests":
-						managerApplicationManager.PopupPaneMgr.ShowAutoTestList(ListAllOr.All);
+						managerApplicationManager.PopupPaneMgr.ShowAutoTestList(ListAllOr.ShowAll);
 						break;
 					//
 				    //Units
@@ -2027,37 +2029,37 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 					case "UtilitiesCreateNewAutotest":
 						// A null table with AddAutotest opens the dialog for a new autotest.
 						DataTable datatable = null;
-						managerApplicationManager.PopupPaneMgr.ShowAutoTestEditOrAdd(ref datatable, ItemAddEdit.AddAutotest, ListAllOr.All);
+						managerApplicationManager.PopupPaneMgr.ShowAutoTestEditOrAdd(ref datatable, ItemAddEdit.AddNew, ListAllOr.ShowAll);
 						break;
 					//
 				    // View LimitLines
 				    //
 					case "UtilitiesViewLimitLines":
-						managerApplicationManager.PopupPaneMgr.ShowLimitLinesList(ListAllOr.All);
+						managerApplicationManager.PopupPaneMgr.ShowLimitLinesList(ListAllOr.ShowAll);
 						break;
 				    //
 				    // Tornado Primary Application Update
 				    //
 					case "UtilitiesUpdatePrimaryApplication":
-						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.TornadoFirmware);
+						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.DownloadPrimaryApplication);
 						break;
 				    //
 				    // Tornado Secondary Application Update
 				    //
 					case "UtilitiesUpdateSecondaryApplication":
-						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.TornadoApplication);
+						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.DownloadSecondaryApplication);
 						break;
 					//
 					// Tornado Cable 
 					//
 					case "UtilitiesUpdateCable":
-						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.Cable);
+						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.DownloadCable);
 						break;
 					//
 					// Tornado LimitLines
 					//
 					case "UtilitiesUpdateLimit":
-						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.Limit);
+						managerApplicationManager.PopupPaneMgr.ShowUpdate(DataTransferEnum.DownloadLimit);
 						break;
 					//
 					// Serial number
@@ -2170,10 +2172,10 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 						managerApplicationManager.PopupPaneMgr.ShowImportProject();
 						break;
 					case "ProjectMenuExportProject": 
-						managerApplicationManager.PopupPaneMgr.ShowExportProject(DBExportActionEnum.Project );
+						managerApplicationManager.PopupPaneMgr.ShowExportProject(DBExportActionEnum.ExportOneOfProjectsInDatabase );
 						break;
 					case "ProjectMenuMergeProject":
-						managerApplicationManager.PopupPaneMgr.ShowMergeProject(ListAllOr.Project );
+						managerApplicationManager.PopupPaneMgr.ShowMergeProject(ListAllOr.ShowForOneProject );
 						break;
 					case "ProjectMenuCreateProject": 
 						managerApplicationManager.PopupPaneMgr.ShowCreateProject();
@@ -2205,7 +2207,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 						break;
 					case "LoadMenuGenerateCSV":
                         Dalleno.Tornado.Desktop.ClassLibrary.Forms.GenerateCSVFile wndOutCSVFile = new Dalleno.Tornado.Desktop.ClassLibrary.Forms.GenerateCSVFile(managerApplicationManager);
-						wndOutCSVFile.CSVLevel = SelectedLevelEnum.Traces;
+						wndOutCSVFile.CSVLevel = SelectedLevelEnum.TraceLevel;
 						// The dialog is modal, so ToolClick returns only after the CSV window
 						// closes.
 						wndOutCSVFile.StartPosition = FormStartPosition.CenterScreen;
@@ -2380,7 +2382,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			Cursor.Current = Cursors.WaitCursor;
 
 			ReleaseMutex();
-            managerApplicationManager.ComClient.UnregisterDeviceNotification(_hRegister);
+            if (_hRegister != IntPtr.Zero)
+                managerApplicationManager.ComClient.UnregisterDeviceNotification(_hRegister);
 			Dalleno.Tornado.Desktop.RemoteClient.RemoteClient.Deinitialize();
 			
 			if(managerApplicationManager.OperationControlMgr != null )
@@ -2424,10 +2427,10 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			dbInsertInfo.InsertTable = "Version";
 			// String values are wrapped in single quotes here, while the integer values are passed
 			// bare.
-			dbInsertInfo.AddColumnValue("VersionKey", "'" + Dalleno.Tornado.Common.KeyGenerator.Oid.NewOID().OidToShortString() + "'", ColumnType.typeString);
-			dbInsertInfo.AddColumnValue("Major", "3", ColumnType.typeInt32);
-			dbInsertInfo.AddColumnValue("Minor", "0", ColumnType.typeInt32);
-			dbInsertInfo.AddColumnValue("ReleaseDate", "'" + DateTime.Now.ToShortDateString()+ "'", ColumnType.typeDateTime);
+			dbInsertInfo.AddColumnValue("VersionKey", "'" + Dalleno.Tornado.Common.KeyGenerator.Oid.NewOID().OidToShortString() + "'", ColumnType.String);
+			dbInsertInfo.AddColumnValue("Major", "3", ColumnType.Integer);
+			dbInsertInfo.AddColumnValue("Minor", "0", ColumnType.Integer);
+			dbInsertInfo.AddColumnValue("ReleaseDate", "'" + DateTime.Now.ToShortDateString()+ "'", ColumnType.DateTime);
 
 			managerApplicationManager.InsertRecord(ref dbInsertInfo);
 			dbInsertInfo.Clear();
