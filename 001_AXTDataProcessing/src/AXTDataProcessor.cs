@@ -57,7 +57,11 @@ namespace AXTDataProcessing
         public enum PassFailEnum
         {
             PASS = 0,
-            NA = 2
+            NA = 2,
+            /// <summary>
+            /// A result with no disturber is not evaluated, so it is not applicable either.
+            /// </summary>
+            NOTESTED = NA
         }
 
         /// <summary>

@@ -38,7 +38,16 @@ public enum MouseDragAction
 {
     MoveNone = 0,
     MoveFrom = 1,
-    MoveTo = 2
+    MoveTo = 2,
+    /// <summary>
+    /// Other names the panes use: a drag that starts in the device tree moves a result from it,
+    /// one that starts in the result list moves results to a file, and any other drag (the
+    /// device and media list) is none of these.
+    /// </summary>
+    mdaNone = MoveNone,
+    MouseDragFromDisableResultList = MoveNone,
+    MouseDragFromResultInDeviceTree = MoveFrom,
+    WholeProjectToFile = MoveTo
 }
 
 #endregion
@@ -50,7 +59,11 @@ public enum DbServerTypeEnum
     None = 0,
     VistaDB = 1,
     SQLServer2005 = 2,
-    SQLServer2000 = 3
+    SQLServer2000 = 3,
+    /// <summary>
+    /// A data source kept in an Access file; its list of recent sources is DbFile.XmlDataSource.
+    /// </summary>
+    MSAccess = 4
 }
 
 #endregion
@@ -92,7 +105,9 @@ public enum SelectedLevelEnum
     None = -1,
     DatabaseLevel = 0,
     ProjectLevel = 1,
-    TraceLevel = 2
+    TraceLevel = 2,
+    ByProject = ProjectLevel,
+    ByTrace = TraceLevel
 }
 
 #endregion
@@ -194,7 +209,13 @@ public enum UnitEnum
     /// <summary>
     /// Another name for Meter.
     /// </summary>
-    Metric = Meter
+    Metric = Meter,
+    English = Feet,
+    UNIT_ENGLISH = Feet,
+    UNIT_METRIC = Meter,
+    DistanceUnit_Feet = Feet,
+    DistanceUnit_Meter = Meter,
+    TimeUnit_NS = NanoSecond
 }
 
 #endregion
@@ -260,7 +281,13 @@ public enum ResultTypeEnum
     ACR = 11,
     PSACR = 12,
     ELFEXT = 13,
-    PSELFEXT = 14
+    PSELFEXT = 14,
+    /// <summary>
+    /// Results that the summary pane maps to pairs beside ReturnLoss and beside NEXT; they need
+    /// values of their own because they stand as separate cases of the same switch.
+    /// </summary>
+    ResidualESD = 15,
+    HELFEXT = 16
 }
 
 #endregion
@@ -319,7 +346,8 @@ public enum GraphicTypeEnum
 {
     None = -1,
     TwistedPair = 0,
-    AXT = 1
+    AXT = 1,
+    AXTGraphic = AXT
 }
 
 #endregion
@@ -379,7 +407,18 @@ public enum ErrMsgEnum
     CalibrationAdapterNotPresent,
     CalibraionTestBeginError,
     CalibrationSweepTestFailed,
-    CalibrationDataNotMatch
+    CalibrationDataNotMatch,
+    /// <summary>
+    /// The names the AXT pane gives these codes when it picks the message to show.
+    /// </summary>
+    MsgSCTNotAvaliable = AdapterNotPresent,
+    MsgAXTAdapterNotAvaliable = AXTAdapterNotPresent,
+    MsgSCTReferenceError = AXTSCTReferenceError,
+    MsgAXTAdapterReferenceError = AXTAdapterReferenceError,
+    MsgAXTPrimaryAdapterDoesntMatchPrimaryTermination = AXTPrimaryTerminationMisMatch,
+    MsgAXTSecondaryAdapterDoesntMatchSecondaryTermination = AXTSecondaryTerminationMisMatch,
+    MsgSCT1500CannotRun = SCT1500Unit,
+    MsgNVPLengthError = NVPLengthError
 }
 
 #endregion
@@ -526,7 +565,24 @@ public enum AXTTestLimitType
     IEEE802_310GBASE_TCH,
     ISOClassEaChannel,
     TIATSB155Channel55m,
-    IEEE802_310GBASE_TCH55m
+    IEEE802_310GBASE_TCH55m,
+    /// <summary>
+    /// Limits that the AXT panes test for by number (the margin limits of the result details
+    /// and the limit families of the margin calculation) but that LimitTypes gives no display
+    /// string and the AXT processor no limit line, so no selection gives them yet.
+    /// </summary>
+    CAT6_AXT_MARGIN_TIER_2,
+    CAT6_PLENUM_AXT_MARGIN_TIER_2,
+    CAT6A_AXT_MARGIN_TIER_2,
+    CAT7_AXT_MARGIN_TIER_2,
+    CAT8_AXT_MARGIN_TIER_2,
+    CAT8_1_AXT_MARGIN_TIER_2,
+    ISO11801Old,
+    EN5017311801Normative,
+    EN5017311801,
+    EN5017311801Amd1,
+    AS3080Normative,
+    ANSI110Ohms
 }
 
 #endregion
@@ -559,7 +615,23 @@ public enum DataTransferEnum
     /// </summary>
     AXTTest = 6,    
     SerialNumber = 9,
-    CalibrationTest = 11
+    CalibrationTest = 11,
+    /// <summary>
+    /// The names the managers use: the project jobs, the two application cab files (the device
+    /// GUI and the secondary GUI), the two library files (cable and limit) and the serial number.
+    /// </summary>
+    DeviceProject = UpdateloadProjectFromDevice,
+    MediaProject = UpdateloadProjectFromMedia,
+    PrimaryApplication = DownloadPrimaryApplication,
+    DownloadCustomerDeviceFile = DownloadPrimaryApplication,
+    SecondaryApplication = DownloadSecondaryApplication,
+    DownloadSecondaryDevelopmentFile = DownloadSecondaryApplication,
+    CabLibrary = DownloadCable,
+    DownloadTraditionalBreakdownVoltageFile = DownloadCable,
+    LimitLibrary = DownloadLimit,
+    DownloadInductiveAndCoaxLimitFile = DownloadLimit,
+    LCMDTest = AXTTest,
+    UpdateSerialNumber = SerialNumber
 }
 
 #endregion
@@ -570,7 +642,10 @@ public enum ImportType
 {
     None = -1,
     ImportProjectFromDevice = 0,
-    ImportProjectFromMemoryCardOrFolder = 1
+    ImportProjectFromMemoryCardOrFolder = 1,
+    NONE = None,
+    DEVICE = ImportProjectFromDevice,
+    ImportHandheld = ImportProjectFromDevice
 }
 
 #endregion
@@ -581,7 +656,10 @@ public enum DeviceMediaEnum
 {
     None = -1,
     SCT = 0,
-    MemoryCardOrFolder = 1
+    MemoryCardOrFolder = 1,
+    advamtMeterType = SCT,
+    advamtMediaType = MemoryCardOrFolder,
+    MemoryCard = MemoryCardOrFolder
 }
 
 #endregion
@@ -630,7 +708,13 @@ public enum TraceXpertViewTypeEnum
 {
     None = -1,
     Standard = 0,
-    Professional
+    Professional,
+    /// <summary>
+    /// The professional view is the second view, the one whose project tree shows the
+    /// end point tree items.
+    /// </summary>
+    ViewTwo = Professional,
+    TraceXpertTreeView = Professional
 }
 
 #endregion
@@ -650,7 +734,19 @@ public enum MeasurementLocation
     /// PrimaryToSecondary must also move MaxValue, or range checks against it will reject the new
     /// value.
     /// </summary>
-    MaxValue = PrimaryToSecondary
+    MaxValue = PrimaryToSecondary,
+    /// <summary>
+    /// Other names the result panes use: the near end is the primary, the far end the remote
+    /// (secondary) unit, and a summary grid belongs to neither end.
+    /// </summary>
+    Near = Primary,
+    LOCATION_A = Primary,
+    MeasureFromPrimary = Primary,
+    Secondary = Remote,
+    LOCATION_B = Remote,
+    MeasureFromSecondary = Remote,
+    Summary = NA,
+    Both = NA
 }
 
 #endregion
@@ -705,7 +801,14 @@ public enum ExpandLevel
     None = 0,
     DeviceRootLevel,
     DeviceLevel,
-    ProjectLevel
+    ProjectLevel,
+    /// <summary>
+    /// The device and media list's names: collapsed, the top row open, and the device or media
+    /// row open as well.
+    /// </summary>
+    LevelCollapse = None,
+    LevelExpandHalf = DeviceRootLevel,
+    LevelExpandAll = DeviceLevel
 }
 
 #endregion
@@ -716,7 +819,8 @@ public enum PlugActionEnum
 {
     None = -1,
     PluggedIn = 0,
-    PluggedOut
+    PluggedOut,
+    NONE = None
 }
 
 #endregion
@@ -766,7 +870,15 @@ public enum ViewReportSelectionEnum
     None = -1,
     ProjectSelect = 0,
     CircuitIDSelect,
-    ResultSelect
+    ResultSelect,
+    /// <summary>
+    /// The report pane's names: the rows selected in the result grid, every result listed for
+    /// the selected circuit, and the whole project from the project summary.
+    /// </summary>
+    Result = ResultSelect,
+    FromResultGridSelectedResults = ResultSelect,
+    AllResults = CircuitIDSelect,
+    FromProjectSummary = ProjectSelect
 }
 
 #endregion

@@ -19,6 +19,24 @@ namespace Dalleno.Tornado.Common.ClassLibrary
         public const string IEEE802_310GBASE_TCH55m = "IEEE802.3 10GBase-T Ch (55m)";
 
         /// <summary>
+        /// Limits and limit families that the AXT pane compares with the selected limit number.
+        /// The TIA limit with its own line rule is TSB-155 PL (250 MHz insertion loss average).
+        /// </summary>
+        public const AXTTestLimitType TIA = AXTTestLimitType.TIATSB155PermLink;
+        public const AXTTestLimitType ANSI110OHMS = AXTTestLimitType.ANSI110Ohms;
+        public const AXTTestLimitType ISO11801OLD = AXTTestLimitType.ISO11801Old;
+        public const AXTTestLimitType ISO11801AMD1 = AXTTestLimitType.ISOClassEaChannel;
+        public const AXTTestLimitType EN5017311801NORMATIVE = AXTTestLimitType.EN5017311801Normative;
+        public const AXTTestLimitType EN5017311801 = AXTTestLimitType.EN5017311801;
+        public const AXTTestLimitType EN5017311801AMD1 = AXTTestLimitType.EN5017311801Amd1;
+        public const AXTTestLimitType AS3080NORMATIVE = AXTTestLimitType.AS3080Normative;
+
+        public enum LimitTypeEnum
+        {
+            TIA_TSB155_PERMLINK = (int)AXTTestLimitType.TIATSB155PermLink
+        }
+
+        /// <summary>
         /// Maps a display string to its enum value. Unknown or null strings give
         /// AXTTestLimitType.None. A new limit must be added to both switches to round-trip.
         /// </summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 
 using Dalleno.Tornado.Common.KeyGenerator;
 using Dalleno.Tornado.Common.ClassLibrary;

@@ -8,6 +8,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary
         AddNew = 0,
         EditExisting = 1,
         ChangeProjectAssociation = 2,
-        ViewOnly = 3
+        ViewOnly = 3,
+        /// <summary>
+        /// The short names some panes use for AddNew and EditExisting.
+        /// </summary>
+        Add = AddNew,
+        Edit = EditExisting
     }
 }

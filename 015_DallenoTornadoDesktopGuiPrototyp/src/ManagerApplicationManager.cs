@@ -418,6 +418,22 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         }
 
         /// <summary>
+        /// The data folder is the open database's folder.
+        /// </summary>
+        public PreferenceManager PreferenceManager
+        {
+            get
+            {
+                PreferenceManager Preferences = new PreferenceManager();
+                if (_DataSourceInfo != null && _DataSourceInfo.DatabasePath != null)
+                {
+                    Preferences.DataPath = _DataSourceInfo.DatabasePath;
+                }
+                return Preferences;
+            }
+        }
+
+        /// <summary>
         /// The list setters replace the list object itself; anyone still holding the old reference
         /// keeps reading the old list.
         /// </summary>

@@ -1,6 +1,9 @@
 using System.Threading;
 using Xunit;
 
+// Several test classes open the template database through the data layer's one shared instance.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Dalleno.Tornado.Tests
 {
     public class TimerTests

@@ -22,7 +22,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             IPSM = 1,
             SDMMC = 0x00000002,
             StorageCard = 3,
-            PCMemoryCardOrFolder = 4
+            PCMemoryCardOrFolder = 4,
+            /// <summary>
+            /// The names the tester's project list uses: "IPSM", "Storage Card" and any other
+            /// place on the device.
+            /// </summary>
+            TornadoDatabase = IPSM,
+            MemoryCard = StorageCard,
+            Device = SDMMC
         }
         /// <summary>
         /// A <see cref="Dalleno.Tornado.Common.KeyGenerator.Oid" /> value that is used as the <see cref="Project" />.

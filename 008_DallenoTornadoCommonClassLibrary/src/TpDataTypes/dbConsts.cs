@@ -504,7 +504,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         /// The names are appended to any tables already added. A null array returns false and
         /// changes nothing.
         /// </summary>
-        public bool AddFromTables(Object[] TableNames)
+        public bool AddFromTables(params Object[] TableNames)
         {
             if (TableNames == null)
             {
@@ -519,7 +519,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             return true;
         }
 
-        public bool AddFromTables2(Object[] TableNames)
+        public bool AddFromTables2(params Object[] TableNames)
         {
             if (TableNames == null)
             {

@@ -1806,7 +1806,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			string SourceFile,DestFile;
 			string AppPath = Application.ExecutablePath;
 			string DBPath;
-			int s = AppPath.LastIndexOf("\\");
+			int s = AppPath.LastIndexOf(Path.DirectorySeparatorChar);
 			AppPath = AppPath.Substring(0,s);
 			AppPath = AppPath.Trim();
 			if(DataSourceInfo.DatabasePath == null || DataSourceInfo.DatabasePath.Length == 0)
@@ -1817,6 +1817,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			{
 				DBPath = DataSourceInfo.DatabasePath.ToString();
 			}
+			DBPath = DBPath.Replace('\\', Path.DirectorySeparatorChar);
 
 			if(!Directory.Exists(DBPath))
 			{

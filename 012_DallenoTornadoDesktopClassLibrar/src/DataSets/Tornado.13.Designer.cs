@@ -125,32 +125,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TwistedPairPSNEXTResultRowChanged != null)) {
-                    this.TwistedPairPSNEXTResultRowChanged(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairPSNEXTResultRowChangedHandler != null)) {
+                    this.twistedPairPSNEXTResultRowChangedHandler(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TwistedPairPSNEXTResultRowChanging != null)) {
-                    this.TwistedPairPSNEXTResultRowChanging(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairPSNEXTResultRowChangingHandler != null)) {
+                    this.twistedPairPSNEXTResultRowChangingHandler(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TwistedPairPSNEXTResultRowDeleted != null)) {
-                    this.TwistedPairPSNEXTResultRowDeleted(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairPSNEXTResultRowDeletedHandler != null)) {
+                    this.twistedPairPSNEXTResultRowDeletedHandler(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TwistedPairPSNEXTResultRowDeleting != null)) {
-                    this.TwistedPairPSNEXTResultRowDeleting(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairPSNEXTResultRowDeletingHandler != null)) {
+                    this.twistedPairPSNEXTResultRowDeletingHandler(this, new TwistedPairPSNEXTResultRowChangeEvent(((TwistedPairPSNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             

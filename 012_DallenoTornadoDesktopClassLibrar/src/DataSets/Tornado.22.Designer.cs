@@ -4,10 +4,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
     
     public partial class Tornado {
         
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TwistedPairCableRow : global::System.Data.DataRow {
-            
-            private TwistedPairCableDataTable tableTwistedPairCable;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Document38_Id {

@@ -498,8 +498,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TwistedPairELFEXTResultRow : global::System.Data.DataRow {
-            
-            private TwistedPairELFEXTResultDataTable tableTwistedPairELFEXTResult;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TwistedPairELFEXTResultRow(global::System.Data.DataRowBuilder rb) : 

@@ -166,32 +166,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TwistedPairNEXTResultRowChanged != null)) {
-                    this.TwistedPairNEXTResultRowChanged(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.pv != null)) {
+                    this.pv(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TwistedPairNEXTResultRowChanging != null)) {
-                    this.TwistedPairNEXTResultRowChanging(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.pu != null)) {
+                    this.pu(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TwistedPairNEXTResultRowDeleted != null)) {
-                    this.TwistedPairNEXTResultRowDeleted(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.px != null)) {
+                    this.px(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TwistedPairNEXTResultRowDeleting != null)) {
-                    this.TwistedPairNEXTResultRowDeleting(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.pw != null)) {
+                    this.pw(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             

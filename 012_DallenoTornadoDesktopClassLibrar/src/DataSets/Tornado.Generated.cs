@@ -264,10 +264,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
                 // The base notification runs first, so listeners on the untyped RowChanged event
                 // see the change before subscribers to the typed event.
                 base.OnRowChanged(e);
-                if ((this.TwistedPairACRResultRowChanged != null)) {
+                if ((this.twistedPairACRResultRowChangedEvent != null)) {
                     // Raised only when a subscriber exists. It wraps the same row and action in
                     // the typed event args.
-                    this.TwistedPairACRResultRowChanged(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
+                    this.twistedPairACRResultRowChangedEvent(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
                 }
             }
             
@@ -277,8 +277,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
                 // The base notification runs first. An exception thrown by either the base
                 // handlers or the typed handlers cancels the pending change.
                 base.OnRowChanging(e);
-                if ((this.TwistedPairACRResultRowChanging != null)) {
-                    this.TwistedPairACRResultRowChanging(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairACRResultRowChangingEvent != null)) {
+                    this.twistedPairACRResultRowChangingEvent(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
                 }
             }
             
@@ -288,8 +288,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
                 // The row passed on here is already in the Deleted state, so reading its current
                 // values throws.
                 base.OnRowDeleted(e);
-                if ((this.TwistedPairACRResultRowDeleted != null)) {
-                    this.TwistedPairACRResultRowDeleted(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairACRResultRowDeletedEvent != null)) {
+                    this.twistedPairACRResultRowDeletedEvent(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
                 }
             }
             
@@ -298,8 +298,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // Raised before the deletion. The row's values can still be read at this point.
                 base.OnRowDeleting(e);
-                if ((this.TwistedPairACRResultRowDeleting != null)) {
-                    this.TwistedPairACRResultRowDeleting(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairACRResultRowDeletingEvent != null)) {
+                    this.twistedPairACRResultRowDeletingEvent(this, new TwistedPairACRResultRowChangeEvent(((TwistedPairACRResultRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1,6 +1,5 @@
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
-    using ChartFX.WinForms;
     using Infragistics.Win.UltraWinGrid;
     using Dalleno.Tornado.Desktop.ClassLibrary;
     using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;

@@ -11,6 +11,7 @@ using Dalleno.Tornado.Common.DataAccess;
 using System.Data.SqlClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
@@ -560,8 +561,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (this.ValidateInput() == false)
                 return;
 
-            // spyAddItem inserts both records. Any other value updates the existing records.
-            if (this._AddOrEdit == ItemAddEdit.spyAddItem)
+            // AddNew inserts both records. Any other value updates the existing records.
+            if (this._AddOrEdit == ItemAddEdit.AddNew)
                 bResult = SaveNewAddedAutoTestData();
             else
                 bResult = SaveEditedAutoTestData();

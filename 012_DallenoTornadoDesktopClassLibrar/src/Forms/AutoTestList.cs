@@ -247,7 +247,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
 			AutoTestTable = BuildAutoTestDataTable();
 
-			if(ListAllOr.ShowForAll == _AutoTestToLoad)
+			if(ListAllOr.ShowAll == _AutoTestToLoad)
 			{
 				AddAutoTestDataToTable(ref AutoTestTable, "", false);
 			}
@@ -586,7 +586,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			e.Layout.Bands[0].Columns["OriginTypeEnum"].Hidden = true;
 
 			// The quick-pick column is hidden in ShowForAll mode and shown otherwise.
-			if(ListAllOr.ShowForAll == _AutoTestToLoad)
+			if(ListAllOr.ShowAll == _AutoTestToLoad)
 			{
 				e.Layout.Bands[0].Columns["In Quick Pick"].Hidden = true;
 			}

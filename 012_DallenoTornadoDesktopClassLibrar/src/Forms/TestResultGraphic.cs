@@ -271,7 +271,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			this.GraphicResultControl.ApplicationManager = null;
 			this.GraphicResultControl.CheckBoxArray = null;
 			this.GraphicResultControl.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.GraphicResultControl.GraphicType = Dalleno.Tornado.Common.ClassLibrary.GraphicTypeEnum.Custom;
+			this.GraphicResultControl.GraphicType = Dalleno.Tornado.Common.ClassLibrary.GraphicTypeEnum.TwistedPair;
 			this.GraphicResultControl.LastAverageLimitLineGraphicData = null;
 			this.GraphicResultControl.LastAverageLineGraphicData = null;
 			this.GraphicResultControl.LastGraphicData = null;

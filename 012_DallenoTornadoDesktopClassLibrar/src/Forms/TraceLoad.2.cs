@@ -7,14 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Dalleno.Tornado.Common.ClassLibrary.Devices;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.TpDataVerification;
 
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.TpMessage;
 using Dalleno.Tornado.Desktop.ClassLibrary;
-using Dalleno.Tornado.Desktop.ClassLibrary.DataProcessing;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {

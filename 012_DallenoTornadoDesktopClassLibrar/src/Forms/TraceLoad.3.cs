@@ -841,7 +841,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		private void btnConnect_Click(object sender, System.EventArgs e)
 		{
 			if (managerApplicationManager.TDRTraceMgr.TraceUSBMgr.OpenComPortEx())
-				managerApplicationManager.UpdateInfoInStatusBar(ApplicationStatusBarPaneType.DataMeasTDR, "Connected");
+				managerApplicationManager.UpdateInfoInStatusBar((int)ApplicationStatusBarPaneType.DataMeasTDR, "Connected");
 		}
 
 		void btnPing_Click(object sender, System.EventArgs e)

@@ -14,17 +14,9 @@ using Infragistics.Win.UltraWinDock;
 using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 
 using TornadoUS.TDRWinFormClassLibrary.Data;
-using TornadoUS.TDRWinFormClassLibrary.Spinner;
-using TornadoUSB.ClassLibrary;
 
-using Dalleno.Tornado.Utilities;
-using Dalleno.Tornado.Desktop.ClassLibrary.Data;
-using Dalleno.Tornado.Desktop.ClassLibrary.Profile;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.Utilities;
-using Dalleno.Tornado.Device.Shared.Enums;
 using Dalleno.Tornado.Desktop.ClassLibrary;
-using Dalleno.Tornado.External.Enums;
 
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
@@ -673,7 +665,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
                 switch (m_enTraceAction)
                 {
-                    case TraceActionEnum.PingRequest:
+                    case TraceActionEnum.Ping:
                         m_bSucceeded = StartPingProcess();
                         // Only the ping action signals m_evtProcess, for whoever waits on a
                         // finished connection attempt.

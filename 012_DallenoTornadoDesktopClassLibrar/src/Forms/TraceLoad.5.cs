@@ -9,13 +9,7 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinGrid;
 using Dalleno.Tornado.Desktop.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Access.Enums;
-using Dalleno.Tornado.Desktop.ClassLibrary.Access.DTO;
-using Dalleno.Tornado.Desktop.ClassLibrary.Access;
-using Dalleno.Tornado.Desktop.ClassLibrary.Controls;
 using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
-using Dalleno.Device.Measurement;
-using Dalleno.Tornado.Desktop.ClassLibrary.Device;
-using Dalleno.Tornado.Desktop.WiremapLibrary;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {

@@ -194,7 +194,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             CircuitIDColumn = managerApplicationManager.LangTranslation.GetText("MegCircuitID");
             TestStandardColumn = managerApplicationManager.LangTranslation.GetText("MegTestStandard");
             ResultColumn = managerApplicationManager.LangTranslation.GetText("MegResult");
-            if (managerApplicationManager.UnitSelected == UnitEnum.English)
+            if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
             {
                 LengthColumn = managerApplicationManager.LangTranslation.GetText("MegLength") + "(ft)";
             }
@@ -373,7 +373,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                         // gets formatted into the cell.
                         float len = (float)(double)resultRow["Pair12LengthInMeters"];
 
-                        if (managerApplicationManager.UnitSelected == UnitEnum.Metric)
+                        if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                         {
                             len = (float)(len / managerApplicationManager.MeterToFeetRatio);
                         }

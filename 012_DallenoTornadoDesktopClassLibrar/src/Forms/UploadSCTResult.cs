@@ -190,7 +190,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
         private void Initialize()
         {
-            if (this.managerApplicationManager.OperationControlMgr.ImportType == Dalleno.Tornado.Common.ClassLibrary.ImportType.ExternalDrive)
+            if (this.managerApplicationManager.OperationControlMgr.ImportType == Dalleno.Tornado.Common.ClassLibrary.ImportType.ImportProjectFromDevice)
             {
                 this.lblHeader.Text = this.managerApplicationManager.LangTranslation.GetText("MegImportFromSCT");
             }
@@ -272,15 +272,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 // Otherwise every row shows the drive.
                 if (this.managerApplicationManager.OperationControlMgr.Drive == "")
                 {
-                    if (pRow.projectLocation == Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Project.ProjectLocationEnum.Internal)
+                    if (pRow.projectLocation == Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Project.ProjectLocationEnum.IPSM)
                     {
                         sLocation = "Internal";
                     }
-                    else if (pRow.projectLocation == Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Project.ProjectLocationEnum.SD)
+                    else if (pRow.projectLocation == Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Project.ProjectLocationEnum.SDMMC)
                     {
                         sLocation = "SDMMC";
                     }
-                    else if (pRow.projectLocation == Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Project.ProjectLocationEnum.CF)
+                    else if (pRow.projectLocation == Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.Project.ProjectLocationEnum.StorageCard)
                     {
                         sLocation = "CF";
                     }

@@ -17,7 +17,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using System.Drawing;
 using System.IO;
 using Dalleno.Tornado.Common.DataAccess.Database;
-using Dalleno.Tornado.Common.ClassLibrary.DataVerification.Device;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Device.Measurement.ManagerObjects;
 
@@ -337,6 +336,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Interfaces
         /// </summary>
         DbDataSourceInfo DataSourceInfo { get; set; }
         DbDataSourceInfo PrevDataSourceInfo { get; set; }
+        PreferenceManager PreferenceManager { get; }
         System.Data.DataSet DataSet { get; set; }
         DbProjectInfo ProjectInfo { get; set; }
         /// <summary>

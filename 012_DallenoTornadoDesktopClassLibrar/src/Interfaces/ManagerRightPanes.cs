@@ -17,6 +17,10 @@ public enum ManagerRightPanes
           AXTTalk,							// 13
           ResultProcessor,					// 14
           TDRResultDetail,					// 15
+          /// <summary>
+          /// The trace graphic detail, shown by the TDRResultDetail pane.
+          /// </summary>
+          TDRGraphicDetail = TDRResultDetail,
         // maximum number of panes
         MaxNumberOfPanes = TDRResultDetail
 	}

@@ -23,13 +23,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
     using SysaVo.ChartFX;
 
     using Dalleno.Tornado.Common.ClassLibrary;
+    using TpDataTypes = Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+    using PassFailEnum = AXTDataProcessing.AXTDataProcessor.PassFailEnum;
     using Dalleno.Tornado.Device.Measurement;
-    using Dalleno.Tornado.Device.Measurement.Data;
-    using Dalleno.Tornado.Windows.Controls;
-    using Dalleno.Tornado.Window;
 
-    using Dialogs;
-    using AppConstants = Dalleno.Tornado.Desktop.ClassLibrary.Classes.AppConstants;
 
     #endregion
 

@@ -1,12 +1,9 @@
 using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls;
-using Dalleno.Tornado.Desktop.ClassLibrary.Properties;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Dalleno.Tornado.Desktop.ClassLibrary.ComClient;
 using Dalleno.Tornado.Common.DataAccess;
-using Dalleno.Tornado.Desktop.ClassLibrary.RDLCReport;
 using Dalleno.Tornado.Common.ClassLibrary;
 using AXTDataProcessing;
 using Dalleno.Tornado.Device.Measurement;

@@ -44,10 +44,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 						}
 
 						bool DisturberDataFound;
-						string DisturberCertificationResultKey;
 						string DisturberCircuitID;
 						int NumOfDisturberFreqPoints;
-						DeleteDisturberFromDisturberList(_SelectedDisturberCertificationResultKey, out DisturberDataFound, out DisturberCertificationResultKey, out DisturberCircuitID, out NumOfDisturberFreqPoints);
+						DeleteDisturberFromDisturberList(_SelectedDisturberCertificationResultKey, out DisturberDataFound, out DisturberCircuitID, out NumOfDisturberFreqPoints);
 						if (DisturberDataFound)
 						{
 							// Graphic data is updated only when the disturber was found in the

@@ -36,9 +36,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 blnMinus12From78FEXTEnd2 = false;
             AXTDataInfo axt;
             axt = this.managerApplicationManager.AXTData.PSANEXTEnd1;
-            // The four flags are passed by ref and are only read afterwards. Each end and test
+            // The four flags are passed out and are only read afterwards. Each end and test
             // type has its own set, so one result cannot carry over into another.
-            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, ref blnMinus78From12End1, ref blnMinus45From36End1, ref blnMinus36From45End1, ref blnMinus12From78End1);           
+            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, out blnMinus78From12End1, out blnMinus45From36End1, out blnMinus36From45End1, out blnMinus12From78End1);           
             // When the cap array is null, the stored limit for this pair is left unchanged.
             // Otherwise 2000 wins over 1000, and 1000 is set only when the cap entry for that pair
             // is true.
@@ -78,7 +78,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             if (this.AllDataAboveLimitCapPSANEXTEnd1 != null && this.AllDataAboveLimitCapPSANEXTEnd1[4])
                 _AXTDataProcessor.AXTResultData.PSANEXTAvgLimitEnd1 = 1000;
             axt = this.managerApplicationManager.AXTData.PSANEXTEnd2;
-            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, ref blnMinus78From12End2, ref blnMinus45From36End2, ref blnMinus36From45End2, ref blnMinus12From78End2);
+            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, out blnMinus78From12End2, out blnMinus45From36End2, out blnMinus36From45End2, out blnMinus12From78End2);
             if (this.AllDataAboveLimitCapPSANEXTEnd2 != null)
             {
                 if (blnMinus12From78End2)
@@ -112,7 +112,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             // The FEXT data is checked against the AllDataAboveLimitCapPSAACRF arrays, and the
             // results are written to the PSAACRF limit fields.
             axt = this.managerApplicationManager.AXTData.PSAFEXTEnd1;
-            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, ref blnMinus78From12FEXTEnd1, ref blnMinus45From36FEXTEnd1, ref blnMinus36From45FEXTEnd1, ref blnMinus12From78FEXTEnd1);
+            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, out blnMinus78From12FEXTEnd1, out blnMinus45From36FEXTEnd1, out blnMinus36From45FEXTEnd1, out blnMinus12From78FEXTEnd1);
             if (this.AllDataAboveLimitCapPSAACRFEnd1 != null)
             {
                 if (blnMinus12From78FEXTEnd1)
@@ -145,7 +145,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 _AXTDataProcessor.AXTResultData.PSAACRFAvgLimitEnd1 = 1000;
 
             axt = this.managerApplicationManager.AXTData.PSAFEXTEnd2;
-            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, ref blnMinus78From12FEXTEnd2, ref blnMinus45From36FEXTEnd2, ref blnMinus36From45FEXTEnd2, ref blnMinus12From78FEXTEnd2);
+            this._AXTDataProcessor.CheckIfAllDataOfAllDisturbersAreAbove90dB(ref axt, out blnMinus78From12FEXTEnd2, out blnMinus45From36FEXTEnd2, out blnMinus36From45FEXTEnd2, out blnMinus12From78FEXTEnd2);
             if (this.AllDataAboveLimitCapPSAACRFEnd2 != null)
             {
                 if (blnMinus12From78FEXTEnd2)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using AXTDataProcessing;
 using Dalleno.Tornado.Common.ClassLibrary;
+using MessageTags = Dalleno.Tornado.Common.ClassLibrary.LCMDTranslateIdentifiers;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Desktop.ClassLibrary.Forms;

@@ -6,16 +6,12 @@ using System.Windows.Forms;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Device.Measurement;
-using Dalleno.Tornado.Report.ClassLibrary;
-using Dalleno.Tornado.Verification.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using AXTDataProcessing;
 
 using ICSharpCode.SharpZipLib.Zip;
 
-using Dalleno.Tornado.Device.Measurement.Serialization;
 using Infragistics.Win.UltraWinGrid;
-using Dalleno.Tornado.Common.DataAccess.Database.Adapters;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 {

@@ -10,10 +10,8 @@ using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Dalleno.Tornado.Desktop.ClassLibrary.Popup.PopupCables;
 using Dalleno.Tornado.Desktop.ClassLibrary.InfragisticsUtilities;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.Utilities;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 {

@@ -4,7 +4,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
     using System.ComponentModel;
     using System.Windows.Forms;
     using Infragistics.Win.UltraWinGrid;
-    using Dalleno.Tornado.Common.Definitions;
     using Dalleno.Tornado.Desktop.ClassLibrary.InfragisticsUtilities;
     using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
     using Infragistics.Win;

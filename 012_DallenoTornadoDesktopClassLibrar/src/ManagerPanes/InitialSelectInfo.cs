@@ -3,17 +3,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
-using Dalleno.Tornado.Common.ClassLibrary.CommonFunctions;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Desktop.ClassLibrary.Functions;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Device.Measurement;
-using Dalleno.Tornado.Desktop.ClassLibrary.Definitions;
-using Dalleno.Tornado.Database.ClassLibrary.DatabaseOperations;
 using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls;
-using Dalleno.Tornado.EquipmentDefinition.ClassLibrary.ImportExportFunctions;
-using Dalleno.Tornado.EquipmentDefinition.ClassLibrary;
-using Dalleno.Tornado.Database.ClassLibrary;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 {

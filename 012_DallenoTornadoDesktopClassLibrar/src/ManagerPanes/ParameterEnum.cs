@@ -6,6 +6,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
   public enum RenameEnum
   {
     None = 0,
+    Default = None,
     RenameProject = 1,
     RenameTrace = 2
   }

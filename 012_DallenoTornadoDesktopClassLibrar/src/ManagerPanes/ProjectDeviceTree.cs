@@ -10,6 +10,7 @@ using System.Threading;
 
 using Dalleno.Tornado.Common.ComClient;
 using Dalleno.Tornado.Common.ClassLibrary;
+using TpDataTypes = Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Desktop.ClassLibrary.Forms;
@@ -456,7 +457,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                 // Only a left click changes the right pane; a right click just
                                 // sets the context menu.
                                 if (e.Button == System.Windows.Forms.MouseButtons.Left)
-                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes(ManagerRightPanes.DatabaseHome);
+                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes((int)ManagerRightPanes.DatabaseHome);
                                 break;
 
                             case 3:
@@ -480,7 +481,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                     this.managerApplicationManager.TDRTraceMgr.SelectedProjectName = ProjectName;
                                     this.managerApplicationManager.TDRTraceMgr.SelectedProjectKey = ProjectKey;
                                     this.managerApplicationManager.EnablePrintReportMenuItems(true);
-                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes(ManagerRightPanes.ProjectSummary);
+                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes((int)ManagerRightPanes.ProjectSummary);
                                 }
                                 else
                                 {
@@ -521,7 +522,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                     // From any other pane, the graphic detail pane is opened
                                     // instead.
                                     if (!(this.managerApplicationManager.RightPaneMgr.CurrentPane.Name == ((Dalleno.Tornado.Desktop.ClassLibrary.Interfaces.ManagerRightPanes)Dalleno.Tornado.Desktop.ClassLibrary.Interfaces.ManagerRightPanes.TDRResultDetail).ToString()))
-                                        this.managerApplicationManager.RightPaneMgr.SwitchPanes(ManagerRightPanes.TDRGraphicDetail);
+                                        this.managerApplicationManager.RightPaneMgr.SwitchPanes((int)ManagerRightPanes.TDRGraphicDetail);
                                     else
                                         ((TDRResultDetail)this.managerApplicationManager.RightPaneMgr.CurrentPane).UpdateTraceData();
                                 }
@@ -610,7 +611,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                     if (!this.DeleteSelectedProject(ref ProjectNode, ProjectKey, ProjectName))
                                         break;
                                     managerApplicationManager.ContextMenuMgr.SetContextMenu(this, ContextMenuIndex.DatabaseNode);
-                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes(ManagerRightPanes.DatabaseHome);
+                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes((int)ManagerRightPanes.DatabaseHome);
                                     managerApplicationManager.TDRTraceMgr.SelectedProjectNode = null;
                                     break;
 
@@ -682,7 +683,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                     }
                                     this.managerApplicationManager.EnablePrintReportMenuItems(true);
                                     this.managerApplicationManager.ContextMenuMgr.SetContextMenu(this, ContextMenuIndex.ProjectNode);
-                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes(ManagerRightPanes.ProjectSummary);
+                                    this.managerApplicationManager.RightPaneMgr.SwitchPanes((int)ManagerRightPanes.ProjectSummary);
                                     break;
 
                                 case "GenerateCSVFiles":
@@ -2083,7 +2084,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                         this.ultraTree.Refresh();
                         this.ultraTree.Focus();
                         this.managerApplicationManager.TDRTraceMgr.TraceGraphicDataList.Clear();
-                        this.managerApplicationManager.RightPaneMgr.SwitchPanes(ManagerRightPanes.DatabaseHome);
+                        this.managerApplicationManager.RightPaneMgr.SwitchPanes((int)ManagerRightPanes.DatabaseHome);
                     }
                 }
             }

@@ -10,9 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
 using Dalleno.Tornado.Common.ClassLibrary;
-using Dalleno.Tornado.Common.ClassLibrary.BaseClasses;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.DataAccess.MDB;
 using Dalleno.Tornado.Common.KeyGenerator;
 using Dalleno.Tornado.Common.DataAccess;
 

@@ -282,8 +282,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // FileNameBuilder holds shared state. The project name and the storage base must
                 // be set before BuildLibraryFileName, or the path is built from whatever was set
                 // last.
-                Dalleno.Tornado.Common.ClassLibrary.FileNameBuilder.SetNewProjectName(managerApplicationManager.ProjectInfo.ProjectName, managerApplicationManager.ProjectInfo.ProjectKey);
-                Dalleno.Tornado.Common.ClassLibrary.FileNameBuilder.StorageBaseLocation = managerApplicationManager.DataSourceInfo.DatabasePath;
+                FileNameBuilder.SetNewProjectName(managerApplicationManager.ProjectInfo.ProjectName, managerApplicationManager.ProjectInfo.ProjectKey);
+                FileNameBuilder.StorageBaseLocation = managerApplicationManager.DataSourceInfo.DatabasePath;
 
                 Dalleno.Tornado.Common.KeyGenerator.Oid resultOid = new Oid(managerApplicationManager.CurrentCertificationResultKey);
                 string circuitID = managerApplicationManager.CurrentCircuitID;
@@ -291,8 +291,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
                 // The same Oid and circuit ID are passed twice by ref. The sweep file for this
                 // result is identified by this one result alone.
-                string filename = Dalleno.Tornado.Common.ClassLibrary.FileNameBuilder.BuildLibraryFileName(
-                    Dalleno.Tornado.Common.ClassLibrary.FileNameBuilder.FileNameTypeEnum.ProjectResultSweep,
+                string filename = FileNameBuilder.BuildLibraryFileName(
+                    FileNameBuilder.FileNameTypeEnum.ProjectResultSweep,
                     ref resultOid, ref circuitID, ref resultOid, ref circuitID);
 
                 bfileexist = System.IO.File.Exists(filename);

@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinDock;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinToolbars;
 using Dalleno.Tornado.Common.ClassLibrary;
+using CableMediaType = Dalleno.Tornado.Common.ClassLibrary.CableMediaTypeValueEnum;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Common.KeyGenerator;
 using Dalleno.Tornado.Desktop.ClassLibrary;

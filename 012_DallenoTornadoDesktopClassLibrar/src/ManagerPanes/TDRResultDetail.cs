@@ -9,8 +9,6 @@ using System.Windows.Forms;
 
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.TpTrace;
-using Dalleno.Tornado.Common.ClassLibrary.TpEnumerations;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 using Dalleno.Tornado.Desktop.ClassLibrary.Forms;

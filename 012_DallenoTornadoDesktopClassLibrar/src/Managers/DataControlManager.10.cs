@@ -6,7 +6,6 @@ using System.IO;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Device.Measurement.LightEdit;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
@@ -535,12 +534,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 						string targetFilePath = targetFile.Substring(0, targetFile.LastIndexOf("\\"));
 						if (!Directory.Exists(targetFilePath))
 							Directory.CreateDirectory(targetFilePath);
-						if (ChangeLocation == Dalleno.Tornado.Common.ClassLibrary.ChangeDataLocationEnum.Copy)
+						if (ChangeLocation == ChangeDataLocationEnum.Copy)
 						{
 							// copy the file into the target directory
 							File.Copy(sourceFile, targetFile);
 						}
-						else if (ChangeLocation == Dalleno.Tornado.Common.ClassLibrary.ChangeDataLocationEnum.Move)
+						else if (ChangeLocation == ChangeDataLocationEnum.Move)
 						{
 							Directory.Move(sourceFile, targetFile);
 						}
@@ -595,11 +594,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 							if (!Directory.Exists(targetFilePath))
 								Directory.CreateDirectory(targetFilePath);
 
-							if (ChangeLocation == Dalleno.Tornado.Common.ClassLibrary.ChangeDataLocationEnum.Copy)
+							if (ChangeLocation == ChangeDataLocationEnum.Copy)
 							{
 								File.Copy(SourceTestAssetResultPath, TargetTestAssetResultPath);
 							}
-							else if (ChangeLocation == Dalleno.Tornado.Common.ClassLibrary.ChangeDataLocationEnum.Move)
+							else if (ChangeLocation == ChangeDataLocationEnum.Move)
 							{
 								Directory.Move(SourceTestAssetResultPath, TargetTestAssetResultPath);
 							}

@@ -4,11 +4,8 @@ using System.IO;
 
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.TpEnums;
-using Dalleno.Tornado.CL.Managers;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.Objects.UI;
 using Dalleno.Tornado.Common.KeyGenerator;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers

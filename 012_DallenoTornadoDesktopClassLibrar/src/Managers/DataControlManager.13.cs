@@ -3,9 +3,6 @@
 using System;
 
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.TpInterface;
-using Dalleno.Tornado.Common.ClassLibrary.TwDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.Constants;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 
 #endregion Using Directives

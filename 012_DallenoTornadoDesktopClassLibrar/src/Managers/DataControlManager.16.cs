@@ -7,7 +7,6 @@ using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.DataAccess.Database;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Device.UI.Measurement;
 using System.Windows.Forms;
 
 

@@ -3,8 +3,8 @@ using System.IO;
 using System.Text;
 
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Common.DataAccessService;
 using Dalleno.Tornado.Common.ClassLibrary;
+using TpDataTypes = Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Device.Measurement;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers

@@ -533,15 +533,5 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         }
 
         #endregion
-
-        /// <summary>
-        /// Doubles single quotes so a value can be placed inside a quoted SQL literal.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // Only single quotes are altered; for example A'B becomes A''B. A null value is
-            // returned as null, not as an empty string.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -5,14 +5,9 @@ using Dalleno.Tornado.Common.ComClient;
 using Dalleno.Tornado.Common.KeyGenerator;
 
 
-using Dalleno.Tornado.Desktop.ClassLibrary.Enums;
-using Dalleno.Tornado.Desktop.ClassLibrary.Helpers;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.UIHelpers;
 using Dalleno.Tornado.Common.ClassLibrary;
-using Dalleno.Tornado.Common.ClassLibrary.DBDataRetrieve;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Device.DataTypes;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 {

@@ -7,10 +7,7 @@ using Dalleno.Tornado.Desktop.ClassLibrary.Forms;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.TpBaseTypes;
-using Dalleno.Tornado.Common.TermsAndConditionsUserInterfaceManager;
 using AXTDataProcessing;
-using MetaDataManager;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
@@ -13,7 +14,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 	/// <summary>
 	/// DataControlManager class.
 	/// </summary>
-	public class DataControlManager 
+	public partial class DataControlManager 
 	{
 		#region Data Members
 
@@ -23,6 +24,77 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		/// IApplicationManager
 		/// </summary>
 		private IApplicationManager managerApplicationManager;		
+
+		/// <summary>
+		/// The database version this build works with; the template database's Version row
+		/// holds Major 5.
+		/// </summary>
+		private VersionEnum _CurrentVersion = VersionEnum.Version5;
+
+		/// <summary>
+		/// Error text of the last failed step, and where it came from.
+		/// </summary>
+		private string _LastErrorMessage = "";
+		private string _LastErrorMessageSource = "";
+
+		/// <summary>
+		/// The databases a transport or conversion reads from and writes to.
+		/// </summary>
+		private DbDataSourceInfo _DataSourceInfoSource;
+		private DbDataSourceInfo _DataSourceInfoTarget;
+
+		/// <summary>
+		/// Which connection the transport reads the project from.
+		/// </summary>
+		private ListAllOr _DBProjectToLoad;
+
+		/// <summary>
+		/// Number of certification results inserted so far in the running import.
+		/// </summary>
+		private int _CertResultCount;
+
+		/// <summary>
+		/// Path of endpoint names joined with "-" to the key of the last endpoint tree item.
+		/// </summary>
+		private Hashtable _EndPointKeyMap = new Hashtable();
+
+		/// <summary>
+		/// Progress bar and detail label of the form that runs the transport.
+		/// </summary>
+		private System.Windows.Forms.ProgressBar _ProgressBar;
+		private Label _lblDetail;
+		private const int PROGRESSMAX = 100;
+
+		/// <summary>
+		/// Told the stage name, the project and the result count during an import.
+		/// </summary>
+		private UpdateProjectResultEvent n;
+		#endregion
+
+		#region Constructor
+		public DataControlManager(IApplicationManager parManagerApplicationManager)
+		{
+			this.managerApplicationManager = parManagerApplicationManager;
+		}
+		#endregion
+
+		#region Events and Properties
+		public event UpdateProjectResultEvent OnUpdateProjectResult
+		{
+			add
+			{
+				this.n = (UpdateProjectResultEvent)Delegate.Combine(this.n, value);
+			}
+			remove
+			{
+				this.n = (UpdateProjectResultEvent)Delegate.Remove(this.n, value);
+			}
+		}
+
+		public int CertResultCount
+		{
+			set { _CertResultCount = value; }
+		}
 		#endregion
 
 		#region Private PSAACRF Methods
@@ -192,7 +264,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			bool IsSuccess = true;
 
 			// This local is read from the application manager but not used further in this method.
-			AXTSignalData AXTSignalData = managerApplicationManager.AXTData;
+			AXTInfo AXTSignalData = managerApplicationManager.AXTData;
 
 			int EndType;
 

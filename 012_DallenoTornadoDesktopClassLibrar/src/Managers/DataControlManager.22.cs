@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Device.Measurement.CrossTalk;
 using Infragistics.Win.UltraWinTree;
 using Dalleno.Tornado.Device.Measurement;
 

@@ -4,6 +4,7 @@ using System.Collections;
 
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary;
+using TpDataTypes = Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 {

@@ -5,13 +5,7 @@ using System.Collections;
 using System.Data;
 using Infragistics.Win;
 
-using Dalleno.Tornado.Common.ClassLibrary.TpEntity;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Desktop.ClassLibrary.Common;
-using Dalleno.Tornado.Desktop.ClassLibrary.DataObject;
-using Dalleno.Tornado.Desktop.ClassLibrary.DataObject.MMS;
-using Dalleno.Tornado.Desktop.ClassLibrary.Report;
-using Dalleno.Tornado.Desktop.ClassLibrary.Miscellaneous;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;
-using Dalleno.Tornado.Common.ClassLibrary.ErrorHandling;
 
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 

@@ -5,15 +5,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 {
 	public partial class DataControlManager
 	{
-		/// <summary>
-		/// Doubles each single quote so text can sit inside a quoted SQL literal, so O'Brien
-		/// becomes O''Brien. A null value becomes an empty string rather than throwing.
-		/// </summary>
-		private static string EscapeSqlText(string value)
-		{
-			return value == null ? "" : value.Replace("'", "''");
-		}
-
 		#region Insertion
 
 		public bool InsertTwistedPairLimitData(ref MemoryStream Stream)
@@ -264,7 +255,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 						{
 							// SrcCircuitID is used only here. It tells the transfer which circuit
 							// the data comes from.
-							bResult	= managerApplicationManager.DataControlMgr.TransferSweepAndAXTResultData(Common.ClassLibrary.TpDataTypes.ChangeDataLocationEnum.Move, ProjectName, ProjectKey, CertificationResultKey, SrcCircuitID, DestCircuitID);
+							bResult	= managerApplicationManager.DataControlMgr.TransferSweepAndAXTResultData(ChangeDataLocationEnum.Move, ProjectName, ProjectKey, CertificationResultKey, SrcCircuitID, DestCircuitID);
 						}
 					}
 				}
@@ -409,7 +400,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			{
 				// The project key is recorded as soon as the Project row is inserted, even if the
 				// later inserts fail.
-				_ProjectKeyList.Add(TheProject.ProjectKey.OidToShortString());
+				managerApplicationManager.OperationControlMgr.ProjectKeyList.Add(TheProject.ProjectKey.OidToShortString());
 			}
 
 			insertInfo.Clear();

@@ -288,14 +288,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             return success;
         }
 
-        // quotes a value for use as a literal in a query criteria
-        private static string QuoteSqlValue(string value)
-        {
-            // Single quotes are doubled and the value is wrapped in quotes. For example, a'b
-            // becomes 'a''b'. A null value becomes the empty literal ''.
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
-
         //make sure all Certification Result Key and all Twisted Pair and Fiber Channel Result Key change to new result key along with its related detail key(child table keys)
         //for each certification result, one or more twisted pair or fiber channel result
         private bool ChangeResultKeysWithNewGuid(ref DataSet CertResultDataSet, ref System.Collections.ArrayList CertInfoArray, ref System.Collections.ArrayList TPCertKeyArray, ref System.Collections.ArrayList FOCertKeyArray, ref System.Collections.ArrayList AXTCertKeyArray)

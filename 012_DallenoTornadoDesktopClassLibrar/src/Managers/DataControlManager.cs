@@ -5,7 +5,6 @@ using System.Data;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.TpData;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.DataAccess;
 

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Data;
-using Dalleno.Tornado.Desktop.ClassLibrary.ApplicationElements;
 using Infragistics.Win.UltraWinDock;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers

@@ -937,8 +937,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             DialogResult retVal = DialogResult.OK;
 
             // The class name is joined into an assembly-qualified name. For example,
-            // "ResultGraphic" becomes
-            // "Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultGraphic,
+            // "UserControls.ResultGraphic" becomes
+            // "Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls.ResultGraphic,
             // Dalleno.Tornado.Desktop.ClassLibrary".
             string popupType = "Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes." + ClassName + ", Dalleno.Tornado.Desktop.ClassLibrary";
             Type modifyType = Type.GetType(popupType);
@@ -1025,7 +1025,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         /// <returns>The dialog result</returns>
         public DialogResult ShowResultGraphic()
         {
-            DialogResult retVal = ShowDialog("ResultGraphic", "", 550, 500);
+            DialogResult retVal = ShowDialog("UserControls.ResultGraphic", "", 550, 500);
             return retVal;
         }
 

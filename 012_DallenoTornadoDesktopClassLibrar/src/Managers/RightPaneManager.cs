@@ -272,6 +272,19 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         }
 
         /// <summary>
+        /// The panes and operations name the pane by its ManagerRightPanes or PaneLocationEnum value.
+        /// </summary>
+        public bool SwitchPanes(ManagerRightPanes NewPane)
+        {
+            return SwitchPanes((Int32)NewPane);
+        }
+
+        public bool SwitchPanes(PaneLocationEnum NewPane)
+        {
+            return SwitchPanes((Int32)NewPane);
+        }
+
+        /// <summary>
         /// Calls a public DispatchEvent(string) found by name on the visible pane; a missing method
         /// or no visible pane yields false.
         /// </summary>

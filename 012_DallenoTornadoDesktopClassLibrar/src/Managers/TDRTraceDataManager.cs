@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.DataAccess;
-using Dalleno.Tornado.Common.ClassLibrary.SerializeIO;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.KeyGenerator;

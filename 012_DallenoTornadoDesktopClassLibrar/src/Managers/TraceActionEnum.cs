@@ -15,6 +15,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
       RetrieveStorageStatus = 6,
       AssignGuid = 7,
       ExportToCSV = 8,
-      ImportFromCSV = 9
+      ImportFromCSV = 9,
+      /// <summary>
+      /// The menu's name for opening the trace dialog to download traces from the instrument;
+      /// the dialog reads this as SaveTraceToTraceXpert.
+      /// </summary>
+      ADCTest = SaveTraceToTraceXpert,
+      /// <summary>
+      /// The menu's name for opening the trace dialog to upload traces to the instrument.
+      /// </summary>
+      Upload = SaveTraceToTDR
    }
 }

@@ -1,18 +1,7 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using InterfaceStandardCType = Dalleno.Tornado.Common.ClassLibrary.Enumerators.InterfaceStandardCType;
 using System.Data;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Common.ClassLibrary.Data_Access;
-using Dalleno.Tornado.Common.ClassLibrary.BaseClass;
-using Dalleno.Tornado.Common.ClassLibrary.Calculations;
-using Dalleno.Tornado.Common.ClassLibrary.Data_Access.Entity;
-using Dalleno.Tornado.Common.ClassLibrary.Data_Access.List;
-using Dalleno.Tornado.Common.ClassLibrary.Enumerators;
-using Dalleno.Tornado.Common.ClassLibrary.Fiber.Direction;
-using Dalleno.Tornado.Common.ClassLibrary.Fiber.LookBack;
-using Dalleno.Tornado.Common.ClassLibrary.Structures;
-using Dalleno.Tornado.Desktop.ClassLibrary.MessageBox;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {

@@ -7,11 +7,9 @@ using Dalleno.Tornado.Common.DataAccess;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinStatusBar;
 using Dalleno.Tornado.Common.ClassLibrary;
-using Dalleno.Tornado.DataAccess.TornadoDataTableAdapters;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Common.DataAccess.Database;
 using ICSharpCode.SharpZipLib.Zip;
-using ChartFX.WinForms;
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {
 	public partial class rptAXTGraphical : ActiveReport3

@@ -5,7 +5,6 @@ using DataDynamics.ActiveReports.Document;
 using System.Drawing;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Infragistics.Win.UltraWinGrid;
-using Dalleno.Tornado.Common.ClassLibrary.Manager;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {

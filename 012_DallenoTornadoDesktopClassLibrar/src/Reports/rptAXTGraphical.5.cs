@@ -46,7 +46,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			// as a line chart from 0 to 100 MHz by 0 to 50 dB.
 			_AXTGraphic = new ResultGraphic();	
 			_AXTGraphic.ApplicationManager = managerApplicationManager;
-			_AXTGraphic.GraphicType = GraphicTypeEnum.Type1;
+			_AXTGraphic.GraphicType = GraphicTypeEnum.AXT;
 			// The number of frequency points must match the AXT limit line data, or the curves and
 			// limits will not line up.
 			_AXTGraphic.NumberOfMeasurementFrequencyPoints=LimitLineData.AXTFREQUENCYPOINTS;
@@ -472,11 +472,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				// displayed and true for End2.
 				if (!_PageFlag)
 				{
-					dr = _AXTCertResultDataSet.Tables["AXTPSAXTMCResult"].Select("AXTCertificationResultKey = '" + AXTCertificationResultKey + "' And EndType = " + Convert.ToInt32(EndType.End1).ToString());
+					dr = _AXTCertResultDataSet.Tables["AXTPSAXTMCResult"].Select("AXTCertificationResultKey = '" + AXTCertificationResultKey + "' And EndType = " + Convert.ToInt32(EndTypeEnum.End1).ToString());
 				}
 				else
 				{
-					dr = _AXTCertResultDataSet.Tables["AXTPSAXTMCResult"].Select("AXTCertificationResultKey = '" + AXTCertificationResultKey + "' And EndType = " + Convert.ToInt32(EndType.End2).ToString());
+					dr = _AXTCertResultDataSet.Tables["AXTPSAXTMCResult"].Select("AXTCertificationResultKey = '" + AXTCertificationResultKey + "' And EndType = " + Convert.ToInt32(EndTypeEnum.End2).ToString());
 				}
 				// Only the first matching row is used. With no match the group 3 fields keep
 				// whatever values they already held.

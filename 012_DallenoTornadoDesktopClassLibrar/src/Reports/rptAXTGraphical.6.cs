@@ -52,7 +52,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			// before.
 			if (foundRows.Length > 0)
 			{
-				if (GroupControl == DisplayEnum.Data1)
+				if (GroupControl == DisplayEnum.GroupControl1)
 				{
 					// Only the first group sets the test type caption.
 					Fields["TestType1"].Value = "PS AACRF";

@@ -509,7 +509,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             bool                IsSuccess;
             string              AXTCertResultKey;
             DbSelectInfo        DBSelectInfo = new DbSelectInfo();
-            DBSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectNextNumRecord);
+            DBSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             DBSelectInfo.AddFromTables(TableName);
             for (int i = 0; i < AXTCertResultKeyArray.Count; i++)
             {
@@ -601,7 +601,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             //############### Add Certification Results Table ##########################
             DBSelectInfo = new DbSelectInfo();
-            DBSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectNextNumRecord);
+            DBSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             DBSelectInfo.AddFromTables("CertificationResults");
             DBSelectInfo.AddSelectColumn("CertificationResults", "CertificationResultKey");
             DBSelectInfo.AddSelectColumn("CertificationResults", "OperatorName");
@@ -675,7 +675,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             ResultInfo CertResult;
             // The same DbSelectInfo is reused after Clear, so the query info and the table have to
             // be set up again.
-            DBSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectNextNumRecord);
+            DBSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             DBSelectInfo.AddFromTables("AXTCertificationResult");
             DBSelectInfo.AddSelectColumn("AXTCertificationResult", "CertificationResultKey");
             DBSelectInfo.AddSelectColumn("AXTCertificationResult", "AXTCertificationResultKey");

@@ -1,7 +1,6 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls;
-using Dalleno.Tornado.Desktop.ClassLibrary.Helper;
 using System;
 using System.Data;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;

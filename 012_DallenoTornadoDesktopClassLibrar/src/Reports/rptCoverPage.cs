@@ -159,7 +159,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports {
 
             DbSelectInfo selectInfo = new DbSelectInfo();
 
-            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.OpenDataSet);
+            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             selectInfo.AddFromTables("Project", "Client");
             selectInfo.AddCriteria2("Client", "ClientKey", "Project", "ClientKey", "=", "And");
@@ -194,7 +194,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports {
             // before the second query is set up.
             selectInfo.Clear();
 
-            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.OpenDataSet);
+            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             selectInfo.AddFromTables("Project", "Certifier");
             selectInfo.AddCriteria2("Certifier", "CertifierKey", "Project", "CertifierKey", "=", "And");

@@ -615,31 +615,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
         }
         #endregion
-        private DataDynamics.ActiveReports.Label Label255;
-        private DataDynamics.ActiveReports.Label Label256;
-        private DataDynamics.ActiveReports.TextBox TextBox121;
-        private DataDynamics.ActiveReports.TextBox TextBox122;
-        private DataDynamics.ActiveReports.Label Label266;
-        private DataDynamics.ActiveReports.Label Label257;
-        private DataDynamics.ActiveReports.Label Label267;
-        private DataDynamics.ActiveReports.TextBox TextBox126;
-        private DataDynamics.ActiveReports.TextBox TextBox123;
-        private DataDynamics.ActiveReports.TextBox TextBox127;
-        private DataDynamics.ActiveReports.Line Line1;
-        private DataDynamics.ActiveReports.Line Line4;
-        private DataDynamics.ActiveReports.Label Label4;
-        private DataDynamics.ActiveReports.Label lblPassFail;
-        private DataDynamics.ActiveReports.Image CompanyLogoImage;
-        private DataDynamics.ActiveReports.Label label5;
-        private DataDynamics.ActiveReports.Label label7;
-        private DataDynamics.ActiveReports.TextBox textBox1;
-        private DataDynamics.ActiveReports.TextBox textBox2;
-        private DataDynamics.ActiveReports.PageFooter PageFooter;
-        private DataDynamics.ActiveReports.Image Picture3;
-        private DataDynamics.ActiveReports.Label Label6;
-        private DataDynamics.ActiveReports.Line Line2;
-        private DataDynamics.ActiveReports.Label Label318;
-        private DataDynamics.ActiveReports.TextBox PageNumber;
 
 
     }

@@ -3,6 +3,7 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary;
+using PassFailEnum = Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.MeasurementResultEnum;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {
@@ -327,7 +328,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                         // An Info result has no pass criterion, so its limit and margin cells are
                         // blanked instead of showing stored numbers.
-                        if (((int)rows[0]["PrimaryToPrimaryFiber1WaveLength1PassFailEnum"]) != (int)PassFailEnum.Info)
+                        if (((int)rows[0]["PrimaryToPrimaryFiber1WaveLength1PassFailEnum"]) != (int)PassFailEnum.Informative)
                         {
                             Fields["Fiber1InputLossLimit1"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber1WaveLength1Limit"].ToString());
                             Fields["Fiber1InputLossMargin1"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber1WaveLength1Margin"].ToString());
@@ -338,7 +339,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                             Fields["Fiber1InputLossMargin1"].Value = "";
                         }
 
-                        if (((int)rows[0]["PrimaryToPrimaryFiber1WaveLength2PassFailEnum"]) != (int)PassFailEnum.Info)
+                        if (((int)rows[0]["PrimaryToPrimaryFiber1WaveLength2PassFailEnum"]) != (int)PassFailEnum.Informative)
                         {
                             Fields["Fiber1InputLossLimit2"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber1WaveLength2Limit"].ToString());
                             Fields["Fiber1InputLossMargin2"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber1WaveLength2Margin"].ToString());
@@ -372,7 +373,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Fiber2InputLoss1"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber2WaveLength1Value"].ToString());
                         Fields["Fiber2InputLoss2"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber2WaveLength2Value"].ToString());
 
-                        if (((int)rows[0]["PrimaryToPrimaryFiber2WaveLength1PassFailEnum"]) != (int)PassFailEnum.Info)
+                        if (((int)rows[0]["PrimaryToPrimaryFiber2WaveLength1PassFailEnum"]) != (int)PassFailEnum.Informative)
                         {
                             Fields["Fiber2InputLossLimit1"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber2WaveLength1Limit"].ToString());
                             Fields["Fiber2InputLossMargin1"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber2WaveLength1Margin"].ToString());
@@ -383,7 +384,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                             Fields["Fiber2InputLossMargin1"].Value = "";
                         }
 
-                        if (((int)rows[0]["PrimaryToPrimaryFiber2WaveLength2PassFailEnum"]) != (int)PassFailEnum.Info)
+                        if (((int)rows[0]["PrimaryToPrimaryFiber2WaveLength2PassFailEnum"]) != (int)PassFailEnum.Informative)
                         {
                             Fields["Fiber2InputLossLimit2"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber2WaveLength2Limit"].ToString());
                             Fields["Fiber2InputLossMargin2"].Value = AppFunction.RoundupData(rows[0]["PrimaryToPrimaryFiber2WaveLength2Margin"].ToString());

@@ -8,6 +8,7 @@ using Dalleno.Tornado.Common;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
+using TpPassFail = Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.MeasurementResultEnum;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {
@@ -291,7 +292,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				Fields["Fiber1InputLoss2"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength2Value"].ToString());
 				// A DNF measurement has no loss to compare, so its limit and margin cells are left
 				// blank instead of showing stored values. The loss itself is still printed.
-				if ((int) drTemp[0]["PrimaryToPrimaryFiber1WaveLength1PassFailEnum"] != (int) TpPassFail.DNF)
+				if ((int) drTemp[0]["PrimaryToPrimaryFiber1WaveLength1PassFailEnum"] != (int) TpPassFail.Informative)
 				{
 					Fields["Fiber1InputLossLimit1"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength1Limit"].ToString());
 					Fields["Fiber1InputLossMargin1"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength1Margin"].ToString());
@@ -301,7 +302,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 					Fields["Fiber1InputLossLimit1"].Value = "";
 					Fields["Fiber1InputLossMargin1"].Value = "";
 				}
-				if ((int) drTemp[0]["PrimaryToPrimaryFiber1WaveLength2PassFailEnum"] != (int) TpPassFail.DNF)
+				if ((int) drTemp[0]["PrimaryToPrimaryFiber1WaveLength2PassFailEnum"] != (int) TpPassFail.Informative)
 				{
 					Fields["Fiber1InputLossLimit2"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength2Limit"].ToString());
 					Fields["Fiber1InputLossMargin2"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength2Margin"].ToString());
@@ -320,7 +321,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				// Lengths are stored in meters. They are printed as stored in metric mode and
 				// divided by MeterToFeetRatio for imperial mode. The column is cast to double, so
 				// a null value in the database would throw an exception here.
-				if (managerApplicationManager.UnitSelected == UnitEnum.MetricUnit)
+				if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
 				{
 					Fields["PatchLength1"].Value = drTemp[0]["PatchLength1"].ToString();
 					Fields["PatchLength2"].Value = drTemp[0]["PatchLength2"].ToString();
@@ -342,7 +343,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 					sngTemp = sngTemp / managerApplicationManager.MeterToFeetRatio;
 					Fields["PatchLength3"].Value = AppFunction.RoundupData(sngTemp.ToString());
 				}
-				if (managerApplicationManager.UnitSelected == UnitEnum.MetricUnit)
+				if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
 				{
 					Fields["InputLength"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryLengthValue"].ToString());
 					Fields["InputLenghLimit"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryLengthLimit"].ToString());
@@ -428,7 +429,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			SelectInfo = new DbSelectInfo();
 			aKeyArray = new ArrayList();
 
-			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataSet);
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 			SelectInfo.AddFromTables("Project");
 			// When no Project row is found, the method returns false before any results are
 			// loaded.
@@ -455,7 +456,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			if (bResult == true)
 			{
 				// Retrieve a certification results
-				SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataSet);
+				SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 				SelectInfo.AddFromTables("CertificationResults");
 				// The selected result keys are joined with Or. The first key opens a bracket and
 				// the last key closes it, so that together they form one group inside the query.
@@ -501,7 +502,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
 			if (bResult == true)
 			{
-				SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataSet);
+				SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 				SelectInfo.AddFromTables("FiberOpticalCertificationResult");
 				for (I = 0; I < managerApplicationManager.FiberOpticalLookbackNonBiDirectionResultInfoList.Count; I++)
 				{
@@ -580,7 +581,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			string Key;
 			DbSelectInfo SelectInfo = new DbSelectInfo();
 
-			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataSet);
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 			SelectInfo.AddFromTables(TableName);
 			for (int I = 0; I < ResultKeyArray.Count; I++)
 			{

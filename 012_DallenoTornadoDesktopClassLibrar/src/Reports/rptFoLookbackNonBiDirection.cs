@@ -67,6 +67,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         DataDynamics.ActiveReports.TextBox textBox2 = null;
         DataDynamics.ActiveReports.Label label5 = null;
         DataDynamics.ActiveReports.Label label7 = null;
+        /// <summary>
+        /// Printed on every page, 2.197917 in tall, so it repeats circuit, cable and instrument
+        /// details above each record.
+        /// </summary>
         private PageHeader PageHeader = null;
         private Label Label2 = null;
         private TextBox TextBox137 = null;
@@ -84,6 +88,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private TextBox TextBox131 = null;
         private Label Label260 = null;
         private TextBox TextBox133 = null;
+        /// <summary>
+        /// Image and ImageData both start null, so the logo area prints empty unless an image is
+        /// assigned.
+        /// </summary>
         private Picture CompanyLogoImage = null;
         private Label Label4 = null;
         private Label Label255 = null;
@@ -96,12 +104,27 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private TextBox TextBox126 = null;
         private TextBox TextBox123 = null;
         private TextBox TextBox127 = null;
+        /// <summary>
+        /// Line1 and Line4 have identical coordinates and weight, so they print as one rule.
+        /// </summary>
         private Line Line1 = null;
         private Line Line4 = null;
+        /// <summary>
+        /// Bound to "Result" with empty Text, so the 15pt overall result shows only what the source
+        /// supplies.
+        /// </summary>
         private Label Label316 = null;
+        /// <summary>
+        /// Holds one test record, 4.9875 in tall. It ends with PageBreak, so each record is
+        /// followed by a new page.
+        /// </summary>
         private Detail Detail = null;
         private Label Label276 = null;
         private TextBox txtInputPropDelay = null;
+        /// <summary>
+        /// The DataField "InputLenghLimit" must keep this exact spelling to match the source field.
+        /// TextBox149's "InputLenghMargin" follows the same rule.
+        /// </summary>
         private TextBox txtInputLenghLimit = null;
         private TextBox txtInputLength = null;
         private Label Label277 = null;
@@ -121,6 +144,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private TextBox txtFiber1InputLossMargin2 = null;
         private TextBox txtInputReference2 = null;
         private TextBox txtFiber1InputResult2 = null;
+        /// <summary>
+        /// The texts "1310" and "1550" are set at design time. Because a DataField is also set, the
+        /// printed heading depends on the bound field.
+        /// </summary>
         private Label lbFiber1lInputWaveLength1 = null;
         private Label lbFiber1lInputWaveLength2 = null;
         private Label lblInputSecondaryToPrimary = null;

@@ -1,6 +1,5 @@
 #region Generated code
 
-using Dalleno.Tornado.Desktop.ClassLibrary.Language;
 
 #region Using directives
 using DataDynamics.ActiveReports;

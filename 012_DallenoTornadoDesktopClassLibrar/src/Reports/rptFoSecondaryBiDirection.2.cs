@@ -1,7 +1,4 @@
 using System;
-using Dalleno.Tornado.Common.ClassLibrary.Model.QHelpers;
-using Dalleno.Tornado.Common.ClassLibrary.Model;
-using Dalleno.Tornado.Common.ClassLibrary.Properties;
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {
     public partial class rptFoSecondaryBiDirection

@@ -4,6 +4,8 @@ using System.Data;
 using System.Drawing;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
+using ResultEnum = Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.MeasurementResultEnum;
+using CableMediaTypeEnum = Dalleno.Tornado.Common.ClassLibrary.TpDefines.CableMediaTypeEnum;
 #endregion
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
@@ -116,7 +118,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     this.Fields["Method"].Value = dataRows[0]["TestMethod"].ToString();
 
                     // Any value other than MultiMode is shown as single-mode.
-                    if (rCableMediaTypeEnum == (int)CableMediaTypeEnum.MultiMode)
+                    if (rCableMediaTypeEnum == (int)CableMediaTypeEnum.enumMultiModeFiber)
                     {
 
                         this.Fields["PatchType"].Value = managerApplicationManager.LangTranslation.GetText("MegMultiModeFiber");
@@ -177,7 +179,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
 
                     // Since InputResult use Fiber1 info so it will also use Fiber1 wavelength
-                    if (rCableMediaTypeEnum == (int)CableMediaTypeEnum.MultiMode)
+                    if (rCableMediaTypeEnum == (int)CableMediaTypeEnum.enumMultiModeFiber)
                     {
                         this.Fields["Fiber1InputWaveLength1"].Value = "850 nm";
                         this.Fields["Fiber1InputWaveLength2"].Value = "1300 nm";
@@ -192,7 +194,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         this.Fields["Fiber1OutputWaveLength2"].Value = "1550 nm";
                     }
 
-                    if (rCableMediaTypeEnum == (int)CableMediaTypeEnum.MultiMode)
+                    if (rCableMediaTypeEnum == (int)CableMediaTypeEnum.enumMultiModeFiber)
                     {
                         this.Fields["Fiber2InputWaveLength1"].Value = "850 nm";
                         this.Fields["Fiber2InputWaveLength2"].Value = "1300 nm";

@@ -5,12 +5,10 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using Dalleno.Tornado.Desktop.ClassLibrary;
-using Dalleno.Tornado.Desktop.ClassLibrary.Management;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
-using Dalleno.Tornado.Common.ClassLibrary.Exceptions;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Common.DataAccess.Database;
 
@@ -66,7 +64,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
 
             // project record
-            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Scalar);
+            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             selectInfo.AddFromTables("Project");
             selectInfo.AddCriteria("Project", "ProjectKey", QuoteSqlValue(ProjectKey), "=");
 
@@ -101,7 +99,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             // Certification result
             if (bRet)
             {
-                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Scalar);
+                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
                 selectInfo.AddFromTables("CertificationResults");
 
                 // Each key becomes an OR term; the first opens a bracket and the last closes it,
@@ -156,7 +154,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             // Fo Certification result
             if (bRet)
             {
-                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Scalar);
+                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
                 selectInfo.AddFromTables("FiberOpticalCertificationResult");
 
                 // Same OR grouping as the certification query, keyed by the same selected results,
@@ -252,7 +250,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             DbSelectInfo selectInfo = new DbSelectInfo();
 
-            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Scalar);
+            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
 
             selectInfo.AddFromTables(TableName);
 

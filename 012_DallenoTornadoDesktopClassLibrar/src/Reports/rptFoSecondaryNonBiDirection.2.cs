@@ -470,7 +470,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Stored lengths are in meters. For non-metric units each length is divided by
                     // MeterToFeetRatio and then rounded. Metric patch lengths are printed raw,
                     // without rounding.
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         Fields["PatchLength1"].Value = FiberOptSecondary[0]["PatchLength1"].ToString();
                         Fields["PatchLength2"].Value = FiberOptSecondary[0]["PatchLength2"].ToString();
@@ -499,7 +499,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
 
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         Fields["InputLength"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryLengthValue"].ToString());
                         Fields["InputLenghLimit"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryLengthLimit"].ToString());
@@ -523,7 +523,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // length lines on either side are converted.
                     Fields["InputPropDelay"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryDelay"].ToString());
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         Fields["OutputLength"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryLengthValue"].ToString());
                         Fields["OutputLenghLimit"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryLengthLimit"].ToString());

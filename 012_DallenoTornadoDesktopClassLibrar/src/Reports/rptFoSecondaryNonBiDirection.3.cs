@@ -42,7 +42,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             selectInfo = new DbSelectInfo();
             fosepList = new ArrayList();
-            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.RECORDS);
+            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             selectInfo.AddFromTables("Project");
             selectInfo.AddCriteria("Project", "ProjectKey", QuoteCriteriaValue(ProjectKey), "=");
 
@@ -69,7 +69,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             if (bResult == true)
             {
 
-                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.RECORDS);
+                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
                 selectInfo.AddFromTables("CertificationResults");
                 // The loop adds no criteria when the selected result list is empty.
                 for (int i = 0; i < managerApplicationManager.FiberOpticalSecondaryNonBiDirectionResultInfoList.Count; i++)
@@ -116,7 +116,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             if (bResult == true)
             {
-                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.RECORDS);
+                selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
                 selectInfo.AddFromTables("FiberOpticalCertificationResult");
                 for (int i = 0; i < managerApplicationManager.FiberOpticalSecondaryNonBiDirectionResultInfoList.Count; i++)
                 {
@@ -203,7 +203,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             string resultKey;
             DbSelectInfo selectInfo = new DbSelectInfo();
-            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.RECORDS);
+            selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             selectInfo.AddFromTables(TableName);
 
             // No parentheses are added here because this table is filtered on this one column

@@ -5,7 +5,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
-using Dalleno.Tornado.Desktop.ClassLibrary.BusinessObjects;
 #endregion
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports

@@ -1504,8 +1504,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                 Fields["Impedance1"].Value = managerApplicationManager.TDRTraceMgr.SelectedImpedance;
 
-                // NSTIME is shown as "ns"; other units print their enum name.
-                if (managerApplicationManager.UnitSelected == UnitEnum.NSTIME)
+                // The time unit is shown as "ns"; other units print their enum name.
+                if (managerApplicationManager.UnitSelected == UnitEnum.US)
                 {
                     Fields["Unit1"].Value = "ns";
                 }
@@ -1652,7 +1652,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             dbSelectInfo = new DbSelectInfo();
             dbSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", 
-                Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataSet);
+                Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataAdapter);
             DbSelectInfo dbTableSeletedInfo = dbSelectInfo;
             dbTableSeletedInfo.AddFromTables(new object[] { "Trace", "Project" });
 

@@ -294,7 +294,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         {
             // Only the length label depends on the unit, and any unit other than Metric is shown
             // in feet.
-            if (managerApplicationManager.UnitSelected == Dalleno.Tornado.Common.ClassLibrary.UnitEnum.Metric)
+            if (managerApplicationManager.UnitSelected == Dalleno.Tornado.Common.ClassLibrary.UnitEnum.Meter)
             {
 
                 Label249.Text = managerApplicationManager.LangTranslation.GetText("MegLength") + "(m)";
@@ -513,7 +513,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             _CertGraphic = new ResultGraphic();
             _CertGraphic.ApplicationManager = managerApplicationManager;
 
-            _CertGraphic.GraphicType = Tornado.Common.ClassLibrary.GraphicTypeEnum.NEXT;
+            _CertGraphic.GraphicType = Tornado.Common.ClassLibrary.GraphicTypeEnum.TwistedPair;
             _CertGraphic.NumberOfMeasurementFrequencyPoints = managerApplicationManager.ResultsManager.NumberOfMeasurementFrequencyPoints;
 
             _CertGraphic.ResultChart = new SysaVo.ChartFX.Chart();

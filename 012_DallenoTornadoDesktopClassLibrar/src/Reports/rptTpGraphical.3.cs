@@ -1,7 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using System.Collections;
 using System.IO;
@@ -178,7 +177,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             //Retrieve project data
             ArrayList CertResultKeyArray = new ArrayList();			
 
-            infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.dtINSTANT);
+            infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataAdapter);
             infoDbSelect.AddFromTables("Project");
             infoDbSelect.AddCriteria("Project", "ProjectKey", QuoteSqlLiteral(ProjectKey), "=");
             bRet = managerApplicationManager.LoadRecord("Project", ref infoDbSelect);
@@ -212,7 +211,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             if (bRet)
             {
                 //Retrieve certification result data
-                infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.dtINSTANT);
+                infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataAdapter);
                 infoDbSelect.AddFromTables("CertificationResults");
                 //Filter by graphic enabled data
                 for (i = 0; i < managerApplicationManager.TwistedPairResultInfoList.Count; i++)
@@ -283,7 +282,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             if (bRet && CertResultKeyArray.Count > 0)
             {
-                infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.dtINSTANT);
+                infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataAdapter);
                 infoDbSelect.AddFromTables("TwistedPairCertificationResult");
                 // Only these columns are selected. TwistedPairCertificationResultKey must stay,
                 // because it is what links each measurement table.
@@ -472,7 +471,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 return false;
             }
             infoDbSelect = new Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.DbSelectInfo();
-            infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.dtINSTANT);
+            infoDbSelect.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataAdapter);
             infoDbSelect.AddFromTables(TableName);
             for (int i = 0; i < TPCertResultKeyArray.Count; i++)
             {

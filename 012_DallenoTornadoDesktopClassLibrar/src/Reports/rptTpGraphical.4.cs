@@ -1,6 +1,5 @@
 using Dalleno.Tornado.Common.ClassLibrary;
-using Dalleno.Tornado.Device.MeasureLib;
-using Dalleno.Tornado.Measurement.ManagerLibrary;
+using ResultEnum = Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.MeasurementResultEnum;
 using System;
 using System.Collections;
 using System.Data;
@@ -471,13 +470,13 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
             if (rows.Length > 0)
             {
                 lengthLimit = (double)rows[0]["LengthLimit"];
-                if (managerApplicationManager.UnitSelected == UnitEnum.English)
+                if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
                 {
                     lengthLimit = lengthLimit / managerApplicationManager.MeterToFeetRatio;
                 }
                 // The limit is printed only when the length test produced a verdict other than NE.
                 // The four pair lengths are printed in either case.
-                if ((int)rows[0]["WorstCasePassFailEnum"] != (int)ResultEnum.NE)
+                if ((int)rows[0]["WorstCasePassFailEnum"] != (int)ResultEnum.Informative)
                 {
                     this.Fields["LengthLimit"].Value = AppFunction.RoundupData(lengthLimit.ToString());
                 }
@@ -487,25 +486,25 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 }
                 // lengthLimit is reused as scratch space to hold each pair's length in turn.
                 lengthLimit = (double)rows[0]["Pair12LengthInMeters"];
-                if (managerApplicationManager.UnitSelected == UnitEnum.English)
+                if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
                 {
                     lengthLimit = lengthLimit / managerApplicationManager.MeterToFeetRatio;
                 }
                 this.Fields["Length12"].Value = AppFunction.RoundupData(lengthLimit.ToString());
                 lengthLimit = (double)rows[0]["Pair36LengthInMeters"];
-                if (managerApplicationManager.UnitSelected == UnitEnum.English)
+                if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
                 {
                     lengthLimit = lengthLimit / managerApplicationManager.MeterToFeetRatio;
                 }
                 this.Fields["Length36"].Value = AppFunction.RoundupData(lengthLimit.ToString());
                 lengthLimit = (double)rows[0]["Pair45LengthInMeters"];
-                if (managerApplicationManager.UnitSelected == UnitEnum.English)
+                if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
                 {
                     lengthLimit = lengthLimit / managerApplicationManager.MeterToFeetRatio;
                 }
                 this.Fields["Length45"].Value = AppFunction.RoundupData(lengthLimit.ToString());
                 lengthLimit = (double)rows[0]["Pair78LengthInMeters"];
-                if (managerApplicationManager.UnitSelected == UnitEnum.English)
+                if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
                 {
                     lengthLimit = lengthLimit / managerApplicationManager.MeterToFeetRatio;
                 }
@@ -573,7 +572,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
             {
                 // An NE verdict prints "----" for the limit. The measured loop resistances are
                 // still rounded and printed.
-                if ((int)rows[0]["WorstCasePassFailEnum"] == (int)ResultEnum.NE)
+                if ((int)rows[0]["WorstCasePassFailEnum"] == (int)ResultEnum.Informative)
                 {
                     this.Fields["ResistanceLimit"].Value = "----";
                 }

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalleno.Tornado.Common.ClassLibrary;
+using PASSFAILENUM = Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.MeasurementResultEnum;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {
@@ -1008,7 +1009,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 {
                     // When the test result is not applicable, the limit is shown blank instead of
                     // a number that was not applied. The measured values are still printed.
-                    if ((PASSFAILENUM)Rows[0]["WorstCasePassFailEnum"] != PASSFAILENUM.PASSFAIL_NA)
+                    if ((PASSFAILENUM)Rows[0]["WorstCasePassFailEnum"] != PASSFAILENUM.Informative)
                     {
                         // The limit is printed as stored, without the rounding applied to the
                         // measured values.
@@ -1034,7 +1035,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
 
                 //Extract length
-                if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                 {
                     // The column heading is set on every page from the current unit setting, so it
                     // always matches the converted values below.
@@ -1052,7 +1053,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 {
                     val = Convert.ToDouble(Rows[0]["LengthLimit"]);
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         // In metric mode the stored value is divided by MeterToFeetRatio. Example:
                         // with a ratio of 3.28, a stored 328 is shown as 100. In imperial mode the
@@ -1063,7 +1064,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                     // As for resistance, the limit is blanked when the test result is not
                     // applicable.
-                    if ((PASSFAILENUM)Rows[0]["WorstCasePassFailEnum"] != PASSFAILENUM.PASSFAIL_NA)
+                    if ((PASSFAILENUM)Rows[0]["WorstCasePassFailEnum"] != PASSFAILENUM.Informative)
                     {
                         Fields["LengthLimit"].Value = (string)AppFunction.RoundupData(val.ToString());
                     }
@@ -1076,7 +1077,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // limit. The four blocks below must stay in step if the conversion changes.
                     val = Convert.ToDouble(Rows[0]["Pair12LengthInMeters"]);
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         val = (float)(val / managerApplicationManager.MeterToFeetRatio);
                     }
@@ -1086,7 +1087,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                     val = Convert.ToDouble(Rows[0]["Pair36LengthInMeters"]);
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         val = (float)(val / managerApplicationManager.MeterToFeetRatio);
                     }
@@ -1096,7 +1097,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                     val = Convert.ToDouble(Rows[0]["Pair45LengthInMeters"]);
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         val = (float)(val / managerApplicationManager.MeterToFeetRatio);
                     }
@@ -1106,7 +1107,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                     val = Convert.ToDouble(Rows[0]["Pair78LengthInMeters"]);
 
-                    if (managerApplicationManager.UnitSelected == UnitEnum.METRIC)
+                    if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
                     {
                         val = (float)(val / managerApplicationManager.MeterToFeetRatio);
                     }
@@ -1197,21 +1198,21 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 //test result
                 Dr = _CertResultDataSet.Tables["CertificationResults"].Rows[PageIndex];
                 // A result that is not applicable is shown as a pass.
-                if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.PASSFAIL_PASS || (PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.PASSFAIL_NA)
+                if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.Pass || (PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.Informative)
                 {
                     Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                 }
-                else if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.PASSFAIL_FAIL)
+                else if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.Fail)
                 {
                     Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                 }
-                else if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.ALTLIMITPASS)
+                else if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.StarPass)
                 {
                     // Results judged against alternate limits carry a leading asterisk, which sets
                     // them apart from a plain pass.
                     Fields["Result"].Value = "*" + managerApplicationManager.LangTranslation.GetText("MegPass");
                 }
-                else if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.ALTLIMITFAIL)
+                else if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.StarFail)
                 {
                     // Any enum value not matched by these branches leaves Result unchanged from
                     // the previous page.

@@ -8,7 +8,6 @@ using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.DataAccess;
-using Dalleno.Tornado.Desktop.ClassLibrary.Utils;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
@@ -278,7 +277,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             // Get Project Table
             SelectInfo.SetQueryInfo(
                 "SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                ExecuteType.OPEN_READONLY);
+                ExecuteType.DataAdapter);
 
             SelectInfo.AddFromTables("Project");
             // ProjectKey passes through QuoteCriteriaValue so an apostrophe in the key cannot end
@@ -311,7 +310,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             {
                 SelectInfo.SetQueryInfo(
                     "SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                    ExecuteType.OPEN_READONLY);
+                    ExecuteType.DataAdapter);
 
                 SelectInfo.AddFromTables("CertificationResults");
                 // The keys are joined with Or, so a row matches when its key equals any selected
@@ -364,7 +363,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             {
                 SelectInfo.SetQueryInfo(
                     "SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                    ExecuteType.OPEN_READONLY);
+                    ExecuteType.DataAdapter);
 
                 SelectInfo.AddFromTables("TwistedPairCertificationResult");
                 // Only the key, the link to CertificationResults, IsShielded and NVP are loaded.
@@ -573,7 +572,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             SelectInfo.SetQueryInfo(
                 "SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet",
-                ExecuteType.OPEN_READONLY);
+                ExecuteType.DataAdapter);
             SelectInfo.AddFromTables(TableName);
             for (int i = 0; i < TPCertResultKeyArray.Count; i++)
             {

@@ -4,18 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Dalleno.Tornado.Common.ClassLibrary.Cable;
-using Dalleno.Tornado.Common.ClassLibrary.Configuration;
-using Dalleno.Tornado.Common.ClassLibrary.Data;
-using Dalleno.Tornado.Common.ClassLibrary.System;
-using Dalleno.Tornado.Common.ClassLibrary.Units;
-using Dalleno.Tornado.Desktop.ClassLibrary.Export;
-using Dalleno.Tornado.Desktop.ClassLibrary.Markers;
-using Dalleno.Tornado.Desktop.ClassLibrary.Settings;
-using Dalleno.Tornado.Device.Measurement.Options;
-using Dalleno.Tornado.Device.Measurement.Testsection;
-using Dalleno.Tornado.Common.DataAccess.Tables.Result;
-using Dalleno.Tornado.Common.DataAccess.Tables.Test;
 
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {

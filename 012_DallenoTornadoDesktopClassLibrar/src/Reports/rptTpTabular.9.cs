@@ -1,7 +1,6 @@
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Dalleno.Tornado.Desktop.ClassLibrary.Datatables;
 using Dalleno.Tornado.Device.Measurement;
 using Dalleno.Tornado.Common.ClassLibrary;
 

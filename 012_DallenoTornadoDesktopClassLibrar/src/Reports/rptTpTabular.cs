@@ -1,7 +1,6 @@
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 {
     using Dalleno.Tornado.Common.ClassLibrary;
-    using Dalleno.Tornado.Desktop.ClassLibrary.Common;
     using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 
     public partial class rptTpTabular : DataDynamics.ActiveReports.ActiveReport3

@@ -8,8 +8,6 @@ using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using ChartFX.WinForms;
-using Dalleno.Tornado.Desktop.ClassLibrary.StartUp.UserControls;
 using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls;
 using Dalleno.Tornado.Common.ClassLibrary;
 

@@ -45,7 +45,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetailPanes
 		/// Return Loss, Insertion Loss, Pair Data, Wiremap. Any exception is caught and dropped, so
 		/// a failure partway leaves the grid with its old data source.
 		/// </summary>
-		public void LoadData(MeasurementLocation Location, ref GroupAndGrid gridUserControl, Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetailPanes.ResultDetails resultUserControl, IApplicationManager managerApplicationManager)
+		public void LoadData(MeasurementLocation Location, ref GroupAndGrid gridUserControl, Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetails resultUserControl, IApplicationManager managerApplicationManager)
 		{
 			_ApplicationManager = managerApplicationManager;
 

@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
+
+namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
+{
+	/// <summary>
+	/// Merges the certification results of one project into another through the data control
+	/// manager.
+	/// </summary>
+	public class DBMergeProject : DialogBase
+	{
+		private System.Windows.Forms.ComboBox cboSource;
+		private System.Windows.Forms.ComboBox cboTarget;
+		private ListAllOr _Selection;
+
+		public DBMergeProject(IApplicationManager parManagerApplicationManager, ListAllOr Selection)
+			: base(parManagerApplicationManager, 420, 100)
+		{
+			_Selection = Selection;
+			this.cboSource = new ComboBox();
+			this.cboTarget = new ComboBox();
+			this.cboSource.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.cboTarget.DropDownStyle = ComboBoxStyle.DropDownList;
+			AddRow(GetText("MegSource", "From project"), this.cboSource, 8);
+			AddRow(GetText("MegTarget", "Into project"), this.cboTarget, 36);
+			this.Text = GetText("MegMergeProject", "Merge projects");
+			DataTable table;
+			if (parManagerApplicationManager.RetrieveProjectInfo(out table) && table != null)
+			{
+				this.cboSource.DisplayMember = this.cboTarget.DisplayMember = "Name";
+				this.cboSource.DataSource = table;
+				this.cboTarget.DataSource = table.Copy();
+			}
+		}
+
+		/// <summary>
+		/// Two different projects are needed.
+		/// </summary>
+		protected override bool OnOK()
+		{
+			DataRowView source = this.cboSource.SelectedItem as DataRowView;
+			DataRowView target = this.cboTarget.SelectedItem as DataRowView;
+			if (source == null || target == null || source["ProjectKey"].ToString() == target["ProjectKey"].ToString())
+				return false;
+			Cursor.Current = Cursors.WaitCursor;
+			if (!managerApplicationManager.DataControlMgr.MergeCertificationResultData(source["ProjectKey"].ToString(), source["Name"].ToString(),
+				target["ProjectKey"].ToString(), target["Name"].ToString()))
+			{
+				MessageBox.Show(managerApplicationManager.LastErrorMessage);
+				return false;
+			}
+			return true;
+		}
+	}
+}

@@ -1,0 +1,237 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess;
+using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    /// <summary>
+    /// The data layer is one shared instance, so tests that open the template database run one
+    /// at a time in this collection.
+    /// </summary>
+    [Collection("TemplateDatabase")]
+    public class ManagersTests
+    {
+        /// <summary>An application manager that answers only what the TDR managers ask.</summary>
+        private class FakeApp : RealProxy
+        {
+            public TDRTraceManager TraceMgr;
+            public FakeApp() : base(typeof(IApplicationManager)) { }
+            public IApplicationManager App { get { return (IApplicationManager)GetTransparentProxy(); } }
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                object result = null;
+                switch (call.MethodName)
+                {
+                    case "get_TDRTraceMgr": result = TraceMgr; break;
+                    case "get_UnitSelected": result = UnitEnum.Meter; break;
+                    case "get_MeterToFeetRatio": result = 3.2808f; break;
+                }
+                return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        /// <summary>Writes go to Written, reads come from the given reply bytes.</summary>
+        private class Duplex : Stream
+        {
+            public MemoryStream Written = new MemoryStream();
+            private readonly MemoryStream _In;
+            public Duplex(byte[] replies) { _In = new MemoryStream(replies); }
+            public override int Read(byte[] b, int o, int c) { return _In.Read(b, o, c); }
+            public override void Write(byte[] b, int o, int c) { Written.Write(b, o, c); }
+            public override bool CanRead { get { return true; } }
+            public override bool CanWrite { get { return true; } }
+            public override bool CanSeek { get { return false; } }
+            public override long Length { get { throw new NotSupportedException(); } }
+            public override long Position { get; set; }
+            public override void Flush() { }
+            public override long Seek(long o, SeekOrigin s) { throw new NotSupportedException(); }
+            public override void SetLength(long v) { }
+        }
+
+        private static byte[] Reply(byte code, byte[] payload)
+        {
+            byte[] f = new byte[payload.Length + 5];
+            f[0] = 0x22; f[1] = code; f[2] = (byte)payload.Length; f[3] = (byte)(payload.Length >> 8);
+            Array.Copy(payload, 0, f, 4, payload.Length);
+            int sum = 0;
+            for (int i = 0; i < f.Length - 1; i++) sum += f[i];
+            f[f.Length - 1] = (byte)sum;
+            return f;
+        }
+
+        private static FakeApp NewApp()
+        {
+            FakeApp fake = new FakeApp();
+            fake.TraceMgr = new TDRTraceManager(fake.App);
+            return fake;
+        }
+
+        [Fact]
+        public void Ping_IsFramedAndItsAnswerParsed()
+        {
+            FakeApp fake = NewApp();
+            Duplex link = new Duplex(Reply(USBCommWrapper.TDRPingAnswer, new byte[] { 32 }));
+            TDRTraceUSBManager usb = new TDRTraceUSBManager(fake.App, link);
+
+            Assert.True(usb.StartPing());
+            Assert.Equal(new byte[] { 0x11, 0x01, 0x00, 0x00, 0x12 }, link.Written.ToArray());
+            Assert.Equal(32, usb.ModelID);
+            Assert.True(usb.compatibleTDR);
+            Assert.Equal((int)EnmMessageType.DeviceResponse, usb.MsgType);
+        }
+
+        [Fact]
+        public void Reply_WithBadChecksum_IsRefused()
+        {
+            byte[] reply = Reply(USBCommWrapper.TDRPingAnswer, new byte[] { 32 });
+            reply[reply.Length - 1] ^= 1;
+            TDRTraceUSBManager usb = new TDRTraceUSBManager(NewApp().App, new Duplex(reply));
+
+            Assert.False(usb.StartPing());
+            Assert.False(usb.TDRResponded);
+        }
+
+        [Fact]
+        public void DownloadedTrace_IsParsedFromItsSettingsBlock()
+        {
+            byte[] block = new byte[TDRTraceUSBManager.NonGraphicDataLength + 1000];
+            block[3] = 7; block[20] = 3; block[26] = TDRMode.Auto; block[25] = 66; block[28] = 34;
+            block[29] = 24; block[30] = 5; block[31] = 6;
+            System.Text.Encoding.ASCII.GetBytes("A-01").CopyTo(block, 37);
+            TDRTraceUSBManager usb = new TDRTraceUSBManager(NewApp().App, new Duplex(Reply(USBCommWrapper.TDRDownloadTraceData, block)));
+
+            Assert.True(usb.DownloadTraceData(7));
+            Assert.Equal("M7", usb.TraceData.MemoryIDStr);
+            Assert.Equal(100, usb.TraceData.Range);
+            Assert.Equal(1000, usb.TraceData.NumberOfPoints);
+            Assert.Equal("TDR 2010", usb.TraceData.TDRModel);
+            Assert.Equal("A-01", usb.TraceData.CableID);
+            Assert.Equal("", usb.TraceData.TraceKey);
+        }
+
+        [Fact]
+        public void Graph_HoldsAtMostFourTraces_AndReusesFreedSeries()
+        {
+            TDRTraceManager mgr = NewApp().TraceMgr;
+            int series;
+            for (int i = 0; i < TDRTraceManager.MaxTraceGraphics; i++)
+            {
+                System.Data.DataTable table = TraceTable("T" + i);
+                Assert.NotNull(mgr.AddTraceGraphicData("P", "Project", ref table, out series));
+            }
+            System.Data.DataTable fifth = TraceTable("T4");
+            Assert.Null(mgr.AddTraceGraphicData("P", "Project", ref fifth, out series));
+
+            byte[] data;
+            Assert.True(mgr.RemoveTraceGraphicData("T1", out data, out series));
+            Assert.Equal(1, series);
+            System.Data.DataTable again = TraceTable("T5");
+            mgr.AddTraceGraphicData("P", "Project", ref again, out series);
+            Assert.Equal(1, series);
+        }
+        /// <summary>
+        /// An application manager whose data calls go to the data layer, opened on a copy of the
+        /// template database.
+        /// </summary>
+        private class DbApp : RealProxy
+        {
+            private readonly TpDbManager _Db = TpDbManager.GetInstance();
+            public DbApp() : base(typeof(IApplicationManager)) { }
+            public IApplicationManager App { get { return (IApplicationManager)GetTransparentProxy(); } }
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                MethodInfo target = typeof(TpDbManager).GetMethod(call.MethodName, Array.ConvertAll(
+                    ((MethodInfo)call.MethodBase).GetParameters(), p => p.ParameterType));
+                object[] args = call.Args;
+                Type returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                object result = target != null ? target.Invoke(_Db, args)
+                    : (returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null);
+                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            }
+        }
+
+        private static DataControlManager OpenTemplateDatabase()
+        {
+            TpDbManager.GetInstance().OnLogFileEvent = delegate { return true; };
+            TpDataAccess tpDataAccess = new TpDataAccess();
+            tpDataAccess.Initialize("Tornado.xsd");
+            string folder = Path.Combine(Path.GetTempPath(), "ManagersTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), Path.Combine(folder, "Test.vdb4"));
+            DbDataSourceInfo info = new DbDataSourceInfo();
+            info.DbServerType = (int)DbServerTypeEnum.VistaDB;
+            info.Database = "Test";
+            info.DatabasePath = folder;
+            ITpDataStorageSystem storage = tpDataAccess.TpDataStorageSystem;
+            Assert.True(storage.OpenDatabase(ref info), storage.GetLastErrorMessage());
+            return new DataControlManager(new DbApp().App);
+        }
+
+        private static DataRow ReadRow(string sql)
+        {
+            DbSQLResult result = new DbSQLResult();
+            Assert.True(TpDbManager.GetInstance().ExecuteSQL(sql, DbSQLExecuteType.DataAdapter, ref result), TpDbManager.GetInstance().LastErrorMessage);
+            return Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void CircuitIdAndDate_AreUpdatedOnTheStoredResult()
+        {
+            DataControlManager mgr = OpenTemplateDatabase();
+            DbSQLResult result = new DbSQLResult();
+            Assert.True(TpDbManager.GetInstance().ExecuteSQL("Insert Into CertificationResults (CertificationResultKey, CircuitId) Values ('R1', 'A-01')",
+                DbSQLExecuteType.ExecuteNonQuery, ref result), TpDbManager.GetInstance().LastErrorMessage);
+
+            Assert.True(mgr.UpdateCircuitIDAndEndPointTreeItemKey("R1", "B'02", "E7"));
+            Assert.True(mgr.UpdateDateTime("R1", "2020-01-02 03:04:05"));
+
+            DataRow row = ReadRow("Select CircuitId, EndpointTreeItemKey, TestPerformed From CertificationResults Where CertificationResultKey = 'R1'");
+            Assert.Equal("B'02", row["CircuitId"]);
+            Assert.Equal("E7", row["EndpointTreeItemKey"]);
+            Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5), Convert.ToDateTime(row["TestPerformed"]));
+        }
+
+        [Fact]
+        public void TwistedPairResult_IsInsertedFromTheFieldsThatAreColumns()
+        {
+            DataControlManager mgr = OpenTemplateDatabase();
+            TwistedPairLengthResult length = new TwistedPairLengthResult();
+            length.LengthInMeters = 12.5f;
+            length.Pair12Passed = true;
+            length.Pair12PassFailEnum = 1;
+
+            Assert.True(mgr.InsertTwistedPairLengthResultData(ref length));
+
+            DataRow row = ReadRow("Select * From TwistedPairLengthResult Where TwistedPairLengthResultKey = '" + length.TwistedPairLengthResultKey.OidToShortString() + "'");
+            Assert.Equal(length.TwistedPairCertificationResultKey.OidToShortString(), row["TwistedPairCertificationResultKey"]);
+            Assert.Equal(12.5, Convert.ToDouble(row["LengthInMeters"]));
+            Assert.True(Convert.ToBoolean(row["Pair12Passed"]));
+            Assert.False(Convert.ToBoolean(row["Pair36Passed"]));
+        }
+
+        private static System.Data.DataTable TraceTable(string key)
+        {
+            System.Data.DataTable t = new System.Data.DataTable("Trace");
+            foreach (string c in new[] { "TraceKey", "TraceName", "LinkedTraceKey" }) t.Columns.Add(c, typeof(string));
+            t.Columns.Add("GraphicData", typeof(byte[]));
+            foreach (string c in new[] { "ZeroOffset", "Range", "NumberOfPoints" }) t.Columns.Add(c, typeof(int));
+            t.Columns.Add("VelocityFactor", typeof(double));
+            t.Rows.Add(key, key, "", new byte[500], 0, 50, 500, 0.66);
+            return t;
+        }
+    }
+}
