@@ -161,6 +161,11 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 		/// UnregisterDeviceNotification.
 		/// </summary>
 		private IntPtr _hRegister = IntPtr.Zero;
+		/// <summary>
+		/// Set when ShutDown starts: its Application.Exit raises Closing again, which would run
+		/// ShutDown a second time.
+		/// </summary>
+		private bool _ShutDownStarted = false;
 
         public frmMain()
         {
@@ -2379,6 +2384,9 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 		/// </summary>
 		private void ShutDown()
 		{
+			if (_ShutDownStarted)
+				return;
+			_ShutDownStarted = true;
 			Cursor.Current = Cursors.WaitCursor;
 
 			ReleaseMutex();

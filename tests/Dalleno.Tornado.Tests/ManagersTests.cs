@@ -223,6 +223,78 @@ namespace Dalleno.Tornado.Tests
             Assert.False(Convert.ToBoolean(row["Pair36Passed"]));
         }
 
+        [Fact]
+        public void TraceWrittenToCsv_IsReadBack()
+        {
+            Dalleno.Tornado.Desktop.GuiPrototype1.ManagerApplicationManager app = PanesTests.NewApp();
+            System.Data.DataTable t = new System.Data.DataTable("Trace");
+            foreach (string c in new[] { "FromMemory", "Wave1", "CableID", "Note", "FromTDR", "TraceKey", "LinkedTraceKey" }) t.Columns.Add(c, typeof(string));
+            foreach (string c in new[] { "Value", "Range", "PulseWidth", "Gain", "ZeroOffset", "Impedance", "Mode", "NumberOfPoints" }) t.Columns.Add(c, typeof(int));
+            t.Columns.Add("VelocityFactor", typeof(double));
+            t.Columns.Add("LastModified", typeof(DateTime));
+            t.Columns.Add("GraphicData", typeof(byte[]));
+            byte[] samples = new byte[500];
+            for (int i = 0; i < samples.Length; i++) samples[i] = (byte)(i * 7);
+            string key = Guid.NewGuid().ToString();
+            DataRow row = t.Rows.Add("M5", "", "A-01", "note", "TDR 2010", key, "", samples[0], 50, 10, 3, 12, 100, 0, 500, 0.66, new DateTime(2020, 3, 3), samples);
+            string folder = Path.Combine(Path.GetTempPath(), "ManagersTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            TDRCSVManager csv = app.TDRTraceMgr.TDRCSVMgr;
+
+            Assert.True(csv.OpenCSVFile("Trace1", folder), csv.LastErrorMessage);
+            csv.BuildCSVColumnNames();
+            Assert.True(csv.BuildCSVData(ref row) && csv.WriteCSVFile(), csv.LastErrorMessage);
+            csv.CloseCSVFile();
+            Assert.True(csv.OpenCSVFileForRead(Path.Combine(folder, "Trace1.csv")));
+            Assert.True(csv.ReadCSVData(), csv.LastErrorMessage);
+            csv.CloseCSVFile();
+
+            CSVTraceData back;
+            Assert.True(csv.FindImportedCSVTrace(key, out back));
+            Assert.Equal("M5", back.MemoryIDStr);
+            Assert.Equal(50, back.Range);
+            Assert.Equal(500, back.NumberOfPoints);
+            Assert.Equal(0.66, back.VF, 3);
+            Assert.Equal("A-01", back.CableID);
+            Assert.Equal(new DateTime(2020, 3, 3), back.DateTime.Date);
+            Assert.Equal(100, back.Impedance);
+            Assert.Equal("TDR 2010", back.TDRModel);
+            Assert.Equal(samples, back.GraphicData.Take(500).ToArray());
+        }
+
+        [Fact]
+        public void DataSourceEntries_AreWrittenFoundAndCleaned()
+        {
+            XmlDataSourceManager mgr = PanesTests.NewApp().XmlDataSourceMgr;
+            string file = DbFile.XmlDataSourceVistaDB;
+            string saved = File.Exists(file) ? File.ReadAllText(file) : null;
+            string folder = Path.Combine(Path.GetTempPath(), "ManagersTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Kept.vdb4"), "");
+            try
+            {
+                if (saved != null) File.Delete(file);
+                DbDataSourceInfo kept = new DbDataSourceInfo();
+                kept.Database = "Kept";
+                kept.DatabasePath = folder;
+                DbDataSourceInfo gone = new DbDataSourceInfo();
+                gone.Database = "Gone";
+                gone.DatabasePath = folder;
+                Assert.True(mgr.WriteXmlDataSourceInfo(ref gone));
+                Assert.True(mgr.WriteXmlDataSourceInfo(ref kept));
+                Assert.Equal(folder, mgr.FindExistDatabasePath("", "Gone"));
+
+                Assert.True(mgr.CleanAndModifyXmlDataSource(), mgr.LastErrorMessage);
+
+                Assert.Equal(folder, mgr.FindExistDatabasePath("", "Kept"));
+                Assert.Equal("", mgr.FindExistDatabasePath("", "Gone"));
+            }
+            finally
+            {
+                if (saved != null) File.WriteAllText(file, saved); else File.Delete(file);
+            }
+        }
+
         private static System.Data.DataTable TraceTable(string key)
         {
             System.Data.DataTable t = new System.Data.DataTable("Trace");

@@ -1625,6 +1625,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			{
 				OriginalDataFile = DataSourceInfo.DatabasePath + "\\" + DataSourceInfo.Database.ToString() + ".vdb4";
 				BackupPath = DataSourceInfo.DatabasePath + "\\" + BackupFolder;
+				BackupPath = BackupPath.Replace('\\', Path.DirectorySeparatorChar);
 				if(!Directory.Exists(BackupPath))
 				{
 					Directory.CreateDirectory(BackupPath);
@@ -1826,6 +1827,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			SourceFile = AppPath + "\\TraceXpertDB.vdb4";
 			DestFile = DBPath + "\\" + DataSourceInfo.Database.ToString() + ".vdb4";
+			DestFile = DestFile.Replace('\\', Path.DirectorySeparatorChar);
 
 			if(!File.Exists(DestFile))
 			{
@@ -2461,6 +2463,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			{
 				UniqueFilePath = DatabasePath + "\\" + DataSourceInfo.Database + ".vdb4";
 			}
+			UniqueFilePath = UniqueFilePath.Replace('\\', Path.DirectorySeparatorChar);
 			
 			bool bRetVal = File.Exists(UniqueFilePath);
 			return bRetVal;

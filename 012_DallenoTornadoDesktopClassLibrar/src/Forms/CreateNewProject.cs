@@ -1155,9 +1155,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
 			Infragistics.Win.ValueList OrginTypeList = this.grdProject.DisplayLayout.ValueLists.Add("OriginTypeList");
 
-			// Assumes OriginTypeHash is keyed 1..Count. The item data values "1", "2", ... are the
+			// OriginTypeHash is keyed 0..Count-1; key 0 is left out. The item data values "1", "2", ... are the
 			// strings later stored in OriginTypeEnum.
-			for(int o = 1; o <= managerApplicationManager.OriginTypeHash.Count;o++)
+			for(int o = 1; o < managerApplicationManager.OriginTypeHash.Count;o++)
 			{
 				string de = managerApplicationManager.OriginTypeHash[o].ToString();
 				string u = o.ToString();
@@ -1167,8 +1167,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			this.grdProject.DisplayLayout.Bands[0].Columns["Origin"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
 			Infragistics.Win.ValueList MediaTypeList = this.grdProject.DisplayLayout.ValueLists.Add("CableMediaTypeList");
-			// Same 1..Count assumption as the origin list, for CableMediaTypeHash.
-			for(int m = 1; m <= managerApplicationManager.CableMediaTypeHash.Count;m++)
+			// Same keys as the origin list, for CableMediaTypeHash.
+			for(int m = 1; m < managerApplicationManager.CableMediaTypeHash.Count;m++)
 			{
 				string de = managerApplicationManager.CableMediaTypeHash[m].ToString();
 				string u = m.ToString();

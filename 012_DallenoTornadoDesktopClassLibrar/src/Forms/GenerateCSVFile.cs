@@ -107,7 +107,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				string name = row["TraceName"].ToString();
 				foreach (char c in System.IO.Path.GetInvalidFileNameChars())
 					name = name.Replace(c, '_');
-				if (!csv.OpenCSVFile(name + ".csv", this.txtFolder.Text) || !csv.BuildCSVData(ref row) || !csv.WriteCSVFile())
+				if (!csv.OpenCSVFile(name, this.txtFolder.Text))
+					return false;
+				csv.BuildCSVColumnNames();
+				bool written = csv.BuildCSVData(ref row) && csv.WriteCSVFile();
+				csv.CloseCSVFile();
+				if (!written)
 				{
 					this.lblStatus.Text = csv.LastErrorMessage;
 					return false;

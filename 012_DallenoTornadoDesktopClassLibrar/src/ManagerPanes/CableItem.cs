@@ -442,9 +442,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			this.ultraGrid.DisplayLayout.Bands[0].Columns["CableMedia"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
 			listOrigin = this.ultraGrid.DisplayLayout.ValueLists.Add("OriginTypeList");
-			// Origin keys are assumed to run from 1 to Count with no gaps; a hash holding keys 1,
-			// 2 and 5 would fail on key 3.
-			for(int i=1;i<=managerApplicationManager.OriginTypeHash.Count;i++)
+			// Origin keys run from 0 to Count-1; key 0 ("None") is left out.
+			for(int i=1;i<managerApplicationManager.OriginTypeHash.Count;i++)
 			{
 				// The item value is the loop index as text, and at save time it is turned back
 				// into OriginTypeEnum by Convert.ToInt32.

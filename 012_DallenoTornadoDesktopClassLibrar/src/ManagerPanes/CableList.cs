@@ -884,7 +884,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
         /// <summary>
         /// Returns false only when the query fails; the error is then shown and IsRelationExist
-        /// stays false. Any positive RowAffected from the scalar count counts as "in use".
+        /// stays false. Any positive scalar count counts as "in use".
         /// </summary>
         private bool IsCertificationResultAssociatedWithCable(string CableKey, out bool IsRelationExist)
         {
@@ -900,7 +900,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             bResult = managerApplicationManager.ExecuteSQL(strSQL, DbSQLExecuteType.SQLExecuteType_Scalar, ref objDbSqlResult);
             if (bResult)
             {
-                if (objDbSqlResult.RowAffected > 0)
+                if (objDbSqlResult.NumValue > 0)
                 {
                     IsRelationExist = true;
                 }

@@ -300,6 +300,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
     /// <returns>Returns true on success, false on failure</returns>
     private bool AddDataToTable(ref DataTable Table)
     {
+      // With no project selected (a client added from the new-project wizard) there is nothing to load.
+      if (managerApplicationManager.ProjectInfo == null)
+        return true;
       // There are two lookups. The first reads the current project row to find its ClientKey. The
       // second reads that client. Both fill the same select object in turn.
       DbSelectInfo iProjectSelect = new DbSelectInfo();

@@ -416,8 +416,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
             PrintDialog PDialog = new PrintDialog();
             // A new PrintDialog starts from the default printer's settings, so the first pages are
-            // laid out for that printer's paper size.
-            _PaperKind = PDialog.PrinterSettings.DefaultPageSettings.PaperSize.Kind;
+            // laid out for that printer's paper size; with no printer installed they keep Letter.
+            try { _PaperKind = PDialog.PrinterSettings.DefaultPageSettings.PaperSize.Kind; }
+            catch (System.Drawing.Printing.InvalidPrinterException) { }
             LoadReportPages();
             PDialog = null;
 		}	

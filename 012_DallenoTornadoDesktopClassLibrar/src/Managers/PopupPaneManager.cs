@@ -632,6 +632,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                     // this method returns at once.
                     PopupForm.Show();
                     managerApplicationManager.ReportWindow = PopupForm.ViewReport;
+                    PopupForm.ViewReport.ReportInitialize();
                 }
                 else
                 {
@@ -781,7 +782,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 // The selected path is split into folder and name. For example,
                 // "D:\Data\Site1.vdb4" gives dbPath "D:\Data", strName "Site1.vdb4" and dbName
                 // "Site1".
-                int index = strFile.LastIndexOf("\\");
+                int index = strFile.LastIndexOf(Path.DirectorySeparatorChar);
                 dbPath = strFile.Substring(0, index);
                 strName = strFile.Substring(index + 1);
                 index = strName.LastIndexOf(".");
@@ -825,7 +826,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 // "C:\Data\Site1" gives dbName "Site1" and dataPath "C:\Data". The loop repeats
                 // until no Site1.vdb4 exists in that folder. Cancel at any point returns without
                 // creating anything.
-                index = oFormCreate.FileName.LastIndexOf("\\");
+                index = oFormCreate.FileName.LastIndexOf(Path.DirectorySeparatorChar);
                 dbName = oFormCreate.FileName.Substring(index + 1);
                 dataPath = oFormCreate.FileName.Substring(0, index);
                 strFiles = Directory.GetFiles(dataPath, dbName + ".vdb4");
@@ -839,7 +840,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             // If the chosen folder is not already named after the database, the full file name
             // becomes the path, so the database goes into its own subfolder. "C:\Data\Site1" gives
             // path "C:\Data\Site1". "C:\Site1\Site1" keeps path "C:\Site1".
-            index = dataPath.LastIndexOf("\\");
+            index = dataPath.LastIndexOf(Path.DirectorySeparatorChar);
             dbFolder = dataPath.Substring(index + 1);
             if (dbFolder != dbName)
                 dataPath = oFormCreate.FileName;

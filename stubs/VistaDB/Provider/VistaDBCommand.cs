@@ -1,6 +1,7 @@
 // Stand-in for the VistaDB engine over SQLite: an SQL command, handed on to Mono.Data.Sqlite.
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace VistaDB.Provider
@@ -17,12 +18,12 @@ namespace VistaDB.Provider
 		{
 		}
 
-		public VistaDBCommand(string CommandText) : this(new SqliteCommand(CommandText))
+		public VistaDBCommand(string CommandText) : this(new SqliteCommand(ToEngineSql(CommandText)))
 		{
 		}
 
 		public VistaDBCommand(string CommandText, VistaDBConnection Connection)
-			: this(new SqliteCommand(CommandText, Connection.Connection))
+			: this(new SqliteCommand(ToEngineSql(CommandText), Connection.Connection))
 		{
 		}
 
@@ -37,7 +38,7 @@ namespace VistaDB.Provider
 		public string CommandText
 		{
 			get { return _Command.CommandText; }
-			set { _Command.CommandText = value; }
+			set { _Command.CommandText = ToEngineSql(value); }
 		}
 
 		/// <summary>
@@ -70,6 +71,19 @@ namespace VistaDB.Provider
 		#endregion
 
 		#region Methods
+		/// <summary>
+		/// Column names that are keywords to SQLite (Limit) but plain names to the callers' SQL are
+		/// handed on quoted; string literals, quoted names and @parameters are left as they are.
+		/// </summary>
+		internal static string ToEngineSql(string Sql)
+		{
+			if (Sql == null)
+				return Sql;
+			return Regex.Replace(Sql, @"'(?:[^']|'')*'|""[^""]*""|\[[^\]]*\]|(?<![\w@:$])Limit(?!\w)",
+				delegate(Match Found) { return Char.IsLetter(Found.Value[0]) ? "\"" + Found.Value + "\"" : Found.Value; },
+				RegexOptions.IgnoreCase);
+		}
+
 		public VistaDBParameter CreateParameter()
 		{
 			return new VistaDBParameter();

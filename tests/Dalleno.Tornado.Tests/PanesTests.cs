@@ -1,0 +1,114 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Dalleno.Tornado.Desktop.ClassLibrary;
+using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
+using Dalleno.Tornado.Desktop.GuiPrototype1;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    /// <summary>
+    /// The panes run on the program's own application manager, opened on a copy of the template
+    /// database.
+    /// </summary>
+    [Collection("TemplateDatabase")]
+    public class PanesTests
+    {
+        /// <summary>The program's application manager with its managers built (no database).</summary>
+        internal static ManagerApplicationManager NewApp()
+        {
+            ManagerApplicationManager app = new ManagerApplicationManager(new Form(),
+                new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(), new Infragistics.Win.UltraWinDock.UltraDockManager(),
+                new Dalleno.Tornado.Desktop.RemoteClient.RemoteClient(), new Logger());
+            Assert.True(app.OnLoad());
+            return app;
+        }
+
+        private static ManagerApplicationManager OpenApp()
+        {
+            ManagerApplicationManager app = NewApp();
+            string folder = Path.Combine(Path.GetTempPath(), "PanesTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), Path.Combine(folder, "Panes.vdb4"));
+            DbDataSourceInfo info = new DbDataSourceInfo();
+            info.DbServerType = (int)DbServerTypeEnum.VistaDB;
+            info.Database = "Panes";
+            info.DatabasePath = folder;
+            Assert.True(app.OpenDatabase(ref info), app.LastErrorMessage);
+            app.DataSourceInfo = info;
+            return app;
+        }
+
+        private static void Run(ManagerApplicationManager app, string sql)
+        {
+            DbSQLResult result = new DbSQLResult();
+            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
+        }
+
+        private static T Field<T>(object pane, string name)
+        {
+            return (T)pane.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane);
+        }
+
+        [Fact]
+        public void ProjectDeviceTree_BuildsAProjectNodeWithItsTwoTraces()
+        {
+            ManagerApplicationManager app = OpenApp();
+            Run(app, "Insert Into Project (ProjectKey, Name, LastModified) Values ('P1', 'Site A', '2020-01-01')");
+            Run(app, "Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', 'P1')");
+            Run(app, "Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values ('T1', 'E1', 'Trace 1')");
+            Run(app, "Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values ('T2', 'E1', 'Trace 2')");
+            app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
+            ProjectDeviceTree tree = new ProjectDeviceTree(app);
+            UltraTreeNode root = tree.PDTree.Nodes.Add("DatabaseRoot", "Panes");
+
+            Assert.True(tree.BuildDeviceTreeNodes(ref root, root.Key));
+            Assert.True(tree.BuildDeviceTreeNodes(ref root, root.Key));
+
+            UltraTreeNode project = Assert.Single(root.Nodes.Cast<UltraTreeNode>(), n => n.Key == "DatabaseRoot+P1+Site A");
+            Assert.Equal(new[] { "DatabaseRoot+P1+Site A+T1+Trace 1", "DatabaseRoot+P1+Site A+T2+Trace 2" },
+                project.Nodes.Cast<UltraTreeNode>().Select(n => n.Key).OrderBy(k => k).ToArray());
+        }
+
+        [Fact]
+        public void CableList_RefusesACableThatHasCertificationResults()
+        {
+            ManagerApplicationManager app = OpenApp();
+            Run(app, "Insert Into Cable (CableKey, Name) Values ('C1', 'Used'), ('C2', 'Unused')");
+            Run(app, "Insert Into CertificationResults (CertificationResultKey, CableKey) Values ('R1', 'C1')");
+            CableList pane = new CableList(app, ListAllOr.ShowAll);
+            MethodInfo check = typeof(CableList).GetMethod("IsCertificationResultAssociatedWithCable", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            object[] used = { "C1", false };
+            object[] unused = { "C2", false };
+            Assert.True((bool)check.Invoke(pane, used));
+            Assert.True((bool)check.Invoke(pane, unused));
+            Assert.True((bool)used[1]);
+            Assert.False((bool)unused[1]);
+        }
+
+        [Fact]
+        public void LimitLineWizard_OffersEveryStandardBodyAndOneLimitRow()
+        {
+            ManagerApplicationManager app = NewApp();
+            LimitLineWizard wizard = new LimitLineWizard(app);
+            typeof(UserControl).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, new object[] { EventArgs.Empty });
+
+            System.Collections.Hashtable bodies = new System.Collections.Hashtable();
+            app.LoadStandardBodiesValues(ref bodies);
+            UltraGrid grid = Field<UltraGrid>(wizard, "ultraGridTab2");
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal(bodies.Count, grid.DisplayLayout.ValueLists["ValueListStandardBodies"].ValueListItems.Count);
+            Assert.Equal("Create new Limit Line Wizard - 1 of 2", Field<Label>(wizard, "lblPageHeader").Text);
+        }
+    }
+}

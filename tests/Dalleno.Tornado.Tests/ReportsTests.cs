@@ -1,0 +1,165 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess;
+using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
+using Dalleno.Tornado.Desktop.ClassLibrary.Reports;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    /// <summary>
+    /// The cover page and the summary report run on a copy of the template database holding one
+    /// project with two twisted-pair results.
+    /// </summary>
+    [Collection("TemplateDatabase")]
+    public class ReportsTests
+    {
+        /// <summary>
+        /// An application manager for one open project: the managers the reports ask for, a page
+        /// counter, and data calls handed to the data layer.
+        /// </summary>
+        private class ProjectApp : RealProxy
+        {
+            private readonly TpDbManager _Db = TpDbManager.GetInstance();
+            private readonly Hashtable _Values = new Hashtable();
+            public ProjectApp(DbProjectInfo project) : base(typeof(IApplicationManager))
+            {
+                _Values["ProjectInfo"] = project;
+                _Values["LangTranslation"] = new LanguageTranslation(LanguageTranslation.LCMD);
+                _Values["UnitSelected"] = UnitEnum.Feet;
+                _Values["PageCount"] = 0;
+                _Values["DataControlMgr"] = new DataControlManager(App);
+                _Values["TDRTraceMgr"] = new TDRTraceManager(App);
+                foreach (string list in new[] { "TwistedPairResultInfoList", "FiberOpticalLookbackBiDirectionResultInfoList",
+                    "FiberOpticalLookbackNonBiDirectionResultInfoList", "FiberOpticalSecondaryBiDirectionResultInfoList",
+                    "FiberOpticalSecondaryNonBiDirectionResultInfoList" })
+                    _Values[list] = new ArrayList();
+            }
+            public IApplicationManager App { get { return (IApplicationManager)GetTransparentProxy(); } }
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                MethodInfo method = (MethodInfo)call.MethodBase;
+                object[] args = call.Args;
+                object result = null;
+                if (method.Name.StartsWith("set_"))
+                    _Values[method.Name.Substring(4)] = args[0];
+                else if (method.Name.StartsWith("get_"))
+                    result = _Values[method.Name.Substring(4)];
+                else
+                {
+                    MethodInfo target = typeof(TpDbManager).GetMethod(method.Name, Array.ConvertAll(method.GetParameters(), p => p.ParameterType));
+                    Assert.True(target != null, "The test's manager does not answer " + method.Name);
+                    result = target.Invoke(_Db, args);
+                }
+                if (result == null && method.ReturnType.IsValueType && method.ReturnType != typeof(void))
+                    result = Activator.CreateInstance(method.ReturnType);
+                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            }
+        }
+
+        private static void Execute(string sql)
+        {
+            DbSQLResult result = new DbSQLResult();
+            Assert.True(TpDbManager.GetInstance().ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), TpDbManager.GetInstance().LastErrorMessage);
+        }
+
+        /// <summary>
+        /// Opens a copy of the template database and stores project P1 ("Building 7") with the
+        /// results A-01 (pass, 42.5 ft) and B-02 (fail, 97 ft).
+        /// </summary>
+        private static IApplicationManager OpenProject()
+        {
+            TpDbManager.GetInstance().OnLogFileEvent = delegate { return true; };
+            TpDataAccess tpDataAccess = new TpDataAccess();
+            tpDataAccess.Initialize("Tornado.xsd");
+            string folder = Path.Combine(Path.GetTempPath(), "ReportsTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), Path.Combine(folder, "Test.vdb4"));
+            DbDataSourceInfo info = new DbDataSourceInfo();
+            info.DbServerType = (int)DbServerTypeEnum.VistaDB;
+            info.Database = "Test";
+            info.DatabasePath = folder;
+            ITpDataStorageSystem storage = tpDataAccess.TpDataStorageSystem;
+            Assert.True(storage.OpenDatabase(ref info), storage.GetLastErrorMessage());
+
+            Execute("Insert Into Client (ClientKey, Name, Phone) Values ('C1', 'Ann Client', '555-0101')");
+            Execute("Insert Into Certifier (CertifierKey, Name, Contact) Values ('K1', 'Cert Co', 'Bob Certifier')");
+            Execute("Insert Into Project (ProjectKey, Name, ClientKey, CertifierKey) Values ('P1', 'Building 7', 'C1', 'K1')");
+            string[][] results = { new[] { "R1", "A-01", "0", "42.5" }, new[] { "R2", "B-02", "1", "97" } };
+            foreach (string[] r in results)
+            {
+                Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId, TestPerformed, CableMediaTypeEnum, PassFailEnum, TestLimit, AXTResult) Values ('"
+                    + r[0] + "', 'P1', '" + r[1] + "', '2020-01-02 03:04:05', 0, " + r[2] + ", 7, " + r[2] + ")");
+                Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey) Values ('T" + r[0] + "', '" + r[0] + "')");
+                Execute("Insert Into TwistedPairLengthResult (TwistedPairLengthResultKey, TwistedPairCertificationResultKey, Pair12LengthInMeters) Values ('L"
+                    + r[0] + "', 'T" + r[0] + "', " + r[3] + ")");
+            }
+
+            DbProjectInfo project = new DbProjectInfo();
+            project.ProjectKey = "P1";
+            project.ProjectName = "Building 7";
+            return new ProjectApp(project).App;
+        }
+
+        private static string[] TextsOf(ActiveReport3 report)
+        {
+            return report.Document.Pages.SelectMany(p => p.Items).Where(i => i.Kind == PageItemKind.Text && i.Text != null)
+                .Select(i => i.Text.Trim()).ToArray();
+        }
+
+        [Fact]
+        public void CoverPage_CarriesTheProjectItsPartiesAndItsLengthTotals()
+        {
+            IApplicationManager app = OpenProject();
+            app.TDRTraceMgr.SelectedNodeType = TreeNodeSelectEnum.Project;
+
+            rptCoverPage report = new rptCoverPage(ref app);
+            report.Run();
+
+            Assert.Single(report.Document.Pages);
+            string[] texts = TextsOf(report);
+            Assert.Contains("Building 7", texts);
+            Assert.Contains("Ann Client", texts);
+            Assert.Contains("555-0101", texts);
+            Assert.Contains("Bob Certifier", texts);
+            // Totals are truncated sums: 42.5 + 97 = 139 in all, 42 passed, 97 failed.
+            Assert.Contains("139", texts);
+            Assert.Contains("42", texts);
+            Assert.Contains("97", texts);
+            Assert.Equal(1, app.PageCount);
+        }
+
+        [Fact]
+        public void Summary_PrintsOneLinePerResultOfTheProject()
+        {
+            IApplicationManager app = OpenProject();
+
+            rptSummary report = new rptSummary(app);
+            report.ViewReportFromProjectSummary = true;
+            report.Run();
+
+            Assert.True(report.IsSuccess, report.LastErrorMessage);
+            Assert.Single(report.Document.Pages);
+            string[] texts = TextsOf(report);
+            Assert.Contains("Building 7", texts);
+            int a = Array.IndexOf(texts, "A-01"), b = Array.IndexOf(texts, "B-02");
+            Assert.True(a >= 0 && b > a, string.Join(" | ", texts));
+            Assert.Contains("42.5", texts);
+            Assert.Contains("97", texts);
+            Assert.Contains("7", texts);
+        }
+    }
+}
