@@ -88,21 +88,35 @@ namespace Dalleno.Tornado.Tests
         [Fact]
         public void ConfigSettingWritesAndReadsItsXml()
         {
-            // Keep the settings file out of the real application data folder.
-            string folder = Path.Combine(Path.GetTempPath(), "ClassLibraryTests" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
-            Environment.SetEnvironmentVariable("APPDATA", folder);
-            string file = Dalleno.Tornado.Common.ClassLibrary.AppDataFile.GetFullFilePath("LCMDConfigFile.xml");
-            Assert.StartsWith(folder, file);
+            // The settings file's path is fixed once per process; the user's file is put back after.
+            string file = (string)typeof(LCMDConfigSetting).GetField("LCMDConfigFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            byte[] saved = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            try
+            {
+                if (saved != null)
+                {
+                    File.Delete(file);
+                }
+                LCMDConfigSetting setting = new LCMDConfigSetting();
+                Assert.True(setting.WriteFile(LCMDConfigSetting.Language, LanguageIndexes.French));
+                Assert.True(File.Exists(file));
 
-            LCMDConfigSetting setting = new LCMDConfigSetting();
-            Assert.True(setting.WriteFile(LCMDConfigSetting.Language, LanguageIndexes.French));
-            Assert.True(File.Exists(file));
-
-            LCMDConfigSetting reread = new LCMDConfigSetting();
-            Assert.True(reread.ReadAllConfigData());
-            Assert.Equal(LanguageIndexes.French, reread.LanguageIndexSelected);
-            Assert.Equal(Languages.French, reread.LanguageSelected);
+                LCMDConfigSetting reread = new LCMDConfigSetting();
+                Assert.True(reread.ReadAllConfigData());
+                Assert.Equal(LanguageIndexes.French, reread.LanguageIndexSelected);
+                Assert.Equal(Languages.French, reread.LanguageSelected);
+            }
+            finally
+            {
+                if (saved != null)
+                {
+                    File.WriteAllBytes(file, saved);
+                }
+                else
+                {
+                    File.Delete(file);
+                }
+            }
         }
     }
 }

@@ -514,7 +514,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             // Get Values For Property Origin
             //--------------------------------------------------------------------------------
             Infragistics.Win.ValueList OriginList       = grdAutoTestItem.DisplayLayout.ValueLists.Add("OriginTypeList");
-            for (iCounter = 1; iCounter <= managerApplicationManager.OriginTypeHash.Count; iCounter++)
+            for (iCounter = 1; iCounter < managerApplicationManager.OriginTypeHash.Count; iCounter++)
             {
                 sOrigin         = managerApplicationManager.OriginTypeHash[iCounter].ToString();
                 sOriginEnum     = iCounter.ToString();

@@ -7,7 +7,7 @@ using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
 	/// <summary>
-	/// Chooses the length unit; OK stores it in the application manager.
+	/// Chooses the length unit; OK stores it in the application manager and the config file.
 	/// </summary>
 	public class UnitDialog : DialogBase
 	{
@@ -41,6 +41,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		protected override bool OnOK()
 		{
 			managerApplicationManager.UnitSelected = UnitSelected;
+			// Start-up reads the unit back from the config file (0 feet, 1 metres).
+			managerApplicationManager.LCMDConfig.WriteFile(LCMDConfigSetting.Unit, (int)UnitSelected);
 			return true;
 		}
 	}

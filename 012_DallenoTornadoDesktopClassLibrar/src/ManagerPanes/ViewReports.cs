@@ -419,6 +419,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             // laid out for that printer's paper size; with no printer installed they keep Letter.
             try { _PaperKind = PDialog.PrinterSettings.DefaultPageSettings.PaperSize.Kind; }
             catch (System.Drawing.Printing.InvalidPrinterException) { }
+            GetResultInfo();
             LoadReportPages();
             PDialog = null;
 		}	

@@ -872,7 +872,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 rc = oFormCreate.ShowDialog();
                 if (rc != DialogResult.OK)
                     return rc;
-                index = oFormCreate.FileName.LastIndexOf("\\");
+                index = oFormCreate.FileName.LastIndexOf(Path.DirectorySeparatorChar);
                 dbName = oFormCreate.FileName.Substring(index + 1);
                 dataPath = oFormCreate.FileName.Substring(0, index);
                 strFiles = Directory.GetFiles(dataPath, dbName + ".vdb4");
@@ -883,7 +883,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 oFormCreate.FileName = "";
             } while (true);
 
-            index = dataPath.LastIndexOf("\\");
+            index = dataPath.LastIndexOf(Path.DirectorySeparatorChar);
             dbFolder = dataPath.Substring(index + 1);
             if (dbFolder != dbName)
                 dataPath = oFormCreate.FileName;
@@ -1206,7 +1206,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 string strDrive;
                 // The folder holding the chosen XML file becomes the import drive. For example,
                 // "E:\Card\SCTAppData.xml" gives "E:\Card".
-                int index = strFile.LastIndexOf("\\");
+                int index = strFile.LastIndexOf(Path.DirectorySeparatorChar);
                 strDrive = strFile.Substring(0, index);
 
                 managerApplicationManager.OperationControlMgr.Drive = strDrive;
@@ -1336,7 +1336,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 int index;
                 strFile = oFrm.FileName;
 
-                index = strFile.LastIndexOf("\\");
+                index = strFile.LastIndexOf(Path.DirectorySeparatorChar);
                 strName = strFile.Substring(index + 1);
 
                 switch (DataTransferType)
