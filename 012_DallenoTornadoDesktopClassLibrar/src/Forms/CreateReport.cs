@@ -54,6 +54,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			managerApplicationManager.ReportType = this.ReportType;
 			managerApplicationManager.GraphicalReport = this.ReportType == GraphicReport;
 			managerApplicationManager.CoverPage = this.ReportType == SummaryReport;
+			// The summary from this menu lists every result of the current project.
+			if (this.ReportType == SummaryReport)
+				managerApplicationManager.ViewReportSelection = ViewReportSelectionEnum.FromProjectSummary;
 			if (!managerApplicationManager.PopupPaneMgr.ShowReport())
 			{
 				MessageBox.Show(managerApplicationManager.PopupPaneMgr.LastErrorMessage);

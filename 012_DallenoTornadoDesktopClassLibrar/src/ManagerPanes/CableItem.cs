@@ -328,12 +328,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			if(this._CableData != null)
 			{
 				DataRow newRow = Table.NewRow();
-
+				// A new cable starts blank under the fresh keys of the cable handed in.
+				newRow["HiddenCableKey"] = _CableData.CableKey.ToString();
+				newRow["HiddenTwistedPairCableKey"] = ((TwistedPairCable)_CableData).TwistedPairCableKey.ToString();
+				newRow["Impedance"] = ((TwistedPairCable)_CableData).Impedance.ToString();
+				Table.Rows.Add(newRow);
 			}
 		}
 
 		private void EditExistCable(ref DataTable Table)
 		{
+			// The cable handed in fills the one row; the drop-down cells show its names.
+			TwistedPairCable Cable = (TwistedPairCable)_CableData;
+			DataRow newRow = Table.NewRow();
+			newRow["HiddenCableKey"] = Cable.CableKey.ToString();
+			newRow["HiddenTwistedPairCableKey"] = Cable.TwistedPairCableKey.ToString();
+			newRow["Name"] = Cable.Name;
+			newRow["Manufacturer"] = Cable.TwistedPairCableManufacturerName;
+			newRow["HiddenCableManufacturerKey"] = Cable.TwistedPairCableManufacturerKey.ToString();
+			newRow["NVP"] = Cable.NVPValue.ToString();
+			newRow["Impedance"] = Cable.Impedance.ToString();
+			newRow["Comment"] = Cable.Comment;
+			newRow["CableMedia"] = managerApplicationManager.CableMediaTypeHash[Cable.CableMediaTypeEnum].ToString();
+			newRow["HiddenCableMediaTypeKey"] = Cable.CableMediaTypeEnum.ToString();
+			newRow["Origin"] = managerApplicationManager.OriginTypeHash[Cable.OriginTypeEnum].ToString();
+			newRow["HiddenOriginKey"] = Cable.OriginTypeEnum.ToString();
+			Table.Rows.Add(newRow);
 		}
 
 		private DataTable BuildCableDataTable()

@@ -1324,6 +1324,33 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
         private void InvokePopup(ItemAddEdit AddOrEdit)
         {
             System.Windows.Forms.Cursor.Current=System.Windows.Forms.Cursors.WaitCursor;
+            TwistedPairCable CableData = new TwistedPairCable();
+            if (AddOrEdit == ItemAddEdit.EditExisting)
+            {
+                // The first selected cable row is the cable to edit.
+                if (ultraGrid.Selected.Rows.Count == 0)
+                    return;
+                UltraGridRow objRow = ultraGrid.Selected.Rows[0];
+                CableData.CableKey = new Dalleno.Tornado.Common.KeyGenerator.Oid(objRow.Cells["CableKey"].Value.ToString());
+                CableData.TwistedPairCableKey = new Dalleno.Tornado.Common.KeyGenerator.Oid(objRow.Cells["TwistedPairCableKey"].Value.ToString());
+                CableData.TwistedPairCableManufacturerKey = new Dalleno.Tornado.Common.KeyGenerator.Oid(objRow.Cells["TwistedPairCableManufacturerKey"].Value.ToString());
+                CableData.TwistedPairCableManufacturerName = _CurrentSelectedManufacturer;
+                CableData.Name = objRow.Cells["Name"].Value.ToString();
+                CableData.Comment = objRow.Cells["Comment"].Value.ToString();
+                CableData.NVPValue = Convert.ToByte(objRow.Cells["NVPValue"].Value);
+                CableData.Impedance = Convert.ToInt16(objRow.Cells["Impedance"].Value);
+                // The hidden enum columns stay empty for 0.
+                CableData.CableMediaTypeEnum = Convert.ToInt32("0" + objRow.Cells["CableMediaTypeEnum"].Value);
+                CableData.OriginTypeEnum = Convert.ToInt32("0" + objRow.Cells["OriginTypeEnum"].Value);
+            }
+            // The dialog saves the cable and hands its one-row table back through the manager.
+            if (!managerApplicationManager.PopupPaneMgr.ShowCableEditOrAdd(AddOrEdit, CableData))
+                return;
+            DataTable CableItemTable = managerApplicationManager.CableItemTable;
+            if (AddOrEdit == ItemAddEdit.AddNew)
+                InsertCableItem(ref CableItemTable);
+            else
+                UpdateCableItem(ref CableItemTable);
         }
 
         /// <summary>

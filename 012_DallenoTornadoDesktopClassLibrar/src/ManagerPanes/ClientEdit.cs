@@ -300,6 +300,18 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
     /// <returns>Returns true on success, false on failure</returns>
     private bool AddDataToTable(ref DataTable Table)
     {
+      // A new client starts as one blank row under a fresh key, so Save inserts it.
+      if (AddOrEdit == ItemAddEdit.AddNew)
+      {
+        _ClientKey = new Dalleno.Tornado.Common.KeyGenerator.Oid().ToString();
+        DataRow BlankRow = Table.NewRow();
+        foreach (DataColumn Column in Table.Columns)
+          BlankRow[Column] = "";
+        BlankRow["HiddenKey"] = _ClientKey;
+        Table.Rows.Add(BlankRow);
+        _AddOrEdit = ItemAddEdit.AddNew;
+        return true;
+      }
       // With no project selected (a client added from the new-project wizard) there is nothing to load.
       if (managerApplicationManager.ProjectInfo == null)
         return true;
@@ -516,12 +528,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
     {
       // The cursor is set only for the duration of this handler. Nothing here restores it.
       System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-      // Insert or update is decided by _AddOrEdit, which AddDataToTable sets from the database.
-      // The AddOrEdit value given to the constructor plays no part.
+      // Insert or update is decided by _AddOrEdit, which AddDataToTable sets from the constructor's
+      // AddOrEdit or from the database.
       if (_AddOrEdit == ItemAddEdit.AddNew)
       {
         if (AddClientData())
+        {
           managerApplicationManager.ClientName = ultraGrid.Rows[0].Cells[NameColumn].Value.ToString();
+          managerApplicationManager.ClientKey = _ClientKey;
+        }
         else
           managerApplicationManager.ClientName = "";
       }

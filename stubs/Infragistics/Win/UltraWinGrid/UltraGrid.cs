@@ -78,7 +78,12 @@ namespace Infragistics.Win.UltraWinGrid
 			get { return _DataSource; }
 			set
 			{
+				if (_DataSource is DataSet)
+					((DataSet)_DataSource).Relations.CollectionChanged -= Relations_CollectionChanged;
 				_DataSource = value;
+				// A relation added to the bound data set later makes its band at once.
+				if (_DataSource is DataSet)
+					((DataSet)_DataSource).Relations.CollectionChanged += Relations_CollectionChanged;
 				DataBind();
 			}
 		}
@@ -142,6 +147,11 @@ namespace Infragistics.Win.UltraWinGrid
 				return;
 			}
 			Reload();
+		}
+
+		private void Relations_CollectionChanged(object sender, CollectionChangeEventArgs e)
+		{
+			DataBind();
 		}
 
 		private void Table_Cleared(object sender, DataTableClearEventArgs e)

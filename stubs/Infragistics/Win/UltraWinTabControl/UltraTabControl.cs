@@ -175,6 +175,8 @@ namespace Infragistics.Win.UltraWinTabControl
 				if (_SharedControlsPage == null)
 				{
 					_SharedControlsPage = new UltraTabSharedControlsPage();
+					// Laid out never: a docked control only passes through, keeping its anchored children in place.
+					_SharedControlsPage.SuspendLayout();
 					Controls.Add(_SharedControlsPage);
 				}
 				return _SharedControlsPage.Controls;

@@ -397,6 +397,15 @@ namespace Infragistics.Win.UltraWinTree
 				AfterLabelEdit(this, new NodeEventArgs(node));
 		}
 
+		/// <summary>A left click selects the node under it before MouseDown is raised, so the handlers find it selected.</summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			TreeViewHitTestInfo hit = HitTest(e.Location);
+			if (e.Button == MouseButtons.Left && hit.Node != null && hit.Location != TreeViewHitTestLocations.PlusMinus)
+				SelectedNode = hit.Node;
+			base.OnMouseDown(e);
+		}
+
 		protected override void OnAfterCollapse(TreeViewEventArgs e)
 		{
 			base.OnAfterCollapse(e);
