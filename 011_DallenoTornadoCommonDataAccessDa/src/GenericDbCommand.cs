@@ -215,8 +215,9 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		/// Each DbColumnValue becomes a parameter named "@" plus its column name, so the SQL text
 		/// must use those same names. After this, the caller's list is emptied, so a second
 		/// execution adds no parameters. Setting the local to null does not touch the field.
+		/// Public for a data adapter's select command, which the adapter runs itself.
 		/// </summary>
-		private void AddParameter(ref ArrayList ParamArray)
+		public void AddParameter(ref ArrayList ParamArray)
 		{
 			if(ParamArray != null)
 			{
@@ -292,6 +293,11 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					Parameter.SqlDbType = System.Data.SqlDbType.Int;
 				break;
 
+				case ColumnType.Double: 
+					Parameter.Value = Convert.ToDouble(ColumnValue.Value);
+					Parameter.SqlDbType = System.Data.SqlDbType.Float;
+				break;
+
 				case ColumnType.OLEdata: 
 					// An OLEdata value must be a string: either "null" or "NULL" for no value, or
 					// text that new Guid can parse, otherwise an exception is thrown.
@@ -346,6 +352,11 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 case ColumnType.Integer: 
 					Parameter.Value = Convert.ToInt32(ColumnValue.Value);
 					Parameter.DbType = System.Data.DbType.Int32;
+				break;
+
+				case ColumnType.Double: 
+					Parameter.Value = Convert.ToDouble(ColumnValue.Value);
+					Parameter.DbType = System.Data.DbType.Double;
 				break;
 
 				case ColumnType.OLEdata: 

@@ -50,8 +50,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if (connection.State == ConnectionState.Closed)
 					connection.Open();
 
-                // Update and delete calls also pass the database engine, but the Pair and
-                // QuickPickType inserts do not.
+                // Every call gives the generator row 0, the row added above, and column 0, the
+                // key that the WHERE clause matches.
                 command.CommandText = sqlGenerator.GenerateUpdateSQLStatement(TpDataSet.TABLE_PAIRS, 0, 0);
 
 				command.ExecuteNonQuery();

@@ -53,8 +53,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                     connection.Open();
                 }
 
-                // The generator is given the firmware key type and the index 0, the first row of
-                // the table. That first row is the one added just above.
+                // The generator is given the index 0, the first row of the table, which is the one
+                // added just above, and column 0, the key, whose value NEWID() makes.
                 command.CommandText = sqlGenerator.GenerateInsertSQLStatement("Firmware", 0, 0);
 
                 command.ExecuteNonQuery();

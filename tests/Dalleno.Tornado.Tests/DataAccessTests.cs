@@ -67,6 +67,26 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void ParameterValuesAreInsertedAndSelectedAsGiven()
+        {
+            OpenStorage();
+            TpDbManager db = TpDbManager.GetInstance();
+            DbInsertInfo insert = new DbInsertInfo();
+            insert.InsertTable = "TwistedPairCableManufacturer";
+            insert.AddParameter("TwistedPairCableManufacturerKey", "K'1", ColumnType.Varchar);
+            insert.AddParameter("Name", "O'Neil", ColumnType.Varchar);
+            Assert.True(db.InsertRecord(ref insert), db.LastErrorMessage);
+
+            DbSelectInfo select = new DbSelectInfo();
+            select.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
+            select.AddFromTables("TwistedPairCableManufacturer");
+            select.AddCriteria("TwistedPairCableManufacturer", "TwistedPairCableManufacturerKey", "@Key", "=");
+            select.AddParameter("Key", "K'1", ColumnType.Varchar);
+            Assert.True(db.LoadRecord(ref select), db.LastErrorMessage);
+            Assert.Equal("O'Neil", Assert.Single(select.DbDataSet.Tables[0].Select())["Name"]);
+        }
+
+        [Fact]
         public void CableAndLimitAreAdded()
         {
             ITpDataStorageSystem storage = OpenStorage();

@@ -43,8 +43,9 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         Boolean,
         NotSpecify,
         ByteArray, XmlData, Varchar, OLEdata, UIDType, UniqueIdentity,
-        // Other names the callers give these types. The data layer sends Binary values as
-        // parameters and writes every other value into the SQL text as given.
+        // Other names the callers give these types. The data layer sends Binary values, and the
+        // values added with DbInsertInfo.AddParameter, as parameters; it writes every other value
+        // into the SQL text as given.
         INTEGER = Integer,
         Int = Integer,
         INT32_COL = Integer,
@@ -136,6 +137,10 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         public string ColumnName;
         public System.Object Value;
         public ColumnType Type;
+        /// <summary>
+        /// True when an insert sends Value as the parameter @ColumnName rather than as SQL text.
+        /// </summary>
+        public bool IsParameter;
     }
     [Serializable]
     public struct DbCriteria

@@ -223,6 +223,20 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             DbColumnValueList.Add(columnValue);
         }
 
+        /// <summary>
+        /// IsParameter marks a value that an insert sends as a parameter (DbInsertInfo.AddParameter).
+        /// </summary>
+        public void Add(String ColumnName, Object Value, ColumnType Type, bool IsParameter)
+        {
+            DbColumnValue columnValue = new DbColumnValue();
+            columnValue.ColumnName = ColumnName;
+            columnValue.Value = Value;
+            columnValue.Type = Type;
+            columnValue.IsParameter = IsParameter;
+
+            DbColumnValueList.Add(columnValue);
+        }
+
         public int Count
         {
             get { return DbColumnValueList.Count; }
@@ -664,6 +678,16 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
                 return;
             }
             DbInsertColumnValues.Add(ColumnName, Value, Type);
+        }
+
+        /// <summary>
+        /// Adds a column whose value goes to the database as the parameter @ColumnName, not as SQL
+        /// text: Value is the plain value (text without quotes) and Type gives the parameter's
+        /// type (Varchar, Integer, Double, DateTime or Binary).
+        /// </summary>
+        public void AddParameter(String ColumnName, Object Value, ColumnType Type)
+        {
+            DbInsertColumnValues.Add(ColumnName, Value, Type, true);
         }
 
         public DbColumnValues ColumnValues

@@ -110,6 +110,50 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			return ret;
 		}
 		//---------------------------------------------------------------------
+		/// <summary>
+		/// Fills DbDataSet from SqlStmt, whose @names are given by ParamArray (see
+		/// GenericDbCommand.AddParameter). The list is emptied.
+		/// </summary>
+		protected bool ExecuteQueryByAdapter(string SqlStmt, ref ArrayList ParamArray, ref DataSet DbDataSet)
+		{
+			bool	ret = false;
+			if (SqlStmt == "")
+			{
+				_LastErrorMessage = "Sql String variable is empty";
+				_LastErrorMessageSource = "TpDataAccessBase.ExecuteQueryByAdapter";
+				return false;
+			}
+
+			if (OpenConnection())
+			{
+				try
+				{
+					GenericDbDataAdapter DbAdapter = new GenericDbDataAdapter(SqlStmt,ref _DbConnection);
+					GenericDbCommand Command = new GenericDbCommand(SqlStmt,ref ParamArray,ref _DbConnection);
+					Command.AddParameter(ref ParamArray);
+
+					DbAdapter.SelectCommand = Command;
+					if (TpDbManager.GetInstance().TransactionMap[TpDbManager.GetInstance().CurrentConnectionKey] != null)
+					{
+						DbAdapter.Transaction = (GenericDbTransaction)TpDbManager.GetInstance().TransactionMap[TpDbManager.GetInstance().CurrentConnectionKey];
+					}
+					if (DbDataSet == null)
+					{
+						DbDataSet = new DataSet();
+					}
+					DbAdapter.Fill(ref DbDataSet);
+					ret = true;
+				}
+				catch (Exception ex)
+				{
+					_LastErrorMessage = "Exception occurs : " + ex.Message;
+					_LastErrorMessageSource = "TpDataAccessBase.ExecuteQueryByAdapter";
+					ret = false;
+				}
+			}
+			return ret;
+		}
+		//---------------------------------------------------------------------
 		protected bool ExecuteQueryByStoredProcedure(string StoredProcName, ref ArrayList ParamList, ref DataSet DbDataSet)
 		{
 			bool	ret = false;
@@ -616,7 +660,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			{
 				column = (DbColumnValue)columnValueArray[i];
 
-				if ((column.Type == ColumnType.ByteArray) ||
+				if (column.IsParameter ||
+					(column.Type == ColumnType.ByteArray) ||
 					(column.Type == ColumnType.Binary) ||
 					(column.Type == ColumnType.XmlData))
 				{

@@ -40,7 +40,16 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
             else
             {
                 SQL = BuildSelectSQL(ref SelectInfo);
-                Result = ExecuteQueryByAdapter(SQL, ref DS);                
+                if (SelectInfo.Parameters.Count == 0)
+                {
+                    Result = ExecuteQueryByAdapter(SQL, ref DS);                
+                }
+                else
+                {
+                    // Criteria values named @Name take their values from SelectInfo.Parameters.
+                    ArrayList SelectParams = SelectInfo.Parameters;
+                    Result = ExecuteQueryByAdapter(SQL, ref SelectParams, ref DS);
+                }
             }
             
             

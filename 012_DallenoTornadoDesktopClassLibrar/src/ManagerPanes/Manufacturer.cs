@@ -287,7 +287,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 case ItemAddEdit.Add:
                     dbInsertInfo = new DbInsertInfo();
                     dbInsertInfo.InsertTable = "TwistedPairCableManufacturer";
-                    dbInsertInfo.AddColumnValue("TwistedPairCableManufacturerKey", "'" + OidKey + "'", ColumnType.String);
+                    dbInsertInfo.AddParameter("TwistedPairCableManufacturerKey", OidKey, ColumnType.Varchar);
                     dbInsertInfo.AddColumnValue("Name", "'" + escapedManufacturer + "'", ColumnType.String);
                     bStatus = this.managerApplicationManager.InsertRecord(ref dbInsertInfo);
                     // The manager keeps the unescaped name.

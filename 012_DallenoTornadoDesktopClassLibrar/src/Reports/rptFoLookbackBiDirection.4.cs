@@ -48,8 +48,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             DbSelectInfo selectInfo = new DbSelectInfo();
             selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             selectInfo.AddFromTables("Project");
-            selectInfo.AddCriteria("Project", "ProjectKey", "'" + ProjectKey.Replace("'", "''") + "'", "=");
-            bool bRet = managerApplicationManager.LoadRecord("Project", ref selectInfo);
+            selectInfo.AddCriteria("Project", "ProjectKey", "@ProjectKey", "=");
+            selectInfo.AddParameter("ProjectKey", ProjectKey, ColumnType.Varchar);
+            bool bRet = managerApplicationManager.LoadRecord(ref selectInfo);
             bRet = bRet && AddFirstTable(selectInfo, "Project", true, ref CertResultDataSet);
             selectInfo.Clear();
 
@@ -84,9 +85,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             selectInfo.AddFromTables(TableName);
-            foreach (object key in ResultKeyArray)
+            for (int i = 0; i < ResultKeyArray.Count; i++)
             {
-                selectInfo.AddCriteria(TableName, ColumnName, "'" + key.ToString().Replace("'", "''") + "'", "=", "Or");
+                selectInfo.AddCriteria(TableName, ColumnName, "@Key" + i.ToString(), "=", "Or");
+                selectInfo.AddParameter("Key" + i.ToString(), ResultKeyArray[i].ToString(), ColumnType.Varchar);
             }
             if (OrderByColumn != null)
             {

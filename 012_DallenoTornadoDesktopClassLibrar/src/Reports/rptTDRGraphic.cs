@@ -153,7 +153,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             dbSelectInfo.AddCriteria2("Project", "ProjectKey", "Trace", "ProjectKey", "=", "And");
             for (int i = 0; i < traceKeyList.Count; i++)
             {
-                string key = QuoteTraceKey(traceKeyList[i].ToString());
+                string key = "@TraceKey" + i.ToString();
+                dbSelectInfo.AddParameter("TraceKey" + i.ToString(), traceKeyList[i].ToString(), ColumnType.Varchar);
                 if (traceKeyList.Count == 1)
                     dbSelectInfo.AddCriteria("Trace", "TraceKey", key, "=");
                 else if (i == 0)
@@ -273,14 +274,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             picture1.Image = System.Drawing.Image.FromFile(strTempFilePath2);
             picture1.Size = new System.Drawing.SizeF(m_fWidth / 100F, m_fHeight / 100F);
             File.Delete(strTempFilePath);
-        }
-
-        /// <summary>
-        /// Wraps a key in single quotes for the criteria text, doubling any embedded quote.
-        /// </summary>
-        private static string QuoteTraceKey(string strTraceKey)
-        {
-            return "'" + (strTraceKey ?? "").Replace("'", "''") + "'";
         }
 
         #endregion
