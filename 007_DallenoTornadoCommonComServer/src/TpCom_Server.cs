@@ -502,8 +502,9 @@ namespace Dalleno.Tornado.Common.ComServer
             string LocalHostIPAddress;
 
 
-            // Binds to the first address the host name resolves to. Clients reaching the device on
-            // any other local address are not accepted.
+            // Binds to the ListenAddress setting, or when it is empty to the first address the
+            // host name resolves to. Clients reaching the device on any other local address are
+            // not accepted.
             IPHostEntry MyHost = Dns.GetHostEntry(Dns.GetHostName());
             LocalHostIPAddress = (_ListenAddress != "") ? _ListenAddress : MyHost.AddressList[0].ToString();
 

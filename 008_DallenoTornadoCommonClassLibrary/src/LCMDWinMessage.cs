@@ -144,16 +144,25 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             {
                 return NativePostMessage(hWnd, Msg, wParam, lParam);
             }
-            catch (Exception err) when (err is DllNotFoundException || err is EntryPointNotFoundException)
+            catch (DllNotFoundException)
             {
-                Control Target = Control.FromHandle(hWnd);
-                if (Target == null || !Target.IsHandleCreated)
-                    return false;
-                Message WinMessage = Message.Create(hWnd, unchecked((int)Msg), wParam, lParam);
-                System.Reflection.MethodInfo WndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                Target.BeginInvoke(new MethodInvoker(delegate { WndProc.Invoke(Target, new object[] { WinMessage }); }));
-                return true;
+                return PostToOwnWindow(hWnd, Msg, wParam, lParam);
             }
+            catch (EntryPointNotFoundException)
+            {
+                return PostToOwnWindow(hWnd, Msg, wParam, lParam);
+            }
+        }
+
+        private static bool PostToOwnWindow(IntPtr hWnd, UInt32 Msg, IntPtr wParam, IntPtr lParam)
+        {
+            Control Target = Control.FromHandle(hWnd);
+            if (Target == null || !Target.IsHandleCreated)
+                return false;
+            Message WinMessage = Message.Create(hWnd, unchecked((int)Msg), wParam, lParam);
+            System.Reflection.MethodInfo WndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            Target.BeginInvoke(new MethodInvoker(delegate { WndProc.Invoke(Target, new object[] { WinMessage }); }));
+            return true;
         }
 
     }

@@ -1622,8 +1622,16 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
 				// Register for device notification (user32 exists only on a Windows host; elsewhere
 				// no notification arrives, as on a PC with no device attached)
-				try { managerApplicationManager.ComClient.RegisterDeviceNotification(Handle,out _hRegister); }
-				catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { }
+				try
+				{
+					managerApplicationManager.ComClient.RegisterDeviceNotification(Handle,out _hRegister);
+				}
+				catch (DllNotFoundException)
+				{
+				}
+				catch (EntryPointNotFoundException)
+				{
+				}
 			
 				// Set window handle to OneTowerControlManager
 				managerApplicationManager.OperationControlMgr.LCMDWindowMessage.hWnd = Handle;
@@ -2032,7 +2040,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				    // Create Autotest
 				    //				
 					case "UtilitiesCreateNewAutotest":
-						// A null table with AddAutotest opens the dialog for a new autotest.
+						// A null table with AddNew opens the dialog for a new autotest.
 						DataTable datatable = null;
 						managerApplicationManager.PopupPaneMgr.ShowAutoTestEditOrAdd(ref datatable, ItemAddEdit.AddNew, ListAllOr.ShowAll);
 						break;

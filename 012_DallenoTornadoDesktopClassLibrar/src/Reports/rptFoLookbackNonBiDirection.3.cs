@@ -262,7 +262,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				aDateTime = (DateTime)drTemp[0]["ReferenceDateTime"];
 				Fields["ReferenceDate"].Value = aDateTime.ToLongDateString();
 
-				// Any enum value other than Pass or Fail, DNF included, is shown as Informative.
+				// Any enum value other than Pass or Fail is shown as Informative.
 				if ((int) drTemp[0]["PrimaryToPrimaryFiber1WaveLength1PassFailEnum"] == (int) TpPassFail.Pass)
 				{
 					Fields["Fiber1InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
@@ -290,8 +290,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
 				Fields["Fiber1InputLoss1"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength1Value"].ToString());
 				Fields["Fiber1InputLoss2"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength2Value"].ToString());
-				// A DNF measurement has no loss to compare, so its limit and margin cells are left
-				// blank instead of showing stored values. The loss itself is still printed.
+				// An informative measurement was judged against no limit, so its limit and margin
+				// cells are left blank instead of showing stored values. The loss itself is still
+				// printed.
 				if ((int) drTemp[0]["PrimaryToPrimaryFiber1WaveLength1PassFailEnum"] != (int) TpPassFail.Informative)
 				{
 					Fields["Fiber1InputLossLimit1"].Value = AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WaveLength1Limit"].ToString());

@@ -474,8 +474,8 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 {
                     lengthLimit = lengthLimit / managerApplicationManager.MeterToFeetRatio;
                 }
-                // The limit is printed only when the length test produced a verdict other than NE.
-                // The four pair lengths are printed in either case.
+                // The limit is printed only when the length test produced a verdict other than
+                // Informative. The four pair lengths are printed in either case.
                 if ((int)rows[0]["WorstCasePassFailEnum"] != (int)ResultEnum.Informative)
                 {
                     this.Fields["LengthLimit"].Value = AppFunction.RoundupData(lengthLimit.ToString());
@@ -570,7 +570,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
             twistedPairCertResultKey + "'");
             if (rows.Length > 0)
             {
-                // An NE verdict prints "----" for the limit. The measured loop resistances are
+                // An Informative verdict prints "----" for the limit. The measured loop resistances are
                 // still rounded and printed.
                 if ((int)rows[0]["WorstCasePassFailEnum"] == (int)ResultEnum.Informative)
                 {

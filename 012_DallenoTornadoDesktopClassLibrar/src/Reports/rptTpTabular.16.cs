@@ -1007,8 +1007,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 // per-pair values are shown.
                 if (Rows.Length > 0)
                 {
-                    // When the test result is not applicable, the limit is shown blank instead of
-                    // a number that was not applied. The measured values are still printed.
+                    // When the test result is informative, the limit is shown blank instead of a
+                    // number that was not applied. The measured values are still printed.
                     if ((PASSFAILENUM)Rows[0]["WorstCasePassFailEnum"] != PASSFAILENUM.Informative)
                     {
                         // The limit is printed as stored, without the rounding applied to the
@@ -1062,8 +1062,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         val = (float)(val / managerApplicationManager.MeterToFeetRatio);
                     }
 
-                    // As for resistance, the limit is blanked when the test result is not
-                    // applicable.
+                    // As for resistance, the limit is blanked when the test result is
+                    // informative.
                     if ((PASSFAILENUM)Rows[0]["WorstCasePassFailEnum"] != PASSFAILENUM.Informative)
                     {
                         Fields["LengthLimit"].Value = (string)AppFunction.RoundupData(val.ToString());
@@ -1197,7 +1197,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                 //test result
                 Dr = _CertResultDataSet.Tables["CertificationResults"].Rows[PageIndex];
-                // A result that is not applicable is shown as a pass.
+                // An informative result is shown as a pass.
                 if ((PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.Pass || (PASSFAILENUM)Dr["PassFailEnum"] == PASSFAILENUM.Informative)
                 {
                     Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
