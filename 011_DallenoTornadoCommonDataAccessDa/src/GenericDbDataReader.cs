@@ -42,7 +42,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
         public bool Read()
         {
-            // Every member takes this branch test; any value other than SQLSERVER goes to the
+            // Every member takes this branch test; any value other than SQLServer2005 goes to the
             // VistaDB reader.
             if (_DbServerType == DbServerTypeEnum.SQLServer2005)
             {

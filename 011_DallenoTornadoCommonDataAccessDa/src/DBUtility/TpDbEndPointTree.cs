@@ -32,7 +32,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			DataSet  OutputData = null;
 
 			// The ExecuteType value alone picks the path; the StoredProcedure and Parameters
-			// fields are read only when it is StoreProcedure.
+			// fields are read only when it is StoredProcedure.
 			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoredProcedure)
 			{
 				#region STORE PROCEDURE RETRIEVAL

@@ -31,7 +31,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			string SQL;
 			DataSet  OutputData = null;
 
-			// Only StoreProcedure uses the stored procedure path; every other execute type builds
+			// Only StoredProcedure uses the stored procedure path; every other execute type builds
 			// and runs a SELECT.
 			if (SelectInfo.ExecuteType == ClassLibrary.TpDataTypes.ExecuteType.StoredProcedure)
 			{
