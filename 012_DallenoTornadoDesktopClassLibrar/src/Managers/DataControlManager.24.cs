@@ -139,6 +139,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 		#region Twisted pair result inserts
 
+		/// <summary>
+		/// Builds one row in TwistedPairNEXTResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairNEXTResultData(ref TwistedPairNEXTResult NEXTResult)
 		{
 			if (NEXTResult == null) { return false; };
@@ -217,6 +221,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairNEXTResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairPSACRResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairPSACRResultData(ref TwistedPairPSACRResult PSACRResult)
 		{
 			if (PSACRResult == null) { return false; };
@@ -275,6 +283,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairPSACRResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairPSELFEXTResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairPSELFEXTResultData(ref TwistedPairPSELFEXTResult PSELFEXTResult)
 		{
 			if (PSELFEXTResult == null) { return false; };
@@ -333,6 +345,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairPSELFEXTResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairPSNEXTResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairPSNEXTResultData(ref TwistedPairPSNEXTResult PSNEXTResult)
 		{
 			if (PSNEXTResult == null) { return false; };
@@ -391,6 +407,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairPSNEXTResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairELFEXTResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairELFEXTResultData(ref TwistedPairELFEXTResult ELFEXTResult)
 		{
 			if (ELFEXTResult == null) { return false; };
@@ -529,6 +549,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairELFEXTResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairDelayResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairDelayResultData(ref TwistedPairDelayResult DelayResult)
 		{
 			if (DelayResult == null) { return false; };
@@ -546,6 +570,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairDelayResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairImpedanceResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairImpedanceResultData(ref TwistedPairImpedanceResult ImpedanceResult)
 		{
 			if (ImpedanceResult == null) { return false; };
@@ -567,6 +595,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairImpedanceResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairInsertionLossResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairInsertionLossResultData(ref TwistedPairInsertionLossResult InsertionLossResult)
 		{
 			if (InsertionLossResult == null) { return false; };
@@ -605,6 +637,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairInsertionLossResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairLengthResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairLengthResultData(ref TwistedPairLengthResult LengthResult)
 		{
 			if (LengthResult == null) { return false; };
@@ -628,6 +664,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return InsertResultRow(ref SQLInsert, "InsertTwistedPairLengthResultData");
 		}
 
+		/// <summary>
+		/// Builds one row in TwistedPairResistenceResult from the given result, each value a parameter, and
+		/// inserts it. Returns false when the result is null or the insert fails.
+		/// </summary>
 		public bool InsertTwistedPairResistenceResultData(ref TwistedPairResistenceResult ResistenceResult)
 		{
 			if (ResistenceResult == null) { return false; };
