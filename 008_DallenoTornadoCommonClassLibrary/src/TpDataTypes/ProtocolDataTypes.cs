@@ -44,8 +44,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         NotSpecify,
         ByteArray, XmlData, Varchar, OLEdata, UIDType, UniqueIdentity,
         // Other names the callers give these types. The data layer sends Binary values, and the
-        // values added with DbInsertInfo.AddParameter, as parameters; it writes every other value
-        // into the SQL text as given.
+        // values given through DbInsertInfo.AddParameter and DbSelectInfo.AddParameter, as
+        // parameters; it writes every other value into the SQL text as given.
         INTEGER = Integer,
         Int = Integer,
         INT32_COL = Integer,
