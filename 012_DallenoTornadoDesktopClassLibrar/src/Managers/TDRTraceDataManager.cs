@@ -46,6 +46,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			return "'" + Convert.ToString(value).Replace("'", "''") + "'";
 		}
 
+		/// <summary>
+		/// A date as the {ts'yyyy-MM-dd HH:mm:ss'} escape that the data layer writes as a
+		/// timestamp (the form DataControlManager's inserts use).
+		/// </summary>
+		private string TimeStampText(DateTime dtDateTime)
+		{
+			return "{ts'" + managerApplicationManager.DataControlMgr.ComposeDateTimeString(ref dtDateTime) + "'}";
+		}
+
 		public bool UpdateTraceInfo(string strTraceKey, string strTraceName, 
 								   string strCableID, string strNote, ref DateTime dtDateTime)
 		{
@@ -59,7 +68,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			UpdateInfo.AddColumnValue("TraceName", QuoteText(strTraceName), ColumnType.StringType);
 			UpdateInfo.AddColumnValue("CableID", QuoteText(strCableID), ColumnType.StringType);
 			UpdateInfo.AddColumnValue("Note", QuoteText(strNote), ColumnType.StringType);
-			UpdateInfo.AddColumnValue("LastModified", dtDateTime, ColumnType.DateTimeType);
+			UpdateInfo.AddColumnValue("LastModified", TimeStampText(dtDateTime), ColumnType.StringType);
 
 			bool bResult = managerApplicationManager.UpdateRecord(ref UpdateInfo);
 
@@ -447,7 +456,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			InsertInfo.AddColumnValue("FromMemory", QuoteText(TraceData.MemoryIDStr), ColumnType.StringType);
 			
 			
-			InsertInfo.AddColumnValue("LastModified", TraceData.DateTime, ColumnType.DateTimeType);
+			InsertInfo.AddColumnValue("LastModified", TimeStampText(TraceData.DateTime), ColumnType.StringType);
 			
 			InsertInfo.AddColumnValue("Value", TraceData.Value, ColumnType.OtherType);
 			InsertInfo.AddColumnValue("Wave1", QuoteText(TraceData.Wave1), ColumnType.StringType);
@@ -504,7 +513,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			UpdateInfo.AddColumnValue("CableID", QuoteText(TraceData.CableID), ColumnType.StringType);
 			UpdateInfo.AddColumnValue("FromMemory", QuoteText(TraceData.MemoryIDStr), ColumnType.StringType);
 
-			UpdateInfo.AddColumnValue("LastModified", TraceData.DateTime, ColumnType.DateTimeType);
+			UpdateInfo.AddColumnValue("LastModified", TimeStampText(TraceData.DateTime), ColumnType.StringType);
 
 			
 			UpdateInfo.AddColumnValue("Value", TraceData.Value, ColumnType.OtherType);
@@ -701,7 +710,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			}
 			InsertInfo.AddColumnValue("CableID", QuoteText(TraceData.CableID), ColumnType.StringType);
 			InsertInfo.AddColumnValue("FromMemory", QuoteText(TraceData.MemoryIDStr.ToString()), ColumnType.StringType);
-			InsertInfo.AddColumnValue("LastModified", TraceData.DateTime, ColumnType.DateTimeType);			
+			InsertInfo.AddColumnValue("LastModified", TimeStampText(TraceData.DateTime), ColumnType.StringType);			
 			InsertInfo.AddColumnValue("Value", TraceData.Value, ColumnType.OtherType);
 			InsertInfo.AddColumnValue("Wave1", QuoteText(TraceData.Wave1), ColumnType.StringType);
 			InsertInfo.AddColumnValue("Wave2", "''", ColumnType.StringType);
@@ -754,7 +763,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			}
 			UpdateInfo.AddColumnValue("CableID", QuoteText(TraceData.CableID), ColumnType.StringType);
 			UpdateInfo.AddColumnValue("FromMemory", QuoteText(TraceData.MemoryIDStr), ColumnType.StringType);
-			UpdateInfo.AddColumnValue("LastModified", TraceData.DateTime, ColumnType.DateTimeType);			
+			UpdateInfo.AddColumnValue("LastModified", TimeStampText(TraceData.DateTime), ColumnType.StringType);			
 			UpdateInfo.AddColumnValue("Value", TraceData.Value, ColumnType.OtherType);
 			UpdateInfo.AddColumnValue("Wave1", QuoteText(TraceData.Wave1), ColumnType.StringType);
 			UpdateInfo.AddColumnValue("Wave2", "''", ColumnType.StringType);
@@ -1359,11 +1368,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 						{
 							if (bDataExist == false)
 							{
-								InsertInfo.AddColumnValue(strDataType, (DateTime)SourceTable.Rows[i][j], ColumnType.DateTimeType);
+								InsertInfo.AddColumnValue(strDataType, TimeStampText((DateTime)SourceTable.Rows[i][j]), ColumnType.StringType);
 							}
 							else
 							{
-								UpdateInfo.AddColumnValue(strDataType, (DateTime)SourceTable.Rows[i][j], ColumnType.DateTimeType);							
+								UpdateInfo.AddColumnValue(strDataType, TimeStampText((DateTime)SourceTable.Rows[i][j]), ColumnType.StringType);							
 							}
 						}
 						else if (SourceTable.Columns[j].DataType == System.Type.GetType("System.Boolean"))
@@ -2136,7 +2145,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			InsertInfo.AddColumnValue("FromMemory", QuoteText(dtTrace.Rows[0]["FromMemory"].ToString()), ColumnType.StringType);
 			DateTime dtLastModified = (DateTime)dtTrace.Rows[0]["LastModified"];
 			
-			InsertInfo.AddColumnValue("LastModified", dtLastModified  , ColumnType.DateTimeType);
+			InsertInfo.AddColumnValue("LastModified", TimeStampText(dtLastModified), ColumnType.StringType);
 			
 			InsertInfo.AddColumnValue("Value", (int)dtTrace.Rows[0]["Value"], ColumnType.OtherType);
 			InsertInfo.AddColumnValue("Wave1", QuoteText(dtTrace.Rows[0]["Wave1"].ToString()), ColumnType.StringType);
