@@ -107,7 +107,7 @@ public enum SelectedLevelEnum
     ProjectLevel = 1,
     TraceLevel = 2,
     ByProject = ProjectLevel,
-    ByTrace = TraceLevel
+    ByTrace = 3
 }
 
 #endregion

@@ -33,7 +33,7 @@ namespace Dalleno.Tornado.Tests
             return app;
         }
 
-        private static ManagerApplicationManager OpenApp()
+        internal static ManagerApplicationManager OpenApp()
         {
             ManagerApplicationManager app = NewApp();
             string folder = Path.Combine(Path.GetTempPath(), "PanesTests-" + Guid.NewGuid().ToString("N"));
@@ -48,7 +48,7 @@ namespace Dalleno.Tornado.Tests
             return app;
         }
 
-        private static void Run(ManagerApplicationManager app, string sql)
+        internal static void Run(ManagerApplicationManager app, string sql)
         {
             DbSQLResult result = new DbSQLResult();
             Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);

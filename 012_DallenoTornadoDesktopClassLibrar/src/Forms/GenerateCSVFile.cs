@@ -10,9 +10,8 @@ using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
 	/// <summary>
-	/// Writes the selected traces (TDRTraceMgr.SelectedCSVTraceKeyList) to CSV files in a chosen
-	/// folder through the trace manager's CSV manager, showing the progress the main window
-	/// forwards.
+	/// Writes the traces of the level its caller sets (CSVLevel) to CSV files in a chosen folder
+	/// through the trace manager's CSV manager, showing the progress the main window forwards.
 	/// </summary>
 	public class GenerateCSVFile : DialogBase
 	{
@@ -43,7 +42,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			this.FormClosed += new FormClosedEventHandler(this.GenerateCSVFile_FormClosed);
 		}
 
-		/// <summary>Whether the traces come from a project, a trace selection or the whole list.</summary>
+		/// <summary>
+		/// Which traces are written: ByProject (a project node's "Export To CSV File"), ByTrace
+		/// (the checked traces) or TraceLevel (the Trace menu: all traces).
+		/// </summary>
 		public SelectedLevelEnum CSVLevel { get; set; }
 
 		private void GenerateCSVFile_Load(object sender, EventArgs e)
@@ -84,17 +86,65 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		}
 
 		/// <summary>
-		/// One CSV file per selected trace, named after the trace. A trace that can't be read or
-		/// written stops the run with the manager's message.
+		/// The keys of the traces that CSVLevel names: the checked traces
+		/// (TDRTraceMgr.SelectedCSVTraceKeyList) for ByTrace, the traces of the project node the
+		/// command came from for ByProject, and every trace of the open database for the Trace
+		/// menu's TraceLevel.
+		/// </summary>
+		private bool GetCSVTraceKeys(out ArrayList Keys)
+		{
+			Keys = new ArrayList();
+			if (this.CSVLevel == SelectedLevelEnum.ByTrace)
+			{
+				if (managerApplicationManager.TDRTraceMgr.SelectedCSVTraceKeyList != null)
+					Keys.AddRange(managerApplicationManager.TDRTraceMgr.SelectedCSVTraceKeyList);
+				return true;
+			}
+			DbSelectInfo SelectInfo = new DbSelectInfo();
+			SelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.Sync);
+			SelectInfo.AddFromTables("Trace");
+			SelectInfo.AddSelectColumn("Trace", "TraceKey");
+			if (this.CSVLevel == SelectedLevelEnum.ByProject)
+			{
+				string ProjectKey = managerApplicationManager.TDRTraceMgr.SelectedProjectNode.Key.Split('+')[1];
+				SelectInfo.AddCriteria("Trace", "ProjectKey", "'" + ProjectKey.Replace("'", "''") + "'", "=");
+			}
+			SelectInfo.AddOrderByTableColumn("Trace", "TraceName");
+			if (!managerApplicationManager.LoadRecord(ref SelectInfo))
+				return false;
+			foreach (DataRow Row in SelectInfo.DbDataSet.Tables[0].Rows)
+				Keys.Add(Row["TraceKey"].ToString());
+			SelectInfo.Clear();
+			return true;
+		}
+
+		/// <summary>
+		/// One CSV file per trace of the level, named after the trace (a name already written in
+		/// this run gets the trace key added). A trace that can't be read or written stops the
+		/// run with the manager's message.
 		/// </summary>
 		protected override bool OnOK()
 		{
-			ArrayList keys = managerApplicationManager.TDRTraceMgr.SelectedCSVTraceKeyList;
-			if (keys == null || keys.Count == 0 || !System.IO.Directory.Exists(this.txtFolder.Text))
+			ArrayList keys;
+			if (!GetCSVTraceKeys(out keys))
+			{
+				this.lblStatus.Text = managerApplicationManager.LastErrorMessage;
 				return false;
+			}
+			if (keys.Count == 0)
+			{
+				this.lblStatus.Text = GetText("MegNoTraceToExport", "There are no traces to export.");
+				return false;
+			}
+			if (!System.IO.Directory.Exists(this.txtFolder.Text))
+			{
+				this.lblStatus.Text = GetText("MegSelectDifferentFolder", "Please select a different folder.");
+				return false;
+			}
 
 			Managers.TDRCSVManager csv = managerApplicationManager.TDRTraceMgr.TDRCSVMgr;
 			this.prgTrace.Maximum = keys.Count;
+			ArrayList written = new ArrayList();
 			for (int i = 0; i < keys.Count; i++)
 			{
 				DataTable table;
@@ -107,12 +157,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				string name = row["TraceName"].ToString();
 				foreach (char c in System.IO.Path.GetInvalidFileNameChars())
 					name = name.Replace(c, '_');
+				if (written.Contains(name))
+					name += "_" + keys[i].ToString();
+				written.Add(name);
 				if (!csv.OpenCSVFile(name, this.txtFolder.Text))
 					return false;
 				csv.BuildCSVColumnNames();
-				bool written = csv.BuildCSVData(ref row) && csv.WriteCSVFile();
+				bool ok = csv.BuildCSVData(ref row) && csv.WriteCSVFile();
 				csv.CloseCSVFile();
-				if (!written)
+				if (!ok)
 				{
 					this.lblStatus.Text = csv.LastErrorMessage;
 					return false;

@@ -1,0 +1,129 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Desktop.ClassLibrary.Forms;
+using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
+using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
+using Dalleno.Tornado.Desktop.GuiPrototype1;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    /// <summary>
+    /// The trace jobs of the tree and the Trace menu, on the program's application manager opened
+    /// on a copy of the template database. Traces are stored as a download stores them.
+    /// </summary>
+    [Collection("TemplateDatabase")]
+    public class TracesTests
+    {
+        private const string P1 = "11111111-1111-1111-1111-111111111111", P2 = "22222222-2222-2222-2222-222222222222";
+        private const string T1 = "44444444-4444-4444-4444-444444444441", T2 = "44444444-4444-4444-4444-444444444442", T3 = "44444444-4444-4444-4444-444444444443";
+        private static readonly DateTime Taken = new DateTime(2020, 1, 2, 3, 4, 5);
+
+        /// <summary>Projects Site A (traces 1 and 2) and Site B (trace 3, also named Trace 1).</summary>
+        private static ManagerApplicationManager OpenWithTraces()
+        {
+            ManagerApplicationManager app = PanesTests.OpenApp();
+            PanesTests.Run(app, "Insert Into Project (ProjectKey, Name, LastModified) Values ('" + P1 + "', 'Site A', '2020-01-01'), ('" + P2 + "', 'Site B', '2020-01-01')");
+            PanesTests.Run(app, "Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', '" + P1 + "'), ('E2', '" + P2 + "')");
+            Save(app, P1, T1, "Trace 1");
+            Save(app, P1, T2, "Trace 2");
+            Save(app, P2, T3, "Trace 1");
+            return app;
+        }
+
+        private static void Save(ManagerApplicationManager app, string project, string key, string name)
+        {
+            TDRTraceData trace = new TDRTraceData();
+            trace.MemoryIDStr = "M1";
+            trace.Range = 50;
+            trace.Pulse = 10;
+            trace.RGain = 3;
+            trace.Impedance = 100;
+            trace.VF = 0.66;
+            trace.Value = 10;
+            trace.Wave1 = "";
+            trace.CableID = "A-01";
+            trace.Note = "n";
+            trace.NumberOfPoints = 500;
+            trace.ZeroOffset = 7;
+            trace.DateTime = Taken;
+            trace.TDRModel = "TDR2000/3";
+            Assert.True(app.TDRTraceDataMgr.SaveTraceDataInDatabase(project, key, name, ref trace), app.TDRTraceDataMgr.LastErrorMessage);
+        }
+
+        /// <summary>Runs Generate of the CSV dialog at a level; the trace keys of the files written.</summary>
+        private static string[] Export(ManagerApplicationManager app, SelectedLevelEnum level)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "TracesTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            GenerateCSVFile dialog = new GenerateCSVFile(app);
+            dialog.CSVLevel = level;
+            ((TextBox)typeof(GenerateCSVFile).GetField("txtFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = folder;
+            Assert.True((bool)typeof(GenerateCSVFile).GetMethod("OnOK", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null));
+            return Directory.GetFiles(folder, "*.csv").Select(f => File.ReadAllLines(f)[1].Split(',')[19].Trim('"')).OrderBy(k => k).ToArray();
+        }
+
+        [Fact]
+        public void GenerateCsv_WritesTheTracesOfItsLevel()
+        {
+            ManagerApplicationManager app = OpenWithTraces();
+
+            Assert.Equal(new[] { T1, T2, T3 }, Export(app, SelectedLevelEnum.TraceLevel));
+
+            app.TDRTraceMgr.SelectedProjectNode = new UltraTreeNode("DatabaseRoot+" + P2 + "+Site B", "Site B");
+            Assert.Equal(new[] { T3 }, Export(app, SelectedLevelEnum.ByProject));
+
+            app.TDRTraceMgr.SelectedCSVTraceKeyList = new System.Collections.ArrayList { T2 };
+            Assert.Equal(new[] { T2 }, Export(app, SelectedLevelEnum.ByTrace));
+        }
+
+        [Fact]
+        public void EditTrace_StoresNameCableNoteAndDate()
+        {
+            ManagerApplicationManager app = OpenWithTraces();
+            DateTime edited = new DateTime(2021, 5, 6, 17, 8, 9);
+
+            Assert.True(app.TDRTraceDataMgr.UpdateTraceInfo(T1, "Renamed", "C-9", "it's new", ref edited), app.LastErrorMessage);
+
+            DataTable trace;
+            Assert.True(app.TDRTraceDataMgr.RetrieveTraceData(T1, out trace));
+            Assert.Equal("Renamed", trace.Rows[0]["TraceName"]);
+            Assert.Equal("C-9", trace.Rows[0]["CableID"]);
+            Assert.Equal("it's new", trace.Rows[0]["Note"]);
+            Assert.Equal(edited, trace.Rows[0]["LastModified"]);
+        }
+
+        [Fact]
+        public void PasteTrace_CopiesTheCopiedTraceIntoTheProject()
+        {
+            ManagerApplicationManager app = OpenWithTraces();
+            app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
+            ProjectDeviceTree tree = new ProjectDeviceTree(app);
+            UltraTreeNode root = tree.PDTree.Nodes.Add("DatabaseRoot", "Panes");
+            Assert.True(tree.BuildDeviceTreeNodes(ref root, root.Key));
+            UltraTreeNode siteB = root.Nodes.Cast<UltraTreeNode>().Single(n => n.Text == "Site B");
+            app.TDRTraceMgr.SelectedProjectNode = siteB;
+            app.TDRTraceMgr.CopiedTraceKey = T2;
+
+            Assert.True(tree.DispatchEvent("Tree-Menu-ProjectSummary-PasteTrace"));
+
+            DbSQLResult result = new DbSQLResult();
+            Assert.True(app.ExecuteSQL("Select * From Trace Where ProjectKey = '" + P2 + "' And TraceKey <> '" + T3 + "'", DbSQLExecuteType.DataAdapter, ref result), app.LastErrorMessage);
+            DataRow copy = Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("Trace 2", copy["TraceName"]);
+            Assert.Equal(7, copy["ZeroOffset"]);
+            Assert.Equal(100, copy["Impedance"]);
+            Assert.Equal("M1", copy["FromMemory"]);
+            Assert.Equal("TDR2000/3", copy["FromTDR"]);
+            Assert.Equal(Taken, copy["LastModified"]);
+            Assert.Contains(siteB.Nodes.Cast<UltraTreeNode>(), n => n.Key.Contains(copy["TraceKey"].ToString()));
+        }
+    }
+}
