@@ -34,7 +34,7 @@ namespace Dalleno.Tornado.Tests
             PanesTests.Run(app, "Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', '" + P1 + "'), ('E2', '" + P2 + "')");
             Save(app, P1, T1, "Trace 1");
             Save(app, P1, T2, "Trace 2");
-            Save(app, P2, T3, "Trace 1");
+            Save(app, P2, T3, "Trace 3");
             return app;
         }
 

@@ -107,7 +107,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			if (this.CSVLevel == SelectedLevelEnum.ByProject)
 			{
 				string ProjectKey = managerApplicationManager.TDRTraceMgr.SelectedProjectNode.Key.Split('+')[1];
-				SelectInfo.AddCriteria("Trace", "ProjectKey", "'" + ProjectKey.Replace("'", "''") + "'", "=");
+				SelectInfo.AddParameter("ProjectKey", ProjectKey, ColumnType.Varchar);
+				SelectInfo.AddCriteria("Trace", "ProjectKey", "@ProjectKey", "=");
 			}
 			SelectInfo.AddOrderByTableColumn("Trace", "TraceName");
 			if (!managerApplicationManager.LoadRecord(ref SelectInfo))
@@ -119,9 +120,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		}
 
 		/// <summary>
-		/// One CSV file per trace of the level, named after the trace (a name already written in
-		/// this run gets the trace key added). A trace that can't be read or written stops the
-		/// run with the manager's message.
+		/// One CSV file per trace of the level, named after the trace. A trace that can't be read or
+		/// written stops the run with the manager's message.
 		/// </summary>
 		protected override bool OnOK()
 		{
@@ -144,7 +144,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
 			Managers.TDRCSVManager csv = managerApplicationManager.TDRTraceMgr.TDRCSVMgr;
 			this.prgTrace.Maximum = keys.Count;
-			ArrayList written = new ArrayList();
 			for (int i = 0; i < keys.Count; i++)
 			{
 				DataTable table;
@@ -157,9 +156,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				string name = row["TraceName"].ToString();
 				foreach (char c in System.IO.Path.GetInvalidFileNameChars())
 					name = name.Replace(c, '_');
-				if (written.Contains(name))
-					name += "_" + keys[i].ToString();
-				written.Add(name);
 				if (!csv.OpenCSVFile(name, this.txtFolder.Text))
 					return false;
 				csv.BuildCSVColumnNames();
