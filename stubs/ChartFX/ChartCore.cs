@@ -7,6 +7,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
@@ -613,9 +614,12 @@ namespace SysaVo.ChartFX
 		internal void DV()
 		{
 			if (zq == null)
-				zq = new Axis();
+				zq = new Axis(false);
 			if (zp == null)
 				zp = new Axis();
+			BarHelper.QA(zq, chartLayout);
+			BarHelper.QA(zp, chartLayout);
+			BarHelper.QA(_Titles, chartLayout);
 			zr.Add(zp);
 			zr.Add(zq);
 			yAxisSet.Add(zp);
@@ -736,8 +740,33 @@ namespace SysaVo.ChartFX
 				Invalidate();
 		}
 
-		/// <summary>Paints the chart parts (plain: the frame paints itself).</summary>
-		internal void PaintAll(PaintBar paint, IGraphicsEx gx, ref Rectangle rect) { }
+		/// <summary>Paints the chart in rect: background, titles, axes with their gridlines, labels
+		/// and titles, each visible series as lines, the constant lines and the series legend.</summary>
+		internal void PaintAll(PaintBar paint, IGraphicsEx gx, ref Rectangle rect)
+		{
+			Graphics g = gx.Graphics;
+			using (SolidBrush back = new SolidBrush(BackColor))
+				g.FillRectangle(back, rect);
+			Rectangle plot = LayoutChart(g, rect);
+			if (plot.Width <= 0 || plot.Height <= 0)
+				return;
+			using (SolidBrush inside = new SolidBrush(_InsideColor))
+				g.FillRectangle(inside, plot);
+			DrawAxis(g, zq, plot);
+			DrawAxis(g, zp, plot);
+			Region clip = g.Clip;
+			g.SetClip(plot);
+			DrawSeries(g);
+			DrawConstantLines(g, plot);
+			g.Clip = clip;
+			using (Pen frame = new Pen(ForeColor))
+				g.DrawRectangle(frame, plot);
+			DrawTitles(g);
+			DrawLegend(g);
+			if (_BorderEffect != BorderEffect.None)
+				using (Pen border = new Pen(_BorderColor))
+					g.DrawRectangle(border, rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
+		}
 
 		#region IFrameClient
 		IBar IFrameClient.CreateKnownBar(int id) { return null; }
@@ -745,11 +774,357 @@ namespace SysaVo.ChartFX
 		void IFrameClient.GetAdornmentInfo(ref AdornmentInfo info) { info.host = this; info.clrBack = BackColor; }
 		void IFrameClient.Invalidate() { Invalidate(); }
 		void IFrameClient.LayoutClient(BarLayoutEventArgs args, LayoutClientState state) { }
-		void IFrameClient.PaintClient(PaintBar paint, IGraphicsEx gx, ref Rectangle rect) { }
+		void IFrameClient.PaintClient(PaintBar paint, IGraphicsEx gx, ref Rectangle rect) { PaintAll(paint, gx, ref rect); }
 		#endregion
 
 		internal new void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); }
 		internal new void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); }
+		#endregion
+
+		#region Drawing
+		/// <summary>The areas of the titles (by title index, empty for a title without text) and of the
+		/// series legend, as the last layout placed them.</summary>
+		internal ArrayList TitleAreas = new ArrayList();
+		internal Rectangle LegendArea;
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			Rectangle rect = ClientRectangle;
+			PaintAll(PaintBar.Client, new GraphicsEx(e.Graphics), ref rect);
+		}
+
+		/// <summary>Places the titles, the legend and the plot area in rect, sets the axes to their
+		/// range and maps them onto the plot area; returns the plot area.</summary>
+		internal Rectangle LayoutChart(Graphics g, Rectangle rect)
+		{
+			int top = rect.Top + 8;
+			TitleAreas.Clear();
+			for (int i = 0; i < _Titles.Count; i++)
+			{
+				TitleDockable title = _Titles[i];
+				Rectangle area = Rectangle.Empty;
+				if (!string.IsNullOrEmpty(title.Text))
+				{
+					int height = (int)Math.Ceiling(g.MeasureString(title.Text, title.Font).Height);
+					area = new Rectangle(rect.Left, top, rect.Width, height);
+					top += height + 2;
+				}
+				TitleAreas.Add(area);
+			}
+			ScaleAxis(zq);
+			ScaleAxis(zp);
+			int textHeight = Font.Height;
+			int labelWidth = (int)Math.Ceiling(Math.Max(g.MeasureString(zp.LabelsFormat.FormatNumber(zp.ScaleMin), Font).Width,
+				g.MeasureString(zp.LabelsFormat.FormatNumber(zp.ScaleMax), Font).Width));
+			int left = rect.Left + 8 + labelWidth + 6 + (HasTitle(zp) ? textHeight + 4 : 0);
+			int bottom = rect.Bottom - 8 - textHeight - 6 - (HasTitle(zq) ? textHeight + 4 : 0);
+			int right = rect.Right - 16;
+			LegendArea = Rectangle.Empty;
+			if (_SerLegBox.Visible)
+			{
+				int width = _SerLegBox.Width > 0 ? _SerLegBox.Width : 90;
+				LegendArea = new Rectangle(right - width, top, width, LegendSeries().Count * (textHeight + 2) + 4);
+				right -= width + 8;
+			}
+			Rectangle plot = new Rectangle(left, top, Math.Max(right - left, 0), Math.Max(bottom - top, 0));
+			chartLayout.m_rcControl = new RECT(rect.Left, rect.Top, rect.Right, rect.Bottom);
+			chartLayout.m_rcChart = new RECT(plot.Left, plot.Top, plot.Right, plot.Bottom);
+			chartLayout.m_bUseXData = yd.amp.HasData;
+			chartLayout.m_xyXMin = plot.Left;
+			chartLayout.m_xyXMax = plot.Right;
+			chartLayout.m_iXsig = 1;
+			chartLayout.m_xyMin = plot.Bottom;
+			chartLayout.m_xyMax = plot.Top;
+			chartLayout.m_iSig = -1;
+			zq.SetPixelFactor(plot.Width);
+			zp.SetPixelFactor(plot.Height);
+			return plot;
+		}
+
+		private static bool HasTitle(AxisBase axis)
+		{
+			return axis.TitleObject != null && !string.IsNullOrEmpty(axis.TitleObject.Text);
+		}
+
+		/// <summary>Sets the scale of an axis to its Min and Max, or where one is not set, to the
+		/// range of the shown data (the x values, or the point numbers, for the X axis).</summary>
+		private void ScaleAxis(AxisBase axis)
+		{
+			double min = axis.DataMin, max = axis.DataMax;
+			if (min == double.MaxValue || max == double.MinValue)
+			{
+				double low = double.MaxValue, high = double.MinValue;
+				for (int s = 0; s < yd.ami; s++)
+				{
+					if (!zu[s].Visible)
+						continue;
+					for (int p = 0; p < yd.amh; p++)
+					{
+						double v = axis.IsYAxis ? yd.amn[s, p] : (yd.amp.HasData ? yd.amp[s, p] : p);
+						if (ChartDataSet.KV(v))
+							continue;
+						low = Math.Min(low, v);
+						high = Math.Max(high, v);
+					}
+				}
+				if (low > high)
+				{
+					low = 0;
+					high = 1;
+				}
+				if (min == double.MaxValue)
+					min = low;
+				if (max == double.MinValue)
+					max = high;
+			}
+			if (min == max)
+				max = min + 1;
+			axis.ScaleMin = min;
+			axis.ScaleMax = max;
+			if (!axis.UseCustomRange)
+			{
+				axis.ScrollMin = axis.ScaleValue(min);
+				axis.ScrollMax = axis.ScaleValue(max);
+			}
+		}
+
+		/// <summary>A step of 1, 2 or 5 times a power of ten that gives a label about every 60 pixels.</summary>
+		private static double NiceStep(double span, int pixels)
+		{
+			double raw = Math.Abs(span) / Math.Max(1, pixels / 60);
+			double magnitude = Math.Pow(10, Math.Floor(Math.Log10(raw)));
+			double norm = raw / magnitude;
+			return (norm <= 1 ? 1 : norm <= 2 ? 2 : norm <= 5 ? 5 : 10) * magnitude;
+		}
+
+		/// <summary>Draws an axis along the plot area: gridlines, tick marks, labels and title.</summary>
+		private void DrawAxis(Graphics g, AxisBase axis, Rectangle plot)
+		{
+			bool x = !axis.IsYAxis;
+			double low = Math.Min(axis.ScrollMin, axis.ScrollMax), high = Math.Max(axis.ScrollMin, axis.ScrollMax);
+			double step = NiceStep(high - low, x ? plot.Width : plot.Height);
+			Color textColor = axis.TextColor.IsEmpty ? ForeColor : axis.TextColor;
+			using (Pen grid = new Pen(Color.Silver))
+			using (Pen minor = new Pen(Color.Gainsboro))
+			using (Pen tick = new Pen(ForeColor))
+			using (SolidBrush text = new SolidBrush(textColor))
+			using (StringFormat format = new StringFormat())
+			{
+				format.Alignment = x ? StringAlignment.Center : StringAlignment.Far;
+				format.LineAlignment = x ? StringAlignment.Near : StringAlignment.Center;
+				long first = (long)Math.Ceiling(low / step - 1e-9);
+				for (long i = first; i * step <= high + step * 1e-9 && i - first < 200; i++)
+				{
+					double value = axis.UnscaleValue(i * step);
+					int pixel = axis.ValueToPixel(value);
+					if (axis.MinorGridlines)
+						for (int k = 1; k < 5 && (i + k / 5.0) * step < high; k++)
+						{
+							int m = axis.ValueToPixel(axis.UnscaleValue((i + k / 5.0) * step));
+							if (x)
+								g.DrawLine(minor, m, plot.Top, m, plot.Bottom);
+							else
+								g.DrawLine(minor, plot.Left, m, plot.Right, m);
+						}
+					if (axis.Gridlines)
+					{
+						if (x)
+							g.DrawLine(grid, pixel, plot.Top, pixel, plot.Bottom);
+						else
+							g.DrawLine(grid, plot.Left, pixel, plot.Right, pixel);
+					}
+					if (axis.TickMark != TickMark.None)
+					{
+						if (x)
+							g.DrawLine(tick, pixel, plot.Bottom, pixel, plot.Bottom + 4);
+						else
+							g.DrawLine(tick, plot.Left - 4, pixel, plot.Left, pixel);
+					}
+					string label = axis.LabelsFormat.FormatNumber(value);
+					if (x)
+						g.DrawString(label, Font, text, pixel, plot.Bottom + 6, format);
+					else
+						g.DrawString(label, Font, text, plot.Left - 6, pixel, format);
+				}
+			}
+			if (!HasTitle(axis))
+				return;
+			Title title = axis.TitleObject;
+			using (SolidBrush brush = new SolidBrush(title.TextColor.IsEmpty ? ForeColor : title.TextColor))
+			using (StringFormat format = new StringFormat())
+			{
+				format.Alignment = StringAlignment.Center;
+				if (x)
+				{
+					g.DrawString(title.Text, title.Font, brush, plot.Left + plot.Width / 2, plot.Bottom + 6 + Font.Height + 4, format);
+					return;
+				}
+				GraphicsState state = g.Save();
+				g.TranslateTransform(ClientRectangle.Left + 8, plot.Top + plot.Height / 2);
+				g.RotateTransform(-90);
+				g.DrawString(title.Text, title.Font, brush, 0, 0, format);
+				g.Restore(state);
+			}
+		}
+
+		/// <summary>The pixel of a point of a series.</summary>
+		internal System.Drawing.Point PointPixel(int series, int point)
+		{
+			return new System.Drawing.Point(zq.ValueToPixel(yd.amp.HasData ? yd.amp[series, point] : point), zp.ValueToPixel(yd.amn[series, point]));
+		}
+
+		/// <summary>The colour of a point: its own, else its series', else the palette's; transparent for a
+		/// hidden value.</summary>
+		private Color PointColor(int series, int point)
+		{
+			if (ChartDataSet.KV(yd.amn[series, point]))
+				return Color.Transparent;
+			PointAttributes own = zv.HE(series, point);
+			if (own != null && !own.Color.IsEmpty)
+				return own.Color;
+			Color color = zu[series].Color;
+			return color.IsEmpty ? yr.NU(series) : color;
+		}
+
+		/// <summary>Draws each visible series as a line from point to point; a line to a transparent
+		/// or hidden point is left out.</summary>
+		private void DrawSeries(Graphics g)
+		{
+			for (int s = 0; s < yd.ami; s++)
+			{
+				if (!zu[s].Visible)
+					continue;
+				int width = Math.Max(1, (int)zu[s].LineWidth);
+				Pen pen = null;
+				System.Drawing.Point last = System.Drawing.Point.Empty;
+				bool drawn = false;
+				for (int p = 0; p < yd.amh; p++)
+				{
+					Color color = PointColor(s, p);
+					if (color.A == 0)
+					{
+						drawn = false;
+						continue;
+					}
+					System.Drawing.Point pt = PointPixel(s, p);
+					if (drawn)
+					{
+						if (pen == null || pen.Color != color)
+						{
+							if (pen != null)
+								pen.Dispose();
+							pen = new Pen(color, width);
+						}
+						g.DrawLine(pen, last, pt);
+					}
+					last = pt;
+					drawn = true;
+				}
+				if (pen != null)
+					pen.Dispose();
+			}
+		}
+
+		/// <summary>Draws the constant lines: across the plot at their Y value, or up it at their X value
+		/// for the X axis.</summary>
+		private void DrawConstantLines(Graphics g, Rectangle plot)
+		{
+			foreach (ConstantLine line in _ConstantLines)
+			{
+				if (line.Color.A == 0)
+					continue;
+				using (Pen pen = new Pen(line.Color))
+				{
+					if (line.Axis == AxisItem.X || line.Axis == AxisItem.AxisX)
+					{
+						int px = zq.ValueToPixel(line.Value);
+						g.DrawLine(pen, px, plot.Top, px, plot.Bottom);
+					}
+					else
+					{
+						int py = zp.ValueToPixel(line.Value);
+						g.DrawLine(pen, plot.Left, py, plot.Right, py);
+					}
+				}
+			}
+		}
+
+		private void DrawTitles(Graphics g)
+		{
+			for (int i = 0; i < TitleAreas.Count; i++)
+			{
+				Rectangle area = (Rectangle)TitleAreas[i];
+				if (area.IsEmpty)
+					continue;
+				TitleDockable title = _Titles[i];
+				using (SolidBrush brush = new SolidBrush(title.TextColor.IsEmpty ? ForeColor : title.TextColor))
+				using (StringFormat format = new StringFormat())
+				{
+					format.Alignment = title.Alignment;
+					format.LineAlignment = StringAlignment.Center;
+					g.DrawString(title.Text, title.Font, brush, area, format);
+				}
+			}
+		}
+
+		/// <summary>The visible series that have a legend text.</summary>
+		private ArrayList LegendSeries()
+		{
+			ArrayList list = new ArrayList();
+			for (int s = 0; s < Math.Min(yd.ami, _SerLeg.Count); s++)
+				if (!string.IsNullOrEmpty(_SerLeg[s]) && zu[s].Visible)
+					list.Add(s);
+			return list;
+		}
+
+		/// <summary>Draws the series legend: a line in each series' colour and its text.</summary>
+		private void DrawLegend(Graphics g)
+		{
+			if (LegendArea.IsEmpty)
+				return;
+			using (Pen frame = new Pen(ForeColor))
+			using (SolidBrush text = new SolidBrush(ForeColor))
+			{
+				g.DrawRectangle(frame, LegendArea);
+				int y = LegendArea.Top + 2;
+				foreach (int s in LegendSeries())
+				{
+					Color color = zu[s].Color.IsEmpty ? yr.NU(s) : zu[s].Color;
+					using (Pen pen = new Pen(color, 2))
+						g.DrawLine(pen, LegendArea.Left + 4, y + Font.Height / 2, LegendArea.Left + 16, y + Font.Height / 2);
+					g.DrawString(_SerLeg[s], Font, text, LegendArea.Left + 20, y);
+					y += Font.Height + 2;
+				}
+			}
+		}
+
+		/// <summary>The chart's mouse arguments: the Windows Forms ones with what lies under the mouse.</summary>
+		private MouseEventArgsX MouseArgs(MouseEventArgs e)
+		{
+			int point, series;
+			object obj;
+			HitType hit = ((ChartWinForms)this).HitTest(e.X, e.Y, out point, out series, out obj);
+			return new MouseEventArgsX(e, obj, new System.Drawing.Point(series, point), hit);
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			OnMouseDown(MouseArgs(e));
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			OnMouseMove(MouseArgs(e));
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			OnMouseUp(MouseArgs(e));
+		}
 		#endregion
 
 		#region Events raised for the chart
@@ -833,7 +1208,8 @@ namespace SysaVo.ChartFX
 			Invalidate();
 		}
 
-		/// <summary>Sets the axes to the range of the data.</summary>
+		/// <summary>Sets an auto-scaled Y axis to the range of the data; a Y axis with its Min and Max
+		/// set keeps them.</summary>
 		public void PerformAutoScale()
 		{
 			double min = double.MaxValue, max = double.MinValue;
@@ -846,7 +1222,7 @@ namespace SysaVo.ChartFX
 					min = Math.Min(min, v);
 					max = Math.Max(max, v);
 				}
-			if (min <= max && zp != null)
+			if (min <= max && zp != null && (zp.StyleFlags & AxisStyle.AutoScale) != 0)
 			{
 				zp.Min = min;
 				zp.Max = max;
@@ -922,19 +1298,58 @@ namespace SysaVo.ChartFX
 			return new ChartData().NU(n);
 		}
 
-		/// <summary>What lies at x, y: the hit type, the point and series there and the object.</summary>
+		/// <summary>What lies at x, y in the last layout: a title, the series legend, the point of a
+		/// visible series within 4 pixels (its point and series), the plot area, or an axis.</summary>
 		public HitType HitTest(int x, int y, out int point, out int series, out object obj)
 		{
 			point = -1;
 			series = -1;
 			obj = null;
-			ChartDisplayInfo info = chartLayout;
-			if (info == null || !info.m_rcChart.Contains(new Point(x, y)) || yd.amh <= 0 || yd.ami <= 0)
-				return HitType.None;
-			int width = Math.Max(info.m_rcChart.Width, 1);
-			point = Math.Min(yd.amh - 1, (int)((long)(x - info.m_rcChart.left) * yd.amh / width));
-			series = 0;
-			return HitType.Point;
+			System.Drawing.Point pt = new System.Drawing.Point(x, y);
+			for (int i = 0; i < TitleAreas.Count; i++)
+				if (((Rectangle)TitleAreas[i]).Contains(pt))
+				{
+					obj = Titles[i];
+					return HitType.Title;
+				}
+			if (LegendArea.Contains(pt))
+				return HitType.LegendBox;
+			RECT rc = chartLayout.m_rcChart;
+			if (rc.Contains(pt))
+			{
+				int best = 5 * 5;
+				for (int s = 0; s < yd.ami; s++)
+				{
+					if (!Series[s].Visible)
+						continue;
+					for (int p = 0; p < yd.amh; p++)
+					{
+						System.Drawing.Point at = PointPixel(s, p);
+						int d = (at.X - x) * (at.X - x) + (at.Y - y) * (at.Y - y);
+						if (d < best)
+						{
+							best = d;
+							point = p;
+							series = s;
+						}
+					}
+				}
+				if (series < 0)
+					return HitType.Inside;
+				obj = Series[series];
+				return HitType.Point;
+			}
+			if (x >= rc.left && x <= rc.right && y > rc.bottom)
+			{
+				obj = AxisX;
+				return HitType.AxisX;
+			}
+			if (y >= rc.top && y <= rc.bottom && x < rc.left)
+			{
+				obj = AxisY;
+				return HitType.Axis;
+			}
+			return HitType.None;
 		}
 	}
 }
