@@ -1,8 +1,48 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Dalleno.Tornado.Desktop.ClassLibrary.Forms;
+using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
+using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
+using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
+using Dalleno.Tornado.Desktop.ClassLibrary.Reports;
+using DataDynamics.ActiveReports.Document;
+using Dalleno.Tornado.Desktop.GuiPrototype1;
+using Infragistics.Win.UltraWinTree;
+using SysaVo.ChartFX;
+using SysaVo.ChartFX.Base;
 using Xunit;
 
 namespace Dalleno.Tornado.Tests
 {
+    /// <summary>
+    /// Stands a test past the chart's licence check, which on this machine refuses every chart:
+    /// fills the licence provider's cached licence with a licence object made without a constructor
+    /// (no key, no licence text), and clears it again on Dispose. Only tests use this.
+    /// </summary>
+    internal sealed class PastChartLicenceCheck : IDisposable
+    {
+        private static readonly FieldInfo Cached = typeof(RegistryLicenseProvider).GetField("CurrentLicense", BindingFlags.Static | BindingFlags.NonPublic);
+
+        public PastChartLicenceCheck()
+        {
+            Cached.SetValue(null, FormatterServices.GetUninitializedObject(Cached.FieldType));
+        }
+
+        public void Dispose()
+        {
+            Cached.SetValue(null, null);
+        }
+    }
+
+    [Collection("TemplateDatabase")]
     public class ChartFXTests
     {
         [Fact]
@@ -17,6 +57,148 @@ namespace Dalleno.Tornado.Tests
             Assert.NotNull(first);
             Assert.NotNull(second);
             Assert.Equal(first.GetType(), second.GetType());
+        }
+
+        /// <summary>The program's application manager on a copy of the template database, with the
+        /// language and the trace captions (meters) that frmMain's start sets.</summary>
+        private static ManagerApplicationManager OpenApp()
+        {
+            ManagerApplicationManager app = PanesTests.NewApp();
+            int error;
+            Assert.True(app.LangTranslation.ReadFile(app.LCMDConfig.LanguageSelected, out error));
+            app.TDRTraceDataMgr.GetTranslationStrings();
+            app.UnitSelected = UnitEnum.Meter;
+            app.TDRTraceDataMgr.Range = app.LangTranslation.GetText("MegRange") + "(m)";
+            app.TDRTraceDataMgr.Distance = app.LangTranslation.GetText("MegDistance") + "(m)";
+            string folder = Path.Combine(Path.GetTempPath(), "ChartTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), Path.Combine(folder, "Charts.vdb4"));
+            DbDataSourceInfo info = new DbDataSourceInfo();
+            info.DbServerType = (int)DbServerTypeEnum.VistaDB;
+            info.Database = "Charts";
+            info.DatabasePath = folder;
+            Assert.True(app.OpenDatabase(ref info), app.LastErrorMessage);
+            app.DataSourceInfo = info;
+            return app;
+        }
+
+        /// <summary>A trace of 1000 samples (range 100) in project P1 "Site A" (which has its endpoint tree).</summary>
+        private static byte[] InsertTrace(ManagerApplicationManager app, string key, string name, int phase)
+        {
+            byte[] samples = Enumerable.Range(0, 1000).Select(i => (byte)(128 + 120 * Math.Sin((i + phase) / 40.0))).ToArray();
+            DbSQLResult result = new DbSQLResult();
+            string sql = "Insert Or Ignore Into Project (ProjectKey, Name, LastModified) Values ('P1', 'Site A', '2020-01-01')";
+            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
+            sql = "Insert Or Ignore Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', 'P1')";
+            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
+            sql = "Insert Into Trace (TraceKey, ProjectKey, LinkedTraceKey, TraceName, CableID, LastModified, Gain, PulseWidth, Range, Impedance, "
+                + "VelocityFactor, ZeroOffset, Mode, Value, Note, FromMemory, FromTDR, NumberOfPoints, GraphicData) Values ('" + key + "', 'P1', '', '"
+                + name + "', 'C1', '2020-01-02 10:00:00', 2, 10, 100, 100, 0.65, 0, 0, 128, '', '1', 'TDR', 1000, X'"
+                + BitConverter.ToString(samples).Replace("-", "") + "')";
+            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
+            return samples;
+        }
+
+        /// <summary>The trace view on a form, loaded as the right pane loads it.</summary>
+        private static TDRResultDetail ShowTraceView(ManagerApplicationManager app, Form form)
+        {
+            TDRResultDetail pane = new TDRResultDetail(app);
+            pane.Dock = DockStyle.Fill;
+            form.Size = new Size(1000, 700);
+            form.Controls.Add(pane);
+            form.Show();
+            return pane;
+        }
+
+        [Fact]
+        public void TraceView_OpensOnATraceOfTheDatabaseAndDrawsItsSamples()
+        {
+            ManagerApplicationManager app = OpenApp();
+            byte[] samples = InsertTrace(app, "T1", "Trace 1", 0);
+            // What a left click on the trace in the tree selects.
+            app.TDRTraceMgr.SelectedProjectKey = "P1";
+            app.TDRTraceMgr.SelectedProjectName = "Site A";
+            app.TDRTraceMgr.SelectedTraceKey = "T1";
+            app.TDRTraceMgr.SelectedTraceName = "Trace 1";
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                TDRResultDetail pane = ShowTraceView(app, form);
+                Assert.Equal(100, app.TDRTraceMgr.SelectedRange);
+                UltraTreeNode node = new UltraTreeNode("DatabaseRoot+P1+Site A+T1+Trace 1", "Trace 1");
+                node.CheckedState = CheckState.Checked;
+                pane.UpdateTDRGraphic(ref node);
+
+                Chart chart = pane.m_grphTDRGraphicResult;
+                int series = ((TraceGraphicDataInfo)app.TDRTraceMgr.TraceGraphicDataList[0]).SeriesIndex;
+                Assert.Equal(samples, Enumerable.Range(0, samples.Length).Select(j => (byte)chart.Value[series, j]).ToArray());
+                using (Bitmap bitmap = new Bitmap(chart.Width, chart.Height))
+                {
+                    chart.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+                    // The line runs through each sample's pixel, in the sample's colour.
+                    foreach (int j in new[] { 10, 500, 990 })
+                        Assert.Equal(chart.Point[series, j].Color.ToArgb(), bitmap.GetPixel(chart.AxisX.ValueToPixel(chart.XValue[series, j]),
+                            chart.AxisY.ValueToPixel(chart.Value[series, j])).ToArgb());
+                }
+            }
+        }
+
+        [Fact]
+        public void TraceView_OpenCSV_SavesTheTraceOfAGeneratedCSVFileInTheDatabase()
+        {
+            ManagerApplicationManager app = OpenApp();
+            string key = Guid.NewGuid().ToString();
+            byte[] samples = InsertTrace(app, key, "Trace 1", 0);
+            string folder = Path.Combine(app.DataSourceInfo.DatabasePath, "csv");
+            Directory.CreateDirectory(folder);
+            app.TDRTraceMgr.SelectedCSVTraceKeyList = new System.Collections.ArrayList { key };
+            GenerateCSVFile generate = new GenerateCSVFile(app);
+            ((TextBox)typeof(GenerateCSVFile).GetField("txtFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(generate)).Text = folder;
+            Assert.True((bool)typeof(GenerateCSVFile).GetMethod("OnOK", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(generate, null));
+            DbSQLResult result = new DbSQLResult();
+            Assert.True(app.ExecuteSQL("Delete From Trace", DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
+
+            ProjectDeviceTree tree = new ProjectDeviceTree(app);
+            app.ProjectDeviceTree = tree;
+            app.ImageList2 = (ImageList)typeof(ProjectDeviceTree).GetField("imageList2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
+            app.TDRTraceMgr.SelectedProjectNode = tree.PDTree.Nodes.Add("DatabaseRoot+P1+Site A", "Site A");
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                TDRResultDetail pane = ShowTraceView(app, form);
+                // btnOpenCSV_Click once the file dialog has given the file.
+                Assert.True(app.TDRTraceMgr.TDRCSVMgr.OpenCSVFileForRead(Path.Combine(folder, "Trace 1.csv")));
+                Assert.True(app.TDRTraceMgr.TDRCSVMgr.ReadCSVData(), app.TDRTraceMgr.TDRCSVMgr.LastErrorMessage);
+                app.TDRTraceMgr.TDRCSVMgr.CloseCSVFile();
+                Assert.True((bool)typeof(TDRResultDetail).GetMethod("UpdateImportedCSVTraceInTreeView", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, null));
+            }
+
+            Assert.True(app.ExecuteSQL("Select * From Trace", DbSQLExecuteType.DataAdapter, ref result), app.LastErrorMessage);
+            System.Data.DataRow row = Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("P1", row["ProjectKey"]);
+            Assert.Equal(samples, ((byte[])row["GraphicData"]).Take(samples.Length).ToArray());
+        }
+
+        [Fact]
+        public void GraphicReport_OfTwoTracesHasAPageWithItsNameAndChartForEach()
+        {
+            IApplicationManager app = OpenApp();
+            InsertTrace((ManagerApplicationManager)app, "T1", "Trace 1", 0);
+            InsertTrace((ManagerApplicationManager)app, "T2", "Trace 2", 100);
+            app.TDRTraceMgr.SelectedReportTraceKeyList = new System.Collections.ArrayList { "T1", "T2" };
+            using (new PastChartLicenceCheck())
+            {
+                rptTDRGraphic report = new rptTDRGraphic(ref app);
+                report.Run();
+
+                Assert.True(report.IsSuccess, app.LastErrorMessage);
+                Assert.Equal(2, report.Document.Pages.Count);
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Contains("Trace " + (i + 1), report.Document.Pages[i].Items.Where(t => t.Kind == PageItemKind.Text).Select(t => (t.Text ?? "").Trim()));
+                    Assert.Contains(report.Document.Pages[i].Items, t => t.Kind == PageItemKind.Image && t.Image != null && t.Image.Width > 300);
+                }
+            }
         }
     }
 }
