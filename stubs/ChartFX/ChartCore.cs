@@ -1,7 +1,9 @@
 // Stand-in for the core of the chart control of the chart library (ChartCore and ChartWinForms, the
 // bases of part 002's Chart), with the command bar, highlight host, legend and toolbar objects,
 // constant lines, printer and the chart-wide state that 002's painter, axes and pages read. Data
-// members hold their data for real; drawing is plain. Neither class has a public constructor:
+// members hold their data for real; the chart paints itself in plain GDI+ (titles, axes with
+// gridlines and labels, each series as lines, constant lines, series legend) and answers hit tests
+// and axis value <-> pixel from that layout. Neither class has a public constructor:
 // Chart() (with its licence check) stays the only way to a chart, and nothing here touches licence
 // state. Written from the uses in 002 and in the program's panes (012/015).
 using System;

@@ -132,6 +132,8 @@ namespace Dalleno.Tornado.Tests
                 Chart chart = pane.m_grphTDRGraphicResult;
                 int series = ((TraceGraphicDataInfo)app.TDRTraceMgr.TraceGraphicDataList[0]).SeriesIndex;
                 Assert.Equal(samples, Enumerable.Range(0, samples.Length).Select(j => (byte)chart.Value[series, j]).ToArray());
+                // The trace spans the X axis: its own spacing is the view's.
+                Assert.Equal(chart.AxisX.Max, chart.XValue[series, samples.Length - 1], 6);
                 using (Bitmap bitmap = new Bitmap(chart.Width, chart.Height))
                 {
                     chart.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
