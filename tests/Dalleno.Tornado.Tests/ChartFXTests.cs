@@ -188,6 +188,8 @@ namespace Dalleno.Tornado.Tests
             InsertTrace((ManagerApplicationManager)app, "T1", "Trace 1", 0);
             InsertTrace((ManagerApplicationManager)app, "T2", "Trace 2", 100);
             app.TDRTraceMgr.SelectedReportTraceKeyList = new System.Collections.ArrayList { "T1", "T2" };
+            // The database path in the form the data layer keeps it (joined with backslashes).
+            app.DataSourceInfo.DatabasePath = app.DataSourceInfo.DatabasePath.Replace('/', '\\');
             using (new PastChartLicenceCheck())
             {
                 rptTDRGraphic report = new rptTDRGraphic(ref app);

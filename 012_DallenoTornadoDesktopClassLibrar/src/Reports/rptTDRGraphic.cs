@@ -257,7 +257,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private void DisplayTraceGraphicInPictureControl(ref SysaVo.ChartFX.Chart chtTDRResult)
         {
             string strTempFileName = "TraceGraphic" + ".bmp";
-            string strDirectoryPath = Path.Combine(managerApplicationManager.DataSourceInfo.DatabasePath, "TraceGraphicImages");
+            string strDirectoryPath = Path.Combine(managerApplicationManager.DataSourceInfo.DatabasePath.Replace('\\', Path.DirectorySeparatorChar), "TraceGraphicImages");
             string strTempFilePath = Path.Combine(strDirectoryPath, strTempFileName);
 
             if (Directory.Exists(strDirectoryPath) == false)
