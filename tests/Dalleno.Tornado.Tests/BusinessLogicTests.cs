@@ -56,7 +56,8 @@ namespace Dalleno.Tornado.Tests
             DbSelectInfo select = new DbSelectInfo();
             select.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.ExecReader);
             select.AddFromTables("Cable");
-            select.AddCriteria("Cable", "CableKey", "'" + cableKey.OidToShortString() + "'", "=");
+            select.AddCriteria("Cable", "CableKey", "@CableKey", "=");
+            select.AddParameter("CableKey", cableKey.OidToShortString(), ColumnType.Varchar);
             Assert.True(remoting.LoadRecord(ref select), remoting.LastErrorMessage);
             return select.DbDataSet.Tables[0];
         }

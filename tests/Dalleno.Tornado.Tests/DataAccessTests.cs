@@ -56,13 +56,13 @@ namespace Dalleno.Tornado.Tests
 
             project.Name = "Building B";
             Assert.True(storage.UpdateProject(ref project), storage.GetLastErrorMessage());
-            string where = "WHERE ProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
+            // The template holds no project, so every project is this one.
             ArrayList projects = new ArrayList();
-            Assert.True(storage.RetrieveProjects(where, ref projects), storage.GetLastErrorMessage());
+            Assert.True(storage.RetrieveProjects("", ref projects), storage.GetLastErrorMessage());
             Assert.Equal("Building B", ((Project)Assert.Single(projects)).Name);
 
             Assert.True(storage.DeleteProject(ref project), storage.GetLastErrorMessage());
-            Assert.True(storage.RetrieveProjects(where, ref projects));
+            Assert.True(storage.RetrieveProjects("", ref projects));
             Assert.Empty(projects);
         }
 

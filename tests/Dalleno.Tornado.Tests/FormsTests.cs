@@ -74,13 +74,6 @@ namespace Dalleno.Tornado.Tests
             return seen.ToString();
         }
 
-        private static DataRow ReadRow(string sql)
-        {
-            DbSQLResult result = new DbSQLResult();
-            Assert.True(TpDbManager.GetInstance().ExecuteSQL(sql, DbSQLExecuteType.DataAdapter, ref result), TpDbManager.GetInstance().LastErrorMessage);
-            return Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
-        }
-
         private static CreateNewProject ShowCreateNewProject(ManagerApplicationManager app, string name)
         {
             CreateNewProject form = new CreateNewProject(app);
@@ -119,11 +112,11 @@ namespace Dalleno.Tornado.Tests
             form.Close();
 
             Assert.True(created, shown);
-            DataRow project = ReadRow("Select Name, OriginTypeEnum, IsTemplate From Project Where ProjectKey = '" + args[0] + "'");
+            DataRow project = TestSql.ReadRow("Select Name, OriginTypeEnum, IsTemplate From Project Where ProjectKey = @0", args[0]);
             Assert.Equal("Joe's Site", project["Name"]);
             Assert.Equal(1, Convert.ToInt32(project["OriginTypeEnum"]));
             Assert.Equal(0, Convert.ToInt32(project["IsTemplate"]));
-            Assert.Equal(0, Convert.ToInt32(ReadRow("Select TotalCableLinks From TwistedPairProject Where ProjectKey = '" + args[0] + "'")[0]));
+            Assert.Equal(0, Convert.ToInt32(TestSql.ReadRow("Select TotalCableLinks From TwistedPairProject Where ProjectKey = @0", args[0])[0]));
         }
 
         /// <summary>Writes go to Written, reads come from the reply bytes.</summary>

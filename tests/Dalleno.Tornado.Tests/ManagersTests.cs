@@ -181,25 +181,16 @@ namespace Dalleno.Tornado.Tests
             return new DataControlManager(new DbApp().App);
         }
 
-        private static DataRow ReadRow(string sql)
-        {
-            DbSQLResult result = new DbSQLResult();
-            Assert.True(TpDbManager.GetInstance().ExecuteSQL(sql, DbSQLExecuteType.DataAdapter, ref result), TpDbManager.GetInstance().LastErrorMessage);
-            return Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
-        }
-
         [Fact]
         public void CircuitIdAndDate_AreUpdatedOnTheStoredResult()
         {
             DataControlManager mgr = OpenTemplateDatabase();
-            DbSQLResult result = new DbSQLResult();
-            Assert.True(TpDbManager.GetInstance().ExecuteSQL("Insert Into CertificationResults (CertificationResultKey, CircuitId) Values ('R1', 'A-01')",
-                DbSQLExecuteType.ExecuteNonQuery, ref result), TpDbManager.GetInstance().LastErrorMessage);
+            TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, CircuitId) Values (@0, @1)", "R1", "A-01");
 
             Assert.True(mgr.UpdateCircuitIDAndEndPointTreeItemKey("R1", "B'02", "E7"));
             Assert.True(mgr.UpdateDateTime("R1", "2020-01-02 03:04:05"));
 
-            DataRow row = ReadRow("Select CircuitId, EndpointTreeItemKey, TestPerformed From CertificationResults Where CertificationResultKey = 'R1'");
+            DataRow row = TestSql.ReadRow("Select CircuitId, EndpointTreeItemKey, TestPerformed From CertificationResults Where CertificationResultKey = @0", "R1");
             Assert.Equal("B'02", row["CircuitId"]);
             Assert.Equal("E7", row["EndpointTreeItemKey"]);
             Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5), Convert.ToDateTime(row["TestPerformed"]));
@@ -216,7 +207,7 @@ namespace Dalleno.Tornado.Tests
 
             Assert.True(mgr.InsertTwistedPairLengthResultData(ref length));
 
-            DataRow row = ReadRow("Select * From TwistedPairLengthResult Where TwistedPairLengthResultKey = '" + length.TwistedPairLengthResultKey.OidToShortString() + "'");
+            DataRow row = TestSql.ReadRow("Select * From TwistedPairLengthResult Where TwistedPairLengthResultKey = @0", length.TwistedPairLengthResultKey.OidToShortString());
             Assert.Equal(length.TwistedPairCertificationResultKey.OidToShortString(), row["TwistedPairCertificationResultKey"]);
             Assert.Equal(12.5, Convert.ToDouble(row["LengthInMeters"]));
             Assert.True(Convert.ToBoolean(row["Pair12Passed"]));

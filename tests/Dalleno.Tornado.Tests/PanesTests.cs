@@ -48,12 +48,6 @@ namespace Dalleno.Tornado.Tests
             return app;
         }
 
-        private static void Run(ManagerApplicationManager app, string sql)
-        {
-            DbSQLResult result = new DbSQLResult();
-            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
-        }
-
         private static T Field<T>(object pane, string name)
         {
             return (T)pane.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane);
@@ -63,10 +57,10 @@ namespace Dalleno.Tornado.Tests
         public void ProjectDeviceTree_BuildsAProjectNodeWithItsTwoTraces()
         {
             ManagerApplicationManager app = OpenApp();
-            Run(app, "Insert Into Project (ProjectKey, Name, LastModified) Values ('P1', 'Site A', '2020-01-01')");
-            Run(app, "Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', 'P1')");
-            Run(app, "Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values ('T1', 'E1', 'Trace 1')");
-            Run(app, "Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values ('T2', 'E1', 'Trace 2')");
+            TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2)", "P1", "Site A", "2020-01-01");
+            TestSql.Execute("Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values (@0, @1)", "E1", "P1");
+            TestSql.Execute("Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values (@0, @1, @2)", "T1", "E1", "Trace 1");
+            TestSql.Execute("Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values (@0, @1, @2)", "T2", "E1", "Trace 2");
             app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
             ProjectDeviceTree tree = new ProjectDeviceTree(app);
             UltraTreeNode root = tree.PDTree.Nodes.Add("DatabaseRoot", "Panes");
@@ -83,8 +77,8 @@ namespace Dalleno.Tornado.Tests
         public void CableList_RefusesACableThatHasCertificationResults()
         {
             ManagerApplicationManager app = OpenApp();
-            Run(app, "Insert Into Cable (CableKey, Name) Values ('C1', 'Used'), ('C2', 'Unused')");
-            Run(app, "Insert Into CertificationResults (CertificationResultKey, CableKey) Values ('R1', 'C1')");
+            TestSql.Execute("Insert Into Cable (CableKey, Name) Values (@0, @1), (@2, @3)", "C1", "Used", "C2", "Unused");
+            TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, CableKey) Values (@0, @1)", "R1", "C1");
             CableList pane = new CableList(app, ListAllOr.ShowAll);
             MethodInfo check = typeof(CableList).GetMethod("IsCertificationResultAssociatedWithCable", BindingFlags.Instance | BindingFlags.NonPublic);
 

@@ -70,12 +70,6 @@ namespace Dalleno.Tornado.Tests
             }
         }
 
-        private static void Execute(string sql)
-        {
-            DbSQLResult result = new DbSQLResult();
-            Assert.True(TpDbManager.GetInstance().ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), TpDbManager.GetInstance().LastErrorMessage);
-        }
-
         /// <summary>
         /// Opens a copy of the template database and stores project P1 ("Building 7") with the
         /// results A-01 (pass, 42.5 ft) and B-02 (fail, 97 ft).
@@ -95,17 +89,17 @@ namespace Dalleno.Tornado.Tests
             ITpDataStorageSystem storage = tpDataAccess.TpDataStorageSystem;
             Assert.True(storage.OpenDatabase(ref info), storage.GetLastErrorMessage());
 
-            Execute("Insert Into Client (ClientKey, Name, Phone) Values ('C1', 'Ann Client', '555-0101')");
-            Execute("Insert Into Certifier (CertifierKey, Name, Contact) Values ('K1', 'Cert Co', 'Bob Certifier')");
-            Execute("Insert Into Project (ProjectKey, Name, ClientKey, CertifierKey) Values ('P1', 'Building 7', 'C1', 'K1')");
-            string[][] results = { new[] { "R1", "A-01", "0", "42.5" }, new[] { "R2", "B-02", "1", "97" } };
-            foreach (string[] r in results)
+            TestSql.Execute("Insert Into Client (ClientKey, Name, Phone) Values (@0, @1, @2)", "C1", "Ann Client", "555-0101");
+            TestSql.Execute("Insert Into Certifier (CertifierKey, Name, Contact) Values (@0, @1, @2)", "K1", "Cert Co", "Bob Certifier");
+            TestSql.Execute("Insert Into Project (ProjectKey, Name, ClientKey, CertifierKey) Values (@0, @1, @2, @3)", "P1", "Building 7", "C1", "K1");
+            object[][] results = { new object[] { "R1", "A-01", 0, 42.5 }, new object[] { "R2", "B-02", 1, 97.0 } };
+            foreach (object[] r in results)
             {
-                Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId, TestPerformed, CableMediaTypeEnum, PassFailEnum, TestLimit, AXTResult) Values ('"
-                    + r[0] + "', 'P1', '" + r[1] + "', '2020-01-02 03:04:05', 0, " + r[2] + ", 7, " + r[2] + ")");
-                Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey) Values ('T" + r[0] + "', '" + r[0] + "')");
-                Execute("Insert Into TwistedPairLengthResult (TwistedPairLengthResultKey, TwistedPairCertificationResultKey, Pair12LengthInMeters) Values ('L"
-                    + r[0] + "', 'T" + r[0] + "', " + r[3] + ")");
+                TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId, TestPerformed, CableMediaTypeEnum, PassFailEnum, TestLimit, AXTResult) "
+                    + "Values (@0, @1, @2, @3, @4, @5, @6, @5)", r[0], "P1", r[1], "2020-01-02 03:04:05", 0, r[2], 7);
+                TestSql.Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey) Values (@0, @1)", "T" + r[0], r[0]);
+                TestSql.Execute("Insert Into TwistedPairLengthResult (TwistedPairLengthResultKey, TwistedPairCertificationResultKey, Pair12LengthInMeters) "
+                    + "Values (@0, @1, @2)", "L" + r[0], "T" + r[0], r[3]);
             }
 
             DbProjectInfo project = new DbProjectInfo();

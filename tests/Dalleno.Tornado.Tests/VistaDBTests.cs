@@ -31,9 +31,12 @@ namespace Dalleno.Tornado.Tests
             return (GenericDbConnection)manager.ConnecionPool[info.ConnectionKey];
         }
 
-        private static object Scalar(GenericDbConnection connection, string sql)
+        private static GenericDbCommand Command(GenericDbConnection connection, string sql, params DbColumnValue[] values)
         {
-            return new GenericDbCommand(sql, ref connection).ExecuteScalar();
+            ArrayList parameters = new ArrayList(values);
+            GenericDbCommand command = new GenericDbCommand(sql, ref parameters, ref connection);
+            command.AddParameter(ref parameters);
+            return command;
         }
 
         [Fact]
@@ -50,14 +53,15 @@ namespace Dalleno.Tornado.Tests
         {
             DbDataSourceInfo info;
             GenericDbConnection connection = CreateDatabase(out info);
-            new GenericDbCommand("Insert Into TwistedPairDelayResult (TwistedPairDelayResultKey, TwistedPairCertificationResultKey, Limit, MaximumDelay) " +
-                "Values (NEWID(), 'Limit = 1', 555, 498)", ref connection).ExecuteNonQuery();
-            string key = (string)Scalar(connection, "SELECT TwistedPairDelayResultKey FROM TwistedPairDelayResult WHERE Limit = 555");
+            DbColumnValue limit = Column("Limit", 555, ColumnType.Integer);
+            Command(connection, "Insert Into TwistedPairDelayResult (TwistedPairDelayResultKey, TwistedPairCertificationResultKey, Limit, MaximumDelay) " +
+                "Values (NEWID(), @Result, @Limit, @Delay)", Column("Result", "Limit = 1", ColumnType.Varchar), limit, Column("Delay", 498, ColumnType.Integer)).ExecuteNonQuery();
+            string key = (string)Command(connection, "SELECT TwistedPairDelayResultKey FROM TwistedPairDelayResult WHERE Limit = @Limit", limit).ExecuteScalar();
             Guid.Parse(key);
 
             // Keys are compared as text without case, as OidToShortString strings.
-            GenericDbDataReader reader = new GenericDbCommand("SELECT * FROM TwistedPairDelayResult WHERE TwistedPairDelayResultKey = '" +
-                key.ToUpper() + "'", ref connection).ExecuteReader();
+            GenericDbDataReader reader = Command(connection, "SELECT * FROM TwistedPairDelayResult WHERE TwistedPairDelayResultKey = @Key",
+                Column("Key", key.ToUpper(), ColumnType.Varchar)).ExecuteReader();
             Assert.True(reader.Read());
             Assert.Equal(555, (int)reader["Limit"]);
             Assert.Equal("Limit = 1", reader["TwistedPairCertificationResultKey"]);
@@ -79,8 +83,9 @@ namespace Dalleno.Tornado.Tests
             new GenericDbCommand("INSERT INTO Client (ClientKey, Name, LastModified) VALUES (@ClientKey, @Name, @LastModified)",
                 ref values, ref connection).ExecuteNonQueryWithParameter();
 
-            string select = "SELECT * FROM Client WHERE ClientKey = '" + key.ToString().ToUpper() + "'";
+            string select = "SELECT * FROM Client WHERE ClientKey = @Key";
             GenericDbDataAdapter adapter = new GenericDbDataAdapter(select, ref connection);
+            adapter.SelectCommand = Command(connection, select, Column("Key", key.ToString().ToUpper(), ColumnType.Varchar));
             GenericDbCommandBuilder builder = new GenericDbCommandBuilder(adapter);
             DataSet data = new DataSet();
             adapter.Fill(ref data);
@@ -91,7 +96,7 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(1, adapter.Update(ref data));
 
             DataTable read = new DataTable();
-            new GenericDbDataAdapter(select, ref connection).Fill(ref read);
+            adapter.Fill(ref read);
             Assert.Equal("Second", read.Rows[0]["Name"]);
             Assert.Equal(written.AddDays(1), read.Rows[0]["LastModified"]);
         }
@@ -111,12 +116,12 @@ namespace Dalleno.Tornado.Tests
             DbDataSourceInfo info;
             GenericDbConnection connection = CreateDatabase(out info);
             Assert.True(connection.BeginTransaction(IsolationLevel.ReadCommitted), connection.LastErrorMessage);
-            GenericDbCommand insert = new GenericDbCommand("INSERT INTO Client (ClientKey, Name) VALUES (NEWID(), 'Gone')", ref connection);
+            GenericDbCommand insert = Command(connection, "INSERT INTO Client (ClientKey, Name) VALUES (NEWID(), @Name)", Column("Name", "Gone", ColumnType.Varchar));
             insert.Transaction = connection.Transaction;
             insert.ExecuteNonQuery();
             connection.Transaction.Rollback();
 
-            Assert.Equal(0L, Scalar(connection, "SELECT COUNT(*) FROM Client WHERE Name = 'gone'"));
+            Assert.Equal(0L, Command(connection, "SELECT COUNT(*) FROM Client WHERE Name = @Name", Column("Name", "gone", ColumnType.Varchar)).ExecuteScalar());
         }
 
         [Fact]
