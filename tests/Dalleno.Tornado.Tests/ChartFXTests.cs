@@ -86,16 +86,12 @@ namespace Dalleno.Tornado.Tests
         private static byte[] InsertTrace(ManagerApplicationManager app, string key, string name, int phase)
         {
             byte[] samples = Enumerable.Range(0, 1000).Select(i => (byte)(128 + 120 * Math.Sin((i + phase) / 40.0))).ToArray();
-            DbSQLResult result = new DbSQLResult();
-            string sql = "Insert Or Ignore Into Project (ProjectKey, Name, LastModified) Values ('P1', 'Site A', '2020-01-01')";
-            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
-            sql = "Insert Or Ignore Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', 'P1')";
-            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
-            sql = "Insert Into Trace (TraceKey, ProjectKey, LinkedTraceKey, TraceName, CableID, LastModified, Gain, PulseWidth, Range, Impedance, "
-                + "VelocityFactor, ZeroOffset, Mode, Value, Note, FromMemory, FromTDR, NumberOfPoints, GraphicData) Values ('" + key + "', 'P1', '', '"
-                + name + "', 'C1', '2020-01-02 10:00:00', 2, 10, 100, 100, 0.65, 0, 0, 128, '', '1', 'TDR', 1000, X'"
-                + BitConverter.ToString(samples).Replace("-", "") + "')";
-            Assert.True(app.ExecuteSQL(sql, DbSQLExecuteType.ExecuteNonQuery, ref result), app.LastErrorMessage);
+            TestSql.Execute("Insert Or Ignore Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2)", "P1", "Site A", "2020-01-01");
+            TestSql.Execute("Insert Or Ignore Into EndpointTrees (EndpointTreeKey, ProjectKey) Values (@0, @1)", "E1", "P1");
+            TestSql.Execute("Insert Into Trace (TraceKey, ProjectKey, LinkedTraceKey, TraceName, CableID, LastModified, Gain, PulseWidth, Range, Impedance, "
+                + "VelocityFactor, ZeroOffset, Mode, Value, Note, FromMemory, FromTDR, NumberOfPoints, GraphicData) "
+                + "Values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18)",
+                key, "P1", "", name, "C1", "2020-01-02 10:00:00", 2, 10, 100, 100, 0.65, 0, 0, 128, "", "1", "TDR", 1000, samples);
             return samples;
         }
 
@@ -155,6 +151,7 @@ namespace Dalleno.Tornado.Tests
             Directory.CreateDirectory(folder);
             app.TDRTraceMgr.SelectedCSVTraceKeyList = new System.Collections.ArrayList { key };
             GenerateCSVFile generate = new GenerateCSVFile(app);
+            generate.CSVLevel = SelectedLevelEnum.ByTrace;
             ((TextBox)typeof(GenerateCSVFile).GetField("txtFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(generate)).Text = folder;
             Assert.True((bool)typeof(GenerateCSVFile).GetMethod("OnOK", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(generate, null));
             DbSQLResult result = new DbSQLResult();

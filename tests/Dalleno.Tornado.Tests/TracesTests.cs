@@ -26,12 +26,12 @@ namespace Dalleno.Tornado.Tests
         private const string T1 = "44444444-4444-4444-4444-444444444441", T2 = "44444444-4444-4444-4444-444444444442", T3 = "44444444-4444-4444-4444-444444444443";
         private static readonly DateTime Taken = new DateTime(2020, 1, 2, 3, 4, 5);
 
-        /// <summary>Projects Site A (traces 1 and 2) and Site B (trace 3, also named Trace 1).</summary>
+        /// <summary>Projects Site A (traces 1 and 2) and Site B (trace 3).</summary>
         private static ManagerApplicationManager OpenWithTraces()
         {
             ManagerApplicationManager app = PanesTests.OpenApp();
-            PanesTests.Run(app, "Insert Into Project (ProjectKey, Name, LastModified) Values ('" + P1 + "', 'Site A', '2020-01-01'), ('" + P2 + "', 'Site B', '2020-01-01')");
-            PanesTests.Run(app, "Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values ('E1', '" + P1 + "'), ('E2', '" + P2 + "')");
+            TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2), (@3, @4, @2)", P1, "Site A", "2020-01-01", P2, "Site B");
+            TestSql.Execute("Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values (@0, @1), (@2, @3)", "E1", P1, "E2", P2);
             Save(app, P1, T1, "Trace 1");
             Save(app, P1, T2, "Trace 2");
             Save(app, P2, T3, "Trace 3");
