@@ -527,8 +527,14 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             set { _StatusBar = value; }
         }
 
+        /// <summary>
+        /// Writes the open database's name to the first panel. Nothing happens when no status bar
+        /// is set.
+        /// </summary>
         public void UpdateDatabaseInStatusBar(string Database)
         {
+            if (_StatusBar != null)
+                _StatusBar.Panels[0].Text = Database;
         }
 
         /// <summary>

@@ -65,6 +65,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			if (Result == true)
 			{
 				this.DataSourceInfo = NewDataSourceInfo;
+				UpdateDatabaseInStatusBar(NewDataSourceInfo.Database);
 				if (bNewDataSourceInfoCreated == true)
 				{
 					XmlDataSourceMgr.WriteXmlDataSourceInfo(DbFile.XmlDataSourceVistaDB, ref NewDataSourceInfo);

@@ -1303,6 +1303,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				// Joe's Site becomes 'Joe''s Site'.
 				InsertInfo.AddColumnValue("ProjectKey","'" + ProjectKey + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
 				InsertInfo.AddColumnValue("ClientKey","'" + ClientKey + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
+				// A certifier key of its own, under which the project's certifier is saved.
+				InsertInfo.AddColumnValue("CertifierKey","'" + System.Guid.NewGuid().ToString() + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
 				InsertInfo.AddColumnValue("Comment","'" + Comment.Replace("'", "''") + "'", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColString);
 				InsertInfo.AddColumnValue("LastModified","'" + LastModified + "'", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColString);				
 				InsertInfo.AddColumnValue("Name","'" + Name.Replace("'", "''") + "'", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColString);
@@ -1421,10 +1423,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			
 			Infragistics.Win.UltraWinTree.UltraTreeNode NewProject;
 			
-			// The node key joins the root key and the project GUID with '+'. Because the root is
-			// found by the key "DatabaseRoot", the new key is "DatabaseRoot+" followed by the
-			// GUID.
-			string NewKey = RootNode.Key + "+" + ProjectKey;
+			// The node key joins the root key, the project GUID and the project name with '+', as
+			// the tree's own project nodes do: "DatabaseRoot+<GUID>+<name>".
+			string NewKey = RootNode.Key + "+" + ProjectKey + "+" + ProjectName;
 			NewProject = RootNode.Nodes.Add(NewKey,ProjectName);
 			NewProject.Parent.Expanded = true;
 			

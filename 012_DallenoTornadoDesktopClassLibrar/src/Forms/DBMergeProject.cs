@@ -48,6 +48,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			if (source == null || target == null || source["ProjectKey"].ToString() == target["ProjectKey"].ToString())
 				return false;
 			Cursor.Current = Cursors.WaitCursor;
+			// Both projects are in the open database: it is the data manager's source and target.
+			managerApplicationManager.DataControlMgr.DataSourceInfoSource = managerApplicationManager.DataSourceInfo;
+			managerApplicationManager.DataControlMgr.DataSourceInfoTarget = managerApplicationManager.DataSourceInfo;
 			if (!managerApplicationManager.DataControlMgr.MergeCertificationResultData(source["ProjectKey"].ToString(), source["Name"].ToString(),
 				target["ProjectKey"].ToString(), target["Name"].ToString()))
 			{

@@ -67,7 +67,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			CloseOtherDatabase();
 			string fileName = this.txtDatabase.Text.Trim();
 			if (fileName == "")
+			{
+				managerApplicationManager.LastErrorMessage = GetText("MegSelectDatabase", "Choose a database file.");
 				return false;
+			}
 			if (!fileName.EndsWith(DatabaseExtension, StringComparison.OrdinalIgnoreCase))
 				fileName += DatabaseExtension;
 
@@ -181,8 +184,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		/// </summary>
 		public bool TransportProject(DbDataSourceInfo Source, DbDataSourceInfo Target, string ProjectKey, string ProjectName)
 		{
-			bool Exist;
-			if (managerApplicationManager.IsRecordExist(Target.ConnectionKey, "Project", "ProjectKey", ProjectKey, out Exist) && Exist)
+			if (managerApplicationManager.IsRecordExist(ref Target, "Project", "ProjectKey", ProjectKey))
 			{
 				managerApplicationManager.LastErrorMessage = ProjectName + ": " + GetText("MegProjectAlreadyExists", "the project already exists in the target database.");
 				return false;

@@ -349,6 +349,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			// keys, AXT keys, twisted pair keys and CertInfo entries pairing each old key with its
 			// new one.
 			boolReturnVal = ChangeResultKeysWithNewGuid(ref dsCertResults, ref arrayCatType, ref arrayTPIDs, ref arrayFOIDs, ref arrayAXTIDs);
+			// The copies belong to the target project.
+			foreach (DataRow row in dsCertResults.Tables["CertificationResults"].Rows)
+				row["ProjectKey"] = TargetProjectKey;
 			
 			// Output monitor data indicating project data change
 			managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "MergeCertificationResultData", 

@@ -82,6 +82,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                         // A project with no certification results also returns false. The data set
                         // then holds only the Project table.
                         selectInfo.Clear();
+                        _LastErrorMessage = "The project contains no results.";
+                        managerApplicationManager.LastErrorMessage = _LastErrorMessage;
                         return false;
                     }
                 }

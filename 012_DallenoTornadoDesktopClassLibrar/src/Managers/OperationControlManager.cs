@@ -2540,6 +2540,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 managerApplicationManager.UpdateDatabaseInfoInTreeView();
 
                 managerApplicationManager.AddDatabaseOpenHistoryToFileMenu();
+
+                managerApplicationManager.UpdateDatabaseInStatusBar(DBInfo.Database);
             }
             else
             {
