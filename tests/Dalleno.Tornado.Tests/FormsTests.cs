@@ -24,7 +24,7 @@ namespace Dalleno.Tornado.Tests
     [Collection("TemplateDatabase")]
     public class FormsTests
     {
-        private static ManagerApplicationManager OpenApp()
+        internal static ManagerApplicationManager OpenApp()
         {
             TpDbManager.GetInstance().OnLogFileEvent = delegate { return true; };
             string folder = Path.Combine(Path.GetTempPath(), "FormsTests-" + Guid.NewGuid().ToString("N"));
@@ -42,18 +42,18 @@ namespace Dalleno.Tornado.Tests
             return app;
         }
 
-        private static object Call(object target, string method, params object[] args)
+        internal static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
         }
 
-        private static object Field(object target, string name)
+        internal static object Field(object target, string name)
         {
             return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         /// <summary>Runs the action; any message box it opens is closed and its text returned.</summary>
-        private static string CloseMessageBoxes(Action action)
+        internal static string CloseMessageBoxes(Action action)
         {
             StringBuilder seen = new StringBuilder();
             using (Timer timer = new Timer())
@@ -74,14 +74,14 @@ namespace Dalleno.Tornado.Tests
             return seen.ToString();
         }
 
-        private static DataRow ReadRow(string sql)
+        internal static DataRow ReadRow(string sql)
         {
             DbSQLResult result = new DbSQLResult();
             Assert.True(TpDbManager.GetInstance().ExecuteSQL(sql, DbSQLExecuteType.DataAdapter, ref result), TpDbManager.GetInstance().LastErrorMessage);
             return Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
         }
 
-        private static CreateNewProject ShowCreateNewProject(ManagerApplicationManager app, string name)
+        internal static CreateNewProject ShowCreateNewProject(ManagerApplicationManager app, string name)
         {
             CreateNewProject form = new CreateNewProject(app);
             form.Show();

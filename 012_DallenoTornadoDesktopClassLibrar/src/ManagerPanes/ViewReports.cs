@@ -300,8 +300,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			this.Controls.Add(this.btnPrint);
 			this.Controls.Add(this.btnSave);
 			this.Controls.Add(this.ClosePreview);
-			this.Controls.Add(this.rptViewer2);
 			this.Controls.Add(this.rptViewer);
+			this.Controls.Add(this.rptViewer2);
 			this.Controls.Add(this._ViewReportsUnpinnedTabAreaTop);
 			this.Controls.Add(this._ViewReportsUnpinnedTabAreaBottom);
 			this.Controls.Add(this._ViewReportsUnpinnedTabAreaLeft);

@@ -97,13 +97,23 @@ namespace DataDynamics.ActiveReports.Viewer
 		}
 	}
 
-	/// <summary>The toolbar above the pages: previous and next page.</summary>
+	/// <summary>
+	/// The toolbar above the pages, its tools in the vendor's order: the table of contents and
+	/// Print first (a host may lay its own Print button over them), then previous and next page.
+	/// </summary>
 	public class ViewerToolbar : ToolStrip
 	{
-		internal ViewerToolbar(ReportViewer pages)
+		internal ViewerToolbar(Viewer viewer, ReportViewer pages)
 		{
+			GripStyle = ToolStripGripStyle.Hidden;
+			Items.Add("TOC", null, delegate { viewer.TableOfContents.Visible = !viewer.TableOfContents.Visible; }).ToolTipText = "Table of contents";
+			// As wide as the vendor's Print tool with its icon.
+			ToolStripItem print = Items.Add("Print", null, delegate { viewer.Document.Print(true, true); });
+			print.AutoSize = false;
+			print.Width = 75;
+			Items.Add(new ToolStripSeparator());
 			Items.Add("<", null, delegate { pages.CurrentPage = Math.Max(0, pages.CurrentPage - 1); });
-			Items.Add(">", null, delegate { pages.CurrentPage = pages.CurrentPage + 1; });
+			Items.Add(">", null, delegate { pages.CurrentPage = Math.Min(viewer.Document.Pages.Count - 1, pages.CurrentPage + 1); });
 		}
 	}
 
@@ -120,7 +130,7 @@ namespace DataDynamics.ActiveReports.Viewer
 		{
 			_ReportViewer = new ReportViewer(this);
 			_ReportViewer.Dock = DockStyle.Fill;
-			_Toolbar = new ViewerToolbar(_ReportViewer);
+			_Toolbar = new ViewerToolbar(this, _ReportViewer);
 			_Toolbar.Dock = DockStyle.Top;
 			_TableOfContents.Dock = DockStyle.Left;
 			_TableOfContents.Visible = false;
