@@ -6,7 +6,10 @@ using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
 using Dalleno.Tornado.Desktop.ClassLibrary;
 using Dalleno.Tornado.Desktop.ClassLibrary.Forms;
+using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
+using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 using Dalleno.Tornado.Desktop.GuiPrototype1;
+using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace Dalleno.Tornado.Tests
@@ -63,6 +66,74 @@ namespace Dalleno.Tornado.Tests
             DataRow moved = FormsTests.ReadRow("Select Count(*) As N, Sum(ProjectKey = '" + Key(2) + "'), Sum(CertificationResultKey In ('" + Key(11) + "', '" + Key(12) + "')) From CertificationResults");
             Assert.Equal(new long[] { 2, 2, 0 }, moved.ItemArray.Select(Convert.ToInt64).ToArray());
             Assert.Equal(2L, Convert.ToInt64(FormsTests.ReadRow("Select Count(*) From TwistedPairLengthResult l Join TwistedPairCertificationResult t On t.TwistedPairCertificationResultKey = l.TwistedPairCertificationResultKey Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = '" + Key(2) + "'")[0]));
+        }
+        [Fact]
+        public void ExportProject_RefusesAProjectTheTargetAlreadyHolds()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            AddProjects();
+            DBExportProject form = new DBExportProject(app, DBExportActionEnum.ExportOneOfProjectsInDatabase);
+            form.Show();
+            string target = System.IO.Path.Combine(app.DataSourceInfo.DatabasePath, "Export.vdb4");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), target);
+            ((TextBox)FormsTests.Field(form, "txtDatabase")).Text = target;
+            bool first = false, second = true;
+
+            string shown = FormsTests.CloseMessageBoxes(() => { first = (bool)FormsTests.Call(form, "OnOK"); second = (bool)FormsTests.Call(form, "OnOK"); });
+            Assert.True(first, shown);
+            DbSQLResult count = new DbSQLResult();
+            count.ConnectionKey = ((DbDataSourceInfo)typeof(DBProjectTransfer).GetField("_OtherDataSourceInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).ConnectionKey;
+            Assert.True(app.ExecuteSQL("Select Count(*) From Project", DbSQLExecuteType.ExecuteScalar, ref count), app.LastErrorMessage);
+            form.Close();
+
+            Assert.False(second);
+            Assert.Contains("Alpha: the project already exists", shown);
+            Assert.Equal(1, (int)count.NumValue);
+        }
+
+        [Fact]
+        public void CertifierInfo_SavesTheOperatorOfAProjectMadeWithTheWizard()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            int error;
+            Assert.True(app.LangTranslation.ReadFile("EnglishUS", out error));
+            Environment.CurrentDirectory = folder;
+            CreateNewProject wizard = FormsTests.ShowCreateNewProject(app, "Site C");
+            object[] created = new object[2];
+            FormsTests.CloseMessageBoxes(() => FormsTests.Call(wizard, "CreateProject", created));
+            wizard.Close();
+            app.ProjectInfo = new DbProjectInfo();
+            app.ProjectInfo.ProjectKey = (string)created[0];
+            Form host = new Form();
+            CertifierInfo pane = new CertifierInfo(app);
+            host.Controls.Add(pane);
+            host.Show();
+            DataTable operators = (DataTable)((Infragistics.Win.UltraWinGrid.UltraGrid)FormsTests.Field(pane, "ultraGrid")).DataSource;
+            operators.Rows[0][(string)FormsTests.Field(pane, "NameColumn")] = "Olga";
+
+            FormsTests.Call(pane, "btnSave_Click", null, EventArgs.Empty);
+
+            Assert.Equal("Olga", app.CertifierName);
+            Assert.Equal("Olga", FormsTests.ReadRow("Select c.Name From Certifier c Join Project p On p.CertifierKey = c.CertifierKey Where p.ProjectKey = '" + created[0] + "'")[0]);
+        }
+
+        [Fact]
+        public void CreateNewProject_NodeSelectsItsProjectWhenClicked()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            app.ProjectDeviceTree = new ProjectDeviceTree(app);
+            UltraTreeNode root = app.ProjectDeviceTree.PDTree.Nodes.Add("DatabaseRoot", "Test");
+            CreateNewProject wizard = new CreateNewProject(app);
+
+            FormsTests.Call(wizard, "CreateNewProjectNode", Key(3), "Site D");
+            FormsTests.Call(app.ProjectDeviceTree, "ActionFromKey", root.Nodes[0], new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            wizard.Dispose();
+
+            Assert.Equal(TreeNodeSelectEnum.Project, app.TDRTraceMgr.SelectedNodeType);
+            Assert.Equal(Key(3), app.ProjectInfo.ProjectKey);
+            Assert.Equal("Site D", app.TDRTraceMgr.RHCSelectedProjectName);
         }
     }
 }
