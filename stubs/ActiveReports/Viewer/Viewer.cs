@@ -113,7 +113,7 @@ namespace DataDynamics.ActiveReports.Viewer
 			print.Width = 75;
 			Items.Add(new ToolStripSeparator());
 			Items.Add("<", null, delegate { pages.CurrentPage = Math.Max(0, pages.CurrentPage - 1); });
-			Items.Add(">", null, delegate { pages.CurrentPage = Math.Min(viewer.Document.Pages.Count - 1, pages.CurrentPage + 1); });
+			Items.Add(">", null, delegate { pages.CurrentPage = Math.Max(0, Math.Min(viewer.Document.Pages.Count - 1, pages.CurrentPage + 1)); });
 		}
 	}
 
