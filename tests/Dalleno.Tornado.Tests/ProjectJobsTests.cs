@@ -22,7 +22,7 @@ namespace Dalleno.Tornado.Tests
     public class ProjectJobsTests
     {
         private static readonly string[] TpDetails = { "ACR", "Delay", "ELFEXT", "InsertionLoss", "Length", "NEXT", "PSACR",
-            "PSELFEXT", "PSNEXT", "Resistence", "ReturnLoss", "Skew", "Wiremap" };
+            "PSELFEXT", "PSNEXT", "Resistence", "ReturnLoss", "Skew", "Wiremap", "Noise" };
 
         private static void Run(string sql)
         {
@@ -65,7 +65,7 @@ namespace Dalleno.Tornado.Tests
             Assert.True(merged, shown);
             DataRow moved = FormsTests.ReadRow("Select Count(*) As N, Sum(ProjectKey = '" + Key(2) + "'), Sum(CertificationResultKey In ('" + Key(11) + "', '" + Key(12) + "')) From CertificationResults");
             Assert.Equal(new long[] { 2, 2, 0 }, moved.ItemArray.Select(Convert.ToInt64).ToArray());
-            Assert.Equal(2L, Convert.ToInt64(FormsTests.ReadRow("Select Count(*) From TwistedPairLengthResult l Join TwistedPairCertificationResult t On t.TwistedPairCertificationResultKey = l.TwistedPairCertificationResultKey Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = '" + Key(2) + "'")[0]));
+            Assert.Equal(2L, Convert.ToInt64(FormsTests.ReadRow("Select Count(*) From TwistedPairNoiseResult l Join TwistedPairCertificationResult t On t.TwistedPairCertificationResultKey = l.TwistedPairCertificationResultKey Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = '" + Key(2) + "'")[0]));
         }
         [Fact]
         public void ExportProject_RefusesAProjectTheTargetAlreadyHolds()

@@ -261,6 +261,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             DataTable TpReturnLossResultTable = null;
             DataTable TpSkewResultTable = null;
             DataTable TpWiremapResultTable = null;
+            DataTable TpNoiseResultTable = CertResultDataSet.Tables["TwistedPairNoiseResult"];
             DataTable FOResultTable = null;
             DataTable FOLossResultTable = null;
             DataTable FOLengthResultTable = null;
@@ -388,6 +389,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 IsSuccess = RetrieveTargetTableWithoutData(TpTableType.TwistedPairWiremapResult.ToString(), out TargetTable);
                 if (IsSuccess)
                     IsSuccess = TransportTableData(ref TpWiremapResultTable, ref TargetTable, TpTableType.TwistedPairWiremapResult);
+            }
+            if (IsSuccess)
+            {
+                IsSuccess = RetrieveTargetTableWithoutData("TwistedPairNoiseResult", out TargetTable);
+                if (IsSuccess)
+                    IsSuccess = TransportTableData(ref TpNoiseResultTable, ref TargetTable, "TwistedPairNoiseResult");
             }
             if (IsSuccess)
             {

@@ -462,6 +462,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                                 dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
                                 dataRows[0]["TwistedPairReturnLossResultKey"] = NewTwistedPairReturnLossResultKey;
                             }
+                            // The noise table is there only when a result of the project has a noise row.
+                            if (CertResultDataSet.Tables["TwistedPairNoiseResult"] != null)
+                            {
+                                dataRows = CertResultDataSet.Tables["TwistedPairNoiseResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairNoiseResultKey"] = NewTwistedPairNoiseResultKey;
+                                }
+                            }
 
                         }
                     }
