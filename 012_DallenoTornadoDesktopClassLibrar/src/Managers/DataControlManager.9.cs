@@ -82,6 +82,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                         // A project with no certification results also returns false. The data set
                         // then holds only the Project table.
                         selectInfo.Clear();
+                        _LastErrorMessage = "The project contains no results.";
+                        managerApplicationManager.LastErrorMessage = _LastErrorMessage;
                         return false;
                     }
                 }
@@ -459,6 +461,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                             {
                                 dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
                                 dataRows[0]["TwistedPairReturnLossResultKey"] = NewTwistedPairReturnLossResultKey;
+                            }
+                            // The noise table is there only when a result of the project has a noise row.
+                            if (CertResultDataSet.Tables["TwistedPairNoiseResult"] != null)
+                            {
+                                dataRows = CertResultDataSet.Tables["TwistedPairNoiseResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairNoiseResultKey"] = NewTwistedPairNoiseResultKey;
+                                }
                             }
 
                         }

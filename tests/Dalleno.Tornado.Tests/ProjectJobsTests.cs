@@ -1,0 +1,133 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Dalleno.Tornado.Desktop.ClassLibrary;
+using Dalleno.Tornado.Desktop.ClassLibrary.Forms;
+using Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes;
+using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
+using Dalleno.Tornado.Desktop.GuiPrototype1;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace Dalleno.Tornado.Tests
+{
+    /// <summary>
+    /// Project jobs from the Project menu and the project summary, run through the program's
+    /// application manager on a copy of the template database (FormsTests' helpers).
+    /// </summary>
+    [Collection("TemplateDatabase")]
+    public class ProjectJobsTests
+    {
+        private static readonly string[] TpDetails = { "ACR", "Delay", "ELFEXT", "InsertionLoss", "Length", "NEXT", "PSACR",
+            "PSELFEXT", "PSNEXT", "Resistence", "ReturnLoss", "Skew", "Wiremap", "Noise" };
+
+        /// <summary>A key in the Guid form that the program's keys have.</summary>
+        private static string Key(int n)
+        {
+            return "00000000-0000-0000-0000-" + n.ToString("D12");
+        }
+
+        /// <summary>Projects Alpha (key 1) and Beta (key 2); Alpha holds two twisted-pair results (keys 11, 12).</summary>
+        private static void AddProjects()
+        {
+            TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2), (@3, @4, @5)", Key(1), "Alpha", "2020-01-01", Key(2), "Beta", "2020-01-02");
+            for (int r = 11; r <= 12; r++)
+            {
+                TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId) Values (@0, @1, @2)", Key(r), Key(1), "C" + r);
+                TestSql.Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey) Values (@0, @1)", Key(r + 10), Key(r));
+                foreach (string d in TpDetails)
+                    TestSql.Execute("Insert Into TwistedPair" + d + "Result (TwistedPair" + d + "ResultKey, TwistedPairCertificationResultKey) Values (@0, @1)", d + r, Key(r + 10));
+            }
+        }
+
+        [Fact]
+        public void MergeProject_MovesTheResultsIntoTheTargetProject()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            AddProjects();
+            DBMergeProject form = new DBMergeProject(app, ListAllOr.ShowForOneProject);
+            form.Show();
+            ((ComboBox)FormsTests.Field(form, "cboTarget")).SelectedIndex = 1;
+            bool merged = false;
+
+            string shown = FormsTests.CloseMessageBoxes(() => merged = (bool)FormsTests.Call(form, "OnOK"));
+            form.Close();
+
+            Assert.True(merged, shown);
+            DataRow moved = TestSql.ReadRow("Select Count(*) As N, Sum(ProjectKey = @0), Sum(CertificationResultKey In (@1, @2)) From CertificationResults", Key(2), Key(11), Key(12));
+            Assert.Equal(new long[] { 2, 2, 0 }, moved.ItemArray.Select(Convert.ToInt64).ToArray());
+            Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From TwistedPairNoiseResult l Join TwistedPairCertificationResult t On t.TwistedPairCertificationResultKey = l.TwistedPairCertificationResultKey Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
+        }
+        [Fact]
+        public void ExportProject_RefusesAProjectTheTargetAlreadyHolds()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            AddProjects();
+            DBExportProject form = new DBExportProject(app, DBExportActionEnum.ExportOneOfProjectsInDatabase);
+            form.Show();
+            string target = System.IO.Path.Combine(app.DataSourceInfo.DatabasePath, "Export.vdb4");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), target);
+            ((TextBox)FormsTests.Field(form, "txtDatabase")).Text = target;
+            bool first = false, second = true;
+
+            string shown = FormsTests.CloseMessageBoxes(() => { first = (bool)FormsTests.Call(form, "OnOK"); second = (bool)FormsTests.Call(form, "OnOK"); });
+            Assert.True(first, shown);
+            DbSQLResult count = new DbSQLResult();
+            count.ConnectionKey = ((DbDataSourceInfo)typeof(DBProjectTransfer).GetField("_OtherDataSourceInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).ConnectionKey;
+            Assert.True(app.ExecuteSQL("Select Count(*) From Project", DbSQLExecuteType.ExecuteScalar, ref count), app.LastErrorMessage);
+            form.Close();
+
+            Assert.False(second);
+            Assert.Contains("Alpha: the project already exists", shown);
+            Assert.Equal(1, (int)count.NumValue);
+        }
+
+        [Fact]
+        public void CertifierInfo_SavesTheOperatorOfAProjectMadeWithTheWizard()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            int error;
+            Assert.True(app.LangTranslation.ReadFile("EnglishUS", out error));
+            Environment.CurrentDirectory = folder;
+            CreateNewProject wizard = FormsTests.ShowCreateNewProject(app, "Site C");
+            object[] created = new object[2];
+            FormsTests.CloseMessageBoxes(() => FormsTests.Call(wizard, "CreateProject", created));
+            wizard.Close();
+            app.ProjectInfo = new DbProjectInfo();
+            app.ProjectInfo.ProjectKey = (string)created[0];
+            Form host = new Form();
+            CertifierInfo pane = new CertifierInfo(app);
+            host.Controls.Add(pane);
+            host.Show();
+            DataTable operators = (DataTable)((Infragistics.Win.UltraWinGrid.UltraGrid)FormsTests.Field(pane, "ultraGrid")).DataSource;
+            operators.Rows[0][(string)FormsTests.Field(pane, "NameColumn")] = "Olga";
+
+            FormsTests.Call(pane, "btnSave_Click", null, EventArgs.Empty);
+
+            Assert.Equal("Olga", app.CertifierName);
+            Assert.Equal("Olga", TestSql.ReadRow("Select c.Name From Certifier c Join Project p On p.CertifierKey = c.CertifierKey Where p.ProjectKey = @0", created[0])[0]);
+        }
+
+        [Fact]
+        public void CreateNewProject_NodeSelectsItsProjectWhenClicked()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            app.ProjectDeviceTree = new ProjectDeviceTree(app);
+            UltraTreeNode root = app.ProjectDeviceTree.PDTree.Nodes.Add("DatabaseRoot", "Test");
+            CreateNewProject wizard = new CreateNewProject(app);
+
+            FormsTests.Call(wizard, "CreateNewProjectNode", Key(3), "Site D");
+            FormsTests.Call(app.ProjectDeviceTree, "ActionFromKey", root.Nodes[0], new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            wizard.Dispose();
+
+            Assert.Equal(TreeNodeSelectEnum.Project, app.TDRTraceMgr.SelectedNodeType);
+            Assert.Equal(Key(3), app.ProjectInfo.ProjectKey);
+            Assert.Equal("Site D", app.TDRTraceMgr.RHCSelectedProjectName);
+        }
+    }
+}
