@@ -98,8 +98,8 @@ namespace DataDynamics.ActiveReports.Viewer
 	}
 
 	/// <summary>
-	/// The toolbar above the pages, its tools in the vendor's order: the table of contents and
-	/// Print first (a host may lay its own Print button over them), then previous and next page.
+	/// The toolbar above the pages: the table of contents and Print first, then previous and next
+	/// page. ViewReports lays its own Print button (x 37 to 103) over the toolbar's Print.
 	/// </summary>
 	public class ViewerToolbar : ToolStrip
 	{
@@ -107,7 +107,7 @@ namespace DataDynamics.ActiveReports.Viewer
 		{
 			GripStyle = ToolStripGripStyle.Hidden;
 			Items.Add("TOC", null, delegate { viewer.TableOfContents.Visible = !viewer.TableOfContents.Visible; }).ToolTipText = "Table of contents";
-			// As wide as the vendor's Print tool with its icon.
+			// Wide enough to lie under the host's Print button, so the page tools stay clear of it.
 			ToolStripItem print = Items.Add("Print", null, delegate { viewer.Document.Print(true, true); });
 			print.AutoSize = false;
 			print.Width = 75;
