@@ -100,15 +100,18 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 		#region Port
 		/// <summary>
-		/// Looks for the instrument on the serial ports: opens each port and pings it. False when
-		/// the port is open already, or when no port answers (then compatibleTDR is false).
+		/// Looks for the instrument on the serial ports: opens each port and pings it; only the
+		/// port that the setting TDRPortName names, when it is set. False when the port is open
+		/// already, or when no port answers (then compatibleTDR is false).
 		/// </summary>
 		public bool OpenComPortEx()
 		{
 			if (m_SerialPort != null && m_SerialPort.IsOpen)
 				return false;
 
-			foreach (string portName in System.IO.Ports.SerialPort.GetPortNames())
+			string configuredPort = System.Configuration.ConfigurationManager.AppSettings["TDRPortName"];
+			string[] portNames = string.IsNullOrEmpty(configuredPort) ? System.IO.Ports.SerialPort.GetPortNames() : new string[] { configuredPort };
+			foreach (string portName in portNames)
 			{
 				TDRSerialPort port = new TDRSerialPort();
 				try
