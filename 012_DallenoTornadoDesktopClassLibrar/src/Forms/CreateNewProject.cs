@@ -1348,6 +1348,21 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				InsertInfo.Clear();								
 				this.ContinueProgress();
 
+				// The project's endpoint tree: the traces downloaded or imported into the project
+				// become its items.
+				InsertInfo.InsertTable = "EndpointTrees";
+				InsertInfo.AddColumnValue("EndpointTreeKey","'" + System.Guid.NewGuid().ToString() + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
+				InsertInfo.AddColumnValue("ProjectKey","'" + ProjectKey + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
+				NoError = managerApplicationManager.InsertRecord(ref InsertInfo);
+				if(NoError == false)
+				{
+					System.Windows.Forms.MessageBox.Show(managerApplicationManager.LastErrorMessage);
+					managerApplicationManager.Rollback(ref DatabaseTransaction);
+					managerApplicationManager.EndTransaction(ref DatabaseTransaction);
+					InsertInfo.Clear();
+					return false;
+				}
+				InsertInfo.Clear();
 
 				// Only rows whose "In Quick Pick" cell is true are written. The column is Boolean
 				// and every row starts as false, so the cast never meets DBNull.

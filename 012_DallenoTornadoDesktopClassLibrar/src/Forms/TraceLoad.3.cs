@@ -645,7 +645,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 					// trace-to-memory grid.
 					if (m_drSelectedTraceToMemoryRow != null)
 					{
-						strTraceMemory = grdSelectedRow.Cells[TDRTrace.COLUMN_SELECTEDTRACETOMEMORY_SELECTEDMEMORY].Value.ToString();
+						strTraceMemory = grdSelectedRow.Cells[TDRTrace.COLUMN_TraceMemory].Value.ToString();
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("TraceLoad.cs", "m_grdTraceList_MouseDown", "Before AddMemoryNameToSelectedTrace() is called.", "strTraceMemory", strTraceMemory);
 						AddMemoryNameToSelectedTrace(strTraceMemory);
 					}

@@ -15,9 +15,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
 		#region Windows Form Designer generated code
 		/// <summary>
-		/// Builds the two-step trace dialog: the first tab holds the trace and project grids with the
-		/// download/upload choice, the second the connection and load progress. Prev, Next and Close
-		/// stay below the tabs.
+		/// Builds the two-step trace dialog: the first tab shows the connection and load progress,
+		/// the second (where Next reads the instrument's memories) holds the trace and project grids
+		/// with the download/upload choice. Prev, Next and Close stay below the tabs.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -86,7 +86,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			this.imageList1.Images.Add(new Bitmap(16, 16));
 			this.imageList1.Images.Add(new Bitmap(16, 16));
 			//
-			// first tab: download/upload choice and the grids
+			// second tab: download/upload choice and the grids
 			//
 			this.label8.SetBounds(8, 4, 400, 20);
 			this.radDownload.SetBounds(8, 28, 200, 20);
@@ -151,7 +151,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				this.label8, this.radDownload, this.label3, this.radUpload, this.label4, this.lblDUIndicator,
 				this.groupBox1, this.groupBox2, this.groupBox3, this.groupBox4 });
 			//
-			// second tab: connection and progress
+			// first tab: connection and progress
 			//
 			this.groupBox5.SetBounds(8, 8, 752, 200);
 			this.groupBox5.Controls.AddRange(new Control[] {
@@ -194,7 +194,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			this.TabControl.Controls.Add(this.ultraTabSharedControlsPage1);
 			this.TabControl.Controls.Add(this.ultraTabPageControl1);
 			this.TabControl.Controls.Add(this.ultraTabPageControl4);
-			this.TabControl.Tabs.AddRange(new UltraTab[] { tab1, tab2 });
+			this.TabControl.Tabs.AddRange(new UltraTab[] { tab2, tab1 });
 			this.TabControl.SetBounds(4, 4, 776, 640);
 			//
 			// Prev, Next and Close

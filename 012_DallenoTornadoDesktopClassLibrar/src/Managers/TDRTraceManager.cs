@@ -258,6 +258,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			TraceLoadScreenCreated = true;
 			traceLoad.StartPosition = FormStartPosition.CenterScreen;
 			traceLoad.ShowDialog();
+			traceLoad.Dispose();
 		}
 		#endregion
 

@@ -29,6 +29,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly ArrayList _DisplayColumns = new ArrayList();
 		private readonly ArrayList _WatchedTables = new ArrayList();
 		private bool _Updating;
+		private Point _SetOnMouseDown = new Point(-1, -1); // column and row of the check box that the MouseDown handlers toggled
 		#endregion
 
 		public UltraGridBase()
@@ -52,7 +53,7 @@ namespace Infragistics.Win.UltraWinGrid
 			_View.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
 			_View.ColumnWidthChanged += View_ColumnWidthChanged;
 			_View.HandleCreated += View_HandleCreated;
-			_View.MouseDown += delegate(object sender, MouseEventArgs e) { OnMouseDown(e); };
+			_View.MouseDown += View_MouseDown;
 			_View.MouseUp += delegate(object sender, MouseEventArgs e) { OnMouseUp(e); };
 			_View.MouseMove += delegate(object sender, MouseEventArgs e) { OnMouseMove(e); };
 			_View.Click += delegate(object sender, EventArgs e) { OnClick(e); };
@@ -140,6 +141,13 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			if (_Updating)
 				return;
+			// A change made on another thread (a transfer) is shown on the grid's own thread.
+			if (InvokeRequired)
+			{
+				if (IsHandleCreated)
+					BeginInvoke((MethodInvoker)Reload);
+				return;
+			}
 			if ((e.Action == DataRowAction.Change && _RowCache.ContainsKey(e.Row)) || e.Action == DataRowAction.Commit
 				|| e.Action == DataRowAction.ChangeOriginal || e.Action == DataRowAction.ChangeCurrentAndOriginal)
 			{
@@ -156,7 +164,12 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void Table_Cleared(object sender, DataTableClearEventArgs e)
 		{
-			if (!_Updating)
+			if (InvokeRequired)
+			{
+				if (IsHandleCreated)
+					BeginInvoke((MethodInvoker)Reload);
+			}
+			else if (!_Updating)
 				Reload();
 		}
 
@@ -348,7 +361,11 @@ namespace Infragistics.Win.UltraWinGrid
 			if (column.Style == ColumnStyle.EditButton)
 				return new DataGridViewButtonColumn();
 			if (column.DataType == typeof(bool))
-				return new DataGridViewCheckBoxColumn();
+			{
+				DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
+				check.CellTemplate = new CheckBoxCell();
+				return check;
+			}
 			return new DataGridViewTextBoxColumn();
 		}
 
@@ -406,7 +423,8 @@ namespace Infragistics.Win.UltraWinGrid
 		private void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
 		{
 			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
-			if (cell == null)
+			// A row deleted on another thread is shown empty until the grid reloads.
+			if (cell == null || cell.Row.DataRow.RowState == DataRowState.Deleted || cell.Row.DataRow.RowState == DataRowState.Detached)
 			{
 				e.Value = null;
 				return;
@@ -561,6 +579,32 @@ namespace Infragistics.Win.UltraWinGrid
 			OnAfterColPosChanged(new AfterColPosChangedEventArgs());
 		}
 		#endregion
+
+		/// <summary>
+		/// Raises MouseDown; when its handlers toggle the check box under the mouse themselves, the
+		/// check box leaves that click alone (CheckBoxCell).
+		/// </summary>
+		private void View_MouseDown(object sender, MouseEventArgs e)
+		{
+			DataGridView.HitTestInfo hit = _View.HitTest(e.X, e.Y);
+			UltraGridCell cell = CellAt(hit.RowIndex, hit.ColumnIndex);
+			object before = cell == null ? null : cell.Value;
+			OnMouseDown(e);
+			_SetOnMouseDown = cell != null && cell.Column.DataType == typeof(bool) && !Equals(before, cell.Value) ? new Point(hit.ColumnIndex, hit.RowIndex) : new Point(-1, -1);
+		}
+
+		/// <summary>A check box that a click toggles unless the grid's MouseDown handlers did.</summary>
+		private class CheckBoxCell : DataGridViewCheckBoxCell
+		{
+			protected override void OnContentClick(DataGridViewCellEventArgs e)
+			{
+				UltraGridBase grid = (UltraGridBase)DataGridView.Parent;
+				if (grid._SetOnMouseDown == new Point(ColumnIndex, RowIndex))
+					grid._SetOnMouseDown = new Point(-1, -1);
+				else
+					base.OnContentClick(e);
+			}
+		}
 
 		/// <summary>What lies under the point: a cell (with its row and column), a row selector or a column header.</summary>
 		internal UIElement HitTest(Point point)
