@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -182,6 +183,102 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(traces[1].TraceKey, traces[0].LinkedTraceKey);
             Assert.Equal(traces[0].TraceKey, traces[1].LinkedTraceKey);
             form.Dispose();
+        }
+
+        /// <summary>
+        /// The instrument's stand-in with two cables, on a pseudo-terminal that the setting
+        /// TDRPortName names (the test run loads libptymodem.so, see test.runsettings).
+        /// </summary>
+        private static TDRInstrument.Instrument StartInstrument()
+        {
+            TDRInstrument.Instrument tdr = new TDRInstrument.Instrument(34);
+            tdr.TakeTrace(120, 0.66, true);
+            tdr.TakeTrace(45, 0.70, false);
+            tdr.Open();
+            SetPortName(tdr.PortName);
+            return tdr;
+        }
+
+        private static void SetPortName(string port)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("TDRPortName");
+            if (port != null)
+                config.AppSettings.Settings.Add("TDRPortName", port);
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+
+        /// <summary>One step of the dialog: the worker's part, then the timer's display of its result.</summary>
+        private static void Step(TraceLoad form, TraceActionEnum action, string work)
+        {
+            form.GetType().GetField("m_enTraceAction", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, action);
+            Assert.True((bool)Call(form, work), (string)Field(form, "m_strLastErrorMessage"));
+            Call(form, "DisplayProcessStatus");
+        }
+
+        [Fact]
+        public void TraceLoad_DownloadsInstrumentTracesIntoAProjectAndUploadsOneBack()
+        {
+            ManagerApplicationManager app = OpenApp();
+            int error;
+            Assert.True(app.LangTranslation.ReadFile("EnglishUS", out error)); // the grids' column names
+            object[] project = new object[2];
+            CreateNewProject wizard = ShowCreateNewProject(app, "Site A");
+            CloseMessageBoxes(() => Call(wizard, "CreateProject", project));
+            wizard.Close();
+            TDRInstrument.Instrument tdr = StartInstrument();
+            app.TDRTraceMgr.TraceAction = TraceActionEnum.SaveTraceToTraceXpert;
+            TraceLoad form = new TraceLoad(app);
+            form.Show(); // opens the port that the setting names and pings the instrument; the steps below run here
+            Assert.True(app.TDRTraceMgr.TraceUSBMgr.TDRResponded, app.TDRTraceMgr.TraceUSBMgr.LastErrorMessage);
+            Assert.True(((System.Threading.ManualResetEvent)Field(form, "m_evtProcess")).WaitOne(5000));
+            form.GetType().GetField("m_bThreadExit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            ((System.Threading.ManualResetEvent)Field(form, "m_evtTraceEvent")).Set();
+            ((RadioButton)Field(form, "radDownload")).Checked = true;
+            Call(form, "BuildSelectedProjectAndTraceListForDownload", "", "");
+
+            // Download: read the memories, give their traces keys, load M1 and M2, save them into the project.
+            Step(form, TraceActionEnum.RetrieveStorageStatus, "RetrieveStorageStatus");
+            Step(form, TraceActionEnum.AssignGuid, "StartAssignGuidProcess");
+            DataTable device = (DataTable)Field(form, "m_dtTDRTraceTable");
+            Assert.Equal(new[] { "M1", "M2" }, device.Rows.Cast<DataRow>().Select(r => r["    "].ToString()).ToArray());
+            foreach (DataRow row in device.Rows)
+                row["  "] = true;
+            Step(form, TraceActionEnum.LoadTrace, "StartDownloadProcess");
+            DataTable projects = ((DataSet)((Infragistics.Win.UltraWinGrid.UltraGrid)Field(form, "m_grdProjectTraceList")).DataSource).Tables["Project"];
+            projects.Select("ProjectKey = '" + project[0] + "'")[0]["  "] = true;
+            Call(form, "AddProjectToSelectedProjectTraceList", project[0], "Site A");
+            Call(form, "CheckAllSelectedTraces");
+            Call(form, "SaveTraceToTraceXpert");
+            Assert.True((bool)Call(form, "StartSaveTraceToTraceXpertProcess"), (string)Field(form, "m_strLastErrorMessage"));
+            DataRow saved = ReadRow("Select TraceKey, Range, VelocityFactor, NumberOfPoints, GraphicData From Trace Where ProjectKey = '" + project[0] + "' And TraceName = 'Import2'");
+            Assert.Equal(50, Convert.ToInt32(saved["Range"]));
+            Assert.Equal(0.7, Convert.ToDouble(saved["VelocityFactor"]), 3);
+            Assert.Equal(tdr.Trace(2).Skip(65).ToArray(), ((byte[])saved["GraphicData"]).Take(500).ToArray());
+
+            // Upload: Import2 to the empty memory M3 (a click on its check box), sent as the instrument keeps it.
+            ((RadioButton)Field(form, "radUpload")).Checked = true;
+            Call(form, "BuildTraceXpertProjectAndTraceListForUpload");
+            Call(form, "BuildSelectedTraceToMemoryDataTableForUpload");
+            Step(form, TraceActionEnum.RetrieveStorageStatus, "RetrieveStorageStatus");
+            DataTable traces = ((DataSet)((Infragistics.Win.UltraWinGrid.UltraGrid)Field(form, "m_grdProjectTraceList")).DataSource).Tables["Trace"];
+            traces.Select("TraceKey = '" + saved["TraceKey"] + "'")[0]["  "] = true;
+            Call(form, "AddTraceToSelectedTraceToMemoryListForUpload", saved["TraceKey"].ToString(), "Import2", "");
+            Infragistics.Win.UltraWinGrid.UltraGrid memories = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(form, "m_grdTraceList");
+            DataGridView view = memories.Controls.OfType<DataGridView>().Single();
+            Application.DoEvents();
+            System.Drawing.Rectangle box = view.GetCellDisplayRectangle(view.Columns.Count - 1, 3, false);
+            Call(form, "m_grdTraceList_MouseDown", memories, new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0));
+            Call(form, "SaveTraceToTDR");
+            Assert.True((bool)Call(form, "StartSaveTraceToTDRProcess"), (string)Field(form, "m_strLastErrorMessage"));
+            byte[] sent = tdr.Trace(3);
+            Assert.Equal(tdr.Trace(2).Skip(20).Take(7).ToArray(), sent.Skip(20).Take(7).ToArray());
+            Assert.Equal(tdr.Trace(2).Skip(65).ToArray(), sent.Skip(65).ToArray());
+            Assert.Equal(new Dalleno.Tornado.Common.KeyGenerator.Oid(saved["TraceKey"].ToString()).Value.ToByteArray(), sent.Skip(4).Take(16).ToArray());
+            form.Close();
+            tdr.Close();
+            SetPortName(null);
         }
     }
 }
