@@ -773,9 +773,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
             if (btnNext.Tag.ToString() == "Next")
             {
-                // Go to the second tab.
+                // Go to the second tab; on it (after a change of direction there) Next reads the
+                // memories again.
                 int iActiveTab = TabControl.ActiveTab.Index;
-                iActiveTab++;
+                iActiveTab = Math.Min(iActiveTab + 1, TabControl.Tabs.Count - 1);
                 TabControl.Tabs[iActiveTab].Selected = true;
             }
             else if (btnNext.Tag.ToString() == "Restart")
