@@ -245,7 +245,7 @@ namespace Dalleno.Tornado.Tests
             Call(form, "CheckAllSelectedTraces");
             Call(form, "SaveTraceToTraceXpert");
             Assert.True((bool)Call(form, "StartSaveTraceToTraceXpertProcess"), (string)Field(form, "m_strLastErrorMessage"));
-            DataRow saved = ReadRow("Select TraceKey, Range, VelocityFactor, NumberOfPoints, GraphicData From Trace Where ProjectKey = '" + project[0] + "' And TraceName = 'Import2'");
+            DataRow saved = TestSql.ReadRow("Select TraceKey, Range, VelocityFactor, NumberOfPoints, GraphicData From Trace Where ProjectKey = @0 And TraceName = @1", project[0], "Import2");
             Assert.Equal(50, Convert.ToInt32(saved["Range"]));
             Assert.Equal(0.7, Convert.ToDouble(saved["VelocityFactor"]), 3);
             Assert.Equal(tdr.Trace(2).Skip(65).ToArray(), ((byte[])saved["GraphicData"]).Take(500).ToArray());
