@@ -188,18 +188,9 @@ namespace Dalleno.Tornado.Tests
             tdr.TakeTrace(120, 0.66, true);
             tdr.TakeTrace(45, 0.70, false);
             tdr.Open();
-            SetPortName(tdr.PortName);
+            // The port that the tests' setting TDRPortName names.
+            System.Diagnostics.Process.Start("ln", "-sfn " + tdr.PortName + " " + ConfigurationManager.AppSettings["TDRPortName"]).WaitForExit();
             return tdr;
-        }
-
-        private static void SetPortName(string port)
-        {
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            config.AppSettings.Settings.Remove("TDRPortName");
-            if (port != null)
-                config.AppSettings.Settings.Add("TDRPortName", port);
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
         }
 
         /// <summary>One step of the dialog: the worker's part, then the timer's display of its result.</summary>
@@ -271,7 +262,6 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(new Dalleno.Tornado.Common.KeyGenerator.Oid(saved["TraceKey"].ToString()).Value.ToByteArray(), sent.Skip(4).Take(16).ToArray());
             form.Close();
             tdr.Close();
-            SetPortName(null);
         }
     }
 }
