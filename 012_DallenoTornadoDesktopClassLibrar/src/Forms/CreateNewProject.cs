@@ -1304,7 +1304,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				InsertInfo.AddColumnValue("ProjectKey","'" + ProjectKey + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
 				InsertInfo.AddColumnValue("ClientKey","'" + ClientKey + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
 				// A certifier key of its own, under which the project's certifier is saved.
-				InsertInfo.AddColumnValue("CertifierKey","'" + System.Guid.NewGuid().ToString() + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
+				InsertInfo.AddParameter("CertifierKey",System.Guid.NewGuid().ToString(),Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.Varchar);
 				InsertInfo.AddColumnValue("Comment","'" + Comment.Replace("'", "''") + "'", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColString);
 				InsertInfo.AddColumnValue("LastModified","'" + LastModified + "'", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColString);				
 				InsertInfo.AddColumnValue("Name","'" + Name.Replace("'", "''") + "'", Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColString);
@@ -1353,8 +1353,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				// The project's endpoint tree: the traces downloaded or imported into the project
 				// become its items.
 				InsertInfo.InsertTable = "EndpointTrees";
-				InsertInfo.AddColumnValue("EndpointTreeKey","'" + System.Guid.NewGuid().ToString() + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
-				InsertInfo.AddColumnValue("ProjectKey","'" + ProjectKey + "'",Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.ColComment);
+				InsertInfo.AddParameter("EndpointTreeKey",System.Guid.NewGuid().ToString(),Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.Varchar);
+				InsertInfo.AddParameter("ProjectKey",ProjectKey,Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ColumnType.Varchar);
 				NoError = managerApplicationManager.InsertRecord(ref InsertInfo);
 				if(NoError == false)
 				{
