@@ -201,5 +201,36 @@ namespace Dalleno.Tornado.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ProjectTree_ATraceTickedByAClickOnItsCheckBoxIsDrawnInTheTraceView()
+        {
+            ManagerApplicationManager app = OpenApp();
+            byte[] samples = InsertTrace(app, "T1", "Trace 1", 0);
+            TestSql.Execute("Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values (@0, @1, @2)", "T1", "E1", "Trace 1");
+            app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
+            app.TDRTraceMgr.SelectedTraceKey = "T1";
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                // The tree builds itself from the database when shown, beside the trace view.
+                ProjectDeviceTree tree = new ProjectDeviceTree(app);
+                tree.Dock = DockStyle.Left;
+                form.Controls.Add(tree);
+                TDRResultDetail pane = ShowTraceView(app, form);
+                typeof(RightPaneManager).GetField("VisiblePane", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.RightPaneMgr, pane);
+                UltraTreeNode trace = tree.PDTree.Nodes["DatabaseRoot+P1+Site A+T1+Trace 1"];
+                trace.Parent.Expanded = true;
+                // A user's left click on the trace's check box.
+                Point box = (from y in Enumerable.Range(0, tree.Height) from x in Enumerable.Range(0, tree.Width)
+                             let hit = tree.PDTree.HitTest(x, y) where hit.Node != null && hit.Node.Tag == trace && hit.Location == TreeViewHitTestLocations.StateImage select new Point(x, y)).First();
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree.PDTree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X, box.Y, 0) });
+
+                Assert.Equal(CheckState.Checked, trace.CheckedState);
+                Chart chart = pane.m_grphTDRGraphicResult;
+                int series = ((TraceGraphicDataInfo)Assert.Single(app.TDRTraceMgr.TraceGraphicDataList.Cast<object>())).SeriesIndex;
+                Assert.Equal(samples, Enumerable.Range(0, samples.Length).Select(j => (byte)chart.Value[series, j]).ToArray());
+            }
+        }
     }
 }

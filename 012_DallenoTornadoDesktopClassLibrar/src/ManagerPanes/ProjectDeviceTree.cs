@@ -663,7 +663,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                         string nodeKeyString = ProjectNode.Key + "+" + NewTraceKey + "+" + NewTraceName;
                                         Infragistics.Win.UltraWinTree.UltraTreeNode node = new Infragistics.Win.UltraWinTree.UltraTreeNode(nodeKeyString, NewTraceName);
                                         node.Override.NodeAppearance.Image = imageList2.Images[2];
-                                        node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.Standard;
+                                        node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
                                         ProjectNode.Nodes.Add(node);
                                         if (linkedKey != "")
                                         {
@@ -675,7 +675,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                                                 nodeKeyString = ProjectNode.Key + "+" + NewTraceKey + "+" + NewTraceName;
                                                 node = new Infragistics.Win.UltraWinTree.UltraTreeNode(nodeKeyString, NewTraceName);
                                                 node.Override.NodeAppearance.Image = imageList2.Images[2];
-                                                node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.Standard;
+                                                node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
                                                 ProjectNode.Nodes.Add(node);
                                             }
                                         }
@@ -1055,7 +1055,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 						
 							    Infragistics.Win.UltraWinTree.UltraTreeNode node = ProjectNode.Nodes.Add(nodeKeyString, Name);
 							    node.Override.NodeAppearance.Image = imageList2.Images[2];
-							    node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.Standard;
+							    node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
 						    }
 					    }
 				    }
@@ -1377,7 +1377,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             string newNodeKeyString = NodeKeyString + '+' + EndPointTreeItemKey + '+' + ItemName;
             UltraTreeNode myNode = Node.Nodes.Add(newNodeKeyString, ItemName );
             myNode.Override.NodeAppearance.Image = imageList2.Images[2];
-			myNode.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.Standard;
+			myNode.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
 
             RecordsFound = ItemTable.Select("ParentKey='" + EndPointTreeItemKey + "'");
 	        if (RecordsFound.Length > 0) 

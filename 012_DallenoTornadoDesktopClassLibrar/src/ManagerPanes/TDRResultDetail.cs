@@ -3367,7 +3367,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 strKey = strKey + "+" + TraceData.TraceName;
                 Node = new UltraTreeNode(strKey, TraceData.TraceName);
                 Node.Override.NodeAppearance.Image = (managerApplicationManager.ImageList2.Images[2]);
-                Node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.Standard;
+                Node.Override.NodeStyle = Infragistics.Win.UltraWinTree.NodeStyle.CheckBox;
                 managerApplicationManager.TDRTraceMgr.SelectedProjectNode.Nodes.Add(Node);
 
                 bResult = managerApplicationManager.TDRTraceDataMgr.SaveCSVTraceDataInDatabase(strProjectKey, ref TraceData);

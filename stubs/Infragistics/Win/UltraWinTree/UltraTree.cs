@@ -1,7 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinTree (the vendor's Windows Forms control library cannot be
 // had): UltraTree is a TreeView whose nodes are UltraTreeNode objects, each holding one TreeNode;
 // a node's Key is its TreeNode's Name. Label editing follows the LabelEdit overrides (node, node
-// level, tree) and the tree's events hand over the UltraTreeNode.
+// level, tree), a node whose NodeStyle resolves the same way to CheckBox shows a check box (a state
+// image) that a left click ticks, and the tree's events hand over the UltraTreeNode.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -30,8 +31,8 @@ namespace Infragistics.Win.UltraWinTree
 	public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
 	public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
 
-	/// <summary>How a node is drawn; only Standard is named.</summary>
-	public enum NodeStyle { Default, Standard }
+	/// <summary>How a node is drawn: Standard without, CheckBox with a check box.</summary>
+	public enum NodeStyle { Default, Standard, CheckBox }
 	#endregion
 
 	/// <summary>
@@ -260,6 +261,14 @@ namespace Infragistics.Win.UltraWinTree
 			_UIElement = new UltraTreeUIElement(this);
 			base.LabelEdit = true;
 			HideSelection = false;
+			StateImageList = new ImageList();
+			foreach (ButtonState state in new ButtonState[] { ButtonState.Flat, ButtonState.Flat | ButtonState.Checked })
+			{
+				Bitmap box = new Bitmap(16, 16);
+				using (Graphics graphics = Graphics.FromImage(box))
+					ControlPaint.DrawCheckBox(graphics, 1, 1, 13, 13, state);
+				StateImageList.Images.Add(box);
+			}
 		}
 
 		#region Properties
@@ -331,6 +340,7 @@ namespace Infragistics.Win.UltraWinTree
 					node.TreeNode.ImageIndex = index;
 					node.TreeNode.SelectedImageIndex = index;
 				}
+				node.TreeNode.StateImageIndex = StyleOf(node) != NodeStyle.CheckBox ? -1 : node.TreeNode.Checked ? 1 : 0;
 				ShowAppearances(node.Nodes);
 			}
 		}
@@ -348,17 +358,31 @@ namespace Infragistics.Win.UltraWinTree
 			}
 		}
 
-		/// <summary>The LabelEdit setting for the node: its own, its level's, its collection's, then the tree's.</summary>
+		/// <summary>The settings for the node, first found first: its own, its level's, its collection's, then the tree's.</summary>
+		private Override[] OverridesOf(UltraTreeNode node)
+		{
+			TreeNodesCollection owner = node.Parent == null ? _Nodes : node.Parent.Nodes;
+			return new Override[] { node.Override, _NodeLevelOverrides.Find(node.TreeNode.Level), owner.Override, _Override };
+		}
+
 		private DefaultableBoolean LabelEditOf(UltraTreeNode node)
 		{
-			Override level = _NodeLevelOverrides.Find(node.TreeNode.Level);
-			TreeNodesCollection owner = node.Parent == null ? _Nodes : node.Parent.Nodes;
-			foreach (Override setting in new Override[] { node.Override, level, owner.Override, _Override })
+			foreach (Override setting in OverridesOf(node))
 			{
 				if (setting != null && setting.LabelEdit != DefaultableBoolean.Default)
 					return setting.LabelEdit;
 			}
 			return DefaultableBoolean.Default;
+		}
+
+		private NodeStyle StyleOf(UltraTreeNode node)
+		{
+			foreach (Override setting in OverridesOf(node))
+			{
+				if (setting != null && setting.NodeStyle != NodeStyle.Default)
+					return setting.NodeStyle;
+			}
+			return NodeStyle.Default;
 		}
 		#endregion
 
@@ -397,11 +421,16 @@ namespace Infragistics.Win.UltraWinTree
 				AfterLabelEdit(this, new NodeEventArgs(node));
 		}
 
-		/// <summary>A left click selects the node under it before MouseDown is raised, so the handlers find it selected.</summary>
+		/// <summary>
+		/// A left click on a check box ticks or clears it (AfterCheck follows); elsewhere it selects the node
+		/// under it before MouseDown is raised, so the handlers find it selected.
+		/// </summary>
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			TreeViewHitTestInfo hit = HitTest(e.Location);
-			if (e.Button == MouseButtons.Left && hit.Node != null && hit.Location != TreeViewHitTestLocations.PlusMinus)
+			if (e.Button == MouseButtons.Left && hit.Location == TreeViewHitTestLocations.StateImage && StyleOf((UltraTreeNode)hit.Node.Tag) == NodeStyle.CheckBox)
+				hit.Node.Checked = !hit.Node.Checked;
+			else if (e.Button == MouseButtons.Left && hit.Node != null && hit.Location != TreeViewHitTestLocations.PlusMinus)
 				SelectedNode = hit.Node;
 			base.OnMouseDown(e);
 		}
@@ -413,8 +442,11 @@ namespace Infragistics.Win.UltraWinTree
 				AfterCollapse(this, new NodeEventArgs((UltraTreeNode)e.Node.Tag));
 		}
 
+		/// <summary>A shown check box follows the node's checked state, whoever changed it.</summary>
 		protected override void OnAfterCheck(TreeViewEventArgs e)
 		{
+			if (e.Node.StateImageIndex != -1)
+				e.Node.StateImageIndex = e.Node.Checked ? 1 : 0;
 			base.OnAfterCheck(e);
 			if (AfterCheck != null)
 				AfterCheck(this, new NodeEventArgs((UltraTreeNode)e.Node.Tag));
