@@ -89,7 +89,7 @@ namespace SysaVo.ChartFX
 		}
 
 		public Color Color { get { return m_clrFore; } set { m_clrFore = value; } }
-		public bool Visible { get { return _Visible; } set { _Visible = value; } }
+		public bool Visible { get { return _Visible; } set { _Visible = value; Repaint(); } }
 		public Color AlternateColor { get { return _AlternateColor; } set { _AlternateColor = value; } }
 		public bool Border { get { return _Border; } set { _Border = value; } }
 		public Color BorderColor { get { return _BorderColor; } set { _BorderColor = value; } }
@@ -106,7 +106,15 @@ namespace SysaVo.ChartFX
 		public bool Stacked { get { return m_nStacked != SysaVo.ChartFX.Stacked.None; } }
 		public ChartType TypeMask { get { return m_dwTypeMask; } set { m_dwTypeMask = value; } }
 		public short Volume { get { return m_nVolume; } set { m_nVolume = value; } }
-		public string Text { get { return _Text; } set { _Text = value; } }
+		public string Text { get { return _Text; } set { _Text = value; Repaint(); } }
+
+		/// <summary>Shown, hidden or renamed, the series is drawn again with its chart.</summary>
+		private void Repaint()
+		{
+			System.Windows.Forms.Control chart = m_source as System.Windows.Forms.Control;
+			if (chart != null)
+				chart.Invalidate();
+		}
 
 		internal IGalleryType GalleryType { get { return m_pGalleryType; } }
 		internal GalleryProp bab { get { return m_dwTypeProp; } }
