@@ -89,14 +89,15 @@ namespace TDRInstrument
 			double echo = 90 * loss * Math.Pow(10, Gains[gain] / 20.0) * (OpenEnd ? 1 : -1);
 
 			// Samples 0 to 200 around 100: the outgoing pulse, then the echo from the end, wider
-			// with the distance it went.
+			// with the distance it went. A rise in voltage is a lower sample (the program draws the
+			// samples on a reversed axis).
 			double width = Math.Max(2, PulseWidths[pulse] / sampleNS);
 			double endSample = Length / (VF * MetersPerNS * sampleNS);
 			double echoWidth = width * (1 + Length / Ranges[range]);
 			byte[] trace = new byte[SettingsLength + points];
 			for (int i = 0; i < points; i++)
 			{
-				double value = 100 + 90 * Pulse(i - width, width) + echo * Pulse(i - endSample - width, echoWidth);
+				double value = 100 - 90 * Pulse(i - width, width) - echo * Pulse(i - endSample - width, echoWidth);
 				trace[SettingsLength + i] = (byte)Math.Max(0, Math.Min(200, Math.Round(value)));
 			}
 
