@@ -201,5 +201,78 @@ namespace Dalleno.Tornado.Tests
                 }
             }
         }
+
+        /// <summary>The trace view opened on trace T1 and with T1 ticked in the tree.</summary>
+        private static TDRResultDetail ShowTickedTrace(ManagerApplicationManager app, Form form)
+        {
+            app.TDRTraceMgr.SelectedProjectKey = "P1";
+            app.TDRTraceMgr.SelectedTraceKey = "T1";
+            TDRResultDetail pane = ShowTraceView(app, form);
+            UltraTreeNode node = new UltraTreeNode("DatabaseRoot+P1+Site A+T1+Trace 1", "Trace 1");
+            node.CheckedState = CheckState.Checked;
+            pane.UpdateTDRGraphic(ref node);
+            return pane;
+        }
+
+        [Theory]
+        [InlineData(UnitEnum.Meter)]
+        [InlineData(UnitEnum.Feet)]
+        public void TraceView_PlacesTheSamplesAtTheirDistanceInTheChosenUnitAndMovesThemByTheZeroOffset(UnitEnum unit)
+        {
+            ManagerApplicationManager app = OpenApp();
+            app.UnitSelected = unit;
+            InsertTrace(app, "T1", "Trace 1", 0);
+            // Range 100 over 1000 samples at VF 0.65 spaces the samples 0.65 * 0.15 m = 0.0975 m
+            // apart (VelocityFactorInfo): sample 799 lies at 78 m, the range ends at 97.5 m.
+            double unitsPerMetre = unit == UnitEnum.Feet ? app.MeterToFeetRatio : 1;
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                TDRResultDetail pane = ShowTickedTrace(app, form);
+                Chart chart = pane.m_grphTDRGraphicResult;
+                int series = ((TraceGraphicDataInfo)app.TDRTraceMgr.TraceGraphicDataList[0]).SeriesIndex;
+                Assert.Equal(78 * unitsPerMetre, chart.XValue[series, 799], 3);
+                Assert.Equal(97.5 * unitsPerMetre, chart.AxisX.Max, 3);
+
+                // The trace's button, then the spinner's arrow with the pointer on it: one sample later.
+                typeof(TDRResultDetail).GetMethod("radTrace1_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, new object[] { null, null });
+                NumericUpDown offset = (NumericUpDown)typeof(TDRResultDetail).GetField("m_udZeroOffset", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane);
+                Cursor.Position = offset.PointToScreen(new Point(offset.Width / 2, offset.Height / 2));
+                offset.UpButton();
+                Assert.Equal(78.0975 * unitsPerMetre, chart.XValue[series, 799], 3);
+            }
+        }
+
+        [Fact]
+        public void UnitDialog_OK_TurnsTheCaptionsAndTheOpenTraceViewToTheNewUnit()
+        {
+            ManagerApplicationManager app = OpenApp();
+            InsertTrace(app, "T1", "Trace 1", 0);
+            // OK saves the unit in the user's settings file, which is put back after.
+            string file = (string)typeof(LCMDConfigSetting).GetField("LCMDConfigFile", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            byte[] saved = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            try
+            {
+                TDRResultDetail pane = ShowTickedTrace(app, form);
+                typeof(RightPaneManager).GetField("VisiblePane", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.RightPaneMgr, pane);
+                UnitDialog dialog = new UnitDialog(app);
+                dialog.UnitSelected = UnitEnum.Feet;
+                Assert.True((bool)typeof(UnitDialog).GetMethod("OnOK", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null));
+
+                Assert.Equal(app.LangTranslation.GetText("MegRange") + "(ft)", app.TDRTraceDataMgr.Range);
+                Assert.Equal(app.LangTranslation.GetText("MegDistance") + "(ft)", pane.m_grphTDRGraphicResult.AxisX.Title.Text);
+                Assert.Equal(78 * app.MeterToFeetRatio, pane.m_grphTDRGraphicResult.XValue[((TraceGraphicDataInfo)app.TDRTraceMgr.TraceGraphicDataList[0]).SeriesIndex, 799], 3);
+                Assert.Equal(97.5 * app.MeterToFeetRatio, pane.m_grphTDRGraphicResult.AxisX.Max, 3);
+            }
+            finally
+            {
+                if (saved != null)
+                    File.WriteAllBytes(file, saved);
+                else
+                    File.Delete(file);
+            }
+        }
     }
 }

@@ -7,7 +7,8 @@ using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
 	/// <summary>
-	/// Chooses the length unit; OK stores it in the application manager and the config file.
+	/// Chooses the length unit; OK stores it in the application manager and the config file, and
+	/// the trace captions and the open trace view or project summary follow it.
 	/// </summary>
 	public class UnitDialog : DialogBase
 	{
@@ -43,6 +44,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			managerApplicationManager.UnitSelected = UnitSelected;
 			// Start-up reads the unit back from the config file (0 feet, 1 metres).
 			managerApplicationManager.LCMDConfig.WriteFile(LCMDConfigSetting.Unit, (int)UnitSelected);
+			// The Range and Distance titles as the start sets them; the listed traces' spacing and
+			// the open trace view or project summary follow the new unit.
+			string strUnit = UnitSelected == UnitEnum.Meter ? "(m)" : "(ft)";
+			managerApplicationManager.TDRTraceDataMgr.Range = managerApplicationManager.LangTranslation.GetText("MegRange") + strUnit;
+			managerApplicationManager.TDRTraceDataMgr.Distance = managerApplicationManager.LangTranslation.GetText("MegDistance") + strUnit;
+			managerApplicationManager.TDRTraceMgr.UpdateAllTraceDataWithUnitChange();
+			if (managerApplicationManager.RightPaneMgr.CurrentPane is ManagerPanes.TDRResultDetail)
+				((ManagerPanes.TDRResultDetail)managerApplicationManager.RightPaneMgr.CurrentPane).UpdateTraceDataWithUnitChange();
+			else if (managerApplicationManager.RightPaneMgr.CurrentPane is ManagerPanes.ProjectSummary)
+				((ManagerPanes.ProjectSummary)managerApplicationManager.RightPaneMgr.CurrentPane).UpdateTraceDataWithUnitChange();
 			return true;
 		}
 	}

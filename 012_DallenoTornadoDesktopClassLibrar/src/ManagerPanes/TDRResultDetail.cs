@@ -641,7 +641,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             this.m_udZeroOffset.ReadOnly = true;
             this.m_udZeroOffset.Size = new System.Drawing.Size(50, 20);
             this.m_udZeroOffset.TabIndex = 5;
-            this.m_udZeroOffset.Click += new System.EventHandler(this.m_udZeroOffset_Click);
+            this.m_udZeroOffset.ValueChanged += new System.EventHandler(this.m_udZeroOffset_Click);
             // 
             // btnOpenCSV
             // 
@@ -932,13 +932,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
             // The AxisX.Max set here uses the range held before this trace is loaded. AddTraceData
             // then stores the trace's own range, and SetTwoPointDistanceAndAxisXMax below sets the
-            // final AxisX.Max. Meters scale the range by MeterToFeetRatio, feet use it as is, and
-            // other units use the ns span of the range index.
-            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+            // final AxisX.Max. Feet scale the range (meters) by MeterToFeetRatio, meters use it as
+            // is, and other units use the ns span of the range index.
+            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
             {
                 InitializeGraphicControl((double)(managerApplicationManager.TDRTraceMgr.SelectedRange * managerApplicationManager.MeterToFeetRatio));
             }
-            else if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
+            else if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
             {
                 InitializeGraphicControl((double)managerApplicationManager.TDRTraceMgr.SelectedRange);
             }
@@ -1793,12 +1793,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 Row = TableDetail.NewRow();
 
                 // SelectedRange keeps the raw stored range, and only the grid shows it converted.
-                // The meter conversion truncates through the int cast, and time units show the ns
+                // The feet conversion truncates through the int cast, and time units show the ns
                 // span of the range index.
                 int iRange = (int)TraceQueryDetail.DbDataSet.Tables[0].Rows[0]["Range"];
                 int iRangeIndex = managerApplicationManager.TDRTraceMgr.RangeToRangeIndex(iRange);
                 int Range = iRange;
-                if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+                if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
                 {
                     Range = (int)(Range * managerApplicationManager.MeterToFeetRatio);
                 }
@@ -1887,15 +1887,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
         /// <summary>
         /// Set the distance between two adjacent points as well as the maximum horizontal measure.
         /// </summary>
-        /// <remarks> Note: the distance is in feet by default. </remarks>
+        /// <remarks> Note: the distance is in meters by default. </remarks>
         private void SetTwoPointDistanceAndAxisXMax()
         {
             // The TDR Graphic Scales
             m_dTwoPointDistance = managerApplicationManager.TDRTraceMgr.VelocityFactorObj.TwoPointDistance(managerApplicationManager.TDRTraceMgr.SelectedRange, managerApplicationManager.TDRTraceMgr.SelectedPoints, managerApplicationManager.TDRTraceMgr.SelectedVF);
 
-            // Meters scale the spacing by MeterToFeetRatio. Time units use the range index's ns
-            // spacing and ignore VF. AxisX.Max = spacing * points, e.g. 0.5 * 500 = 250.
-            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+            // Feet scale the spacing (meters) by MeterToFeetRatio. Time units use the range
+            // index's ns spacing and ignore VF. AxisX.Max = spacing * points, e.g. 0.5 * 500 = 250.
+            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
             {
                 m_dTwoPointDistance = m_dTwoPointDistance * managerApplicationManager.MeterToFeetRatio;
             }
@@ -1909,7 +1909,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
         /// <summary>
         /// Set the distance between two adjacent points as well as the maximum horizontal measure.
         /// </summary>
-        /// <remarks> Note: the distance is in feet by default. </remarks>  
+        /// <remarks> Note: the distance is in meters by default. </remarks>  
         private void SetTwoPointDistanceAndAxisXMax(double dVF)
         {
             // The TDR Graphic Scales
@@ -1917,7 +1917,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
             // This overload takes its VF from the caller, the spinner value while VF is being
             // changed, and leaves SelectedVF alone.
-            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
             {
                 m_dTwoPointDistance = m_dTwoPointDistance * managerApplicationManager.MeterToFeetRatio;
             }
@@ -1934,7 +1934,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             m_dTwoPointDistance = managerApplicationManager.TDRTraceMgr.VelocityFactorObj.TwoPointDistance(managerApplicationManager.TDRTraceMgr.SelectedRange, managerApplicationManager.TDRTraceMgr.SelectedPoints, managerApplicationManager.TDRTraceMgr.SelectedVF);
 
             // Same spacing rule as above, but AxisX.Max is left as it is.
-            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
             {
                 m_dTwoPointDistance = m_dTwoPointDistance * managerApplicationManager.MeterToFeetRatio;
             }
@@ -1967,7 +1967,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
                 int iTemp1 = (int)TraceQueryDetail.DbDataSet.Tables[0].Rows[0]["Range"];
 
-                if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+                if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
                 {
                     iTemp1 = (int)(iTemp1 * managerApplicationManager.MeterToFeetRatio);
                 }
@@ -2069,7 +2069,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
             // The spacing comes from the report trace's own range, points and VF, and it replaces
             // m_dTwoPointDistance. Later draws in this pane use it too until it is set again.
-            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Meter)
+            if (managerApplicationManager.UnitSelected == UnitEnum.DistanceUnit_Feet)
             {
                 m_dTwoPointDistance = m_dTwoPointDistance * managerApplicationManager.MeterToFeetRatio;
             }
@@ -3607,6 +3607,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
         private void m_udZeroOffset_Click(object sender, EventArgs e)
         {
+            // Bound to ValueChanged, as Mono raises no Click for the arrows: a change made with the
+            // pointer on the spinner is applied, a value set by code elsewhere is only shown.
+            if (!m_udZeroOffset.RectangleToScreen(m_udZeroOffset.ClientRectangle).Contains(Control.MousePosition))
+                return;
             //The TraceGraphicData List should not be empty, otherwise what is the field you are updating.
             TraceGraphicDataInfo TGInfo = null;
             int iSeriesIndex= INVALID;

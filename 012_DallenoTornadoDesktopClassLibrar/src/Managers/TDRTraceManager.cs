@@ -402,13 +402,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		}
 
 		/// <summary>The sample spacing in the selected unit, by the trace view's rule
-		/// (TDRResultDetail.SetTwoPointDistance): scaled by MeterToFeetRatio for meters, as is for
-		/// feet, the range's ns spacing otherwise.</summary>
+		/// (TDRResultDetail.SetTwoPointDistance): scaled by MeterToFeetRatio for feet, as is for
+		/// meters, the range's ns spacing otherwise.</summary>
 		private double TwoPointDistanceInUnit(int Range, int Points, double VF)
 		{
-			if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
-				return m_VelocityFactorObj.TwoPointDistance(Range, Points, VF) * managerApplicationManager.MeterToFeetRatio;
 			if (managerApplicationManager.UnitSelected == UnitEnum.Feet)
+				return m_VelocityFactorObj.TwoPointDistance(Range, Points, VF) * managerApplicationManager.MeterToFeetRatio;
+			if (managerApplicationManager.UnitSelected == UnitEnum.Meter)
 				return m_VelocityFactorObj.TwoPointDistance(Range, Points, VF);
 			return RangeIndexToTwoPointNS(RangeToRangeIndex(Range));
 		}
