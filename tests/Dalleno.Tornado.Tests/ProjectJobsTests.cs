@@ -86,6 +86,32 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void ImportProject_CopiesTheNewProjectAndShowsItWhenTheNextIsRefused()
+        {
+            string source = System.IO.Path.Combine(FormsTests.OpenApp().DataSourceInfo.DatabasePath, "Test.vdb4");
+            AddProjects(); // the source database: Alpha (with results) and Beta
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2)", Key(2), "Beta", "2020-01-02");
+            app.ProjectDeviceTree = new ProjectDeviceTree(app);
+            UltraTreeNode root = app.ProjectDeviceTree.PDTree.Nodes.Add("DatabaseRoot", "Test");
+            DBImportProject form = new DBImportProject(app);
+            form.Show();
+            ((TextBox)FormsTests.Field(form, "txtDatabase")).Text = source;
+            FormsTests.Call(form, "OnDatabaseChosen");
+            form.ProjectList.SetSelected(0, true);
+            form.ProjectList.SetSelected(1, true);
+            bool imported = true;
+
+            string shown = FormsTests.CloseMessageBoxes(() => imported = (bool)FormsTests.Call(form, "OnOK"));
+            form.Close();
+
+            Assert.False(imported);
+            Assert.Contains("Beta: the project already exists", shown);
+            Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From CertificationResults Where ProjectKey = @0", Key(1))[0]));
+            Assert.Contains(root.Nodes.Cast<UltraTreeNode>(), n => n.Text == "Alpha");
+        }
+
+        [Fact]
         public void CertifierInfo_SavesTheOperatorOfAProjectMadeWithTheWizard()
         {
             ManagerApplicationManager app = FormsTests.OpenApp();

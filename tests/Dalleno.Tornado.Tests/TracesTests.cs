@@ -125,5 +125,43 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(Taken, copy["LastModified"]);
             Assert.Contains(siteB.Nodes.Cast<UltraTreeNode>(), n => n.Key.Contains(copy["TraceKey"].ToString()));
         }
+
+        [Fact]
+        public void DownloadEditDialog_KeepsTheNameGivenToALoadedTrace()
+        {
+            ManagerApplicationManager app = PanesTests.OpenApp();
+            int error;
+            Assert.True(app.LangTranslation.ReadFile("EnglishUS", out error));
+            TraceLoad form = new TraceLoad(app);
+            FormsTests.Call(form, "DisplayUITextString");
+            FormsTests.Call(form, "BuildSelectedProjectAndTraceListForDownload", "", "");
+            Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)FormsTests.Field(form, "m_grdSelectedProjectTraceList");
+            DataTable traces = ((DataSet)grid.DataSource).Tables["Trace"];
+            traces.Rows.Add(T1, "Import1", "M1", "M1", "", "", "1", "", false); // as a loaded trace is listed
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+            int name = view.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == app.LangTranslation.GetText("MegTraceName")).Index;
+            System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(name, 1, false);
+            FormsTests.Call(form, "m_grdSelectedProjectTraceList_MouseDown", grid, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0));
+            view.CurrentCell = view[name, 1];
+            Assert.True(view.BeginEdit(true)); // the double click leaves the cell in edit mode
+
+            using (Timer timer = new Timer())
+            {
+                timer.Tick += delegate
+                {
+                    foreach (EditTraceInfo dialog in Application.OpenForms.OfType<EditTraceInfo>().ToArray())
+                    {
+                        dialog.Trace = "Riser-120";
+                        dialog.AcceptButton.PerformClick();
+                    }
+                };
+                timer.Start();
+                FormsTests.Call(form, "m_grdSelectedProjectTraceList_MouseDoubleClick", grid, new MouseEventArgs(MouseButtons.Left, 2, cell.X + 2, cell.Y + 2, 0));
+            }
+            view.EndEdit();
+            form.Dispose();
+
+            Assert.Equal("Riser-120", traces.Rows[0][1]); // the name that Save stores
+        }
     }
 }

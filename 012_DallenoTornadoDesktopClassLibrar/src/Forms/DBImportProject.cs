@@ -74,7 +74,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			foreach (DataRowView row in this.lstProjects.SelectedItems)
 			{
 				if (!TransportProject(_OtherDataSourceInfo, managerApplicationManager.DataSourceInfo, row["ProjectKey"].ToString(), row["Name"].ToString()))
+				{
+					// The projects copied before the refused one are shown in the tree.
+					managerApplicationManager.UpdateDatabaseInfoInTreeView();
 					return Fail();
+				}
 			}
 			managerApplicationManager.UpdateDatabaseInfoInTreeView();
 			Cursor.Current = Cursors.Default;

@@ -446,7 +446,10 @@ namespace Infragistics.Win.UltraWinGrid
 		private void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
 		{
 			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
-			if (cell == null)
+			// The table pushes the text of an ended edit even when nothing was typed; that text
+			// would undo a value the code set while the cell was being edited.
+			DataGridViewTextBoxEditingControl editor = _View.EditingControl as DataGridViewTextBoxEditingControl;
+			if (cell == null || (editor != null && !editor.EditingControlValueChanged))
 				return;
 			object value = e.Value;
 			ValueList list = cell.Column.ValueList as ValueList;
