@@ -75,9 +75,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			{
 				if (!TransportProject(_OtherDataSourceInfo, managerApplicationManager.DataSourceInfo, row["ProjectKey"].ToString(), row["Name"].ToString()))
 				{
-					// The projects copied before the refused one are shown in the tree.
+					// The message comes first (the tree's update sets the last message); the projects
+					// copied before the refused one are then shown in the tree.
+					Fail();
 					managerApplicationManager.UpdateDatabaseInfoInTreeView();
-					return Fail();
+					return false;
 				}
 			}
 			managerApplicationManager.UpdateDatabaseInfoInTreeView();
