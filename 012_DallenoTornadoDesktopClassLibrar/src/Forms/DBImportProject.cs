@@ -74,7 +74,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			foreach (DataRowView row in this.lstProjects.SelectedItems)
 			{
 				if (!TransportProject(_OtherDataSourceInfo, managerApplicationManager.DataSourceInfo, row["ProjectKey"].ToString(), row["Name"].ToString()))
-					return Fail();
+				{
+					// The message comes first (the tree's update sets the last message); the projects
+					// copied before the refused one are then shown in the tree.
+					Fail();
+					managerApplicationManager.UpdateDatabaseInfoInTreeView();
+					return false;
+				}
 			}
 			managerApplicationManager.UpdateDatabaseInfoInTreeView();
 			Cursor.Current = Cursors.Default;
