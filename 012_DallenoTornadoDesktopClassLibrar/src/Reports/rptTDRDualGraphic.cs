@@ -1794,8 +1794,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private void DisplayTraceGraphicInPictureControl(ref SysaVo.ChartFX.Chart chtTDRResult)
         {
             string strTempFileName = "TraceGraphic" + ".bmp";
-            string strTempFilePath = managerApplicationManager.DataSourceInfo.DatabasePath + "\\" + "TraceGraphicImages" + "\\" + strTempFileName;
-            string strDirectoryPath = managerApplicationManager.DataSourceInfo.DatabasePath + "\\" + "TraceGraphicImages";
+            string strDirectoryPath = Path.Combine(managerApplicationManager.DataSourceInfo.DatabasePath.Replace('\\', Path.DirectorySeparatorChar), "TraceGraphicImages");
+            string strTempFilePath = Path.Combine(strDirectoryPath, strTempFileName);
 
             if (Directory.Exists(strDirectoryPath) == false)
             {
@@ -1808,7 +1808,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             string strTempFilePath2;
             string strOid = Dalleno.Tornado.Common.KeyGenerator.Oid.NewOID().OidToShortString();
 
-            strTempFilePath2 = strDirectoryPath + "\\" + strOid + strTempFileName;
+            strTempFilePath2 = Path.Combine(strDirectoryPath, strOid + strTempFileName);
 
             // Image.FromFile keeps its source file locked while the image lives. Loading from the
             // unique copy lets the fixed-name export be deleted and reused on the next record. The

@@ -214,8 +214,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private void DisplayTraceGraphicInPictureControl(ref SysaVo.ChartFX.Chart chtTDRResult)
         {
             string strTempFileName = "TraceGraphic" + ".bmp";
-            string strDirectoryPath = managerApplicationManager.DataSourceInfo.DatabasePath + "\\" + "TraceGraphicImages";
-            string strTempFilePath = strDirectoryPath + "\\" + strTempFileName;
+            string strDirectoryPath = Path.Combine(managerApplicationManager.DataSourceInfo.DatabasePath.Replace('\\', Path.DirectorySeparatorChar), "TraceGraphicImages");
+            string strTempFilePath = Path.Combine(strDirectoryPath, strTempFileName);
 
             if (Directory.Exists(strDirectoryPath) == false)
                 Directory.CreateDirectory(strDirectoryPath);
@@ -224,7 +224,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             chtTDRResult.Export(SysaVo.ChartFX.FileFormat.Bmp, strTempFilePath);
 
             string strOid = Dalleno.Tornado.Common.KeyGenerator.Oid.NewOID().OidToShortString();
-            string strTempFilePath2 = strDirectoryPath + "\\" + strOid + strTempFileName;
+            string strTempFilePath2 = Path.Combine(strDirectoryPath, strOid + strTempFileName);
             File.Copy(strTempFilePath, strTempFilePath2);
 
             picture1.Image = System.Drawing.Image.FromFile(strTempFilePath2);
