@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
 namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
 	/// <summary>
-	/// Chooses the report to create (the graphic report of the selected traces, or the summary
+	/// Chooses the report to create (the graphic report of the checked traces, or the summary
 	/// report with its cover page) and opens it in the report window through the popup manager.
 	/// </summary>
 	public class CreateReport : DialogBase
@@ -57,6 +58,19 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			// The summary from this menu lists every result of the current project.
 			if (this.ReportType == SummaryReport)
 				managerApplicationManager.ViewReportSelection = ViewReportSelectionEnum.FromProjectSummary;
+			else
+			{
+				// The graphic report takes the checked traces, as the tree's Create Report does.
+				ArrayList lstSelectedTraceList;
+				Infragistics.Win.UltraWinTree.UltraTree trTree = managerApplicationManager.ProjectDeviceTree.PDTree;
+				managerApplicationManager.ProjectDeviceTree.CheckSelectedTraceNode(ref trTree, out lstSelectedTraceList);
+				if (lstSelectedTraceList.Count == 0)
+				{
+					MessageBox.Show(managerApplicationManager.LangTranslation.GetText("MegCheckCheckBox"));
+					return false;
+				}
+				managerApplicationManager.TDRTraceMgr.SelectedReportTraceKeyList = lstSelectedTraceList;
+			}
 			if (!managerApplicationManager.PopupPaneMgr.ShowReport())
 			{
 				MessageBox.Show(managerApplicationManager.PopupPaneMgr.LastErrorMessage);
