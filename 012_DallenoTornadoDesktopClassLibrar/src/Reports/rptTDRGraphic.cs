@@ -211,7 +211,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             Fields[TraceReportDataFields.TraceName].Value = row["TraceName"].ToString();
             Fields[TraceReportDataFields.CableID].Value = row["CableID"].ToString();
             Fields[TraceReportDataFields.DateTime].Value = row["LastModified"].ToString();
-            Fields[TraceReportDataFields.FromMemory].Value = Convert.ToString(row["FromMemory"]) == "1" ? managerApplicationManager.LangTranslation.GetText("MegYes") : managerApplicationManager.LangTranslation.GetText("MegNo");
+            Fields[TraceReportDataFields.FromMemory].Value = row["FromMemory"].ToString();
             Fields[TraceReportDataFields.Impedance].Value = row["Impedance"].ToString();
             Fields[TraceReportDataFields.Note].Value = row["Note"].ToString();
             Fields[TraceReportDataFields.Pulse].Value = row["PulseWidth"].ToString();
