@@ -15,6 +15,7 @@ using Dalleno.Tornado.Desktop.ClassLibrary.Managers;
 using Dalleno.Tornado.Desktop.ClassLibrary.Reports;
 using DataDynamics.ActiveReports.Document;
 using Dalleno.Tornado.Desktop.GuiPrototype1;
+using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using SysaVo.ChartFX;
 using SysaVo.ChartFX.Base;
@@ -91,7 +92,7 @@ namespace Dalleno.Tornado.Tests
             TestSql.Execute("Insert Into Trace (TraceKey, ProjectKey, LinkedTraceKey, TraceName, CableID, LastModified, Gain, PulseWidth, Range, Impedance, "
                 + "VelocityFactor, ZeroOffset, Mode, Value, Note, FromMemory, FromTDR, NumberOfPoints, GraphicData) "
                 + "Values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18)",
-                key, "P1", "", name, "C1", "2020-01-02 10:00:00", 2, 10, 100, 100, 0.65, 0, 0, 128, "", "1", "TDR", 1000, samples);
+                key, "P1", "", name, "C1", "2020-01-02 10:00:00", 2, 10, 100, 100, 0.65, 0, 0, 128, "", "M1", "TDR", 1000, samples);
             return samples;
         }
 
@@ -200,6 +201,96 @@ namespace Dalleno.Tornado.Tests
                     Assert.Contains(report.Document.Pages[i].Items, t => t.Kind == PageItemKind.Image && t.Image != null && t.Image.Width > 300);
                 }
             }
+        }
+
+        /// <summary>The pages of the report window that open brings up (the window is closed
+        /// after) and the texts of the message boxes shown meanwhile.</summary>
+        private static PagesCollection OpenedReportPages(IApplicationManager app, Action open, out string shown)
+        {
+            PagesCollection pages = new PagesCollection();
+            // The report window turns off the print items of the menu bar that frmMain gives.
+            UltraToolbar menuBar = new UltraToolbar("File Menu");
+            menuBar.NonInheritedTools.Add(new PopupMenuTool("FileMenu"));
+            ((UltraToolbarsManager)FormsTests.Field(app, "ultraToolbarManager")).Toolbars.Add(menuBar);
+            shown = FormsTests.CloseMessageBoxes(open);
+            if (app.ReportWindow != null)
+            {
+                pages.AddRange(((DataDynamics.ActiveReports.Viewer.Viewer)FormsTests.Field(app.ReportWindow, "rptViewer")).Document.Pages);
+                app.ReportWindow.ParentForm.Close();
+            }
+            return pages;
+        }
+
+        private static string[] Texts(Page page)
+        {
+            return page.Items.Where(t => t.Kind == PageItemKind.Text).Select(t => (t.Text ?? "").Trim()).ToArray();
+        }
+
+        [Fact]
+        public void TraceView_CreateReport_GivesAPageWithTheChartImage()
+        {
+            ManagerApplicationManager app = OpenApp();
+            InsertTrace(app, "T1", "Trace 1", 0);
+            app.TDRTraceMgr.SelectedProjectKey = "P1";
+            app.TDRTraceMgr.SelectedTraceKey = "T1";
+            app.DataSourceInfo.DatabasePath = app.DataSourceInfo.DatabasePath.Replace('/', '\\');
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                // The right pane's box on the main window, as frmMain gives it.
+                app.RightPaneMgr.GBoxRight = new GroupBox();
+                app.RightPaneMgr.GBoxRight.Dock = DockStyle.Fill;
+                form.Size = new Size(1000, 700);
+                form.Controls.Add(app.RightPaneMgr.GBoxRight);
+                form.Show();
+                Assert.True(app.RightPaneMgr.SwitchPanes(ManagerRightPanes.TDRResultDetail), app.RightPaneMgr.LastErrorMessage);
+                TDRResultDetail pane = (TDRResultDetail)app.RightPaneMgr.CurrentPane;
+                UltraTreeNode node = new UltraTreeNode("DatabaseRoot+P1+Site A+T1+Trace 1", "Trace 1");
+                node.CheckedState = CheckState.Checked;
+                pane.UpdateTDRGraphic(ref node);
+                string shown;
+                PagesCollection pages = OpenedReportPages(app, () => FormsTests.Call(pane, "btnCreateReport_Click", pane, EventArgs.Empty), out shown);
+
+                Assert.True(pages.Count > 0, shown);
+                Assert.Contains("Trace 1", Texts(pages[0]));
+                Assert.Contains(pages[0].Items, t => t.Kind == PageItemKind.Image && t.Image != null && t.Image.Width > 300);
+            }
+        }
+
+        [Fact]
+        public void CreateReportDialog_GraphicReportHoldsTheCheckedTracesAndRefusesWithNoneChecked()
+        {
+            IApplicationManager app = OpenApp();
+            InsertTrace((ManagerApplicationManager)app, "T1", "Trace 1", 0);
+            InsertTrace((ManagerApplicationManager)app, "T2", "Trace 2", 100);
+            app.ProjectDeviceTree = new ProjectDeviceTree(app);
+            app.ProjectDeviceTree.PDTree.Nodes.Clear(); // as its Load does
+            UltraTreeNode project = app.ProjectDeviceTree.PDTree.Nodes.Add("DatabaseRoot", "Charts").Nodes.Add("DatabaseRoot+P1+Site A", "Site A");
+            project.Nodes.Add("DatabaseRoot+P1+Site A+T1+Trace 1", "Trace 1");
+            UltraTreeNode checkedNode = project.Nodes.Add("DatabaseRoot+P1+Site A+T2+Trace 2", "Trace 2");
+            CreateReport dialog = new CreateReport(app);
+            bool created = false;
+            string shown;
+            PagesCollection pages;
+            using (new PastChartLicenceCheck())
+            {
+                shown = FormsTests.CloseMessageBoxes(() => created = (bool)FormsTests.Call(dialog, "OnOK"));
+                Assert.False(created);
+                Assert.Null(app.ReportWindow);
+                Assert.Contains(app.LangTranslation.GetText("MegCheckCheckBox"), shown);
+
+                app.TDRTraceMgr.UncheckedSet = true; // ticked by code: the tree's AfterCheck skips it
+                checkedNode.CheckedState = CheckState.Checked;
+                pages = OpenedReportPages(app, () => created = (bool)FormsTests.Call(dialog, "OnOK"), out shown);
+            }
+
+            Assert.True(created, shown);
+            string[] texts = Texts(Assert.Single(pages));
+            Assert.Contains("Trace 2", texts);
+            Assert.DoesNotContain("Trace 1", texts);
+            Assert.Contains("From memory:", texts);
+            Assert.Contains("M1", texts);
+            Assert.Contains("VF:", texts);
         }
     }
 }
