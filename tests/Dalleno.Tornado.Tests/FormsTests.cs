@@ -57,6 +57,8 @@ namespace Dalleno.Tornado.Tests
         internal static string CloseMessageBoxes(Action action)
         {
             StringBuilder seen = new StringBuilder();
+            // Messages left by an earlier test's disposed windows would end the first box at once.
+            Application.DoEvents();
             using (Timer timer = new Timer())
             {
                 timer.Interval = 100;
