@@ -597,6 +597,8 @@ namespace SysaVo.ChartFX
 			CS = new GalleryLinker(this);
 			PointAccess = new PointAttributesAccess(this);
 			aag = ym = Control.DefaultFont;
+			// A resized chart is drawn whole again: its axes and plot scale with its size.
+			SetStyle(ControlStyles.ResizeRedraw, true);
 		}
 
 		#region Internal services

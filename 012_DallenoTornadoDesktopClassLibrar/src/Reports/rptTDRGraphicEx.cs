@@ -172,7 +172,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 Fields[TraceReportDataFieldEx.CableID + suffix].Value = displayInfo == null ? "" : displayInfo.CableID;
                 Fields[TraceReportDataFieldEx.DateTime + suffix].Value = displayInfo == null ? "" : displayInfo.DateTime;
                 Fields[TraceReportDataFieldEx.Impedance + suffix].Value = displayInfo == null ? "" : displayInfo.Impedance;
-                Fields[TraceReportDataFieldEx.Range + suffix].Value = displayInfo == null ? "" : displayInfo.Range;
+                // The stored range is in meters; the view shows it in feet when feet are chosen.
+                Fields[TraceReportDataFieldEx.Range + suffix].Value = displayInfo == null ? "" : (managerApplicationManager.UnitSelected == UnitEnum.Feet
+                    ? (int)(displayInfo.iRange * managerApplicationManager.MeterToFeetRatio) : displayInfo.iRange).ToString();
                 Fields[TraceReportDataFieldEx.Pulse + suffix].Value = displayInfo == null ? "" : displayInfo.Pulse;
                 Fields[TraceReportDataFieldEx.Gain + suffix].Value = displayInfo == null ? "" : displayInfo.Gain;
                 Fields[TraceReportDataFieldEx.VF + suffix].Value = displayInfo == null ? "" : displayInfo.VF;
