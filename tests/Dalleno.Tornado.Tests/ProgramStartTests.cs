@@ -70,6 +70,8 @@ namespace Dalleno.Tornado.Tests
             start.WorkingDirectory = folder;
             start.UseShellExecute = false;
             start.EnvironmentVariables["HOME"] = home;
+            start.EnvironmentVariables.Remove("XDG_CONFIG_HOME");
+            start.EnvironmentVariables.Remove("MONO_REGISTRY_PATH");
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             // Written by InitiateDatabaseConnection only once the database is open.
             string record = Path.Combine(home, ".config", "Dalleno TraceXpert", "DataSourceInfoVistaDB.xml");
