@@ -222,17 +222,22 @@ namespace Dalleno.Tornado.Tests
                 typeof(RightPaneManager).GetField("VisiblePane", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.RightPaneMgr, pane);
                 UltraTreeNode trace = tree.PDTree.Nodes["DatabaseRoot+P1+Site A+T1+Trace 1"];
                 trace.Parent.Expanded = true;
-                // A user's left click on the trace's check box.
-                Point box = (from y in Enumerable.Range(0, tree.Height) from x in Enumerable.Range(0, tree.Width)
-                             let hit = tree.PDTree.HitTest(x, y) where hit.Node != null && hit.Node.Tag == trace && hit.Location == TreeViewHitTestLocations.StateImage select new Point(x, y)).First();
-                foreach (string press in new[] { "OnMouseDown", "OnMouseUp" })
-                    typeof(Control).GetMethod(press, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree.PDTree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X, box.Y, 0) });
+                ClickNode(tree, trace, TreeViewHitTestLocations.StateImage, MouseButtons.Left);
 
                 Assert.Equal(CheckState.Checked, trace.CheckedState);
                 Chart chart = pane.m_grphTDRGraphicResult;
                 int series = ((TraceGraphicDataInfo)Assert.Single(app.TDRTraceMgr.TraceGraphicDataList.Cast<object>())).SeriesIndex;
                 Assert.Equal(samples, Enumerable.Range(0, samples.Length).Select(j => (byte)chart.Value[series, j]).ToArray());
             }
+        }
+
+        /// <summary>A user's click on a part (check box, label) of a node of a shown tree.</summary>
+        internal static void ClickNode(ProjectDeviceTree tree, UltraTreeNode node, TreeViewHitTestLocations part, MouseButtons button)
+        {
+            Point at = (from y in Enumerable.Range(0, tree.Height) from x in Enumerable.Range(0, tree.Width)
+                        let hit = tree.PDTree.HitTest(x, y) where hit.Node != null && hit.Node.Tag == node && hit.Location == part select new Point(x, y)).First();
+            foreach (string press in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(press, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree.PDTree, new object[] { new MouseEventArgs(button, 1, at.X, at.Y, 0) });
         }
 
         /// <summary>The trace view opened on trace T1 and with T1 ticked in the tree.</summary>

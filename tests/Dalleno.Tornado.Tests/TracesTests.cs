@@ -101,29 +101,40 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
-        public void PasteTrace_CopiesTheCopiedTraceIntoTheProject()
+        public void PasteTrace_CopiesTheCopiedTraceIntoTheProjectAsANodeThatAClickTicks()
         {
             ManagerApplicationManager app = OpenWithTraces();
             app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
-            ProjectDeviceTree tree = new ProjectDeviceTree(app);
-            UltraTreeNode root = tree.PDTree.Nodes.Add("DatabaseRoot", "Panes");
-            Assert.True(tree.BuildDeviceTreeNodes(ref root, root.Key));
-            UltraTreeNode siteB = root.Nodes.Cast<UltraTreeNode>().Single(n => n.Text == "Site B");
-            app.TDRTraceMgr.SelectedProjectNode = siteB;
-            app.TDRTraceMgr.CopiedTraceKey = T2;
+            using (Form form = new Form())
+            {
+                // The tree builds itself from the database when shown.
+                ProjectDeviceTree tree = new ProjectDeviceTree(app);
+                tree.Dock = DockStyle.Fill;
+                form.Controls.Add(tree);
+                form.Show();
+                UltraTreeNode siteB = tree.PDTree.Nodes["DatabaseRoot+" + P2 + "+Site B"];
+                app.TDRTraceMgr.SelectedProjectNode = siteB;
+                app.TDRTraceMgr.CopiedTraceKey = T2;
 
-            Assert.True(tree.DispatchEvent("Tree-Menu-ProjectSummary-PasteTrace"));
+                Assert.True(tree.DispatchEvent("Tree-Menu-ProjectSummary-PasteTrace"));
 
-            DbSQLResult result = new DbSQLResult();
-            Assert.True(app.ExecuteSQL("Select * From Trace Where ProjectKey = '" + P2 + "' And TraceKey <> '" + T3 + "'", DbSQLExecuteType.DataAdapter, ref result), app.LastErrorMessage);
-            DataRow copy = Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
-            Assert.Equal("Trace 2", copy["TraceName"]);
-            Assert.Equal(7, copy["ZeroOffset"]);
-            Assert.Equal(100, copy["Impedance"]);
-            Assert.Equal("M1", copy["FromMemory"]);
-            Assert.Equal("TDR2000/3", copy["FromTDR"]);
-            Assert.Equal(Taken, copy["LastModified"]);
-            Assert.Contains(siteB.Nodes.Cast<UltraTreeNode>(), n => n.Key.Contains(copy["TraceKey"].ToString()));
+                DbSQLResult result = new DbSQLResult();
+                Assert.True(app.ExecuteSQL("Select * From Trace Where ProjectKey = '" + P2 + "' And TraceKey <> '" + T3 + "'", DbSQLExecuteType.DataAdapter, ref result), app.LastErrorMessage);
+                DataRow copy = Assert.Single(result.DbDataSet.Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal("Trace 2", copy["TraceName"]);
+                Assert.Equal(7, copy["ZeroOffset"]);
+                Assert.Equal(100, copy["Impedance"]);
+                Assert.Equal("M1", copy["FromMemory"]);
+                Assert.Equal("TDR2000/3", copy["FromTDR"]);
+                Assert.Equal(Taken, copy["LastModified"]);
+                // The paste ends on the project summary (the main window's menus, which it also
+                // sets, are not here), whose trace list takes the ticked trace.
+                typeof(RightPaneManager).GetField("VisiblePane", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.RightPaneMgr, new ProjectSummary(app));
+                UltraTreeNode pasted = siteB.Nodes.Cast<UltraTreeNode>().Single(n => n.Key.Contains(copy["TraceKey"].ToString()));
+                ChartFXTests.ClickNode(tree, pasted, TreeViewHitTestLocations.StateImage, MouseButtons.Left);
+                Assert.Equal(CheckState.Checked, pasted.CheckedState);
+                Assert.Contains(app.TDRTraceMgr.SelectedTraceDataTable.Rows.Cast<DataRow>(), r => r["TraceKey"].Equals(copy["TraceKey"].ToString()));
+            }
         }
 
         [Fact]

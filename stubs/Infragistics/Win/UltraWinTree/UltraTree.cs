@@ -2,7 +2,8 @@
 // had): UltraTree is a TreeView whose nodes are UltraTreeNode objects, each holding one TreeNode;
 // a node's Key is its TreeNode's Name. Label editing follows the LabelEdit overrides (node, node
 // level, tree), a node whose NodeStyle resolves the same way to CheckBox shows a check box (a state
-// image) that a left click ticks, and the tree's events hand over the UltraTreeNode.
+// image) that a left click ticks, and the tree's events hand over the UltraTreeNode. A node added
+// to the tree shows its colours, image and check box at once; Refresh shows changed settings.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -202,9 +203,13 @@ namespace Infragistics.Win.UltraWinTree
 			}
 		}
 
+		/// <summary>Adds the node; in a tree it is shown at once with its colours, image and check box.</summary>
 		public UltraTreeNode Add(UltraTreeNode node)
 		{
 			_Nodes.Add(node.TreeNode);
+			UltraTree tree = node.TreeNode.TreeView as UltraTree;
+			if (tree != null)
+				tree.ShowAppearance(node);
 			return node;
 		}
 
@@ -316,7 +321,6 @@ namespace Infragistics.Win.UltraWinTree
 		/// <summary>Draws the tree again, first giving each node the colours and image of its appearance.</summary>
 		public override void Refresh()
 		{
-			base.ImageList = _NodeImages;
 			ShowAppearances(_Nodes);
 			base.Refresh();
 		}
@@ -324,25 +328,31 @@ namespace Infragistics.Win.UltraWinTree
 		private void ShowAppearances(TreeNodesCollection nodes)
 		{
 			foreach (UltraTreeNode node in nodes)
+				ShowAppearance(node);
+		}
+
+		/// <summary>Gives the node and its descendants the colours, image and check box of their settings.</summary>
+		internal void ShowAppearance(UltraTreeNode node)
+		{
+			if (base.ImageList != _NodeImages)
+				base.ImageList = _NodeImages;
+			Appearance appearance = node.Override.NodeAppearance;
+			node.TreeNode.ForeColor = appearance.ForeColor;
+			node.TreeNode.BackColor = appearance.BackColor;
+			Image image = appearance.ResolveImage(ImageList);
+			if (image != null)
 			{
-				Appearance appearance = node.Override.NodeAppearance;
-				node.TreeNode.ForeColor = appearance.ForeColor;
-				node.TreeNode.BackColor = appearance.BackColor;
-				Image image = appearance.ResolveImage(ImageList);
-				if (image != null)
+				if (!_ImageIndexes.ContainsKey(image))
 				{
-					if (!_ImageIndexes.ContainsKey(image))
-					{
-						_NodeImages.Images.Add(image);
-						_ImageIndexes[image] = _NodeImages.Images.Count - 1;
-					}
-					int index = (int)_ImageIndexes[image];
-					node.TreeNode.ImageIndex = index;
-					node.TreeNode.SelectedImageIndex = index;
+					_NodeImages.Images.Add(image);
+					_ImageIndexes[image] = _NodeImages.Images.Count - 1;
 				}
-				node.TreeNode.StateImageIndex = StyleOf(node) != NodeStyle.CheckBox ? -1 : node.TreeNode.Checked ? 1 : 0;
-				ShowAppearances(node.Nodes);
+				int index = (int)_ImageIndexes[image];
+				node.TreeNode.ImageIndex = index;
+				node.TreeNode.SelectedImageIndex = index;
 			}
+			node.TreeNode.StateImageIndex = StyleOf(node) != NodeStyle.CheckBox ? -1 : node.TreeNode.Checked ? 1 : 0;
+			ShowAppearances(node.Nodes);
 		}
 
 		internal void BeginEditOf(UltraTreeNode node)
