@@ -204,11 +204,13 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
-        public void ProjectTree_ATraceTickedByAClickOnItsCheckBoxIsDrawnInTheTraceView()
+        public void ProjectTree_ATraceTickedByAClickOnItsCheckBoxIsDrawnInTheTraceView_AndUntickingOneThatItDoesNotDrawLeavesIt()
         {
             ManagerApplicationManager app = OpenApp();
             byte[] samples = InsertTrace(app, "T1", "Trace 1", 0);
-            TestSql.Execute("Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values (@0, @1, @2)", "T1", "E1", "Trace 1");
+            InsertTrace(app, "T2", "Trace 2", 100);
+            foreach (string trace in new[] { "1", "2" })
+                TestSql.Execute("Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values (@0, @1, @2)", "T" + trace, "E1", "Trace " + trace);
             app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
             app.TDRTraceMgr.SelectedTraceKey = "T1";
             using (new PastChartLicenceCheck())
@@ -219,14 +221,27 @@ namespace Dalleno.Tornado.Tests
                 tree.Dock = DockStyle.Left;
                 form.Controls.Add(tree);
                 TDRResultDetail pane = ShowTraceView(app, form);
-                typeof(RightPaneManager).GetField("VisiblePane", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.RightPaneMgr, pane);
+                FieldInfo visiblePane = typeof(RightPaneManager).GetField("VisiblePane", BindingFlags.Instance | BindingFlags.NonPublic);
                 UltraTreeNode trace = tree.PDTree.Nodes["DatabaseRoot+P1+Site A+T1+Trace 1"];
+                UltraTreeNode other = tree.PDTree.Nodes["DatabaseRoot+P1+Site A+T2+Trace 2"];
                 trace.Parent.Expanded = true;
+                // Trace 2 is ticked while the project summary is shown, so the view does not draw it.
+                visiblePane.SetValue(app.RightPaneMgr, new ProjectSummary(app));
+                ClickNode(tree, other, TreeViewHitTestLocations.StateImage, MouseButtons.Left);
+                visiblePane.SetValue(app.RightPaneMgr, pane);
                 ClickNode(tree, trace, TreeViewHitTestLocations.StateImage, MouseButtons.Left);
 
                 Assert.Equal(CheckState.Checked, trace.CheckedState);
                 Chart chart = pane.m_grphTDRGraphicResult;
                 int series = ((TraceGraphicDataInfo)Assert.Single(app.TDRTraceMgr.TraceGraphicDataList.Cast<object>())).SeriesIndex;
+                Assert.Equal(samples, Enumerable.Range(0, samples.Length).Select(j => (byte)chart.Value[series, j]).ToArray());
+
+                ClickNode(tree, other, TreeViewHitTestLocations.StateImage, MouseButtons.Left);
+
+                Assert.Equal(CheckState.Unchecked, other.CheckedState);
+                Assert.Equal("T1", ((TraceGraphicDataInfo)Assert.Single(app.TDRTraceMgr.TraceGraphicDataList.Cast<object>())).TraceKey);
+                Assert.Equal("Trace 1", chart.SerLeg[series]);
+                Assert.True(chart.Series[series].Visible);
                 Assert.Equal(samples, Enumerable.Range(0, samples.Length).Select(j => (byte)chart.Value[series, j]).ToArray());
             }
         }

@@ -2673,6 +2673,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 int iSeriesIndex = 0;
                 // The removed samples and series index become the manager's selected data.
                 bResult = managerApplicationManager.TDRTraceMgr.RemoveTraceGraphicData(strTraceKey, out data, out iSeriesIndex);
+                if (!bResult)			//if the view does not draw the trace, then return.
+                {
+                    return;
+                }
 
                 // Removing the last trace also drops the dual pair and hides the legend.
                 if (managerApplicationManager.TDRTraceMgr.TraceGraphicDataList.Count == 0)
