@@ -294,7 +294,7 @@ namespace SysaVo.ChartFX
 			Line line = displaySection ? m_cachedSection.ULine: m_cachedSection.DLine;
 			if( line != null )
 			{
-				linePen = g.CreateHighlightPen( line, (ElementColor) 4, -3, -3 );
+				m_marginLinePen = linePen = g.CreateHighlightPen( line, (ElementColor) 4, -3, -3 );
 			}
 			
 			TickMark tickM = displaySection ? m_cachedSection.UTickMark : m_cachedSection.DTickMark;
