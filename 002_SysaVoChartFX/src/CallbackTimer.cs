@@ -31,7 +31,16 @@ namespace SysaVo.ChartFX
 		private void OnTimerCallback(object state)
 			{
 				// Invoke blocks the pool thread until the handler finishes on the UI thread.
-				owner.Invoke(tickHandler);
+				try
+				{
+					owner.Invoke(tickHandler);
+				}
+				catch (InvalidOperationException)
+				{
+					// The owner was closed or disposed while this tick was pending; drop the tick.
+					if (!owner.IsDisposed && !owner.Disposing && owner.IsHandleCreated)
+						throw;
+				}
 			}
 
 		// Summary:
