@@ -233,8 +233,8 @@ namespace SysaVo.ChartFX{
 					rp.m_nCurSer = k;
 				}else{
 					// Each cell holds as many series as the gallery requires, so the series index
-					// is the cell index divided by that count.
-					rp.m_nCurSer = iSerie / rp.arr.GetReqSeries();
+					// is the cell index multiplied by that count.
+					rp.m_nCurSer = iSerie * rp.arr.GetReqSeries();
 				}
 				rp.m_nFirstSer = rp.m_nLastSer = rp.m_nCurSer;
 				// A cell past the last series is empty space in the grid, so the hit falls back to
