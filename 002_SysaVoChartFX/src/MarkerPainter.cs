@@ -1784,6 +1784,8 @@ namespace SysaVo.ChartFX {
 						font = Chart.ym.Name;
 						fontstyle = Chart.ym.Style;
 					}
+					if( m_fontPoint != null)
+						m_fontPoint.Dispose();
 					m_fontPoint = new Font( font, m_attributesThis.m_nMarkerSize * 2 + 1, fontstyle);
 				}
 			}
@@ -2664,6 +2666,7 @@ namespace SysaVo.ChartFX {
 					nIndex - m_scaleInfo.m_nScrollPos < m_scaleInfo.m_nNumMark) {
 					m_nCurVal = nIndex;
 					m_nCurSer = 0;
+					m_nIndex = Chart.yd.GetDataIndex(m_nCurSer, m_nCurVal);
 					m_xyIndex = GetMarkerPos(m_nIndex, m_nCurSer, m_nCurVal, out m_dXValue);
 					if ((m_scaleInfo.m_dwTypeProp & GalleryProp.XValues) == 0)
 						m_xyIndex += m_scaleInfo.m_iXsig * m_scaleInfo.m_xyDist / 2;
