@@ -1699,7 +1699,7 @@ namespace SysaVo.ChartFX
                                 gx.DrawLine(edgePen, midX, face[0].y, face[edgeIndex].x, face[0].y);
                             }
                         }
-                        start = firstStart + (count / 4);
+                        start = (firstStart + (count / 4)) % count;
                         next = (start + 1) % count;
                         this.BuildSideFace(pointed, face, ref origin1, ref origin2, endRing, startRing, start, next);
                         gx.DrawLine(edgePen, face[0].x, face[0].y, face[1].x, face[1].y);
@@ -1966,7 +1966,7 @@ namespace SysaVo.ChartFX
                     int passes = 1;
                     bool split = false;
                     // A sweep over 180 with both ends in front wraps behind, so the front wall is
-                    // drawn in two pieces: to 0 and from 180.
+                    // drawn in two pieces, each ending at 0 or 180 on the side of the ellipse.
                     if (((Math.Abs(dSweepAngle) > 180d) && (startAngle < 180d)) && (endAngle < 180d))
                     {
                         passes = 2;
@@ -1980,11 +1980,11 @@ namespace SysaVo.ChartFX
                         {
                             if (((passes == 1) && (dSweepAngle > 0d)) || ((passes == 0) && (dSweepAngle < 0d)))
                             {
-                                arcEnd = 0f;
+                                arcEnd = (dSweepAngle > 0d) ? 180f : 0f;
                             }
                             else
                             {
-                                arcStart = 180f;
+                                arcStart = (dSweepAngle > 0d) ? 0f : 180f;
                             }
                         }
                         // Ends past 180 are clamped to 0 or 180 depending on the sweep direction,
@@ -2068,7 +2068,7 @@ namespace SysaVo.ChartFX
                         side[2].Y += nThick;
                         side[3] = corners[0];
                         side[3].Y += nThick;
-                        gx.FillPolygon(this.LightBrush, side);
+                        gx.FillPolygon((this.LightBrush != null) ? this.LightBrush : brush, side);
                         gx.DrawPolygon(pen, side);
                     }
                     if ((((dSweepAngle > 0d) && ((corners[2].X + 1) < corners[1].X)) || ((dSweepAngle < 0d) && (corners[2].X > (corners[1].X + 1)))))
@@ -2079,7 +2079,7 @@ namespace SysaVo.ChartFX
                         side[2].Y += nThick;
                         side[3] = corners[1];
                         side[3].Y += nThick;
-                        gx.FillPolygon(this.LightBrush, side);
+                        gx.FillPolygon((this.LightBrush != null) ? this.LightBrush : brush, side);
                         gx.DrawPolygon(pen, side);
                     }
                 }
