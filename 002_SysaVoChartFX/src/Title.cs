@@ -90,6 +90,7 @@ namespace SysaVo.ChartFX {
 				case UIValue.Link:
 					return LinkValue;
 				case UIValue.ObjectFont:
+					return Font;
 				case UIValue.ObjectColor:
 					return TextColor;
 			}
