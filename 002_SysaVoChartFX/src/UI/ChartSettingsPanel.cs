@@ -351,8 +351,8 @@ namespace SysaVo.ChartFX.UI
                     double num9 = num8 * num8;
                     double num10 = Math.Sqrt(num9 + num6);
                     double num11 = Math.Sqrt(num9 + num5);
-                    double num12 = Math.Acos(num8 / num10);
-                    double num13 = Math.Asin(num8 / num11);
+                    double num12 = Math.Acos((num10 == 0.0) ? 1.0 : (num8 / num10));
+                    double num13 = Math.Asin((num11 == 0.0) ? 1.0 : (num8 / num11));
                     this.angleX = (int) Math.Round(StyleHelper.QE(num12));
                     this.angleY = 90 - ((int) Math.Round(StyleHelper.QE(num13)));
                     // Holding Ctrl mirrors angleY to the back hemisphere, which the flat picture
