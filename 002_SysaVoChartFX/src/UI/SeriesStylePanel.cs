@@ -229,7 +229,7 @@ sealed class SeriesStylePanel : ChartPanelBase
             // series.
             baseCC.SetGallery(index, (int)gallery);
         }
-        if (seriesAttributes.Color!=color)
+        if (seriesAttributes.Color!=color && !(seriesAttributes.Color.IsEmpty && color==Color.Black))
         {
             seriesAttributes.Color=color;
         }
@@ -291,7 +291,7 @@ sealed class SeriesStylePanel : ChartPanelBase
                 object valSeries = seriesAttributes.GetAttribute(attr);
                 if (valSeries != null)
                 {
-                    if (valDefault == null || valDefault.Equals(valSeries))
+                    if (valDefault != null && valDefault.Equals(valSeries))
                     {
                         seriesAttributes.SetAttribute(attr, null);
                     }
@@ -318,7 +318,7 @@ sealed class SeriesStylePanel : ChartPanelBase
         scheme=seriesAttributes.Scheme;
         color = seriesAttributes.Color;
         // An empty color would make the previews draw nothing, so black stands in while editing.
-        // This value is written back on apply.
+        // This stand-in is not written back on apply unless the user picks a color.
         if (color.IsEmpty)
         {
             color = Color.Black;
