@@ -255,7 +255,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             // Checks that all 81 cells are 0 or 1.
             bool IsBadWiremap = IsBadDataInWireMap();
             bool IsMalformedWiremap = false;
-            short HorizontalLineCheck = GetDataAtXY(WireXCoordinate, VerticalElementNumber);
+            short HorizontalLineCheck = WiremapArray[WireXCoordinate + VerticalElementNumber];
             if (HorizontalLineCheck == 1) // We're CONNECTING WIRES
             {
                 for (short idx = 0; idx < 9; ++idx)
