@@ -4,6 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 using Dalleno.Tornado.Common.ClassLibrary;
 
 namespace Device.WiremapControls
@@ -426,26 +427,25 @@ namespace Device.WiremapControls
             if(OptionUnits == 0)
             {
                 WireLength1 = LengthData[0] * (float)0.66667;
-                SValue = WireLength1.ToString();
+                SValue = WireLength1.ToString("0.0######", CultureInfo.InvariantCulture);
                 // position is the index of the decimal point. Taking position + 2 characters keeps
-                // exactly one digit after it. If the text has no point, for example when the value
-                // is 0 and the text is "0", IndexOf returns -1 and the result is just the first
-                // character, "0".
+                // exactly one digit after it. The text is written with the invariant culture and
+                // always holds a point, so a value of 0 gives "0.0".
                 position = SValue.IndexOf(".");
                 WireLengthchannell = SValue.Substring(0, position+2);
 
                 WireLength2 = LengthData[1] * (float)0.66667;
-                SValue = WireLength2.ToString();
+                SValue = WireLength2.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannel2 = SValue.Substring(0, position + 2);
 
                 WireLength3 = LengthData[2] * (float)0.66667;
-                SValue = WireLength3.ToString();
+                SValue = WireLength3.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannel3 = SValue.Substring(0, position + 2);
 
                 WireLength4 = LengthData[3] * (float)0.66667;
-                SValue = WireLength4.ToString();
+                SValue = WireLength4.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannel4 = SValue.Substring(0, position + 2);
 
@@ -461,22 +461,22 @@ namespace Device.WiremapControls
                 // Metre branch. It uses the same truncation with a factor of 0.203. For example,
                 // 100 becomes 20.3, which gives "20.3m". 37 becomes 7.511, which is cut to "7.5m".
                 WireLength1 = LengthData[0] * (float)0.203;
-                SValue = WireLength1.ToString();
+                SValue = WireLength1.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannell = SValue.Substring(0, position + 2);
 
                 WireLength2 = LengthData[1] * (float)0.203;
-                SValue = WireLength2.ToString();
+                SValue = WireLength2.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannel2 = SValue.Substring(0, position + 2);
 
                 WireLength3 = LengthData[2]  * (float)0.203;
-                SValue = WireLength3.ToString();
+                SValue = WireLength3.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannel3 = SValue.Substring(0, position + 2);
 
                 WireLength4 = LengthData[3]  * (float)0.203;
-                SValue = WireLength4.ToString();
+                SValue = WireLength4.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
                 WireLengthchannel4 = SValue.Substring(0, position + 2);
 
