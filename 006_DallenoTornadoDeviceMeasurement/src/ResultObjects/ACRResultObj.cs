@@ -57,8 +57,8 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
 
 
         /// <summary>
-        /// Uses a fixed 933 points per row, so the arrays need at least 933 columns. Each block is
-        /// 6 x 933 floats, which is 22392 bytes.
+        /// Uses a fixed 933 points per row; points beyond an array's allocated width are skipped.
+        /// Each block is 6 x 933 floats, which is 22392 bytes.
         /// </summary>
         public bool ReadDataFromFile(ref BinaryReader fileReader)
         {
@@ -66,7 +66,8 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
             {
                 for (int j = 0; j < 933; j++)
                 {
-                    this.SweptPrimaryACR[i, j] = fileReader.ReadSingle();
+                    float value = fileReader.ReadSingle();
+                    if (j < this.SweptPrimaryACR.GetLength(1)) this.SweptPrimaryACR[i, j] = value;
                 }
             }
 
@@ -74,7 +75,8 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
             {
                 for (int j = 0; j < 933; j++)
                 {
-                    this.SweptSecondaryACR[i, j] = fileReader.ReadSingle();
+                    float value = fileReader.ReadSingle();
+                    if (j < this.SweptSecondaryACR.GetLength(1)) this.SweptSecondaryACR[i, j] = value;
                 }
             }
             return true;

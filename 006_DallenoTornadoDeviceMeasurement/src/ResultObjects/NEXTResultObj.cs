@@ -20,15 +20,16 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
         #region Public Method(s)
 
         /// <summary>
-        /// Only the magnitude arrays are resized, while the phase arrays keep the default width
-        /// that ReadDataFromFile(ref BinaryReader) indexes.
+        /// The magnitude and phase arrays are all resized to the given width.
         /// </summary>
         public void AllocMemory(int NumberFrequencyPoints)
         {
             NumberOfMeasurementFrequencyPoints = NumberFrequencyPoints;
 
             SweptPrimaryMagNEXT = new float[6, NumberFrequencyPoints];
+            SweptPrimaryPhaseNEXT = new float[6, NumberFrequencyPoints];
             SweptSecondaryMagNEXT = new float[6, NumberFrequencyPoints];
+            SweptSecondaryPhaseNEXT = new float[6, NumberFrequencyPoints];
         }
 
         /// <summary>
@@ -39,12 +40,13 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
         {
             for (int i = 0; i < 6; i++)
             {
-                // Indexing up to 933 requires every array to have at least 933 columns, regardless
-                // of AllocMemory.
+                // All 933 points are read; points beyond an array's allocated width are skipped.
                 for (int j = 0; j < 933; j++)
                 {
-                    this.SweptPrimaryMagNEXT[i, j] = fileReader.ReadSingle();
-                    SweptPrimaryPhaseNEXT[i, j] = fileReader.ReadSingle();
+                    float mag = fileReader.ReadSingle();
+                    float phase = fileReader.ReadSingle();
+                    if (j < this.SweptPrimaryMagNEXT.GetLength(1)) this.SweptPrimaryMagNEXT[i, j] = mag;
+                    if (j < SweptPrimaryPhaseNEXT.GetLength(1)) SweptPrimaryPhaseNEXT[i, j] = phase;
                 }
             }
 
@@ -52,8 +54,10 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
             {
                 for (int j = 0; j < 933; j++)
                 {
-                    this.SweptSecondaryMagNEXT[i, j] = fileReader.ReadSingle();
-                    SweptSecondaryPhaseNEXT[i, j] = fileReader.ReadSingle();
+                    float mag = fileReader.ReadSingle();
+                    float phase = fileReader.ReadSingle();
+                    if (j < this.SweptSecondaryMagNEXT.GetLength(1)) this.SweptSecondaryMagNEXT[i, j] = mag;
+                    if (j < SweptSecondaryPhaseNEXT.GetLength(1)) SweptSecondaryPhaseNEXT[i, j] = phase;
                 }
             }
             return true;
