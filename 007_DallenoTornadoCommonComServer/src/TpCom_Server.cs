@@ -646,7 +646,7 @@ namespace Dalleno.Tornado.Common.ComServer
             RunServerThread = false;
             // The connection exists only to release AcceptTcpClient. It is never read from or
             // written to.
-            TcpClient tcpclnt = new TcpClient("127.0.0.1", ServerListenPort);
+            TcpClient tcpclnt = new TcpClient(((IPEndPoint)tcpListener.LocalEndpoint).Address.ToString(), ServerListenPort);
 
             // The flag must be set before the datagram below is sent. Otherwise the woken Receive
             // would answer it as an ordinary discovery request.
@@ -1119,8 +1119,8 @@ namespace Dalleno.Tornado.Common.ComServer
            }
             catch (Exception exp)
             {
-                // An exception leaves MemStream null. bRetVal keeps its last value, so it can
-                // still be true.
+                // An exception leaves MemStream null and the result false.
+                bRetVal = false;
                 string ReceiveExPachMessage = exp.Message;
             }
             return bRetVal;

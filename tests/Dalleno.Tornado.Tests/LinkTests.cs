@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.DesktopDeviceComm;
@@ -129,6 +131,34 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(key.OidToShortString(), received0.ProjectKey.OidToShortString());
             Assert.Equal("Building A", received0.Name);
             Assert.Equal(Project.ProjectLocationEnum.SDMMC, received0.projectLocation);
+        }
+
+        /// <summary>
+        /// A tester listening on another of this machine's addresses than 127.0.0.1 stops its
+        /// server: the wake-up connection reaches the listener, so StopServer returns and the
+        /// listening port is free again.
+        /// </summary>
+        [Fact]
+        public void TesterListeningOnAnotherOwnAddressStopsItsServer()
+        {
+            Oid key;
+            IPAddress own = IPAddress.Parse("127.0.0.2");
+
+            TpComServer server = new TpComServer();
+            server.ListenAddress = own.ToString();
+            server.DiscoveryGroupAddress = "127.0.0.1";
+            System.IO.Directory.CreateDirectory(@"\IPSM");
+            server.DeviceMonitor = new DeviceMonitor();
+            server.UsbDeviceConnected = true;
+            server.EndUSBSession = true;
+            ICommMessageHandler handler = null;
+            Assert.True(server.StartServer(51907, 1, ref handler, TesterWithOneProject(out key)));
+
+            Assert.Null(Record.Exception(() => server.StopServer()));
+            Thread.Sleep(500);
+            TcpListener again = new TcpListener(own, 51907);
+            again.Start();
+            again.Stop();
         }
 
         [Fact]
