@@ -292,7 +292,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 					}
 				}
 
-				if (AXTData.LimitLineGraphicData != null)
+				if (AXTData.AverageLimitLineGraphicData != null)
 				{
 					Writer.Write(AXTData.AverageLimitLineGraphicData.Length);
 				
