@@ -374,13 +374,13 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 				}
 
 					// Strings with no separator, or with nothing after it, are left as they are.
-					if (Index != -1 && (ItemData[i].Length - Index) >= Length)
+					if (Index != -1 && (ItemData[i].Length - Index) >= Length && ItemData[i].IndexOf('E') < 0)
 					{
 						// Element 5 keeps two decimals and every other element keeps one; for
 						// example "3.456" becomes "3.45" at index 5 and "3.4" elsewhere.
 						if(i == 5)
 						{
-							ItemData[i] = ItemData[i].Substring(0, Index + Length + 1);
+							ItemData[i] = ItemData[i].Substring(0, Math.Min(Index + Length + 1, ItemData[i].Length));
 						}
 						else
 						{
@@ -406,7 +406,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			{
 				Index = Data.IndexOf(",");
 			}
-			if (Index >= 0  && (Data.Length - Index) >= Length)
+			if (Index >= 0  && (Data.Length - Index) >= Length && Data.IndexOf('E') < 0)
 			{
 				// Cutting the text after the separator alone, as in "5.", leaves it unchanged
 				// because the cut length equals the full length.
@@ -441,7 +441,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			}
 			// Only cuts when there are more than NumOfDigit digits after the separator, so shorter
 			// strings are returned unchanged.
-			if (Index >= 0  && (Data.Length - Index - 1) > NumOfDigit)
+			if (Index >= 0  && (Data.Length - Index - 1) > NumOfDigit && Data.IndexOf('E') < 0)
 			{
 				Data = Data.Substring(0, Index + 1 + NumOfDigit);
 				double Value = 0;
@@ -462,8 +462,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			string strData;
 			int Index = -1;
 			// ToString follows the current culture, which is why both '.' and ',' are checked.
-			// Values printed in exponent form, such as 1E-05, have no separator and are returned
-			// unchanged.
+			// Values printed in exponent form, such as 1E-05 or 1.5E-05, are returned unchanged.
 			strData = Data.ToString();
 			if(strData.IndexOf('.') >= 0)
 			{
@@ -473,7 +472,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			{
 				Index = strData.IndexOf(",");
 			}
-			if (Index >= 0  && (strData.Length - Index) >= Length)
+			if (Index >= 0  && (strData.Length - Index) >= Length && strData.IndexOf('E') < 0)
 			{
 				strData = strData.Substring(0, Index + Length);
 				double Value = 0;
@@ -502,7 +501,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			{
 				Index = strData.IndexOf(",");
 			}
-			if (Index >= 0  && (strData.Length - Index - 1) > NumOfDigit)
+			if (Index >= 0  && (strData.Length - Index - 1) > NumOfDigit && strData.IndexOf('E') < 0)
 			{
 				strData = strData.Substring(0, Index + 1 + NumOfDigit);
 				double Value = 0;
@@ -532,7 +531,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			{
 				Index = strData.IndexOf(",");
 			}
-			if (Index >= 0  && (strData.Length - Index) >= Length)
+			if (Index >= 0  && (strData.Length - Index) >= Length && strData.IndexOf('E') < 0)
 			{
 				strData = strData.Substring(0, Index + Length);
 				float Value = 0;
@@ -562,7 +561,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			{
 				Index = strData.IndexOf(",");
 			}
-			if (Index >= 0  && (strData.Length - Index - 1) > NumOfDigit)
+			if (Index >= 0  && (strData.Length - Index - 1) > NumOfDigit && strData.IndexOf('E') < 0)
 			{
 				strData = strData.Substring(0, Index + 1 + NumOfDigit);
 				float Value = 0;
@@ -596,9 +595,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             {
                 //this is to check if we can have 5-digit display
                 strFloat = Data.Substring(Index + 1);
-                // Convert.ToInt32 throws if the fraction has more digits than an Int32 can hold or
-                // contains anything that is not a digit, such as an exponent part.
-                if (Convert.ToInt32(strFloat) == 0)
+                // A fraction of zeros only, of any length, counts as zero.
+                if (strFloat.TrimEnd('0').Length == 0)
                 {
                     // An all-zero fraction of four or more digits, as in "5.00000", is cut to
                     // "5.0000"; a value of zero becomes "0".
@@ -645,7 +643,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                 strFloat = strData.Substring(Index + 1);
                 // A whole double such as 5.0 prints as "5" with no separator, so this branch is
                 // not reached for it.
-                if (Convert.ToInt32(strFloat) == 0)
+                if (strFloat.TrimEnd('0').Length == 0)
                 {
                     if ((strData.Length - Index) >= 5)
                     {
@@ -860,7 +858,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 		bool IsDot = false;
 		// Only '.' is treated as the separator. Any other non-digit character, such as ',' or '-',
 		// makes Convert.ToInt32 throw.
-		int DotIndex = strData.IndexOf(".");
+		int DotIndex = strData.IndexOf(".") >= 0 ? strData.IndexOf(".") : strData.Length;
 		dData = 0;
 		
 
@@ -877,7 +875,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			Int = Convert.ToInt32(strChar);
 			if(IsDot == false)
 			{
-				// With no '.', DotIndex is -1, so no place value matches and the result stays 0.
+				// With no '.', DotIndex is the string length, so every digit is in the whole part.
 				switch(DotIndex - i)
 				{
 					case 1:

@@ -20,6 +20,14 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void RoundupKeepsTheExponentOfASmallValue()
+        {
+            double value = 0.000015;
+            Assert.Equal(value.ToString(), AppFunction.RoundupData(value));
+            Assert.Equal(value.ToString(), AppFunction.RoundupData(value.ToString()));
+        }
+
+        [Fact]
         public void DeviceMessageStreamRoundTripsStringAndData()
         {
             byte[] data = new byte[] { 1, 2, 3 };
