@@ -92,8 +92,10 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 
 			// Move the change index one step to left.
 			ChangeIndex--;
-			// When every position wraps, as with "ZZ", the index falls to -1 and the next read
-			// throws, because there is no stop at the left end.
+			// When every position wraps, as with "ZZ", the index falls to -1 and the wrapped
+			// value is kept as it is.
+			if( ChangeIndex < 0 )
+				return ;
 			SCTMonitorOutput("TpDefines.cs", "IncreaseCircuitIDPieceWithStartCircuitID()","After ChangeIndex--", Col_CircuitID, CircuitID.ToString(), "ChangeIndex", ChangeIndex.ToString());
 			// The index goes by reference, so when this returns the caller's index shows the
 			// position where the stepping stopped.
@@ -134,8 +136,10 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 
 			// Move the change index one step to left.
 			ChangeIndex-- ;
-			// An all-wrapping value such as "99" runs the index down to -1, and the next read
-			// throws.
+			// An all-wrapping value such as "99" runs the index down to -1, and the wrapped
+			// value is kept as it is.
+			if( ChangeIndex < 0 )
+				return ;
 			RecursiveIncreaseCircuitIDPiece( ref CircuitID, ref ChangeIndex );
 		}
 
@@ -182,8 +186,10 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 		
 			// Move the change index one step to left.
 			ChangeIndex-- ;
-			// Decreasing "00" or "AA" runs the index past the left end, which throws here because
-			// there is no try block.
+			// Decreasing "00" or "AA" runs the index past the left end, and the wrapped value is
+			// kept as it is.
+			if( ChangeIndex < 0 )
+				return ;
 			RecursiveDecreaseCircuitIDPieceWithStartCircuitID( ref OriginalStartCircuitID, ref CircuitID, ref ChangeIndex);
 		}
 

@@ -17,6 +17,11 @@ namespace Dalleno.Tornado.Tests
             info.IncreaseCircuitIDPiece(ref circuitId);
 
             Assert.Equal("B-0A", circuitId.ToString());
+
+            // The last ID of the range wraps round instead of running off the left end.
+            circuitId = new StringBuilder("Z9");
+            info.IncreaseCircuitIDPiece(ref circuitId);
+            Assert.Equal("A0", circuitId.ToString());
         }
 
         [Fact]
