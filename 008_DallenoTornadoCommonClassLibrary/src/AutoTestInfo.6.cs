@@ -79,6 +79,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                     }
                     else
                     {
+                        XmlFileStream.Close();
                         retCode = CreateSCTAppDataTable( out DbProjectDataSet );
                     }
                 }
@@ -174,12 +175,11 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                                 if( arrRow.Length > 0 )
                                     arrRow[0].Delete();
 
-                                DbProjectDataSet.Tables[ProjectDataTable].Rows[Index].Delete();
-                                // Rows[Index].Delete() on a row added by NewRow/Rows.Add since the
-                                // last AcceptChanges detaches it, so the row count drops; the
-                                // index is stepped back so the next row is not skipped. A row
-                                // loaded from the file is only marked Deleted and keeps its slot,
-                                // so stepping back makes the loop visit it again.
+                                DbProjectDataSet.Tables[ProjectDataTable].Rows.RemoveAt(Index);
+                                // Rows.RemoveAt(Index) takes the row out of the table whether it
+                                // was added since the last AcceptChanges or loaded from the file,
+                                // so the row count drops; the index is stepped back so the next
+                                // row is not skipped.
                                 Index--;
                             }
                         }
