@@ -150,9 +150,9 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                 else
                 {
 		        
-                    // An unreadable target file, or one without a Project table, is replaced by an
-                    // empty set of tables. Its existing rows are then lost when the target is
-                    // written back.
+                    // A target file without a Project table is replaced by an empty set of tables,
+                    // and its existing rows are then lost when the target is written back. A read
+                    // failure goes to the outer handler and nothing is written.
                     try
                     {
                         SCTMonitorOutput(   "TpDefines.cs", 
@@ -175,7 +175,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                                             "TransferSCTAppDataUnderProject()", 
                                             "Exception After DataSetTarget.ReadXml(): " + ex.Message);	
 
-			            bReturnValue = CreateSCTAppDataTable( out DataSetTarget );
+			            throw;
 		            }
                 }
 
@@ -214,7 +214,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                     // To copy <FirstParent>; TP table
                     // find ProjectKey in FirstParent table of source 
                                                 
-                    Rows = DataSetSource.Tables[TPDataTable].Select( "ProjectKey='" + EscapeFilterValue( ProjectKey ) + "'" ) ;
+                    Rows = DataSetSource.Tables[TPDataTable] == null ? new DataRow[0] : DataSetSource.Tables[TPDataTable].Select( "ProjectKey='" + EscapeFilterValue( ProjectKey ) + "'" ) ;
                     if( Rows.Length > 0) 
                     {
                         SCTMonitorOutput(   "TpDefines.cs", 
@@ -268,7 +268,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                     // To copy <FirstParent>; FO table
                     // find ProjectKey in FirstParent table of source 
 
-                    Rows = DataSetSource.Tables[FODataTable].Select( "ProjectKey='" + EscapeFilterValue( ProjectKey ) + "'" ) ;
+                    Rows = DataSetSource.Tables[FODataTable] == null ? new DataRow[0] : DataSetSource.Tables[FODataTable].Select( "ProjectKey='" + EscapeFilterValue( ProjectKey ) + "'" ) ;
 
                     // The FO lookup runs whether or not a TP row was found, so a project may carry
                     // both kinds of row.
@@ -1092,6 +1092,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             // CreateLimitFileTableAndRelation expects a parent for every child key.
             DbDataSet.Tables[LimitParentTable].Rows.Add(NewRow);
 
+            if (DbDataSet.Tables[LimitChildTable] == null)
+            {
+                DataTable tableChild = new DataTable(LimitChildTable);
+                tableChild.Columns.Add(new DataColumn(Col_ProjectKey, System.Type.GetType("System.String")));
+                tableChild.Columns.Add(new DataColumn(Col_LimitFileName, System.Type.GetType("System.String")));
+                DbDataSet.Tables.Add(tableChild);
+            }
+
             for (int i = 0; i < _LimitFileNameList.Count; i++)
             {
                 // add a new row to the target file
@@ -1143,9 +1151,9 @@ namespace Dalleno.Tornado.Common.ClassLibrary
                     // false.
                     _TestLimitFileName = (string) Rows[0][Col_TestLimitFileName];
                     
-                    Rows = DbDataSet.Tables[LimitChildTable].Select("ProjectKey = '" + EscapeFilterValue(ProjectKey) + "'");
-                    // The list is cleared only when child rows exist, so a project with none keeps
-                    // whatever the list held before.
+                    Rows = DbDataSet.Tables[LimitChildTable] == null ? new DataRow[0] : DbDataSet.Tables[LimitChildTable].Select("ProjectKey = '" + EscapeFilterValue(ProjectKey) + "'");
+                    // The list is cleared first, so a project with no child rows gets an empty list.
+                    _LimitFileNameList.Clear();
                     if (Rows.Length > 0)
                     {
                         // for future compatilibity
@@ -1209,6 +1217,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             Rows[0][Col_ProjectLocation] = _SCTAppData.ProjectLocation;
             Rows[0][Col_TestLimitFileName] = _TestLimitFileName;
 
+
+            if (DbDataSet.Tables[LimitChildTable] == null)
+            {
+                DataTable tableChild = new DataTable(LimitChildTable);
+                tableChild.Columns.Add(new DataColumn(Col_ProjectKey, System.Type.GetType("System.String")));
+                tableChild.Columns.Add(new DataColumn(Col_LimitFileName, System.Type.GetType("System.String")));
+                DbDataSet.Tables.Add(tableChild);
+            }
 
             Rows = DbDataSet.Tables[LimitChildTable].Select("ProjectKey = '" + EscapeFilterValue(_SCTAppData.ProjectKey) + "'");
 
