@@ -1680,10 +1680,16 @@ namespace Dalleno.Tornado.Common.ClassLibrary
         /// <returns></returns>
         public bool AreAllAdaptersProcessed()
         {
-            // Completion is judged by the count alone, assuming eight distinct adapters. Entries
-            // that are present but not marked Processed still count toward the eight.
+            // Completion requires eight distinct adapters in the list, each marked Processed.
             if (_AdapterInfoList.Count == 8)
             {
+                for (int i = 0; i < _AdapterInfoList.Count; i++)
+                {
+                    if (!((CalibrationAdapterInfo)_AdapterInfoList[i]).Processed)
+                    {
+                        return false;
+                    }
+                }
                 return true;
             }
             else
