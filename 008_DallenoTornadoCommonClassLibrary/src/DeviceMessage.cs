@@ -1102,9 +1102,9 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 				// Offset and Count must lie within BytStream. If they do not, Write throws, and
 				// the method returns false. A null BytStream also gives false.
 				writer.Write(BytStream, Offset, Count);
-				// Closing the BinaryWriter also closes the underlying MemoryStream, so Stream
-				// cannot be written or read after this call returns.
-				writer.Close();
+				// The BinaryWriter is flushed but not closed, so Stream stays open for further
+				// appends and reads after this call returns.
+				writer.Flush();
 				bRes = true;
 			}
 			catch(Exception e)
@@ -1136,11 +1136,11 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 				// The total size is always the first four bytes, so the reader rewinds before
 				// reading, whatever the stream position was.
 				Stream.Seek(0, SeekOrigin.Begin);
-				reader = new BinaryReader(Stream);
+				reader = new BinaryReader(Stream, System.Text.Encoding.UTF8, true);
 
 				TotalSize = reader.ReadInt32();
-				// Closing the reader closes Stream, so a second ParseByteStream call on the same
-				// stream fails and returns false.
+				// The reader leaves Stream open when closed, so the same stream can be parsed
+				// again afterwards.
 				reader.Close();
 				bRes = true;
 			}
@@ -1171,7 +1171,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			try
 			{
 				Stream.Seek(0, SeekOrigin.Begin);
-				reader = new BinaryReader(Stream);
+				reader = new BinaryReader(Stream, System.Text.Encoding.UTF8, true);
 
 				// The two size fields must be read, even though they are unused, to move the
 				// reader past the 8-byte header to the string.
@@ -1214,7 +1214,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			try
 			{
 				Stream.Seek(0, SeekOrigin.Begin);
-				reader = new BinaryReader(Stream);
+				reader = new BinaryReader(Stream, System.Text.Encoding.UTF8, true);
 
 				int TotalSize = reader.ReadInt32();
 				int DataSize = reader.ReadInt32();
@@ -1563,11 +1563,11 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			try
 			{
 				string RelationName = "DeviceAndProject";
-				// The parent side is DeviceTable.TableID, so every non-null ProjectTable.TableID
-				// must exist in DeviceTable while constraints are enforced.
+				// The parent side is DeviceTable.TableID. No constraints are created, since a
+				// project row may belong to a media node instead of a device.
 				TheDataSet.Relations.Add(RelationName, 
 					TheDataSet.Tables["DeviceTable"].Columns["TableID"],
-					TheDataSet.Tables["ProjectTable"].Columns["TableID"]);
+					TheDataSet.Tables["ProjectTable"].Columns["TableID"], false);
 			}
 			catch(Exception e)
 			{
@@ -1701,12 +1701,12 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 			try
 			{
 				string RelationName = "MediaAndProject";
-				// ProjectTable.TableID is also the child column of DeviceAndProject, so with both
-				// relations in place each non-null project TableID is checked against both parent
-				// tables.
+				// ProjectTable.TableID is also the child column of DeviceAndProject, so neither
+				// relation creates constraints and a project TableID need match only one parent
+				// table.
 				TheDataSet.Relations.Add(RelationName, 
 					TheDataSet.Tables["MediaTable"].Columns["TableID"],
-					TheDataSet.Tables["ProjectTable"].Columns["TableID"]);
+					TheDataSet.Tables["ProjectTable"].Columns["TableID"], false);
 			}
 			catch(Exception e)
 			{
