@@ -519,6 +519,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 							// A new reader is made over the same stream and the old one is not
 							// disposed, because disposing it would also close the shared stream.
 							_FileReader					= new BinaryReader( _File0Stream, System.Text.Encoding.Unicode );
+							_FileEndPosition			= _File0EndPosition;
 
 							_File1Stream.Seek( 0, SeekOrigin.Begin );
 							_FileWriter					= new BinaryWriter( _File1Stream, System.Text.Encoding.Unicode );
@@ -528,6 +529,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 						{
 							_File1Stream.Seek( 0, SeekOrigin.Begin );
 							_FileReader					= new BinaryReader( _File1Stream, System.Text.Encoding.Unicode );
+							_FileEndPosition			= _File1EndPosition;
 
 							_File0Stream.Seek( 0, SeekOrigin.Begin );
 							_FileWriter					= new BinaryWriter( _File0Stream, System.Text.Encoding.Unicode );
