@@ -394,6 +394,54 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 				case Languages.German:
 					LanguageIndex = LanguageIndexes.German;
 					break;
+				case Languages.Dutch:
+					LanguageIndex = LanguageIndexes.Dutch;
+					break;
+				case Languages.Swedish:
+					LanguageIndex = LanguageIndexes.Swedish;
+					break;
+				case Languages.Czech:
+					LanguageIndex = LanguageIndexes.Czech;
+					break;
+				case Languages.Finnish:
+					LanguageIndex = LanguageIndexes.Finnish;
+					break;
+				case Languages.Hungarian:
+					LanguageIndex = LanguageIndexes.Hungarian;
+					break;
+				case Languages.Norwegian:
+					LanguageIndex = LanguageIndexes.Norwegian;
+					break;
+				case Languages.Polish:
+					LanguageIndex = LanguageIndexes.Polish;
+					break;
+				case Languages.Portuguese:
+					LanguageIndex = LanguageIndexes.Portuguese;
+					break;
+				case Languages.Romanian:
+					LanguageIndex = LanguageIndexes.Romanian;
+					break;
+				case Languages.Slovak:
+					LanguageIndex = LanguageIndexes.Slovak;
+					break;
+				case Languages.Turkish:
+					LanguageIndex = LanguageIndexes.Turkish;
+					break;
+				case Languages.Russian:
+					LanguageIndex = LanguageIndexes.Russian;
+					break;
+				case Languages.Saudi:
+					LanguageIndex = LanguageIndexes.Saudi;
+					break;
+				case Languages.Chinese:
+					LanguageIndex = LanguageIndexes.Chinese;
+					break;
+				case Languages.Korean:
+					LanguageIndex = LanguageIndexes.Korean;
+					break;
+				case Languages.Japanese:
+					LanguageIndex = LanguageIndexes.Japanese;
+					break;
 				default:                    
 					LanguageIndex = LanguageIndexes.EnglishUS;
 					break;
