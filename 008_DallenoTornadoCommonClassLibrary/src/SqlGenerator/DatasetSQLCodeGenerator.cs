@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 {
@@ -19,15 +20,15 @@ namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 			string SQLString = "";
 
 			// Dispatch is on the column's declared type name. A column of any type not listed
-			// falls through and contributes an empty string, which leaves a gap in the generated
-			// statement.
+			// is handled by the default case.
+			if (dataSet.Tables[Table].Rows[RowIndex].IsNull(ColumnIndex))
+				return "NULL";
 			switch (dataSet.Tables[Table].Columns[ColumnIndex].DataType.ToString())
 			{
 				case "System.Boolean":
-					// The cast assumes the cell holds the declared type. A DBNull cell throws
-					// InvalidCastException here and in every other case, so nulls cannot be
-					// emitted.
-					SQLString += ((Boolean)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
+					// The cast assumes the cell holds the declared type. DBNull cells are
+					// emitted as NULL before the switch.
+					SQLString += ((Boolean)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]) ? "1" : "0";
 					break;
 				case "System.Byte":
 					SQLString += ((Byte)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
@@ -36,17 +37,17 @@ namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 					SQLString += ((Char)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
 					break;
 				case "System.DateTime":
-					// Dates are quoted and formatted with the current culture, so the literal text
-					// depends on the machine's regional settings.
-					SQLString += "'" + ((DateTime)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString() + "'";
+					// Dates are quoted and formatted in an invariant ISO 8601 form, independent of
+					// the machine's regional settings.
+					SQLString += "'" + ((DateTime)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
 					break;
 				case "System.Decimal":
-					SQLString += ((Decimal)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
+					SQLString += ((Decimal)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString(CultureInfo.InvariantCulture);
 					break;
 				case "System.Double":
-					// Floating and decimal values use culture-sensitive ToString, so a locale with
-					// a comma decimal separator yields, for example, 1,5 rather than 1.5.
-					SQLString += ((double)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
+					// Double values are formatted with the invariant culture, so the decimal
+					// separator is always a point, for example 1.5.
+					SQLString += ((double)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString(CultureInfo.InvariantCulture);
 					break;
 				case "System.Int16":
 					SQLString += ((Int16)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
@@ -61,14 +62,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 					SQLString += ((SByte)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
 					break;
 				case "System.Single":
-					SQLString += ((Single)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
+					SQLString += ((Single)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString(CultureInfo.InvariantCulture);
 					break;
 				case "System.String":
 					// escape embedded quotes so the value stays a single literal
 					SQLString += "'" + ((String)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString().Replace("'", "''") + "'";
 					break;
 				case "System.TimeSpan":
-					SQLString += ((TimeSpan)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
+					SQLString += "'" + ((TimeSpan)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString() + "'";
 					break;
 				case "System.UInt16":
 					SQLString += ((UInt16)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
@@ -78,6 +79,13 @@ namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 					break;
 				case "System.UInt64":
 					SQLString += ((UInt64)dataSet.Tables[Table].Rows[RowIndex][ColumnIndex]).ToString();
+					break;
+				default:
+					object value = dataSet.Tables[Table].Rows[RowIndex][ColumnIndex];
+					if (value is byte[])
+						SQLString += "0x" + BitConverter.ToString((byte[])value).Replace("-", "");
+					else
+						SQLString += "'" + Convert.ToString(value, CultureInfo.InvariantCulture).Replace("'", "''") + "'";
 					break;
 			}
 			return SQLString;
