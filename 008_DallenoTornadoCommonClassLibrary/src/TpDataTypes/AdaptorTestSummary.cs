@@ -244,8 +244,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         }
         private void UpdateDataFromVariables(ref DataRow Row)
         {
-            // Always stores 0, whatever the AdapterType field holds.
-            Row[AdaptorTestSummary.ADAPTERTYPE_COLUMN] = Convert.ToString(0);
+            // Stores the value the AdapterType field holds.
+            Row[AdaptorTestSummary.ADAPTERTYPE_COLUMN] = Convert.ToString(AdapterType);
             Row[AdaptorTestSummary.ADAPTERKEY_COLUMN] = AdapterKey.ToString();
             Row[AdaptorTestSummary.ADAPTERNAME_COLUMN] = AdapterName.ToString();
             Row[AdaptorTestSummary.ADAPTERAUTOTESTCOUNT_COLUMN] = AdapterAutotestCount.ToString();
