@@ -312,7 +312,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 				// After the path is resolved, it must still lie under the cable root, so ".."
 				// segments cannot move it out of that folder.
 				string CableRoot = System.IO.Path.GetFullPath( "\\IPSM\\Cable" );
-				if ( !System.IO.Path.GetFullPath( CablePath ).StartsWith( CableRoot, StringComparison.OrdinalIgnoreCase ) )
+				string FullCablePath = System.IO.Path.GetFullPath( CablePath );
+				if ( !FullCablePath.Equals( CableRoot, StringComparison.OrdinalIgnoreCase ) && !FullCablePath.StartsWith( CableRoot + "\\", StringComparison.OrdinalIgnoreCase ) )
 					return false;
 
 				// Each name is checked as a bare file name before any file is written, so a bad
