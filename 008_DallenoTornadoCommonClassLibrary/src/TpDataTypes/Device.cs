@@ -374,15 +374,15 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 							devDataSet.Tables[PrimaryTable].Rows.Add(devDataRow);
 							devDataRow[PRIMARYUNITKEY_COLUMN] = DevObj.PrimaryUnitKey.OidToShortString();
 						}	
-						UpdateCommonRowData(ref devDataRow);
+						DevObj.UpdateCommonRowData(ref devDataRow);
 					}
 					else // == SecondaryUnitData
 					{
 						DataRow[] RowList;
-						// This branch uses this object's SecondaryUnitKey, not the one on DevObj.
+						// This branch uses DevObj's SecondaryUnitKey.
 						// The key is concatenated via Oid's ToString rather than OidToShortString,
 						// so the match depends on those two giving the same text.
-						RowList = devDataSet.Tables[SecondaryTable].Select("SECONDARYUNITKEY='" + SecondaryUnitKey + "'");
+						RowList = devDataSet.Tables[SecondaryTable].Select("SECONDARYUNITKEY='" + DevObj.SecondaryUnitKey + "'");
 						if (RowList.Length > 0)
 						{
 							devDataRow = RowList[0];
@@ -395,27 +395,26 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 							if (devDataSet.Tables[SecondaryTable].Rows.Count == 1)
 							{
 								devDataRow = devDataSet.Tables[SecondaryTable].Rows[0];
-								devDataRow[SECONDARYUNITKEY_COLUMN] = SecondaryUnitKey;
+								devDataRow[SECONDARYUNITKEY_COLUMN] = DevObj.SecondaryUnitKey;
 							}
 							else
 							{
 								devDataRow = devDataSet.Tables[SecondaryTable].NewRow();
 								devDataSet.Tables[SecondaryTable].Rows.Add(devDataRow);
-								devDataRow[PRIMARYUNITKEY_COLUMN] = PrimaryUnitKey.OidToShortString();
-								devDataRow[SECONDARYUNITKEY_COLUMN] = SecondaryUnitKey.OidToShortString();
+								devDataRow[PRIMARYUNITKEY_COLUMN] = DevObj.PrimaryUnitKey.OidToShortString();
+								devDataRow[SECONDARYUNITKEY_COLUMN] = DevObj.SecondaryUnitKey.OidToShortString();
 							}
 						}	
-						UpdateCommonRowData(ref devDataRow);
+						DevObj.UpdateCommonRowData(ref devDataRow);
 					}
 				}
 				else // == SecondaryDevice
 				{
-					// Apart from the first check, this branch reads this object's fields
-					// (UnitDataType, keys) rather than DevObj's.
-					if (UnitDataType == SecondaryUnitData)
+					// This branch reads DevObj's fields (UnitDataType, keys).
+					if (DevObj.UnitDataType == SecondaryUnitData)
 					{
 						DataRow[] RowList;
-						RowList = devDataSet.Tables[SecondaryTable].Select("SECONDARYUNITKEY='" + SecondaryUnitKey.OidToShortString() + "'");
+						RowList = devDataSet.Tables[SecondaryTable].Select("SECONDARYUNITKEY='" + DevObj.SecondaryUnitKey.OidToShortString() + "'");
 						if (RowList.Length > 0)
 						{
 							devDataRow = RowList[0];
@@ -424,14 +423,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 						{
 							devDataRow = devDataSet.Tables[SecondaryTable].NewRow();
 							devDataSet.Tables[SecondaryTable].Rows.Add(devDataRow);
-							devDataRow[SECONDARYUNITKEY_COLUMN] = SecondaryUnitKey.OidToShortString(); 
+							devDataRow[SECONDARYUNITKEY_COLUMN] = DevObj.SecondaryUnitKey.OidToShortString(); 
 						}
-						UpdateCommonRowData(ref devDataRow);
+						DevObj.UpdateCommonRowData(ref devDataRow);
 					}
 					else // == PrimaryUnitData
 					{
 						DataRow[] RowList;
-						RowList = devDataSet.Tables[PrimaryTable].Select("PRIMARYUNITKEY='" + PrimaryUnitKey + "'");
+						RowList = devDataSet.Tables[PrimaryTable].Select("PRIMARYUNITKEY='" + DevObj.PrimaryUnitKey + "'");
 						if (RowList.Length > 0)
 						{
 							devDataRow = RowList[0];
@@ -443,17 +442,17 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 							if (devDataSet.Tables[PrimaryTable].Rows.Count == 1)
 							{
 								devDataRow = devDataSet.Tables[PrimaryTable].Rows[0];
-								devDataRow[PRIMARYUNITKEY_COLUMN] = PrimaryUnitKey.OidToShortString();
+								devDataRow[PRIMARYUNITKEY_COLUMN] = DevObj.PrimaryUnitKey.OidToShortString();
 							}
 							else
 							{
 								devDataRow = devDataSet.Tables[PrimaryTable].NewRow();
 								devDataSet.Tables[PrimaryTable].Rows.Add(devDataRow);
-								devDataRow[PRIMARYUNITKEY_COLUMN] = PrimaryUnitKey;
-								devDataRow[SECONDARYUNITKEY_COLUMN] = SecondaryUnitKey;		   
+								devDataRow[PRIMARYUNITKEY_COLUMN] = DevObj.PrimaryUnitKey;
+								devDataRow[SECONDARYUNITKEY_COLUMN] = DevObj.SecondaryUnitKey;		   
 							}
 						}
-						UpdateCommonRowData(ref devDataRow);
+						DevObj.UpdateCommonRowData(ref devDataRow);
 					}
 				}
 				// commit the change of the dataset 
@@ -1095,11 +1094,12 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 						AdapterKey = Convert.ToInt16(devDataRow[ADAPTERKEY_COLUMN].ToString());
 						AdapterAutotestCount = Convert.ToUInt16(devDataRow[ADAPTERAUTOTESTCOUNT_COLUMN].ToString());
 						AdapterABType = Convert.ToInt16(devDataRow[ADAPTERABTYPE_COLUMN].ToString());
-						PrimaryUnitKey = new Oid(devDataRow[PRIMARYUNITKEY_COLUMN].ToString());       
-						// Reading a column that the table lacks throws. For example, a primary
-						// device reading its own primary table, which has no SECONDARYUNITKEY
-						// column, lands in the catch and returns false.
-						SecondaryUnitKey = new Oid(devDataRow[SECONDARYUNITKEY_COLUMN].ToString());
+						if (devDataRow.Table.Columns.Contains(PRIMARYUNITKEY_COLUMN))
+							PrimaryUnitKey = new Oid(devDataRow[PRIMARYUNITKEY_COLUMN].ToString());
+						// A key column that the table lacks, for example SECONDARYUNITKEY in a
+						// primary device's own primary table, is skipped and the key is kept.
+						if (devDataRow.Table.Columns.Contains(SECONDARYUNITKEY_COLUMN))
+							SecondaryUnitKey = new Oid(devDataRow[SECONDARYUNITKEY_COLUMN].ToString());
 						OsVersion = devDataRow[OSVERSION_COLUMN].ToString();
 						FirmwareVersion = devDataRow[FIRMWAREVERSION_COLUMN].ToString();
 						HardwareVersion = devDataRow[HARDWAREVERSION_COLUMN].ToString();
@@ -1244,9 +1244,9 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			monitorInfo.Function = Function;
 			monitorInfo.Description = Description;
 
-			// Raises the event directly. With no subscriber the delegate is null and this throws
-			// NullReferenceException.
-			OnSCTMonitorOutput(ref monitorInfo);
+			// Raises the event only when a handler is subscribed.
+			if (OnSCTMonitorOutput != null)
+				OnSCTMonitorOutput(ref monitorInfo);
 		}
 
 		public void SCTMonitorOutput(String File, String Function, String Description, String Variable, String Value)
@@ -1261,7 +1261,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			// through SetVariableAndValue.
 			monitorInfo.SetVariableAndValue(Variable,Value);
 
-			OnSCTMonitorOutput(ref monitorInfo);
+			if (OnSCTMonitorOutput != null)
+				OnSCTMonitorOutput(ref monitorInfo);
 		}
 
 		public void SCTMonitorOutput(String File, String Function, String Description, 
@@ -1277,7 +1278,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			monitorInfo.SetVariableAndValue(Variable1,Value1);
 			monitorInfo.SetVariableAndValue(Variable2,Value2);
 			
-			OnSCTMonitorOutput(ref monitorInfo);
+			if (OnSCTMonitorOutput != null)
+				OnSCTMonitorOutput(ref monitorInfo);
 		}
 
 		public void SCTMonitorOutput(String File, String Function, String Description, 
@@ -1295,7 +1297,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			monitorInfo.SetVariableAndValue(Variable2,Value2);
 			monitorInfo.SetVariableAndValue(Variable3,Value3);
 
-			OnSCTMonitorOutput(ref monitorInfo);
+			if (OnSCTMonitorOutput != null)
+				OnSCTMonitorOutput(ref monitorInfo);
 		}
 		public void SCTMonitorOutput(String File, String Function, String Description, 
 			String Variable1, String Value1,
@@ -1314,7 +1317,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			monitorInfo.SetVariableAndValue(Variable3,Value3);
 			monitorInfo.SetVariableAndValue(Variable4,Value4);
 
-			OnSCTMonitorOutput(ref monitorInfo);
+			if (OnSCTMonitorOutput != null)
+				OnSCTMonitorOutput(ref monitorInfo);
 		}
 		
 		
