@@ -101,8 +101,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			// closes the stream.
 			Stream = new System.IO.FileStream( FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.None );
 			Reader = new BinaryReader( Stream, System.Text.Encoding.Unicode ); 
-			ReadFile( ref Reader );
-			Reader.Close();
+			try
+			{
+				ReadFile( ref Reader );
+			}
+			finally
+			{
+				Reader.Close();
+			}
 		}
 		#endregion
 

@@ -38,7 +38,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         #region Methods
         public override void WriteFile(ref string FileName)
         {
-            FileStream fs = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+            FileStream fs = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
             BinaryWriter BinW = new BinaryWriter(fs, System.Text.Encoding.Unicode);
 
             // All overloads go through the BinaryWriter version, so the layout is defined in one
@@ -122,9 +122,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             FileStream fs = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.None);
             BinaryReader BinR = new BinaryReader(fs, System.Text.Encoding.Unicode);
 
-            ReadFile(ref BinR);
-
-            BinR.Close();
+            try
+            {
+                ReadFile(ref BinR);
+            }
+            finally
+            {
+                BinR.Close();
+            }
         }
 
         /// <summary>

@@ -27,11 +27,17 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             // Strings are decoded as Unicode, so the writer must use the same encoding or names
             // and comments come back garbled.
             BinaryReader Reader = new BinaryReader(TcFileStream, Encoding.Unicode);
-            ReadFile(ref Reader,
-                ref TpAutotest,
-                ref TpAutotestMeasurementsList);
-            // Closing the reader also closes the underlying file stream.
-            Reader.Close();
+            try
+            {
+                ReadFile(ref Reader,
+                    ref TpAutotest,
+                    ref TpAutotestMeasurementsList);
+            }
+            finally
+            {
+                // Closing the reader also closes the underlying file stream.
+                Reader.Close();
+            }
         }
 
         /// <summary>

@@ -133,9 +133,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             FileStream newFile = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.None);
             BinaryReader newReader = new BinaryReader(newFile,System.Text.Encoding.Unicode);
 
-            ReadFile(ref newReader);
-
-            newReader.Close();
+            try
+            {
+                ReadFile(ref newReader);
+            }
+            finally
+            {
+                newReader.Close();
+            }
         }
         /// <summary>
         /// This function will delete the file specified by the stringpassed in.

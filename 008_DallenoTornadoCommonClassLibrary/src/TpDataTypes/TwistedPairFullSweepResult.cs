@@ -91,9 +91,15 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 
 			FileStream Stream = new FileStream( FileName, FileMode.Open, FileAccess.Read, FileShare.None );
 			BinaryReader Reader = new BinaryReader( Stream, System.Text.Encoding.Unicode ); 
-			lenSweepData	= Reader.ReadInt32();
-			SweepData = Reader.ReadBytes( lenSweepData );
-			Reader.Close();
+			try
+			{
+				lenSweepData	= Reader.ReadInt32();
+				SweepData = Reader.ReadBytes( lenSweepData );
+			}
+			finally
+			{
+				Reader.Close();
+			}
 		}
 
 		/// <summary>
