@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using Dalleno.Tornado.Common.ClassLibrary;
+using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Xunit;
 
 namespace Dalleno.Tornado.Tests
@@ -30,6 +31,32 @@ namespace Dalleno.Tornado.Tests
             double value = 0.000015;
             Assert.Equal(value.ToString(), AppFunction.RoundupData(value));
             Assert.Equal(value.ToString(), AppFunction.RoundupData(value.ToString()));
+        }
+
+        [Fact]
+        public void ProjectFileRewrittenShorterHoldsOnlyTheNewProject()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ClassLibraryTests" + Guid.NewGuid().ToString("N") + ".prj");
+            try
+            {
+                Project project = new Project();
+                project.LastModified = DateTime.Now;
+                project.Name = "Building A";
+                project.Comment = "cabling of the first and second floor";
+                TwistedPairProject tpProject = new TwistedPairProject();
+                project.WriteFile(ref file, ref tpProject);
+
+                project.Comment = "first floor";
+                project.WriteFile(ref file, ref tpProject);
+
+                MemoryStream expected = new MemoryStream();
+                project.WriteFile(ref expected, ref tpProject);
+                Assert.Equal(expected.ToArray(), File.ReadAllBytes(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

@@ -33,9 +33,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			System.IO.FileStream Stream;
 			BinaryWriter Writer;
 
-			// OpenOrCreate does not truncate the file. If the new data is shorter than the
-			// existing file, bytes from the old content are left at the end.
-			Stream = new System.IO.FileStream( FileName, System.IO.FileMode.OpenOrCreate ,System.IO.FileAccess.Write, System.IO.FileShare.None );
+			Stream = new System.IO.FileStream( FileName, System.IO.FileMode.Create ,System.IO.FileAccess.Write, System.IO.FileShare.None );
 			Writer = new BinaryWriter( Stream, System.Text.Encoding.Unicode ); 
 			
 			WriteFile( ref Writer );

@@ -82,7 +82,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 		{
 			// The writer owns fsOut; closing the writer closes the file. An exception inside
 			// WriteFile skips Close and leaves the file handle open.
-			FileStream fsOut = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+			FileStream fsOut = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
 			BinaryWriter writer = new BinaryWriter(fsOut, Encoding.Unicode);
 			WriteFile(ref writer, ref TpProject);
 			writer.Close();
@@ -214,8 +214,14 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             // FileShare.None makes the open fail if any other handle has the file.
             FileStream fsIn = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.None);
             BinaryReader reader = new BinaryReader(fsIn, Encoding.Unicode);
-            ReadFile(ref reader, ref TpProject);
-			reader.Close();
+            try
+            {
+                ReadFile(ref reader, ref TpProject);
+            }
+            finally
+            {
+                reader.Close();
+            }
         }       
     }
 }

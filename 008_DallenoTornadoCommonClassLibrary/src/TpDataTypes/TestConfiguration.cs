@@ -36,9 +36,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 
         public void WriteFile(ref string FileName, ref TwistedPairAutotest TpAutotest, ref ArrayList TpAutotestMeasurementsList)
         {
-            // OpenOrCreate does not truncate, so a shorter write into an existing longer file
-            // leaves its old trailing bytes in place.
-            FileStream fs = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+            FileStream fs = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
             BinaryWriter w = new BinaryWriter(fs, Encoding.Unicode);
 
             WriteFile(ref w, ref TpAutotest, ref TpAutotestMeasurementsList);
@@ -48,7 +46,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 
         public void WriteFile(ref string FileName, ref TwistedPairAutotest TpAutotest, ref ArrayList TpAutotestMeasurementsList, ref short testConfigID)
         {
-            FileStream fs = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+            FileStream fs = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
             BinaryWriter w = new BinaryWriter(fs, Encoding.Unicode);
 
             WriteFile(ref w, ref TpAutotest, ref TpAutotestMeasurementsList, ref testConfigID);

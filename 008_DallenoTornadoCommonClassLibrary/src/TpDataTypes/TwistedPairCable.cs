@@ -39,9 +39,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         /// <param name="FileName"></param>
         public override void WriteFile(ref string FileName)
         {
-            // OpenOrCreate does not truncate. Writing a shorter record over a longer existing file
-            // leaves the old trailing bytes in place.
-            FileStream newFile = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+            FileStream newFile = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
             BinaryWriter newWriter = new BinaryWriter(newFile, System.Text.Encoding.Unicode);
 
             WriteFile(ref newWriter);

@@ -44,9 +44,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         /// </summary>
         public void WriteFile(ref string FileName, ref System.Collections.ArrayList TpLimitLineForumlasList, ref System.Collections.ArrayList TpLimitLineEvaluationConditionsList)
         {
-            // OpenOrCreate does not truncate, so a shorter rewrite leaves old bytes at the end of
-            // the file; ReadFile stops before reaching them.
-            FileStream fs = new FileStream(FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+            FileStream fs = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
             // Strings are written length-prefixed with UTF-16, and the reader must use the same
             // encoding.
             BinaryWriter BinW = new BinaryWriter(fs, System.Text.Encoding.Unicode);
