@@ -209,11 +209,16 @@ namespace Dalleno.Tornado.Common.ComClient
 		{
 			try
 			{
-				// With no open connection nothing is written, but the method still returns true.
+				// With no open connection nothing is written and the method returns false.
 				if (_BinaryWriter != null)
 				{
 					_BinaryWriter.Write(BytStream);
 					_BinaryWriter.Flush();
+				}
+				else
+				{
+					lastErrorMessage = "No open connection";
+					return false;
 				}
 			}
 			catch (Exception e)
@@ -424,9 +429,18 @@ namespace Dalleno.Tornado.Common.ComClient
 		/// </summary>
 		private void WaitThreadProc() 
 		{			
-			// Binding the fixed local port fails if another listener already holds it. The
-			// exception escapes this thread procedure, because the try starts further down.
-			udpListener = new UdpClient(UdpLocalPort);			
+			// Binding the fixed local port fails if another listener already holds it. In that
+			// case the error is recorded and the thread ends.
+			try
+			{
+				udpListener = new UdpClient(UdpLocalPort);
+			}
+			catch (SocketException e)
+			{
+				lastErrorMessage = e.Message;
+				lastErrorMessageSource = "TpComClient.WaitAndConnectThreadProc()";
+				return;
+			}
 			
 			//Join multicast 
 			IPAddress groupIp = IPAddress.Parse("239.255.255.255");      //multicast group the devices are looking on
