@@ -168,6 +168,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				try
 				{
 					GenericDbCommand Command = new GenericDbCommand(StoredProcName,ref ParamList,ref _DbConnection);
+					if (TpDbManager.GetInstance().TransactionMap[TpDbManager.GetInstance().CurrentConnectionKey] != null)
+					{
+						Command.Transaction =(GenericDbTransaction)TpDbManager.GetInstance().TransactionMap[TpDbManager.GetInstance().CurrentConnectionKey];
+					}
 					XmlReader XmlReader = Command.ExecuteQueryByStoredProcedure();
 					
 					DbDataSet = new DataSet();
@@ -199,6 +203,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				try
 				{
 					GenericDbCommand Command = new GenericDbCommand(StoredProcName,ref ParamList,ref _DbConnection);
+					if (TpDbManager.GetInstance().TransactionMap[TpDbManager.GetInstance().CurrentConnectionKey] != null)
+					{
+						Command.Transaction =(GenericDbTransaction)TpDbManager.GetInstance().TransactionMap[TpDbManager.GetInstance().CurrentConnectionKey];
+					}
 					Command.ExecuteNonQueryByStoredProcedure();
 					ret = true;
 				}
@@ -266,6 +274,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
                     DataSet.ReadXml(XmlReader);
                     OutDataSet = DataSet.DbDataSet;
+                    XmlReader.Close();
                     ret = true;
                 }
                 catch (Exception ex)
