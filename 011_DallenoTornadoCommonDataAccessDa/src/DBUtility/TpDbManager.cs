@@ -192,8 +192,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 		{
 			RegistryKey RLM = Registry.LocalMachine;
 			RegistryKey InstanceKey = RLM.OpenSubKey(SQLServerRegBase,false);
-			string InstanceString = (string)InstanceKey.GetValue(SQLSrvInstanceRegValue);
-			string [] Instances = InstanceString.Split(' ');
+			object InstanceValue = (InstanceKey == null) ? null : InstanceKey.GetValue(SQLSrvInstanceRegValue);
+			string [] Instances = (InstanceValue is string) ? ((string)InstanceValue).Split(' ') : InstanceValue as string [];
+			if(Instances == null)
+			{
+				return false;
+			}
 			bool bRetVal;
 			if(Instances.Length > 0)
 			{
@@ -1394,7 +1398,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			CreateFile("RunSQLServer.Cmd",SQLServrExe);
 
-			bRetVal = RunCmdFile("RunSQLServer.Cmd");
+			bRetVal = RunCmdFile("RunSQLServer.Cmd",false);
 			return bRetVal;
 
 		}
@@ -1971,6 +1975,11 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 		private bool RunCmdFile(string CmdFile)
 		{
+			return RunCmdFile(CmdFile,true);
+		}
+
+		private bool RunCmdFile(string CmdFile,bool WaitForCompletion)
+		{
 			Process RunProcess;
 			bool bRetVal = false;
 			RunProcess = new Process();
@@ -1981,6 +1990,16 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				RunProcess.StartInfo.CreateNoWindow = true;
 				RunProcess.StartInfo.UseShellExecute = false;
 				RunProcess.Start();
+				if(WaitForCompletion)
+				{
+					RunProcess.WaitForExit();
+					if(RunProcess.ExitCode != 0)
+					{
+						_LastErrorMessage = CmdFile + " exited with code " + RunProcess.ExitCode.ToString();
+						_LastErrorMessageSource = "TpDbManager.RunCmdFile";
+						return false;
+					}
+				}
 				bRetVal = true;
 				LastErrorMessage = SUCCESS;
 			}
