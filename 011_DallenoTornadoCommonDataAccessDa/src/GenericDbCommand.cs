@@ -303,7 +303,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					// text that new Guid can parse, otherwise an exception is thrown.
 					if(((string)ColumnValue.Value) == "null" || ((string)ColumnValue.Value) == "NULL")
 					{
-						Parameter.Value =  null;
+						Parameter.Value =  DBNull.Value;
 					}
 					else
 					{
