@@ -380,13 +380,13 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
             if (DataSourceInfo.DatabasePath == null || DataSourceInfo.DatabasePath.Length == 0)
             {
-                // With no path given the folder already ends in the database name and has no
-                // trailing backslash, so the file name is joined straight on. For example,
+                // With no path given the folder ends in the database name, and a backslash is
+                // added before the file name. For example,
                 // DefaultSQLDataPath "C:\TraceXpert" and Database "Cfg" give
-                // "C:\TraceXpert\CfgCfg.vdb4".
-                DatabasePath = DefaultSQLDataPath() + "\\" + DataSourceInfo.Database;
+                // "C:\TraceXpert\Cfg\Cfg.vdb4".
+                DataSourceInfo.DatabasePath = DefaultSQLDataPath() + "\\" + DataSourceInfo.Database;
 
-                DataSourceInfo.DatabasePath = DatabasePath;
+                DatabasePath = DataSourceInfo.DatabasePath + "\\";
             }
             else
                 DatabasePath = DataSourceInfo.DatabasePath.ToString() + "\\";

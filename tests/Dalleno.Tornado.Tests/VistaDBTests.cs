@@ -31,6 +31,23 @@ namespace Dalleno.Tornado.Tests
             return (GenericDbConnection)manager.ConnecionPool[info.ConnectionKey];
         }
 
+        [Fact]
+        public void DatabaseNamedWithoutPathIsOpenedInTheDefaultFolder()
+        {
+            TpDbManager manager = TpDbManager.GetInstance();
+            manager.OnLogFileEvent = delegate { return true; };
+            DbDataSourceInfo info = new DbDataSourceInfo();
+            info.DbServerType = (int)DbServerTypeEnum.VistaDB;
+            info.Database = "Named" + Guid.NewGuid().ToString("N");
+            // The data folder that a database named without a path lives in, as the data layer makes it.
+            string folder = (new GenericDbConnection().DefaultSQLDataPath() + "\\" + info.Database).Replace('\\', Path.DirectorySeparatorChar);
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceXpertDB.vdb4"), Path.Combine(folder, info.Database + ".vdb4"));
+            Assert.True(manager.OpenDatabase(ref info), manager.LastErrorMessage);
+            Assert.Equal(5, info.Version);
+            Directory.Delete(folder, true);
+        }
+
         private static GenericDbCommand Command(GenericDbConnection connection, string sql, params DbColumnValue[] values)
         {
             ArrayList parameters = new ArrayList(values);
