@@ -15,6 +15,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public GenericDbXmlDataReader (ref SqlCommand DbCommand)
 		{
 			this._DbCommandSQLServer = DbCommand;
+			this._DbServerType = DbServerTypeEnum.SQLServer2005;
 		}
 
 		public GenericDbXmlDataReader (ref VistaDBCommand DbCommand)
