@@ -63,6 +63,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				GenericDbDataReader dr;
 				dr = this.command.ExecuteReader();
+				try
+				{
 
 				// At most one row is read, because the key is expected to identify a single
 				// result. If the row is missing, none of the assignments below run.
@@ -212,9 +214,13 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				}
 
-				// Closing the reader is needed before the shared command can run another query on
-				// this connection.
-				dr.Close();
+				}
+				finally
+				{
+					// Closing the reader is needed before the shared command can run another query on
+					// this connection.
+					dr.Close();
+				}
 				// This is set to true whether or not a row was found, so callers cannot use the
 				// return value to tell whether the record exists.
 				returnCode = true;
@@ -268,6 +274,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				GenericDbDataReader dr;
 				dr = this.command.ExecuteReader();
+				try
+				{
 
 				// If the row is missing, the object keeps whatever per-pair values it already
 				// held, because nothing is cleared here.
@@ -411,9 +419,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				}
 
-				// Reaching this line means every column was read, so ELFEXT now holds a complete
-				// row.
-				dr.Close();
+				}
+				finally
+				{
+					// The reader is closed whether or not every column was read.
+					dr.Close();
+				}
 				returnCode = true;
 
 			}
@@ -472,6 +483,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				GenericDbDataReader dr;
 				dr = this.command.ExecuteReader();
+				try
+				{
 
 				// At most one row is read. If there is no match, the per-pair fields keep their
 				// previous values.
@@ -569,8 +582,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					
 				}
 
-				// The reader must be closed before the shared command is reused.
-				dr.Close();
+				}
+				finally
+				{
+					// The reader must be closed before the shared command is reused.
+					dr.Close();
+				}
 				// True here means only that no exception occurred, not that a row was found.
 				returnCode = true;
 
