@@ -20,6 +20,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrievePSACRResults( ref TwistedPairPSACRResult PSACR)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -43,7 +44,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				// Only the first matching row is read. Any further rows with the same key are
 				// ignored.
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					// Each unboxing cast below needs the stored column to have exactly that CLR
@@ -109,6 +110,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrievePSACRResults";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -124,6 +126,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrievePSACRResults_WorstCase( ref TwistedPairPSACRResult PSACR)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -148,7 +151,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					PSACR.TwistedPairCertificationResultKey  =new Oid(reader["TwistedPairCertificationResultKey"].ToString());
@@ -209,6 +212,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrievePSACRResults_WorstCase";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -223,6 +227,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrievePSELFEXTResults( ref TwistedPairPSELFEXTResult PSELFEXT)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -236,7 +241,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					// The int and double unboxing casts require the exact stored column types.
@@ -297,6 +302,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrievePSELFEXTResults";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -312,6 +318,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrievePSELFEXTResults_WorstCase( ref TwistedPairPSELFEXTResult PSELFEXT)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -335,7 +342,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					PSELFEXT.TwistedPairCertificationResultKey  =new Oid(reader["TwistedPairCertificationResultKey"].ToString());
@@ -394,6 +401,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrievePSELFEXTResults_WorstCase";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -408,6 +416,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrievePSNEXTResults( ref TwistedPairPSNEXTResult PSNEXT)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -421,7 +430,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					// The unboxing casts require exact stored types. A NULL or a mismatched type
@@ -483,6 +492,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrievePSNEXTResults";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -495,6 +505,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrievePSNEXTResults_WorstCase( ref TwistedPairPSNEXTResult PSNEXT)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -518,7 +529,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					PSNEXT.TwistedPairCertificationResultKey  =new Oid(reader["TwistedPairCertificationResultKey"].ToString());
@@ -577,6 +588,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrievePSNEXTResults_WorstCase";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -591,6 +603,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrieveDelayResults(ref TwistedPairDelayResult Delay)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -605,7 +618,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					Delay.TwistedPairCertificationResultKey  =new Oid(reader["TwistedPairCertificationResultKey"].ToString());
@@ -625,6 +638,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveDelayResults";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
@@ -637,6 +651,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		public bool RetrieveImpedanceResults(ref TwistedPairImpedanceResult Impedance)
 		{
 			bool success = false;
+			GenericDbDataReader reader = null;
 			try
 			{
 
@@ -651,7 +666,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sql;
 				command.Connection = connection;
 
-				GenericDbDataReader reader= command.ExecuteReader();
+				reader= command.ExecuteReader();
 				if (reader.Read())
 				{
 					Impedance.TwistedPairCertificationResultKey = new Oid(reader["TwistedPairCertificationResultKey"].ToString());
@@ -679,6 +694,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			{
 				LastErrorMessage = ex.Message;
 				LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveImpedanceResults";
+				if (reader != null) reader.Close();
 				success = false;
 			}
 			return success;
