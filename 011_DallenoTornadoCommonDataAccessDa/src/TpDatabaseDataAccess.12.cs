@@ -24,6 +24,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			// that case InsertionLoss is left unchanged. False means an exception was caught and
 			// LastErrorMessage and LastErrorMessageSource describe it.
 			bool returnValue=false;
+			GenericDbDataReader InsertionLossReader=null;
 			try{
 									
 				// The connection is opened only when it is Closed and is left open afterwards, so
@@ -44,7 +45,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText=SQLString;
 				command.Connection=connection;
 
-				GenericDbDataReader InsertionLossReader = command.ExecuteReader();
+				InsertionLossReader = command.ExecuteReader();
 
 				if(InsertionLossReader.Read())
 				{			
@@ -89,6 +90,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception e){
 				LastErrorMessage=e.Message;
 				LastErrorMessageSource="TpDatabaseDataAccess.RetrieveInsertionLossResults";
+				if(InsertionLossReader!=null) InsertionLossReader.Close();
 				returnValue=false;
 			}
 			return(returnValue);
@@ -103,6 +105,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			// Returns true when no row matches, leaving Length unchanged. Returns false only after
 			// a caught exception.
 			bool returnValue=false;
+			GenericDbDataReader LengthReader=null;
 			try{
 									
 				if(connection.State==ConnectionState.Closed){
@@ -116,7 +119,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText=SQLString;
 				command.Connection=connection;
 
-				GenericDbDataReader LengthReader = command.ExecuteReader();
+				LengthReader = command.ExecuteReader();
 
 				if(LengthReader.Read())
 				{			
@@ -147,6 +150,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception e){
 				LastErrorMessage=e.Message;
 				LastErrorMessageSource="TpDatabaseDataAccess.RetrieveLengthResults";
+				if(LengthReader!=null) LengthReader.Close();
 				returnValue=false;
 			}
 			return(returnValue);
@@ -161,6 +165,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			// Returns true when no row matches, leaving Noise unchanged. Returns false only after
 			// a caught exception.
 			bool returnValue=false;
+			GenericDbDataReader NoiseReader=null;
 			try{
 									
 				if(connection.State==ConnectionState.Closed){
@@ -174,7 +179,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText=SQLString;
 				command.Connection=connection;
 
-				GenericDbDataReader NoiseReader = command.ExecuteReader();
+				NoiseReader = command.ExecuteReader();
 
 				if(NoiseReader.Read())
 				{			
@@ -187,6 +192,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception e){
 				LastErrorMessage=e.Message;
 				LastErrorMessageSource="TpDatabaseDataAccess.RetrieveNoiseResults";
+				if(NoiseReader!=null) NoiseReader.Close();
 				returnValue=false;
 			}
 			return(returnValue);
@@ -201,6 +207,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			// Returns true when no row matches, leaving Resistence unchanged. Returns false only
 			// after a caught exception.
 			bool returnValue=false;
+			GenericDbDataReader ResistanceReader=null;
 			try{
 									
 				if(connection.State==ConnectionState.Closed){
@@ -214,7 +221,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText=SQLString;
 				command.Connection=connection;
 
-				GenericDbDataReader ResistanceReader = command.ExecuteReader();
+				ResistanceReader = command.ExecuteReader();
 
 				if(ResistanceReader.Read())
 				{			
@@ -239,6 +246,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception e){
 				LastErrorMessage=e.Message;
 				LastErrorMessageSource="TpDatabaseDataAccess.RetrieveResistanceResults";
+				if(ResistanceReader!=null) ResistanceReader.Close();
 				returnValue=false;
 			}
 			return(returnValue);
@@ -258,6 +266,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				// Returns true when no row matches, leaving ReturnLoss unchanged. Returns false
 				// only after a caught exception.
 				bool returnValue=false;
+				GenericDbDataReader ReturnLossReader=null;
 				try{
 									
 					if(connection.State==ConnectionState.Closed){
@@ -272,7 +281,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					command.CommandText=SQLString;
 					command.Connection=connection;
 
-					GenericDbDataReader ReturnLossReader = command.ExecuteReader();
+					ReturnLossReader = command.ExecuteReader();
 
 					if(ReturnLossReader.Read())
 					{			
@@ -333,6 +342,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				catch(Exception e){
 					LastErrorMessage=e.Message;
 					LastErrorMessageSource="TpDatabaseDataAccess.RetrieveReturnLossResults";
+					if(ReturnLossReader!=null) ReturnLossReader.Close();
 					returnValue=false;
 				}
 				return(returnValue);
@@ -347,6 +357,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				// Returns true when no row matches, leaving Skew unchanged. Returns false only
 				// after a caught exception.
 				bool returnValue=false;
+				GenericDbDataReader SkewReader=null;
 				try{
 									
 					if(connection.State==ConnectionState.Closed){
@@ -360,7 +371,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					command.CommandText=SQLString;
 					command.Connection=connection;
 
-					GenericDbDataReader SkewReader = command.ExecuteReader();
+					SkewReader = command.ExecuteReader();
 
 					if(SkewReader.Read())
 					{			
@@ -379,6 +390,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				catch(Exception e){
 					LastErrorMessage=e.Message;
 					LastErrorMessageSource="TpDatabaseDataAccess.RetrieveSkewResults";
+					if(SkewReader!=null) SkewReader.Close();
 					returnValue=false;
 				}
 				return(returnValue);
@@ -394,6 +406,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				// Returns true when no row matches, leaving Wiremap unchanged. Returns false only
 				// after a caught exception.
 				bool returnValue=false;
+				GenericDbDataReader WiremapReader=null;
 				try{
 									
 					if(connection.State==ConnectionState.Closed){
@@ -412,7 +425,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					command.CommandText=SQLString;
 					command.Connection=connection;
 
-					GenericDbDataReader WiremapReader = command.ExecuteReader();
+					WiremapReader = command.ExecuteReader();
 
 					if(WiremapReader.Read())
 					{			
@@ -457,6 +470,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				catch(Exception e){
 					LastErrorMessage=e.Message;
 					LastErrorMessageSource="TpDatabaseDataAccess.RetrieveWiremapResults";
+					if(WiremapReader!=null) WiremapReader.Close();
 					returnValue=false;
 				}
 				return(returnValue);
@@ -476,18 +490,18 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				try{
 					// Column values come from the caller's object; only the key column is filled
 					// here.
-					DataRow TheRecord = transactTpDataSet.Tables["TwistedPairFullSweepResult"].NewRow();
+					DataRow TheRecord = transactTpDataSet.Tables["TwistedPairFullSweepResults"].NewRow();
 
 					TheRecord["FullSweepResultKey"] = TpFullSweepResult.TwistedPairFullSweepResultKey;
 			
-					transactTpDataSet.Tables["TwistedPairFullSweepResult"].Rows.Add(TheRecord);
+					transactTpDataSet.Tables["TwistedPairFullSweepResults"].Rows.Add(TheRecord);
 
 					if(connection.State==ConnectionState.Closed){
 						connection.Open();
 					}
 
 					// add to TwistedPairFullSweepResult
-					command.CommandText=sqlGenerator.GenerateInsertSQLStatement("TwistedPairFullSweepResult",0,0);
+					command.CommandText=sqlGenerator.GenerateInsertSQLStatement("TwistedPairFullSweepResults",0,0);
 					command.ExecuteNonQuery();
 					// Read right after ExecuteNonQuery on the same connection, so the key refers
 					// to this insert. Through the ref parameter the caller sees the new key.
@@ -501,7 +515,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 					returnValue=false;
 				}finally{
-					transactTpDataSet.Tables["FullSweepResults"].Rows.Clear();
+					transactTpDataSet.Tables["TwistedPairFullSweepResults"].Rows.Clear();
 				}
 				return(returnValue);
 			}
@@ -516,18 +530,18 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				// object is not changed.
 				bool returnValue=false;
 				try{
-					DataRow TheRecord = transactTpDataSet.Tables["TwistedPairFullSweepResult"].NewRow();
+					DataRow TheRecord = transactTpDataSet.Tables["TwistedPairFullSweepResults"].NewRow();
 
 					TheRecord["FullSweepResultKey"] = TpFullSweepResult.TwistedPairFullSweepResultKey;
 
-					transactTpDataSet.Tables["TwistedPairFullSweepResult"].Rows.Add(TheRecord);
+					transactTpDataSet.Tables["TwistedPairFullSweepResults"].Rows.Add(TheRecord);
 
 					if(connection.State==ConnectionState.Closed){
 						connection.Open();
 					}
 
 					// update TwistedPairFullSweepResult
-					command.CommandText=sqlGenerator.GenerateUpdateSQLStatement("TwistedPairFullSweepResult",0,0);
+					command.CommandText=sqlGenerator.GenerateUpdateSQLStatement("TwistedPairFullSweepResults",0,0);
 					command.ExecuteNonQuery();
 
 					returnValue=true;
@@ -537,7 +551,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 					returnValue=false;
 				}finally{
-					transactTpDataSet.Tables["FullSweepResults"].Rows.Clear();
+					transactTpDataSet.Tables["TwistedPairFullSweepResults"].Rows.Clear();
 				}
 				return(returnValue);
 			}
@@ -552,18 +566,18 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				// object is not changed.
 				bool returnValue=false;
 				try{
-					DataRow TheRecord = transactTpDataSet.Tables["TwistedPairFullSweepResult"].NewRow();
+					DataRow TheRecord = transactTpDataSet.Tables["TwistedPairFullSweepResults"].NewRow();
 
 					TheRecord["FullSweepResultKey"] = TpFullSweepResult.TwistedPairFullSweepResultKey;
 
-					transactTpDataSet.Tables["TwistedPairFullSweepResult"].Rows.Add(TheRecord);
+					transactTpDataSet.Tables["TwistedPairFullSweepResults"].Rows.Add(TheRecord);
 
 					if(connection.State==ConnectionState.Closed){
 						connection.Open();
 					}
 
 					// delete from TwistedPairFullSweepResult
-					command.CommandText=sqlGenerator.GenerateDeleteSQLStatement("TwistedPairFullSweepResult",0,0);
+					command.CommandText=sqlGenerator.GenerateDeleteSQLStatement("TwistedPairFullSweepResults",0,0);
 					command.ExecuteNonQuery();
 
 					returnValue=true;
@@ -573,7 +587,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 					returnValue=false;
 				}finally{
-					transactTpDataSet.Tables["FullSweepResult"].Rows.Clear();
+					transactTpDataSet.Tables["TwistedPairFullSweepResults"].Rows.Clear();
 				}
 				return(returnValue);
 			}
@@ -823,6 +837,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				if(DataSourceInfo.ConnectionKey==Manager.MainConnectionKey)
 				{
 					connection= (GenericDbConnection)Manager.ConnecionPool[Manager.MainConnectionKey];
+					command.Connection=connection;
 					TpDbManager.GetInstance().OnLogFileEvent("TpDatabaseDataAccess.cs","TpDatabaseDataAccess","CreateDatabase","After connection = (GenericDbConnection)DbManager.ConnecionPool[DbManager.MainConnectionKey]; connection.ConnectionString: "+connection.ConnectionString);
 
 				}
@@ -877,8 +892,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			LastErrorMessage=Manager.LastErrorMessage;
 			LastErrorMessageSource=Manager.LastErrorMessageSource;
 
-			if((returnValue)&&(DataSourceInfo.ConnectionKey==Manager.MainConnectionKey))
+			if((returnValue)&&(DataSourceInfo.ConnectionKey==Manager.MainConnectionKey)){
 				connection= (GenericDbConnection)Manager.ConnecionPool[Manager.MainConnectionKey];
+				command.Connection=connection;
+			}
 							
 			return(returnValue);
 	}
