@@ -18,20 +18,20 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		
 			try
 			{
-				System.Data.DataRow row = transactTpDataSet.Tables["AutotestMeasurementsToEvaluate"].NewRow();
+				System.Data.DataRow row = transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].NewRow();
 			
-				row["AutotestMeasurementToEvaluateKey"] = TpAutotestMeasurement.TwistedPairAutotestMeasurementKey ;
-				row["AutotestKey"] = TpAutotestMeasurement.TwistedPairAutotestKey;
-				row["MeasurementTypeKey"] = TpAutotestMeasurement.MeasurementTypeEnum;
+				row["TwistedPairAutotestMeasurementKey"] = TpAutotestMeasurement.TwistedPairAutotestMeasurementKey ;
+				row["TwistedPairAutotestKey"] = TpAutotestMeasurement.TwistedPairAutotestKey;
+				row["MeasurementTypeEnum"] = TpAutotestMeasurement.MeasurementTypeEnum;
 		
-				transactTpDataSet.Tables["AutotestMeasurementsToEvaluate"].Rows.Add(row);
+				transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].Rows.Add(row);
 		
 				if(connection.State == System.Data.ConnectionState.Closed) 
 				{								
 					connection.Open();
 				}
 		
-				command.CommandText = sqlGenerator.GenerateInsertSQLStatement("AutotestMeasurementsToEvaluate", 0, 0);
+				command.CommandText = sqlGenerator.GenerateInsertSQLStatement("TwistedPairAutotestMeasurements", 0, 0);
 		
 				command.ExecuteNonQuery();		
 		
@@ -46,7 +46,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			}
 			finally 
 			{
-				transactTpDataSet.Tables["AutotestMeasurementsToEvaluate"].Rows.Clear();
+				transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].Rows.Clear();
 			}
 		
 			return sucessCreatingDataRow;
@@ -58,20 +58,20 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		
 			try
 			{
-				System.Data.DataRow row = transactTpDataSet.Tables["AutotestMeasurementsToEvaluate"].NewRow();
+				System.Data.DataRow row = transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].NewRow();
 			
-				row[ "AutotestMeasurementToEvaluateKey"] = TpAutotestMeasurement.TwistedPairAutotestMeasurementKey;
-				row[ "AutotestKey"] = TpAutotestMeasurement.TwistedPairAutotestKey;
-				row[ "MeasurementTypeKey"] = TpAutotestMeasurement.MeasurementTypeEnum;
+				row[ "TwistedPairAutotestMeasurementKey"] = TpAutotestMeasurement.TwistedPairAutotestMeasurementKey;
+				row[ "TwistedPairAutotestKey"] = TpAutotestMeasurement.TwistedPairAutotestKey;
+				row[ "MeasurementTypeEnum"] = TpAutotestMeasurement.MeasurementTypeEnum;
 		
-				transactTpDataSet.Tables["AutotestMeasurementsToEvaluate"].Rows.Add(row);
+				transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].Rows.Add(row);
 		
 				if(connection.State == System.Data.ConnectionState.Closed) 
 				{								
 					connection.Open();
 				}
 		
-				command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("AutotestMeasurementsToEvaluate", 0, 0);
+				command.CommandText = sqlGenerator.GenerateUpdateSQLStatement("TwistedPairAutotestMeasurements", 0, 0);
 		
 				command.ExecuteNonQuery();		
 		
@@ -84,7 +84,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			}
 			finally 
 			{
-				transactTpDataSet.Tables["AutotestMeasurementsToEvaluate"].Rows.Clear();
+				transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].Rows.Clear();
 			}
 		
 			return sucessCreatingDataRow;
@@ -96,18 +96,18 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		
 			try
 			{
-				System.Data.DataRow row = transactTpDataSet.Tables["AutotestMeasurementToEvaluate"].NewRow();
+				System.Data.DataRow row = transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].NewRow();
 			
 				row["TwistedPairAutotestMeasurementKey"] = TpAutotestMeasurement.TwistedPairAutotestMeasurementKey;
 		
-				transactTpDataSet.Tables["AutotestMeasurementToEvaluate"].Rows.Add(row);
+				transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].Rows.Add(row);
 		
 				if(connection.State == System.Data.ConnectionState.Closed) 
 				{								
 					connection.Open();
 				}
 		
-				command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("AutotestMeasurementToEvaluate", 0, 0);
+				command.CommandText = sqlGenerator.GenerateDeleteSQLStatement("TwistedPairAutotestMeasurements", 0, 0);
 		
 				command.ExecuteNonQuery();		
 		
@@ -120,7 +120,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			}
 			finally 
 			{
-				transactTpDataSet.Tables["AutotestMeasurementToEvaluate"].Rows.Clear();
+				transactTpDataSet.Tables["TwistedPairAutotestMeasurements"].Rows.Clear();
 			}		
 			return sucessCreatingDataRow;
 		}
@@ -174,6 +174,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 			return retrieveSucess ;
@@ -218,6 +219,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 			return retrieveSucess ;
@@ -273,6 +275,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -330,6 +333,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -398,6 +402,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -448,6 +453,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -495,6 +501,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -648,6 +655,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -671,7 +679,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					"  C.CableMediaTypeEnum, " + 
 					"  C.Comment, " + 
 					"  C.LastModified, " + 
-					"  C.OriginTypeKey, " + 
+					"  C.OriginTypeEnum, " + 
 					"  C.Name, "+ 
 					"  TpC.TwistedPairCableKey, " + 
 					"  TpC.TwistedPairCableManufacturerKey, " + 
@@ -681,7 +689,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					"  TpC.Obsolete, "+ 
 					"  M.Name AS TwistedPairCableManufacturerName "+ 
 					"FROM "+ 
-					"  Cable C, TwistedPairCable TpC, CableManufacturer M "+ 
+					"  Cable C, TwistedPairCable TpC, TwistedPairCableManufacturer M "+ 
 					"WHERE "+ 
 					"  C.CableKey = TpC.CableKey and "+ 
 					"  TpC.TwistedPairCableManufacturerKey = M.TwistedPairCableManufacturerKey";				
@@ -704,6 +712,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -765,6 +774,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -823,6 +833,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -882,6 +893,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (System.Exception ex) 
 			{
 				LastErrorMessage = ex.Message;
+				if (reader != null) reader.Close();
 				retrieveSucess = false; 
 			}
 		
@@ -944,7 +956,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				command.Connection = connection;
 
-				command.CommandText = "Update TwistedPairCable set TwistedPairCableManufacturerKey = '" + cable.TwistedPairCableManufacturerKey.OidToShortString() +  "', "+ 
+				command.CommandText = "Update TwistedPairCable set TwistedPairCableManufacturerKey = " + (cable.TwistedPairCableManufacturerKey != null ? "'" + cable.TwistedPairCableManufacturerKey.OidToShortString() + "'" : "null") +  ", "+ 
 					"NVPValue             =  " + cable.NVPValue.ToString()  + ", "+ 
 					"Impedance            =  " + cable.Impedance.ToString()  + ", "+ 
 					"IsShielded           =  " + cable.IsShielded.ToString()  + ", "+ 
