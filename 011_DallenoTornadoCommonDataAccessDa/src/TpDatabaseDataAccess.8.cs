@@ -24,6 +24,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveFOLossResults(ref FiberOpticalLossResult FOLossResults)
         {
             bool retValue = false;
+            GenericDbDataReader reader = null;
 
             try
             {
@@ -53,8 +54,9 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.Connection = connection;
 
                 // The reader must be closed before the shared command or connection can run
-                // another query. This happens below, after all columns are copied.
-                GenericDbDataReader reader = command.ExecuteReader();
+                // another query. This happens below, after all columns are copied, or in the
+                // catch block when a read throws.
+                reader = command.ExecuteReader();
 
                 // Only the first row is read, so if several rows share the key, the rest are
                 // ignored. When no row matches, nothing on FOLossResults is changed, including
@@ -364,6 +366,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 // Any exception, from opening the connection, running the query, casting or
                 // parsing, ends up here. The message is kept for the caller instead of being
                 // rethrown.
+                if (reader != null)
+                    reader.Close();
                 LastErrorMessage = err.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveTPCertificationResultsResults()";
                 retValue = false;
