@@ -396,6 +396,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveTwistedPairProjectData(ref TwistedPairProject TpProject)
         {
             bool result = false;
+            GenericDbDataReader dr = null;
             try
             {
                 // Opens the connection only if it is closed; it is left open afterwards for later
@@ -415,7 +416,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 // The reader wraps either a SQL Server or a VistaDB reader, so the same column
                 // lookups work on both back ends.
-                GenericDbDataReader dr = (GenericDbDataReader)command.ExecuteReader();
+                dr = (GenericDbDataReader)command.ExecuteReader();
                 // Only the first matching row is read; if no row matches, TpProject is left
                 // unchanged and the method still returns true.
                 if (dr.Read())
@@ -455,8 +456,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                     else
                         TpProject.TotalCableLinksPass = (int)dr["TotalCableLinksPass"];
                 }
-                // The reader is closed only on the success path; if an exception is thrown above,
-                // it stays open.
+                // If an exception is thrown above, the catch block closes the reader.
                 dr.Close();
                 result = true;
             }
@@ -465,6 +465,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 // Only the message is recorded here; LastErrorMessageSource is not updated on this
                 // path.
                 LastErrorMessage = ex.Message;
+                if (dr != null) dr.Close();
                 result = false;
             }
 

@@ -1254,6 +1254,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			bool result = false;
 
+			GenericDbDataReader dr = null;
 			try
 			{
 				if (connection.State == ConnectionState.Closed)
@@ -1289,7 +1290,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 
 
-				GenericDbDataReader dr = command.ExecuteReader();
+				dr = command.ExecuteReader();
 
 				// Only the first matching row is used. Any further rows are ignored.
 				if(dr.Read())
@@ -1312,6 +1313,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (Exception exp)
 			{
 				LastErrorMessage = exp.Message;
+				if (dr != null) dr.Close();
 				result = false;
 			}
 
@@ -1328,6 +1330,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			TpAutotestList = new ArrayList();
 			bool result = false;
 
+			GenericDbDataReader dr = null;
 			try
 			{
 				if (connection.State == ConnectionState.Closed)
@@ -1345,7 +1348,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 
 
-				GenericDbDataReader dr = command.ExecuteReader();
+				dr = command.ExecuteReader();
 
 				// result becomes true only after at least one row is read, so an empty table
 				// returns false with an empty list.
@@ -1371,6 +1374,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch (Exception exp)
 			{
 				LastErrorMessage = exp.Message;
+				if (dr != null) dr.Close();
 				result = false;
 			}
 

@@ -208,6 +208,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			bool Return = false ;
 
+			GenericDbDataReader R = null;
 			try
 			{
 				if (connection.State == ConnectionState.Closed)
@@ -225,7 +226,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					
 				command.Connection	= connection ;
 
-				GenericDbDataReader R = command.ExecuteReader() ;
+				R = command.ExecuteReader() ;
 
 				if ( R.Read() )
                 {
@@ -261,6 +262,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception E)
 			{
 				LastErrorMessage = E.Message;
+				if (R != null) R.Close();
 				Return = false;
 			}
 
@@ -277,6 +279,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			bool Return = false ;
 
+			GenericDbDataReader R = null;
 			try
 			{
 				
@@ -297,7 +300,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					
 					command.Connection	= connection ;
 
-					GenericDbDataReader R = command.ExecuteReader() ;
+					R = command.ExecuteReader() ;
 
 					ClientList.Clear() ;
 
@@ -336,6 +339,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception E)
 			{
 				LastErrorMessage = E.Message;
+				if (R != null) R.Close();
 				Return = false;
 			}
 
@@ -992,6 +996,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 		{
 			bool Return = false ;
 
+			GenericDbDataReader R = null;
 			try
 			{
 				if (connection.State == ConnectionState.Closed)
@@ -1052,7 +1057,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 					
 				command.Connection	= connection ;
 
-				GenericDbDataReader R = command.ExecuteReader() ;
+				R = command.ExecuteReader() ;
 
 				if ( R.Read() )
 				{
@@ -1111,6 +1116,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 			catch(Exception E)
 			{
 				LastErrorMessage = E.Message;
+				if (R != null) R.Close();
 				Return = false;
 			}
 

@@ -336,6 +336,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // The caller's list is cleared and refilled only after the query has been executed. If
             // the query itself fails, the list keeps its previous contents.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -346,9 +347,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimit";
                 command.Connection = connection;
 
-                // The reader is closed only on the success path. If a row fails to convert, the
-                // exception skips the Close call below.
-                GenericDbDataReader idr = command.ExecuteReader();
+                // The reader is closed below, or in the catch block if a row fails to convert.
+                idr = command.ExecuteReader();
 
                 // An empty table yields an empty list and still returns true.
                 TwistedPairLimitsList.Clear();
@@ -385,6 +385,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
 
@@ -402,6 +403,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // As in the unfiltered variant, the list is replaced only after the query runs. A
             // failure part way through the rows leaves the list partly filled.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -429,7 +431,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
 
                 // A project with no linked limits returns an empty list and true.
                 TwistedPairLimitsList.Clear();
@@ -460,6 +462,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
 
@@ -477,6 +480,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // The key on the passed-in limit selects the row. All other fields are overwritten
             // from the database.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if(connection.State == ConnectionState.Closed)
@@ -487,7 +491,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimit where TwistedPairLimitKey = '" + limit.TwistedPairLimitKey.OidToShortString() + "'";
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
                 // If no row matches, the limit is left unchanged and the method still returns
                 // true. A true result alone therefore does not show that the limit was found.
                 if(idr.Read())
@@ -511,6 +515,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
 
@@ -619,6 +624,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // The list is cleared after the reader opens, so a failed query leaves the caller's
             // previous list intact.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -629,7 +635,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimitEvaluationCondition";
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
 
                 TwistedPairLimitEvaluationConditionsList.Clear();
 
@@ -654,6 +660,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
 
@@ -672,6 +679,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // Only the conditions whose limit key equals the given key are returned. The key is
             // passed by ref but is only read.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -682,7 +690,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimitEvaluationCondition where TwistedPairLimitKey = '" + TwistedPairLimitKey.OidToShortString() + "'";
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
 
                 // A limit key with no conditions yields an empty list and true.
                 TwistedPairLimitEvaluationConditionsList.Clear();
@@ -707,6 +715,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
             return result;
@@ -722,6 +731,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // The condition key selects the row, and every field of the passed object is replaced
             // from it.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -732,7 +742,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimitEvaluationCondition where TwistedPairLimitEvaluationConditionKey = '" + TpLimitEvalCondition.TwistedPairLimitEvaluationConditionKey.OidToShortString() + "'";
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
                 // If no row matches, the object is returned untouched with true.
                 if(idr.Read())
                 {
@@ -749,6 +759,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
 
@@ -866,8 +877,9 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveTwistedPairLimitLineFormulas(ref ArrayList TwistedPairLimitLineFormulasList)
         {
             // The list is replaced only once the query has run. A conversion failure part way
-            // through leaves the list partly filled and the reader open.
+            // through leaves the list partly filled.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -878,7 +890,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimitLineFormula";
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
 
                 TwistedPairLimitLineFormulasList.Clear();
 
@@ -989,6 +1001,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
 
@@ -1007,6 +1020,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             // Only the formulas whose limit key equals the given key are returned. The key is
             // passed by ref but is only read.
             bool result = false;
+            GenericDbDataReader idr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -1017,7 +1031,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.CommandText = "select * from TwistedPairLimitLineFormula where TwistedPairLimitKey = '" + TwistedPairKey.OidToShortString() + "'";
                 command.Connection = connection;
 
-                GenericDbDataReader idr = command.ExecuteReader();
+                idr = command.ExecuteReader();
 
                 // A limit key with no formulas yields an empty list and true.
                 TwistedPairLimitLineFormulasList.Clear();
@@ -1122,6 +1136,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+                if (idr != null) idr.Close();
                 result = false;
             }
             return result;

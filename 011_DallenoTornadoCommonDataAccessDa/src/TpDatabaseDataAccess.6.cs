@@ -23,11 +23,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 
 		public bool RetrieveTwistedPairLimitLineFormula(ref TwistedPairLimitLineFormula limit){
 			bool retval = false;
+            GenericDbDataReader reader = null;
             try{
                 if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
                 command.CommandText  = "select * from TwistedPairLimitLineFormula";
                 command.Connection = connection;
-                GenericDbDataReader reader  = command.ExecuteReader();
+                reader = command.ExecuteReader();
                 if(reader.Read()){
                     limit = new TwistedPairLimitLineFormula();
                     limit.TwistedPairLimitLineFormulaKey = new Oid(reader["TwistedPairLimitLineFormulaKey"].ToString());
@@ -60,6 +61,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				retval = true;
 			}catch(Exception E){
 				LastErrorMessage = E.Message;
+				if (reader != null) reader.Close();
 				retval = false;
 			}
 
@@ -252,13 +254,14 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 
 		public bool RetrieveProject(ref Project project){
 			bool retval = false;
+			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
 				string SQL = "select * from Project where ProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
-				GenericDbDataReader reader  = command.ExecuteReader();
+				reader = command.ExecuteReader();
 				if(reader.Read()){
 					project.ProjectKey = new Oid(reader["ProjectKey"].ToString());
 					if(reader["LastModified"].ToString().Length != 0) {project.LastModified = DateTime.Parse(reader["LastModified"].ToString());}
@@ -273,6 +276,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
+				if (reader != null) reader.Close();
 				retval = false;
 			}
 
@@ -281,6 +285,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 
 		public bool RetrieveProjects(string WhereClause, ref ArrayList ProjectList){
 			bool retval = false;
+			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
 				string SQL = "select * from Project ";
@@ -288,7 +293,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
-				GenericDbDataReader reader  = command.ExecuteReader();
+				reader = command.ExecuteReader();
 				ProjectList.Clear();
 				while(reader.Read()){
 					Project project =new Project();
@@ -306,6 +311,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
+				if (reader != null) reader.Close();
 				retval = false;
 			}
 
@@ -357,13 +363,14 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 		public bool RetrieveTwistedPairAutotestQuickPicks(ref ArrayList TwistedPairAutotestQuickPickList, ref Project project){
 			
 			bool retval = false;
+			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
 				string SQL = "select * from TwistedPairAutotestQuickPicks where TwistedPairProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
-				GenericDbDataReader reader  = command.ExecuteReader();
+				reader = command.ExecuteReader();
 				TwistedPairAutotestQuickPickList.Clear();
 				while(reader.Read()){
 					TwistedPairAutotestQuickPick autotestQuickPick = new TwistedPairAutotestQuickPick();
@@ -375,6 +382,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
+				if (reader != null) reader.Close();
 				retval = false;
 			}
 
@@ -438,13 +446,14 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 		public bool RetrieveCableQuickPicks(ref ArrayList CableQuickPickList, ref Project project){
 			
 			bool retval = false;
+			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
 				string SQL = "select * from CableQuickPicks where ProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
-				GenericDbDataReader reader  = command.ExecuteReader();
+				reader = command.ExecuteReader();
 				CableQuickPickList.Clear();
 				while(reader.Read()){
 					CableQuickPick cableQuickPick = new CableQuickPick();
@@ -456,6 +465,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
+				if (reader != null) reader.Close();
 				retval = false;
 			}
 
@@ -518,13 +528,14 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 		public bool RetrieveTwistedPairCableQuickPicks(ref ArrayList TwistedPairCableQuickPickList, ref TwistedPairProject project){
 			
 			bool retval = false;
+			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
 				string SQL = "select * from TwistedPairCableQuickPicks where TwistedPairProjectKey = '" + project.TwistedPairProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
-				GenericDbDataReader reader  = command.ExecuteReader();
+				reader = command.ExecuteReader();
 				TwistedPairCableQuickPickList.Clear();
 				while(reader.Read()){
 					TwistedPairCableQuickPick cableQuickPick = new TwistedPairCableQuickPick();
@@ -536,6 +547,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
+				if (reader != null) reader.Close();
 				retval = false;
 			}
 

@@ -22,6 +22,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
         {
             bool Executed = false;
 	        
+            GenericDbDataReader dr = null;
             try
             {
                 TpDbManager.GetInstance().OnLogFileEvent.Invoke("TpDatabaseDataAccess.cs", "TpDatabaseDataAccess", "RetrieveCertificationResult", "connection.ConnectionString: " + connection.ConnectionString.ToString());
@@ -40,7 +41,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 
                 command.CommandText = _LastUsedSQL;
                 command.Connection = connection;
-                GenericDbDataReader dr = command.ExecuteReader();
+                dr = command.ExecuteReader();
         		
                 // Only the first matching row is read. Any further rows with the same key are
                 // ignored.
@@ -106,6 +107,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
             {
                 LastErrorMessage = e.Message;
                 TpDbManager.GetInstance().OnLogFileEvent.Invoke("TpDatabaseDataAccess.cs", "TpDatabaseDataAccess", "RetrieveCertificationResult", "Exception: " + LastErrorMessage);
+                if (dr != null) dr.Close();
                 Executed = false;
             }
 
@@ -122,6 +124,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
         {
 	        bool Executed = false;
 	        
+	        GenericDbDataReader dr = null;
 	        try
 	        {
 		        if (connection.State == ConnectionState.Closed)
@@ -131,7 +134,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 		        _LastUsedSQL = "select * from CertificationResults where ProjectKey = '" + project.ProjectKey.OidToShortString().Replace("'", "''") + "'";
 		        command.CommandText = _LastUsedSQL;
 		        command.Connection  = connection;
-		        GenericDbDataReader dr = command.ExecuteReader();
+		        dr = command.ExecuteReader();
 		        
 		        // Clearing here, after the reader exists, means a failed query does not wipe the
 		        // caller's list. An exception partway through the rows can still leave a partial
@@ -176,6 +179,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 	        catch (Exception e)
 	        {
 		        LastErrorMessage  = e.Message;
+		        if (dr != null) dr.Close();
 		        Executed = false;
 	        }
 	        
@@ -245,6 +249,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
         public bool RetrieveSinglePoints(ref SinglePoint SP)
         {
             bool Executed = false;
+            GenericDbDataReader dr = null;
             try
             {
                 if (connection.State == ConnectionState.Closed)
@@ -255,7 +260,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 _LastUsedSQL = "SELECT * FROM SinglePoint Where SinglePointKey = '" + SP.SinglePointKey.OidToShortString().Replace("'", "''") + "'";
                 command.CommandText = _LastUsedSQL;
                 command.Connection = connection;
-                GenericDbDataReader dr = command.ExecuteReader();
+                dr = command.ExecuteReader();
 
                 if (dr.Read())
                 {
@@ -273,6 +278,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
             catch (Exception e)
             {
                 LastErrorMessage = e.Message;
+                if (dr != null) dr.Close();
                 Executed = false;
             }
 
@@ -292,6 +298,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
         {
             bool Executed = false;
 
+            GenericDbDataReader dr = null;
             try
             {
                 if (connection.State == System.Data.ConnectionState.Closed)
@@ -303,7 +310,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 _LastUsedSQL = "SELECT * from FiberOpticalCertificationResult where CertificationResultKey = '" + FOCertResults.CertificationResultKey.OidToShortString().Replace("'", "''") + "'";
                 command.CommandText = _LastUsedSQL;
                 command.Connection = connection;
-                GenericDbDataReader dr = command.ExecuteReader();
+                dr = command.ExecuteReader();
 
                 if (dr.Read())
                 {
@@ -412,6 +419,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
             {
                 LastErrorMessage = e.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveTPCertificationResultsResults()";
+                if (dr != null) dr.Close();
                 Executed = false;
             }
 
@@ -427,6 +435,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
         {
             bool Executed = false;
 
+            GenericDbDataReader dr = null;
             try
             {
                 if (connection.State == System.Data.ConnectionState.Closed)
@@ -437,7 +446,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                 _LastUsedSQL = "SELECT * from FiberOpticalLengthResult where FiberOpticalCertificationResultKey = '" + FOLengthResults.FiberOpticalCertificationResultKey.OidToShortString().Replace("'", "''") + "'";
                 command.CommandText = _LastUsedSQL;
                 command.Connection = connection;
-                GenericDbDataReader dr = command.ExecuteReader();
+                dr = command.ExecuteReader();
 
                 if (dr.Read())
                 {
@@ -618,6 +627,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
             {
                 LastErrorMessage = e.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveTPCertificationResultsResults()";
+                if (dr != null) dr.Close();
                 Executed = false;
             }
 

@@ -21,6 +21,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveTPCertificationResultsResults(ref TwistedPairCertificationResult TpCertResults)
         {
             bool retVal = false;
+            GenericDbDataReader reader = null;
 
             try
             {
@@ -45,7 +46,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 // If the key passed in is null, the OidToShortString call above throws first. The
                 // catch handles it like any other failure: the method returns false and no row is
                 // read.
-                GenericDbDataReader reader = this.command.ExecuteReader();
+                reader = this.command.ExecuteReader();
 
                 if (reader.Read())
                 {
@@ -280,6 +281,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             {
                 LastErrorMessage = e.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveTPCertificationResultsResults()";
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 retVal = false;
             }
 
@@ -295,6 +300,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveNEXTResults(ref TwistedPairNEXTResult NEXT)
         {
             bool retVal = false;
+            GenericDbDataReader reader = null;
 
             try
             {
@@ -316,7 +322,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 this.command.CommandText = _LastUsedSQL;
                 this.command.Connection = this.connection;
 
-                GenericDbDataReader reader = this.command.ExecuteReader();
+                reader = this.command.ExecuteReader();
 
                 // With no matching row, nothing is assigned and the method still returns true.
                 if (reader.Read())
@@ -405,6 +411,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             {
                 LastErrorMessage = e.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveNEXTResults";
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 retVal = false;
             }
 
@@ -418,6 +428,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveNEXTResults_WorstCase(ref TwistedPairNEXTResult NEXT)
         {
             bool retVal = false;
+            GenericDbDataReader reader = null;
 
             try
             {
@@ -449,7 +460,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 this.command.CommandText = _LastUsedSQL;
                 this.command.Connection = this.connection;
 
-                GenericDbDataReader reader = this.command.ExecuteReader();
+                reader = this.command.ExecuteReader();
 
                 if (reader.Read())
                 {
@@ -540,6 +551,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             {
                 LastErrorMessage = e.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveNEXTResults_WorstCase";
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 retVal = false;
             }
 
@@ -554,6 +569,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool RetrieveACRResults(ref TwistedPairACRResult ACR)
         {
             bool retVal = false;
+            GenericDbDataReader reader = null;
 
             try
             {
@@ -577,7 +593,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 this.command.CommandText = _LastUsedSQL;
                 this.command.Connection = this.connection;
 
-                GenericDbDataReader reader = this.command.ExecuteReader();
+                reader = this.command.ExecuteReader();
 
                 // With no matching ACR row, the object is returned unchanged and the result is
                 // still true.
@@ -665,6 +681,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             {
                 LastErrorMessage = e.Message;
                 LastErrorMessageSource = "TpDatabaseDataAccess.RetrieveACRResults";
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 retVal = false;
             }
 

@@ -6,6 +6,7 @@ using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
+using Dalleno.Tornado.Common.KeyGenerator;
 using Xunit;
 
 namespace Dalleno.Tornado.Tests
@@ -109,6 +110,23 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(MeasurementTypeEnum.NEXT, read.MeasurementType);
             Assert.True(read.OneMeterNormalized);
             Assert.False(read.Obsolete);
+        }
+
+        [Fact]
+        public void ResultRowThatFailsToLoadLeavesTheStorageUsable()
+        {
+            ITpDataStorageSystem storage = OpenStorage();
+            TwistedPairNEXTResult next = new TwistedPairNEXTResult();
+            next.TwistedPairNEXTResultKey = Oid.NewOID();
+            DbInsertInfo insert = new DbInsertInfo();
+            insert.InsertTable = "TwistedPairNEXTResult";
+            insert.AddParameter("TwistedPairNEXTResultKey", next.TwistedPairNEXTResultKey.OidToShortString(), ColumnType.Varchar);
+            Assert.True(TpDbManager.GetInstance().InsertRecord(ref insert), TpDbManager.GetInstance().LastErrorMessage);
+            // The row holds no certification key, so loading it fails part-way.
+            Assert.False(storage.RetrieveNEXTResults(ref next));
+
+            Project project = new Project();
+            Assert.True(storage.AddProject(ref project), storage.GetLastErrorMessage());
         }
 
         [Fact]
