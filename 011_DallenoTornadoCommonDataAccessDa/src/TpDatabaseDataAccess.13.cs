@@ -73,6 +73,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             if (DataSourceInfo.ConnectionKey == dm.MainConnectionKey)
             {
                 connection = (GenericDbConnection)dm.ConnecionPool[dm.MainConnectionKey];
+                command.Connection = connection;
             }
             
             return IsSuccess;

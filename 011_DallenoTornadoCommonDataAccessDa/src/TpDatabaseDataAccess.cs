@@ -98,6 +98,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         #region ITpDataStorageSystem
         public TpDatabaseDataAccess()
         {
+            command.Connection = connection;
         }
         /// <summary>
         /// Creates the staging dataset from the XSD file and then the SQL generator over it, in
@@ -495,7 +496,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
 				DataRow drDataRow = transactTpDataSet.Tables["CableMediaType"].NewRow();
 				drDataRow["Name"] = cableMediaType.Name;
-				drDataRow["CableMediaTypeEnum"] = 0;
+				drDataRow["CableMediaTypeEnum"] = cableMediaType.CableMediaTypeEnum.Value;
 				transactTpDataSet.Tables["CableMediaType"].Rows.Add(drDataRow);
 				
 				if(connection.State == ConnectionState.Closed)
@@ -621,7 +622,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             {
                 DataRow drDataRow = transactTpDataSet.Tables["CableManufacturers"].NewRow();
             drDataRow["Name"]= cableManufacturer.Name;
-            drDataRow["CableManufacturerKey"]= 0;
+            drDataRow["CableManufacturerKey"]= cableManufacturer.CableManufacturerKey.Value;
             transactTpDataSet.Tables["CableManufacturers"].Rows.Add(drDataRow);
 				
             if(connection.State == ConnectionState.Closed)
@@ -694,7 +695,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             {
                 DataRow drDataRow = transactTpDataSet.Tables["TwistedPairCableManufacturers"].NewRow();
                 drDataRow["Name"]= cableManufacturer.Name;
-                drDataRow["TwistedPairCableManufacturerKey"]= 0;
+                drDataRow["TwistedPairCableManufacturerKey"]= cableManufacturer.TwistedPairCableManufacturerKey.Value;
                 transactTpDataSet.Tables["TwistedPairCableManufacturers"].Rows.Add(drDataRow);
 				
                 if(connection.State == ConnectionState.Closed)
@@ -781,6 +782,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 command.Connection = connection;
     
                 GenericDbDataReader oDataReader = command.ExecuteReader();
+                try
+                {
 
                 while (oDataReader.Read())
                 {
@@ -796,7 +799,11 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                     TwistedPairCableManufacturersList.Add(oTwistedPairCableManufacturer);
                 }
-                oDataReader.Close();
+                }
+                finally
+                {
+                    oDataReader.Close();
+                }
 
                 bSuccess = true;
             }
