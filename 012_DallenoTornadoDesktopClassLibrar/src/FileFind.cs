@@ -57,7 +57,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary
             try
             {
                 // retrieve matching file names
-                string[] fileNames = Directory.GetFiles(PathWithSearchPattern);
+                string[] fileNames = Directory.GetFiles(Path.GetDirectoryName(PathWithSearchPattern), Path.GetFileName(PathWithSearchPattern));
 
                 if (fileNames.Length == 1)
                     return fileNames[0]; // known file found
@@ -98,7 +98,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary
         public static string[] FindFileNames(ref string PathWithWildcard)
         {
             // we are not checking if there are any files found
-            return Directory.GetFiles(PathWithWildcard);
+            return Directory.GetFiles(Path.GetDirectoryName(PathWithWildcard), Path.GetFileName(PathWithWildcard));
         }
 
         /// <summary>
@@ -166,9 +166,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary
                 // search the each directory for the file
                 foreach (string basedirectory in directoryPaths)
                 {
-                    // This passes the directory path itself to the single-argument FindFileNames;
-                    // FileWithWildcard is not used in this loop.
-                    string path = basedirectory;
+                    // This passes the directory path joined with FileWithWildcard to the
+                    // single-argument FindFileNames.
+                    string path = Path.Combine(basedirectory, FileWithWildcard);
 
                     // retrieve matching file names
                     String[] fileNames = FileFind.FindFileNames(ref path);
