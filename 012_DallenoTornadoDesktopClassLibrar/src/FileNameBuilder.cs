@@ -340,9 +340,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary
             switch (FileNameType)
             {
                 case FileNameTypeEnum.CableLibrary:
-                    FileName = BaseStorageLocation + "\\CABLE\\TP\\" + MajorGroupOid.OidToShortString()
-                                        + "\\*-" + MinorGroupString + ".meg";
-                    FileName = FileFind.FindFileName(ref FileName);
+                    FilePath = BaseStorageLocation + "\\CABLE\\TP\\";
+                    FileName = FileFind.GetAllSubDirectories(FilePath, MajorGroupOid.OidToShortString() + "-*");
+                    if (FileName.Length > 0)
+                    {
+                        FileName = FileName + "\\*-" + MinorGroupString + ".meg";
+                        FileName = FileFind.FindFileName(ref FileName);
+                    }
 
                     break;
 
