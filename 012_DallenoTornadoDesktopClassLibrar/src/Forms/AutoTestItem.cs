@@ -751,11 +751,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 _LastErrorMessage = ex.Message;
 
                 //If transaction exists then roll it back
-                if(objSqlTrans != null)
-                {
-                    objSqlTrans.Rollback();
-                    managerApplicationManager.EndTransaction();
-                }
+                managerApplicationManager.Rollback(ref objDbTransInfo);
+                managerApplicationManager.EndTransaction(ref objDbTransInfo);
 
                 //Return an error
                 return false;
