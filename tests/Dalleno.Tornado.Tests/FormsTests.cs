@@ -122,6 +122,23 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(0, Convert.ToInt32(TestSql.ReadRow("Select TotalCableLinks From TwistedPairProject Where ProjectKey = @0", args[0])[0]));
         }
 
+        [Fact]
+        public void AutoTestList_ShowsEveryAutotestWhenListingAll()
+        {
+            ManagerApplicationManager app = OpenApp();
+            TestSql.Execute("Insert Into TestConfiguration (TestConfigurationKey, Name, CableMediaTypeEnum, OriginTypeEnum, Comment) Values ('C1', 'Cat 6 link', 1, 1, '')");
+            TestSql.Execute("Insert Into TwistedPairAutoTest (TwistedPairAutotestKey, TestConfigurationKey, GoverningBodyEnum, StandardEnum, PhysicalLinkEnum) Values ('A1', 'C1', 1, 1, 1)");
+            AutoTestList form = new AutoTestList(app, ListAllOr.ShowAll);
+
+            string shown = CloseMessageBoxes(() => form.Show());
+            DataTable list = (DataTable)((Infragistics.Win.UltraWinGrid.UltraGrid)Field(form, "grdAutoTests")).DataSource;
+            string[] names = list == null ? new string[0] : list.Rows.Cast<DataRow>().Select(r => r["TestConfiguration"].ToString()).ToArray();
+            form.Close();
+
+            Assert.Equal("", shown);
+            Assert.Equal(new[] { "Cat 6 link" }, names);
+        }
+
         /// <summary>Writes go to Written, reads come from the reply bytes.</summary>
         private class Duplex : Stream
         {

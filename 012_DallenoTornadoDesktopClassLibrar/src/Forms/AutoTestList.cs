@@ -290,9 +290,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			Hashtable physicalLinkTypes;
 			int iRowCount;
 
-			// An empty project key returns false before any query runs, and the grid is left
-			// unbound.
-			if(TPProjectKey.Length == 0)
+			// Outside show-for-all mode, an empty project key returns false before any query runs,
+			// and the grid is left unbound.
+			if(TPProjectKey.Length == 0 && ListAllOr.ShowForAll != _AutoTestToLoad)
 			{
 				return false;
 			}
@@ -437,6 +437,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				if(!SaveProectAndAutoTestRelation())
 				{
 					DialogResult = DialogResult.Cancel;
+					return;
 				}
 			}
 			Clear();
@@ -649,10 +650,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 							cell.Value = false;
 						}
 					}
-					// InvokePopup reads the bound DataTable at this index, so it relies on the
-					// grid row index matching the table row index. The index is set only when a
+					// InvokePopup reads the bound DataTable at this index, so the index is taken
+					// from the row's position in that table. The index is set only when a
 					// cell is hit; a click elsewhere on a row keeps the previous index.
-					_SelectedIndex = cell.Row.Index;
+					_SelectedIndex = ((DataTable)grdAutoTests.DataSource).Rows.IndexOf(((DataRowView)cell.Row.ListObject).Row);
 				}
 				UpdateControlAndVariables(true);
 			}			

@@ -44,6 +44,20 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>The position of the row among its parent's rows (or the grid's rows).</summary>
 		public int Index { get { return _Index; } }
 
+		/// <summary>The DataRowView of the row's DataRow in its table's default view.</summary>
+		public object ListObject
+		{
+			get
+			{
+				foreach (DataRowView view in _DataRow.Table.DefaultView)
+				{
+					if (view.Row == _DataRow)
+						return view;
+				}
+				return null;
+			}
+		}
+
 		/// <summary>Whether the row's child rows are shown under it.</summary>
 		public bool Expanded
 		{
