@@ -139,6 +139,42 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(new[] { "Cat 6 link" }, names);
         }
 
+        [Fact]
+        public void CableDelete_DeletesTheCablesWithTheirResultsAndKeepsOtherCablesResults()
+        {
+            ManagerApplicationManager app = OpenApp();
+            TestSql.Execute("Insert Into TwistedPairProject (TwistedPairProjectKey, ProjectKey) Values ('TP', 'P')");
+            foreach (string cable in new[] { "A", "B", "C" })
+            {
+                TestSql.Execute("Insert Into Cable (CableKey, Name) Values (@0, @0)", cable);
+                TestSql.Execute("Insert Into TwistedPairCable (TwistedPairCableKey, CableKey) Values (@0, @1)", "T" + cable, cable);
+                TestSql.Execute("Insert Into TwistedPairCableQuickPick (TwistedPairProjectKey, TwistedPairCableKey) Values ('TP', @0)", "T" + cable);
+            }
+            foreach (string result in new[] { "A1", "A2", "B1" }) // C has no results
+            {
+                TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CableKey) Values (@0, 'P', @1)", "R" + result, result.Substring(0, 1));
+                TestSql.Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey) Values (@0, @1)", "K" + result, "R" + result);
+            }
+            app.CableInfoList = new ArrayList();
+            foreach (string cable in new[] { "A", "C" })
+            {
+                DbCableInfo info = new DbCableInfo();
+                info.CableKey = cable;
+                info.TwistedPairCableKey = "T" + cable;
+                app.CableInfoList.Add(info);
+            }
+            CableDelete form = new CableDelete(app);
+            form.Show();
+
+            string shown = CloseMessageBoxes(() => Call(form, "StartDeleteCable"));
+            Call(form, "btnCancel_Click", null, EventArgs.Empty);
+
+            Assert.Equal("", shown);
+            Assert.Equal("B", TestSql.ReadRow("Select Group_Concat(CableKey) From Cable")[0]);
+            Assert.Equal("RB1", TestSql.ReadRow("Select Group_Concat(CertificationResultKey) From CertificationResults")[0]);
+            Assert.Equal("KB1", TestSql.ReadRow("Select Group_Concat(TwistedPairCertificationResultKey) From TwistedPairCertificationResult")[0]);
+        }
+
         /// <summary>Writes go to Written, reads come from the reply bytes.</summary>
         private class Duplex : Stream
         {

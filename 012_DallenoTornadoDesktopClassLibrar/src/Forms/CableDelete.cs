@@ -14,8 +14,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
     /// <summary>
     /// Dialog that deletes every cable in the manager's CableInfoList along with its project links
-    /// and stored certification results. The work runs on a worker thread that is started at load
-    /// and woken by the Delete button.
+    /// and stored certification results. A worker thread started at load is woken by the Delete
+    /// button and runs the work on the UI thread through Invoke.
     /// </summary>
     public class CableDelete : Form
     {
@@ -520,21 +520,21 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                     string KeyValue = TPCertificationResultKeyArray[i].ToString();
                     if (i == 0)
                     {
-                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "Or", "(");
+                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "=", "Or", "(");
                     }
                     else if (i == TPCertificationResultKeyArray.Count - 1)
                     {
-                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "", ")");
+                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "=", "", ")");
                     }
                     else
                     {
-                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "Or");
+                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "=", "Or");
                     }
                 }
             }
             // The last three deletes in this method leave lblDeleteDetail and the progress bar as
             // the result-table steps left them.
-            flag = this.managerApplicationManager.DeleteRecord(ref DI);
+            flag = TPCertificationResultKeyArray.Count == 0 || this.managerApplicationManager.DeleteRecord(ref DI);
             if (!flag)
             {
                 MessageBox.Show(this.managerApplicationManager.LastErrorMessage);
@@ -546,7 +546,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             DI.DeleteTable = "CertificationResults";
             DI.AddCriteria("CertificationResults", "ProjectKey", "'" + ProjectKey + "'", "=", "And");
             DI.AddCriteria("CertificationResults", "CableKey", "'" + CableKey + "'", "=", "And");
-            DI.AddCriteria2("CertificationResults", "CertificationResultKey", "TwistedPairCertificationResult", "CertificationResultKey", "=", "And");
             flag = this.managerApplicationManager.DeleteRecord(ref DI);
             if (!flag)
             {
@@ -639,19 +638,19 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                     string KeyValue = TPCertificationResultKeyArray[i].ToString();
                     if (i == 0)
                     {
-                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "Or", "(");
+                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "=", "Or", "(");
                     }
                     else if (i == TPCertificationResultKeyArray.Count - 1)
                     {
-                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "", ")");
+                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "=", "", ")");
                     }
                     else
                     {
-                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "Or");
+                        DI.AddCriteria("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "'" + KeyValue + "'", "=", "Or");
                     }
                 }
             }
-            flag = this.managerApplicationManager.DeleteRecord(ref DI);
+            flag = TPCertificationResultKeyArray.Count == 0 || this.managerApplicationManager.DeleteRecord(ref DI);
             if (!flag)
             {
                 MessageBox.Show(this.managerApplicationManager.LastErrorMessage);
@@ -680,15 +679,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                     string KeyValue = ProjectKeyArray[i].ToString();
                     if (i == 0)
                     {
-                        DI.AddCriteria("CertificationResults", "ProjectKey", "'" + KeyValue + "'", "Or", "(");
+                        DI.AddCriteria("CertificationResults", "ProjectKey", "'" + KeyValue + "'", "=", "Or", "(");
                     }
                     else if (i == ProjectKeyArray.Count - 1)
                     {
-                        DI.AddCriteria("CertificationResults", "ProjectKey", "'" + KeyValue + "'", "", ")");
+                        DI.AddCriteria("CertificationResults", "ProjectKey", "'" + KeyValue + "'", "=", "", ")");
                     }
                     else
                     {
-                        DI.AddCriteria("CertificationResults", "ProjectKey", "'" + KeyValue + "'", "Or");
+                        DI.AddCriteria("CertificationResults", "ProjectKey", "'" + KeyValue + "'", "=", "Or");
                     }
                 }
             }
@@ -901,15 +900,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                     string KeyValue = TPCertificationResultKeyArray[i].ToString();
                     if (i == 0)
                     {
-                        DI.AddCriteria(Table, TwistedPairCertificationResultKey, "'" + KeyValue + "'", "Or", "(");
+                        DI.AddCriteria(Table, TwistedPairCertificationResultKey, "'" + KeyValue + "'", "=", "Or", "(");
                     }
                     else if (i == TPCertificationResultKeyArray.Count - 1)
                     {
-                        DI.AddCriteria(Table, TwistedPairCertificationResultKey, "'" + KeyValue + "'", "", ")");
+                        DI.AddCriteria(Table, TwistedPairCertificationResultKey, "'" + KeyValue + "'", "=", "", ")");
                     }
                     else
                     {
-                        DI.AddCriteria(Table, TwistedPairCertificationResultKey, "'" + KeyValue + "'", "Or");
+                        DI.AddCriteria(Table, TwistedPairCertificationResultKey, "'" + KeyValue + "'", "=", "Or");
                     }
                 }
             }
@@ -1025,6 +1024,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this._ThreadExit = true;
+            if (this._AutoEvent != null)
+            {
+                this._AutoEvent.Set();
+            }
             if (btnCancel.Text == "Cancel")
             {
                 this.DialogResult = DialogResult.Cancel;
@@ -1093,12 +1096,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                     break;
                 }
 
-                this.StartDeleteCable();
+                this.Invoke(new MethodInvoker(this.StartDeleteCable));
             } //end while
         }
 
         /// <summary>
-        /// Runs on the worker thread and makes one pass over every cable in CableInfoList. The
+        /// Runs on the UI thread, called by the worker through Invoke, and makes one pass over every cable in CableInfoList. The
         /// ProjectKey and TPProjectKey read from DbCableInfo are only starting values; the relation
         /// check replaces them when the cable belongs to exactly one project.
         /// </summary>
