@@ -782,8 +782,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			// three calls add by name. When a load fails, the error is shown and the table is not
 			// added.
 			this.CreateManufacturerTable (ref CableDataSet);
+			if(CableDataSet.Tables["TwistedPairCableManufacturer"] == null)
+			{
+				return;
+			}
 			this.CreateCableTypeTable(ref CableDataSet);
 			this.CreateCableDetailTable(ref CableDataSet);
+			if(CableDataSet.Tables["TwistedPair"] == null)
+			{
+				return;
+			}
 			this.BuildRelationAllTableRelationships(ref CableDataSet);			
 			this.grdCable.DataSource = CableDataSet;
 			this.grdCable.DataBind();
@@ -1852,7 +1860,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 							string TwistedPairCableKey = Row.Cells["TwistedPairCableKey"].Value.ToString();
 							if(Checked == true)
 							{
-								_TwistedPairCableKeyList.Add(TwistedPairCableKey);
+								if(_TwistedPairCableKeyList.Contains(TwistedPairCableKey) == false)
+								{
+									_TwistedPairCableKeyList.Add(TwistedPairCableKey);
+								}
 							}
 							else
 							{							
@@ -2020,17 +2031,24 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				{
 					return ;
 				}
-				string ProjectKey ;
-				string ProjectName;
-				bool NoError = this.CreateProject(out ProjectKey,out ProjectName);
-				if(NoError == true)
-				{	
-					lblCreateProject.Text = "";
-					CreateNewProjectNode(ProjectKey,ProjectName);
-					btnBack.Enabled = false;
-					this.btnForward.Enabled = false ;
-					this.btnCancel.Text = "Done";
-				}
+				this.Invoke((MethodInvoker)delegate
+				{
+					if(this._ThreadExit)
+					{
+						return ;
+					}
+					string ProjectKey ;
+					string ProjectName;
+					bool NoError = this.CreateProject(out ProjectKey,out ProjectName);
+					if(NoError == true)
+					{	
+						lblCreateProject.Text = "";
+						CreateNewProjectNode(ProjectKey,ProjectName);
+						btnBack.Enabled = false;
+						this.btnForward.Enabled = false ;
+						this.btnCancel.Text = "Done";
+					}
+				});
 			}
 		}
 
