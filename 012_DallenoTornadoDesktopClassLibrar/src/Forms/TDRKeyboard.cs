@@ -147,7 +147,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         {
             this.tb.Parent.Focus();
             // SendKeys types into the focused control, so focus is moved first.
-            SendKeys.Send(e.KeyChar.ToString());
+            string k = e.KeyChar.ToString();
+            SendKeys.Send("+^%~(){}[]".IndexOf(e.KeyChar) >= 0 ? "{" + k + "}" : k);
         }
 
         private void Keys_KeyPress(object sender, EventArgs e)
@@ -217,7 +218,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
         private void cmdSave_Click(object sender, EventArgs e)
         {
-            this.tb.Text = this.txtPreview.Text;
+            if (KeyPreview == false)
+            {
+                this.tb.Text = this.txtPreview.Text;
+            }
             this.txtPreview.Text = "";
             this.TextboxAfterPaste(this.tb);
             this.Close();
