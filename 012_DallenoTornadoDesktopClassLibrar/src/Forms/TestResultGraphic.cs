@@ -518,6 +518,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 					{
 						System.Windows.Forms.MessageBox.Show(
 							managerApplicationManager.LangTranslation.GetText("MegGraphicDataNoExist"));
+						FileNameBuilder.SetNewProjectName(SavedProject.Name, SavedProject.ProjectKey.OidToShortString());	//related to the UI
 						return false;
 					}
 					managerApplicationManager.ResultsManager.ReadInFullSweptResults(ref TempFileName);
@@ -532,6 +533,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			{
 				_LastErrorMessage = exc.Message;
 				Success = false;
+				try
+				{
+					FileNameBuilder.SetNewProjectName(SavedProject.Name, SavedProject.ProjectKey.OidToShortString());	//related to the UI
+				}
+				catch (Exception)
+				{
+				}
 			}
 			return Success;
 		}
