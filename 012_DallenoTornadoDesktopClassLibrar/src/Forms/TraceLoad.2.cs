@@ -74,9 +74,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 for (int i = 0; i < dsTempTable.Rows.Count; i++)
                 {
                     // The three-space column and the two-space check column are different columns,
-                    // because the spaces in the names count. A DBNull cell is not null, so this
-                    // test does not skip empty cells.
-                    if (dsTempTable.Rows[i]["   "] != null)
+                    // because the spaces in the names count. ToString of DBNull is the empty
+                    // string, so this test skips empty cells.
+                    if (dsTempTable.Rows[i]["   "].ToString() != "")
                     {
                         dsTempTable.Rows[i]["  "] = true;
                     }
@@ -158,8 +158,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			DataSet dsDataSet=new DataSet("TraceDataSet");
             // The Project table must be added before the trace tables are built, because both
             // trace table builders look it up by name and return false without it.
-            CreateProjectListDataTableWithTraces(ref dsDataSet);
-			CreateTraceListDataTable(ref dsDataSet);
+            if (!CreateProjectListDataTableWithTraces(ref dsDataSet))
+                return;
+			if (!CreateTraceListDataTable(ref dsDataSet))
+				return;
 			
 			// This relation is named "ProjectAndTrace", and the band lookup below uses that name.
 			// Renaming the relation here breaks the Bands["ProjectAndTrace"] lookup.
@@ -192,7 +194,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 ((DataSet)m_grdProjectTraceList.DataSource).Clear();
             }
             DataSet dsDataSet = new DataSet("TraceDataSet");
-            CreateProjectListDataTable(ref dsDataSet);
+            if (!CreateProjectListDataTable(ref dsDataSet))
+                return;
             // The empty Trace table has the same columns as the one used for upload, so the same
             // InitializeLayout handler can hide them.
             CreateTraceListDataTableWithoutData(ref dsDataSet);
