@@ -620,12 +620,14 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				{
 					cellCheckBox.Value = true; 
 					managerApplicationManager.MonitorMgr.LANViewMonitorOutput("TraceLoad.cs", "m_grdTraceList_MouseDown", "Before AddTraceToSelectedProjectTraceList() is called.", "strTraceKey", strTraceKey, "strTraceMemory", strTraceMemory);
+					AddTraceToSelectedProjectTraceList(strTraceKey, strTraceMemory);
 				}
 				else
 				{
 					cellCheckBox.Value = false; 
 					chkCheckAll.Checked = false;
 					managerApplicationManager.MonitorMgr.LANViewMonitorOutput("TraceLoad.cs", "m_grdTraceList_MouseDown", "Before RemoveTraceFromSelectedProjectTraceList() is called.", "strTraceKey", strTraceKey, "strTraceMemory", strTraceMemory);
+					RemoveTraceFromSelectedProjectTraceList(strTraceKey, strTraceMemory);
 				}
 			}
 			else 
