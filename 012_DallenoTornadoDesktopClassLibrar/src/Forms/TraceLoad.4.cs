@@ -194,6 +194,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             {
                 lblCOMStatus.Text = managerApplicationManager.LangTranslation.GetText(TDRUserMessages.MegCompleted);
 
+                bool bStartAssignGuid = false;
                 try
                 {
                     //-----
@@ -539,20 +540,20 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 						}
 						chkSelectedCheckAll.Checked = false;
 
-						// In download mode a finished status read at once starts the identifier
-						// assignment: the action is switched, the polling timer restarts, and the
-						// worker is woken.
+						// In download mode a finished status read then starts the identifier
+						// assignment: the action is switched here, and once this result is cleared
+						// the polling timer restarts and the worker is woken.
 						if (radDownload.Checked == true)
 						{
 							m_enTraceAction = TraceActionEnum.AssignGuid;
-							timer1.Start();
-							m_evtTraceEvent.Set();
+							bStartAssignGuid = true;
 						}
 					}
 
 					// Not reached if a step above throws; the error text is kept in
 					// m_strLastErrorMessage instead.
-					m_bProcessCompleted = true;
+					if (!bStartAssignGuid)
+						m_bProcessCompleted = true;
 				}
 				catch (Exception ex)
 				{
@@ -562,6 +563,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 // MsgType is cleared even after an exception, so the Complete result is handled
                 // only once.
                 managerApplicationManager.TDRTraceMgr.TraceUSBMgr.MsgType = -1;
+
+                if (bStartAssignGuid)
+                {
+                    timer1.Start();
+                    m_evtTraceEvent.Set();
+                }
             }
 		}
 
