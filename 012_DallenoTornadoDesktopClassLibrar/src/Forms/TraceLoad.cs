@@ -908,15 +908,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             {
                 // Has trace name and Guid has not been assigned. 
                 if (dtTrace.Rows[i][Column_TraceName].ToString() != "" &&
-                    dtTrace.Rows[i]["   "] == null)
+                    dtTrace.Rows[i].IsNull("   "))
                 {
                     guid = Guid.NewGuid();
                     // The short string form of the same GUID becomes the TraceKey, so the desktop
                     // key and the device copy stay the same value.
                     strTraceKey = (new Oid(guid)).OidToShortString();
                     guidArray = guid.ToByteArray();
-                    // The memory slot index is read from the "    " column as a boxed byte.
-                    bMemoryIndex = (byte)dtTrace.Rows[i]["    "];
+                    // The memory slot index is read from the string "    " column ("M" and the
+                    // slot number).
+                    bMemoryIndex = Convert.ToByte(dtTrace.Rows[i]["    "].ToString().Substring(1));
                     if (managerApplicationManager.TDRTraceMgr.TraceUSBMgr.AssignNewGuids(bMemoryIndex, ref guidArray))
                     {
                         // After writing new Guid to TDR, also writes Guid key to DataTable.
