@@ -474,6 +474,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             }
             else if (this.managerApplicationManager.OperationControlMgr.UploadSCTResuleFailed)
             {
+                // Resetting the flag stops the next import from reading this failure as its own.
+                this.managerApplicationManager.OperationControlMgr.UploadSCTResuleFailed = false;
                 this.timer1.Stop();
                 this.CompleteUpdate(false);
                 this.EndProgress();
