@@ -300,9 +300,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
 			gphAXTGraphic.Chart.Export(SysaVo.ChartFX.FileFormat.Binary, streamGraph);
 
-			// GetBuffer returns the whole internal buffer, which may be longer than the exported
-			// data, so trailing unused bytes can be stored too.
-			managerApplicationManager.AXTData.CurrAXTData.AXTGraphicData = streamGraph.GetBuffer();
+			// ToArray copies only the exported data, without the unused part of the internal
+			// buffer.
+			managerApplicationManager.AXTData.CurrAXTData.AXTGraphicData = streamGraph.ToArray();
 
 			// Always returns true; an export failure surfaces as an exception, not as false.
 			return retValue;

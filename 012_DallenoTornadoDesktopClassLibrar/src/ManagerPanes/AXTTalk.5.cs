@@ -559,11 +559,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                     // therefore includes every curve.
                     gphAXTGraphic.CheckAllCheckBoxesForAXT();
 
-                    // GetBuffer returns the stream's whole internal buffer, which can be longer
-                    // than the exported data. Consumers must tolerate the extra bytes at the end.
+                    // ToArray copies only the exported data, without the unused part of the
+                    // stream's internal buffer.
                     MemStream = new MemoryStream();
                     gphAXTGraphic.Chart.Export(FileFormat.Binary, MemStream);
-                    managerApplicationManager.AXTData.CurrAXTData.AXTGraphicData = MemStream.GetBuffer();
+                    managerApplicationManager.AXTData.CurrAXTData.AXTGraphicData = MemStream.ToArray();
                     // These values are read after PopulateGraphicDataForAXT, so they hold the
                     // series that were just drawn.
                     managerApplicationManager.AXTData.CurrAXTData.GraphicData = gphAXTGraphic.LastGraphicData;
