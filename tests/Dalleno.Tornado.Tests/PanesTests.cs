@@ -74,6 +74,33 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void CableItem_SavingAnEditedCableKeepsItInUse()
+        {
+            ManagerApplicationManager app = OpenApp();
+            TwistedPairCable cable = new TwistedPairCable();
+            cable.Name = "Cat 6";
+            cable.NVPValue = 69;
+            cable.Impedance = 100;
+            cable.CableMediaTypeEnum = 1;
+            cable.OriginTypeEnum = 1;
+            TestSql.Execute("Insert Into TwistedPairCableManufacturer (TwistedPairCableManufacturerKey, Name) Values (@0, @1)", cable.TwistedPairCableManufacturerKey.ToString(), "Maker");
+            TestSql.Execute("Insert Into Cable (CableKey, Name, CableMediaTypeEnum, OriginTypeEnum) Values (@0, @1, @2, @3)", cable.CableKey.ToString(), cable.Name, 1, 1);
+            TestSql.Execute("Insert Into TwistedPairCable (TwistedPairCableKey, TwistedPairCableManufacturerKey, NVPValue, Impedance, IsShielded, CableKey, Obsolete) Values (@0, @1, @2, @3, @4, @5, @6)",
+                cable.TwistedPairCableKey.ToString(), cable.TwistedPairCableManufacturerKey.ToString(), 69, 100, 0, cable.CableKey.ToString(), 0);
+            cable.TwistedPairCableManufacturerName = "Maker";
+            using (Form form = new Form())
+            {
+                CableItem pane = new CableItem(app, cable, ItemAddEdit.EditExisting);
+                form.Controls.Add(pane);
+                form.Show();
+
+                Assert.True((bool)FormsTests.Call(pane, "SaveEditedCableData"));
+            }
+
+            Assert.False((bool)TestSql.ReadRow("Select Obsolete From TwistedPairCable Where TwistedPairCableKey = @0", cable.TwistedPairCableKey.ToString())[0]);
+        }
+
+        [Fact]
         public void CableList_RefusesACableThatHasCertificationResults()
         {
             ManagerApplicationManager app = OpenApp();

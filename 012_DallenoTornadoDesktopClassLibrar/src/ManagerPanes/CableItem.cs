@@ -380,8 +380,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			table.Columns.Add(column);
 
 			column = new DataColumn("Impedance", System.Type.GetType("System.String"));
-			// Impedance is read-only in the table, so it cannot be edited through the grid.
-			column.ReadOnly = true;
+			// Impedance is editable in the table, so it can be entered through the grid.
+			column.ReadOnly = false;
 			table.Columns.Add(column);
 
 			column = new DataColumn("CableMedia", System.Type.GetType("System.String"));
@@ -633,6 +633,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				this._LastErrorMessage = Ex.Message;
 				managerApplicationManager.Rollback(ref TransactionInfo);
 				managerApplicationManager.EndTransaction(ref TransactionInfo);
+				MessageBox.Show(Ex.Message);
 				return false;
 			}
 
@@ -726,8 +727,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				else
 					IsShielded = 1; // optic fiber is shielded.
 
-				// An edit saves Obsolete = 1, while a new cable saves 0.
-				int Obsoleted = 1;
+				// An edit saves Obsolete = 0, as a new cable does.
+				int Obsoleted = 0;
 
 				// Populating data into TwistedPairCable table
 				UpdateInfo.AddColumnValue("Impedance", Impedance.ToString(), ColumnType.Int);
@@ -757,6 +758,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			catch(System.Exception Ex)
 			{
 				this._LastErrorMessage = Ex.Message;
+				MessageBox.Show(Ex.Message);
 				managerApplicationManager.Rollback(ref TransactionInfo);
 				managerApplicationManager.EndTransaction(ref TransactionInfo);
 				return false;
@@ -837,7 +839,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			try
 			{
 				// Save the current layout for the next working session
-				FileStream xmlStream = new FileStream(UltraGridLayoutFileName, FileMode.OpenOrCreate);                
+				FileStream xmlStream = new FileStream(UltraGridLayoutFileName, FileMode.Create);                
 				xmlStream.Seek(0, SeekOrigin.Begin);
 				this.ultraGrid.DisplayLayout.SaveAsXml(xmlStream, Infragistics.Win.UltraWinGrid.PropertyCategories.All);
 				xmlStream.Close();
@@ -945,7 +947,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
 		private void ultraGrid_BeforeCellUpdate(object sender, Infragistics.Win.UltraWinGrid.BeforeCellUpdateEventArgs e)
 		{
-			if(e.Cell.Column.ValueList != null)
+			if(e.Cell.Column.ValueList != null && e.Cell.Column.ValueList.SelectedItemIndex != INVALID)
 			{
 				string strCell;
 				strCell = e.Cell.Column.ValueList.GetText(e.Cell.Column.ValueList.SelectedItemIndex);
@@ -958,7 +960,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
 		private void ultraGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
 		{
-			if(e.Cell.Column.ValueList != null)
+			if(e.Cell.Column.ValueList != null && e.Cell.Column.ValueList.SelectedItemIndex != INVALID)
 			{
 				string strCell, strValue;
 				strCell = e.Cell.Column.ValueList.GetText(e.Cell.Column.ValueList.SelectedItemIndex);
