@@ -384,7 +384,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
             SaveRelationOfProjectAndCable();
 
-            if (ultraGrid.Selected.Rows.Count > 0)
+            UltraGridRow objSelectedRow = ultraGrid.Selected.Rows.Count > 0 ? ultraGrid.Selected.Rows[0] : null;
+            if (CheckIfColumnExist(ref objSelectedRow, "Name"))
             {
                 // Passes the selected cable's name back through the manager.
                 managerApplicationManager.CableName = (ultraGrid.Selected.Rows[0].Cells["Name"].Value).ToString();
@@ -555,7 +556,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             ArrayList TwistedPairCableKeyArray;
             // This call also sets _TPProjectKey and _ProjectKey, which the save on close depends
             // on.
-            BuildTwistedPairCableKeyArray(ProjectKey, out TwistedPairCableKeyArray);
+            if (!BuildTwistedPairCableKeyArray(ProjectKey, out TwistedPairCableKeyArray))
+            {
+                _TPProjectKey = "";
+            }
             this.CreateCableDetailTable(ProjectKey, ref CablesDataSet, ref TwistedPairCableKeyArray);
 
             this.BuildAllTableRelationships(ref CablesDataSet);
@@ -779,7 +783,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
         {
             try
             {
-                FileStream LayoutStream = new FileStream(UltraGridLayoutFileName, FileMode.OpenOrCreate);
+                FileStream LayoutStream = new FileStream(UltraGridLayoutFileName, FileMode.Create);
                 LayoutStream.Seek(0, System.IO.SeekOrigin.Begin);
                 ultraGrid.DisplayLayout.SaveAsXml(LayoutStream, PropertyCategories.All);
                 LayoutStream.Close();
