@@ -516,7 +516,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 		{
 			try
 			{
-				FileStream fsUltraGridLayout = new FileStream(UltraGridLayoutFileName, FileMode.OpenOrCreate);
+				FileStream fsUltraGridLayout = new FileStream(UltraGridLayoutFileName, FileMode.Create);
 				fsUltraGridLayout.Seek(0,SeekOrigin.Begin);
 				
 				ultraGrid.DisplayLayout.SaveAsXml(fsUltraGridLayout,PropertyCategories.All);      

@@ -502,10 +502,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
     {
       try
       {
-        // OpenOrCreate opens an existing file without emptying it. Seek moves the write back to
-        // the start of the file.
+        // Create empties an existing file, so no bytes of a longer earlier layout are left.
         System.IO.FileStream LayoutFile = new
-                                                       System.IO.FileStream(UltraGridLayoutFileName, System.IO.FileMode.OpenOrCreate);
+                                                       System.IO.FileStream(UltraGridLayoutFileName, System.IO.FileMode.Create);
         LayoutFile.Seek(0, System.IO.SeekOrigin.Begin);
         ultraGrid.DisplayLayout.SaveAsXml(LayoutFile, Infragistics.Win.UltraWinGrid.PropertyCategories.All);
         LayoutFile.Close();

@@ -476,7 +476,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			{
 				// The same file is written after each column move so the order survives the next
 				// load.
-				System.IO.FileStream fs = new System.IO.FileStream(UltraGridLayoutFileName, System.IO.FileMode.OpenOrCreate);
+				System.IO.FileStream fs = new System.IO.FileStream(UltraGridLayoutFileName, System.IO.FileMode.Create);
 				fs.Seek(0, System.IO.SeekOrigin.Begin);
 				this.ultraGrid.DisplayLayout.SaveAsXml(fs, Infragistics.Win.UltraWinGrid.PropertyCategories.All);
 				fs.Close();
@@ -493,7 +493,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			try
 			{
 				e.Layout.Bands[0].Columns["HiddenKey"].Hidden = true;
-				e.Layout.Bands[0].Columns["Selected"].Hidden = true;
+				if( e.Layout.Bands[0].Columns.Exists("Selected") )
+					e.Layout.Bands[0].Columns["Selected"].Hidden = true;
 				e.Layout.Bands[0].Override.RowAlternateAppearance.BackColor = System.Drawing.Color.WhiteSmoke;
 				e.Layout.Override.RowSizing = RowSizing.AutoFree;
 				this.ultraGrid.DisplayLayout.Override.AllowColSizing = AllowColSizing.Synchronized;
@@ -526,6 +527,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				MessageBoxDefaultButton.Button2))
 		{
 			// Only the first selected row is deleted, even when several are selected.
+			if( 0 == ultraGrid.Selected.Rows.Count )
+				return;
 			client.ClientKey = new Dalleno.Tornado.Common.KeyGenerator.Oid( ultraGrid.Selected.Rows[0].Cells["HiddenKey"].Value.ToString() );
 
 			managerApplicationManager.DeleteClient(client);
@@ -592,6 +595,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
 		private void InvokePopup(ItemAddEdit AddOrEdit)
 		{
+			if(ItemAddEdit.EditExisting == AddOrEdit && 0 == ultraGrid.Selected.Rows.Count)
+				return;
 			if(ItemAddEdit.EditExisting == AddOrEdit)
 			{
 				// Editing needs at least one selected row and always takes the first one. The

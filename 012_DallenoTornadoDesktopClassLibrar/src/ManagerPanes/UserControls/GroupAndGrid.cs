@@ -399,7 +399,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls
         {
             try
             {
-                System.IO.FileStream fs = new System.IO.FileStream(UltraGridLayoutFileName, System.IO.FileMode.OpenOrCreate);
+                System.IO.FileStream fs = new System.IO.FileStream(UltraGridLayoutFileName, System.IO.FileMode.Create);
                 fs.Seek(0, System.IO.SeekOrigin.Begin);
                 this.ultraGrid.DisplayLayout.SaveAsXml(fs, PropertyCategories.All);
                 fs.Close();

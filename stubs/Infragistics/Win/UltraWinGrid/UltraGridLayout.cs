@@ -323,6 +323,9 @@ namespace Infragistics.Win.UltraWinGrid
 				return null;
 			}
 		}
+
+		/// <summary>Whether the band has a column with the key.</summary>
+		public bool Exists(string key) { return this[key] != null; }
 	}
 
 	/// <summary>
