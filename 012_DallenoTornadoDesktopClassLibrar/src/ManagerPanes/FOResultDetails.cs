@@ -99,8 +99,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			// the grids.
 			Initialize();
 			// Load failures are not thrown out of the constructor. The message is kept in
-			// _LastErrorMessage and the control is still created, which can leave some labels with
-			// their designer text.
+			// _LastErrorMessage, shown in the summary header, and the summary labels are emptied
+			// so no designer text is shown as data. The control is still created.
 			try
 			{
 			    LoadData();
@@ -113,6 +113,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			catch (Exception ex)
 			{
 				_LastErrorMessage = ex.Message;
+				lblPageHeaderSummaryInfo.Text = ex.Message;
+				lblSummaryInfoProject.Text = "";
+				lblSummaryInfoCircuitID.Text = "";
+				lblSummaryInfoAutotestName.Text = "";
+				lblSummaryInfoCableTypeName.Text = "";
+				lblSummaryInfoPassFail.Text = "";
 			}
 		}
 
