@@ -63,14 +63,24 @@ namespace Dalleno.Tornado.Tests
             TestSql.Execute("Insert Into EndpointTreeItems (EndpointTreeItemKey, EndpointTreeKey, Name) Values (@0, @1, @2)", "T2", "E1", "Trace 2");
             app.TraceXpertViewType = TraceXpertViewTypeEnum.TraceXpertTreeView;
             ProjectDeviceTree tree = new ProjectDeviceTree(app);
+            tree.PDTree.Nodes.Clear(); // as its Load does
             UltraTreeNode root = tree.PDTree.Nodes.Add("DatabaseRoot", "Panes");
 
             Assert.True(tree.BuildDeviceTreeNodes(ref root, root.Key));
             Assert.True(tree.BuildDeviceTreeNodes(ref root, root.Key));
 
             UltraTreeNode project = Assert.Single(root.Nodes.Cast<UltraTreeNode>(), n => n.Key == "DatabaseRoot+P1+Site A");
-            Assert.Equal(new[] { "DatabaseRoot+P1+Site A+T1+Trace 1", "DatabaseRoot+P1+Site A+T2+Trace 2" },
-                project.Nodes.Cast<UltraTreeNode>().Select(n => n.Key).OrderBy(k => k).ToArray());
+            string[] traces = { "DatabaseRoot+P1+Site A+T1+Trace 1", "DatabaseRoot+P1+Site A+T2+Trace 2" };
+            Assert.Equal(traces, project.Nodes.Cast<UltraTreeNode>().Select(n => n.Key).OrderBy(k => k).ToArray());
+
+            // The refreshes after a device job and after a trace job rebuild the same nodes.
+            app.ProjectDeviceTree = tree;
+            Assert.True(tree.UpdateTreeNodeData());
+            project = Assert.Single(root.Nodes.Cast<UltraTreeNode>(), n => n.Key == "DatabaseRoot+P1+Site A");
+            app.TDRTraceMgr.SelectedNode = project;
+            app.ProjectInfo = new DbProjectInfo { ProjectKey = "P1", ProjectName = "Site A" };
+            tree.UpdateTraceInfoInTreeView();
+            Assert.Equal(traces, project.Nodes.Cast<UltraTreeNode>().Select(n => n.Key).OrderBy(k => k).ToArray());
         }
 
         [Fact]

@@ -1006,8 +1006,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
         /// <summary>
         /// Replaces the children of the selected node with the endpoint items of the current
-        /// project. Child keys here are the root key + "+" + ProjectKey + "+" + item key, which
-        /// gives three parts.
+        /// project. Child keys here are the root key + "+" + ProjectKey + "+" + project name + "+" +
+        /// item key + "+" + item name, which gives five parts.
         /// </summary>
         public void UpdateTraceInfoInTreeView()
         {
@@ -1051,7 +1051,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 						    {
                                 string key = DbSelectCommand.DbDataSet.Tables[0].Rows[index]["EndpointTreeItemKey"].ToString();
                                 string Name = DbSelectCommand.DbDataSet.Tables[0].Rows[index]["Name"].ToString();
-                                string nodeKeyString = KeyString + key;
+                                string nodeKeyString = KeyString + this.managerApplicationManager.ProjectInfo.ProjectName + "+" + key + "+" + Name;
 						
 							    Infragistics.Win.UltraWinTree.UltraTreeNode node = ProjectNode.Nodes.Add(nodeKeyString, Name);
 							    node.Override.NodeAppearance.Image = imageList2.Images[2];
@@ -1399,8 +1399,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
         public bool UpdateTreeNodeData()
         {
-            this.managerApplicationManager.ProjectDeviceTree.PDTree.Nodes.Clear();
             UltraTreeNode DBNode = this.managerApplicationManager.ProjectDeviceTree.PDTree.Nodes["DatabaseRoot"];
+            DBNode.Nodes.Clear();
             DBNode.Override.NodeAppearance.Image = imageList2.Images[0];
 
             bool bResult = BuildDeviceTreeNodes(ref DBNode, DBNode.Key);
@@ -1601,6 +1601,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // coordinates before the hit test.
                 Point CursorLocation = this.ultraTree.PointToClient(new Point(e.X, e.Y));
                 Infragistics.Win.UltraWinTree.UltraTreeNode NodeFromPoint = this.ultraTree.GetNodeFromPoint(CursorLocation);
+                if (NodeFromPoint == null)
+                    return;
                 string strNodeKeyString = NodeFromPoint.Key;
             
                 char[] split1 = new char[] {'+'};
@@ -1608,12 +1610,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             
                 // A drag within the tree selects the node under the cursor, except for the device
                 // and removable-media group nodes and any database node.
-                if (NodeFromPoint != this.ultraTree.Nodes["DRMRoot"] &&
+                if (Token1[0] != "DatabaseRoot" &&
+                    NodeFromPoint != this.ultraTree.Nodes["DRMRoot"] &&
                     NodeFromPoint != this.ultraTree.Nodes["DRMRoot"].Nodes["DRMRoot+RM"] && 
                     NodeFromPoint != this.ultraTree.Nodes["DRMRoot"].Nodes["DRMRoot+RM+Search"] && 
                     NodeFromPoint != this.ultraTree.Nodes["DRMRoot"].Nodes["DRMRoot+D"] && 
-                    NodeFromPoint != this.ultraTree.Nodes["DRMRoot"].Nodes["DRMRoot+D+Search"] && 
-                    Token1[0] != "DatabaseRoot")
+                    NodeFromPoint != this.ultraTree.Nodes["DRMRoot"].Nodes["DRMRoot+D+Search"])
                 {
                     if (this._PrevSelectedNode != null)
                         this._PrevSelectedNode.Selected = false;
@@ -1719,6 +1721,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message); 
+                this.managerApplicationManager.CloseSplashWindow();
                 return;
             }
 
@@ -1793,6 +1796,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
         catch (Exception ex)
         {
             MessageBox.Show(ex.Message); 
+            this.managerApplicationManager.CloseSplashWindow();
             return;
         }
 
