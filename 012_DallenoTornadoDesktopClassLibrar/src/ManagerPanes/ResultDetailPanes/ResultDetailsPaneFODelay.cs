@@ -48,8 +48,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetailPanes
                 // This pane has no graph, so the link to one is turned off.
                 gridUserControl.GraphicLinkVisible = false;
 
-                // The unit label reads dB although the value shown is a delay.
-                ValueColumn = managerApplicationManager.LangTranslation.GetText("MegValue") + " (dB)";
+                // The value header carries no unit label.
+                ValueColumn = managerApplicationManager.LangTranslation.GetText("MegValue");
                 ResultColumn = managerApplicationManager.LangTranslation.GetText("MegResult");
 
 
