@@ -443,10 +443,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetailPanes
             }
             catch (Exception exc)
             {
-                // The message is kept only in a local. After a failure, the grid keeps whatever it
+                // The message is shown to the user. After a failure, the grid keeps whatever it
                 // showed before, and a title already set stays changed.
                 string str = exc.Message;
-
+                MessageBox.Show(str);
             }
         }
 
