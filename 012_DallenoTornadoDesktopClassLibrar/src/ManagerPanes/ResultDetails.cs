@@ -172,9 +172,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // IndexOfSelectedResultCert stays 0 for the summary tab.
                 ShowTab(ResultDetailTabs.tabSummaryInfo);
 				LoadExplorerBar();
-                // WiremapInitialize needs managerApplicationManager.Wiremap to be non-null, unlike
-                // LoadExplorerBar, which guards it. A null here goes to the catch and also skips
-                // DisplayUITextString.
+                // WiremapInitialize, like LoadExplorerBar, allows managerApplicationManager.Wiremap
+                // to be null.
                 WiremapInitialize();
                 DisplayUITextString();
 			}
@@ -201,7 +200,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             WiremapControl1.Top = 150;
             WiremapControl1.Text = "Wiremap Control";
             tabWiremapCert.Controls.Add(WiremapControl1);
-            WiremapControl1.WireMapArray = managerApplicationManager.Wiremap.WiremapPrimary;
+            if (managerApplicationManager.Wiremap != null)
+                WiremapControl1.WireMapArray = managerApplicationManager.Wiremap.WiremapPrimary;
             WiremapControl1.Show();
         }
 
