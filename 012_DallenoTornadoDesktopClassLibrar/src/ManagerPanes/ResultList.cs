@@ -563,6 +563,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 					// SecondaryMode
 					int temSecondaryMode = (int)dr1["SecondaryMode"];
 					dr["SecondaryMode"] = dr1["SecondaryMode"].ToString();
+					LengthValue = 0;
 					
 					if (temSecondaryMode == 4) // Mode = Primary Only
 					{
@@ -698,25 +699,29 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				float LengthData;
 				if (UnitSelected == Dalleno.Tornado.Common.ClassLibrary.UnitEnum.English) // ft
 				{
-					if (dt.Columns[7].ColumnName == "Length(m)")
+					if (LengthColumn.EndsWith("(m)"))
 					{
-						dt.Columns[7].ColumnName = "Length(ft)";
+						DataColumn lengthCol = dt.Columns[LengthColumn];
+						LengthColumn = LengthColumn.Substring(0, LengthColumn.Length - 3) + "(ft)";
+						lengthCol.ColumnName = LengthColumn;
 						for (int i = 0; i < dt.Rows.Count; i++)
 						{
-							LengthData = (float)(dt.Rows[i]["Length(ft)"]) * managerApplicationManager.MeterToFeetRatio;
-							dt.Rows[i]["Length(ft)"] = LengthData.ToString();
+							LengthData = float.Parse(dt.Rows[i][LengthColumn].ToString()) * managerApplicationManager.MeterToFeetRatio;
+							dt.Rows[i][LengthColumn] = LengthData.ToString();
 						}
 					}
 				}
 				else // m
 				{
-					if (dt.Columns[7].ColumnName == "Length(ft)")
+					if (LengthColumn.EndsWith("(ft)"))
 					{
-						dt.Columns[7].ColumnName = "Length(m)";
+						DataColumn lengthCol = dt.Columns[LengthColumn];
+						LengthColumn = LengthColumn.Substring(0, LengthColumn.Length - 4) + "(m)";
+						lengthCol.ColumnName = LengthColumn;
 						for (int i = 0; i < dt.Rows.Count; i++)
 						{
-							LengthData = (float)(dt.Rows[i]["Length(m)"]) / managerApplicationManager.MeterToFeetRatio;
-							dt.Rows[i]["Length(m)"] = LengthData.ToString();
+							LengthData = float.Parse(dt.Rows[i][LengthColumn].ToString()) / managerApplicationManager.MeterToFeetRatio;
+							dt.Rows[i][LengthColumn] = LengthData.ToString();
 						}
 					}
 				}
@@ -1054,14 +1059,30 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
 			string DateTimeValue = ultraGrid.ActiveRow.Cells[DateCertifiedColumn].Value.ToString();
 			string DateValue;
-			// The cell text is in the ComposeDateTimeString layout. DateTime.Parse reads it with
-			// the current culture.
-			DateTime datetime = DateTime.Parse(DateTimeValue);
+			// The cell text is in the ComposeDateTimeString layout, read with the invariant
+			// culture. Text from an earlier edit is read with the current culture.
+			DateTime datetime;
+			try
+			{
+				datetime = DateTime.ParseExact(DateTimeValue, "MM/dd/yyyy hh:mm:sstt", System.Globalization.CultureInfo.InvariantCulture);
+			}
+			catch (FormatException)
+			{
+				try
+				{
+					datetime = DateTime.Parse(DateTimeValue);
+				}
+				catch (FormatException ex)
+				{
+					MessageBox.Show(ex.Message);
+					return;
+				}
+			}
 			// Only the time of the old value is kept, as a short time string without seconds.
 			string TimeValue = datetime.ToShortTimeString();
 			EditDateTime form = new EditDateTime(managerApplicationManager);
 			form.StartPosition = FormStartPosition.CenterScreen;
-			form.Datetime = DateTimeValue;
+			form.Datetime = datetime.ToShortDateString();
 			result = form.ShowDialog();
 			if (result == DialogResult.OK)
 			{
