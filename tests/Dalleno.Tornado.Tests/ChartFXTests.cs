@@ -296,6 +296,24 @@ namespace Dalleno.Tornado.Tests
             }
         }
 
+        [Fact]
+        public void TraceView_KeepsTheStoredZeroOffsetOfATickedTrace()
+        {
+            ManagerApplicationManager app = OpenApp();
+            InsertTrace(app, "T1", "Trace 1", 0);
+            TestSql.Execute("Update Trace Set ZeroOffset = @0 Where TraceKey = @1", 10, "T1");
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                TDRResultDetail pane = ShowTickedTrace(app, form);
+
+                // The trace's button shows the offset that its slot holds for the next redraw.
+                typeof(TDRResultDetail).GetMethod("radTrace1_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, new object[] { null, null });
+                NumericUpDown offset = (NumericUpDown)typeof(TDRResultDetail).GetField("m_udZeroOffset", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane);
+                Assert.Equal(10, offset.Value);
+            }
+        }
+
         /// <summary>The pages of the report window that open brings up (the window is closed
         /// after) and the texts of the message boxes shown meanwhile.</summary>
         private static PagesCollection OpenedReportPages(IApplicationManager app, Action open, out string shown)

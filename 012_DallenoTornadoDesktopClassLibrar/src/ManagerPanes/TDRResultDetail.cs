@@ -1868,8 +1868,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
                 m_udZeroOffset.Value = managerApplicationManager.TDRTraceMgr.SelectedZeroOffset;
 
-                // A VF outside 0..1 is replaced by 0.6 before it reaches the spinner.
-                if (managerApplicationManager.TDRTraceMgr.SelectedVF < 0 || managerApplicationManager.TDRTraceMgr.SelectedVF > 1)
+                // A VF outside the spinner's range is replaced by 0.6 before it reaches the spinner.
+                if (managerApplicationManager.TDRTraceMgr.SelectedVF < 0 || managerApplicationManager.TDRTraceMgr.SelectedVF > (double)m_udVF.Maximum)
                 {
                     managerApplicationManager.TDRTraceMgr.SelectedVF = 0.6;
                 }
@@ -2651,7 +2651,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
                     if (strLinkedTraceKey == "")
                     {
-                        SetRadioButtonVariables(strTraceKey, strTraceName, iSeriesIndex, 0);
+                        SetRadioButtonVariables(strTraceKey, strTraceName, iSeriesIndex, TGInfo.ZeroOffset);
                     }
                     else
                     {
@@ -2659,11 +2659,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                         // A linked key whose name cannot be found falls back to the plain Tag.
                         if (strLinkedTraceName == "")
                         {
-                            SetRadioButtonVariables(strTraceKey, strTraceName, iSeriesIndex, 0);
+                            SetRadioButtonVariables(strTraceKey, strTraceName, iSeriesIndex, TGInfo.ZeroOffset);
                         }
                         else
                         {
-                            SetRadioButtonVariablesForLinkedTrace(strTraceKey, strTraceName, strLinkedTraceKey, strLinkedTraceName, iSeriesIndex, 0);
+                            SetRadioButtonVariablesForLinkedTrace(strTraceKey, strTraceName, strLinkedTraceKey, strLinkedTraceName, iSeriesIndex, TGInfo.ZeroOffset);
                         }
                     }
                 }
@@ -3465,7 +3465,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             TraceDetailDataTable = (DataTable)m_grdTDRInfo.DataSource;
             // The grids are cleared only when the deleted trace is the one shown. The editors are
             // then disabled, since nothing is left to edit.
-            if (TraceDetailDataTable != null && TraceDetailDataTable.Rows[0]["TraceKey"].ToString() == strTraceKey)
+            if (TraceDetailDataTable != null && TraceDetailDataTable.Rows.Count > 0 && TraceDetailDataTable.Rows[0]["TraceKey"].ToString() == strTraceKey)
             {
                 TraceDetailDataTable.Clear();
                 TraceDataTable = (DataTable)m_grdTDRInfo1.DataSource;
