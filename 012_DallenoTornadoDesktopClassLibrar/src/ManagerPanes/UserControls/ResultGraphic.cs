@@ -696,8 +696,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls
 
 			ResultChart.ClearData(ClearDataFlag.Values | ClearDataFlag.XValues);
 			// Writes to Value and XValue go between OpenData and the CloseData calls below.
-			ResultChart.OpenData(COD.Values, PairArray.Count, -1);
-			ResultChart.OpenData(COD.XValues, PairArray.Count, -1);
+			ResultChart.OpenData(COD.Values, PairArray.Count + 1, -1);
+			ResultChart.OpenData(COD.XValues, PairArray.Count + 1, -1);
 
 			int index = _NumberOfMeasurementFrequencyPoints - 1;
 			// _OriginalXMax keeps the value in Hz, while the axis gets it in MHz.
@@ -921,8 +921,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls
 
 			ResultChart.ClearData(ClearDataFlag.Values | ClearDataFlag.XValues);
 
-			ResultChart.OpenData(COD.Values, PairArray.Count, 5);
-			ResultChart.OpenData(COD.XValues, PairArray.Count, 5);
+			ResultChart.OpenData(COD.Values, PairArray.Count + 1, -1);
+			ResultChart.OpenData(COD.XValues, PairArray.Count + 1, -1);
 
 			_NumberOfMeasurementFrequencyPoints = managerApplicationManager.ResultsManager.NumberOfMeasurementFrequencyPoints;
 
@@ -2256,7 +2256,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls
 		private void ZoomOutGraphic()
 		{
 			double OriginalXMin = _OriginalXMin;
-			double OriginalXMax = _OriginalXMax;
+			double OriginalXMax = _GraphicControlInitialized ? _OriginalXMax / 1000000 : _OriginalXMax;
 
 			double OriginalYMin;
 			double OriginalYMax;
@@ -2313,7 +2313,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls
 		private void AdjustGraphicPosition()
 		{
 			double OriginalXMin = _OriginalXMin;
-			double OriginalXMax = _OriginalXMax;
+			double OriginalXMax = _GraphicControlInitialized ? _OriginalXMax / 1000000 : _OriginalXMax;
 
 			double OriginalYMin;
 			double OriginalYMax;
@@ -2494,8 +2494,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.UserControls
 
 		private void ResetGraphicData()
 		{
-			ResultChart.AxisX.Zoom(_OriginalXMin, _OriginalXMax);
-			ResultChart.AxisY.Zoom(_OriginalYMin, _OriginalYMax);
+			ResultChart.AxisX.Zoom(_OriginalXMin, _GraphicControlInitialized ? _OriginalXMax / 1000000 : _OriginalXMax);
+			if (_NegativedB)
+			{
+				ResultChart.AxisY.Zoom(-_OriginalYMax, -_OriginalYMin);
+			}
+			else
+			{
+				ResultChart.AxisY.Zoom(_OriginalYMin, _OriginalYMax);
+			}
 		}
 
 		private void btnZoomOut_Click(object sender, System.EventArgs e)
