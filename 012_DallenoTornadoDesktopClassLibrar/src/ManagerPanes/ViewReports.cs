@@ -875,8 +875,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 			}
 			catch(Exception ex)
 			{
-				// Export errors are caught and discarded; the user is not told the save failed.
+				// Export errors are caught and shown to the user.
 				string msg = ex.Message;
+				System.Windows.Forms.MessageBox.Show(msg);
 			}
 		}
 
