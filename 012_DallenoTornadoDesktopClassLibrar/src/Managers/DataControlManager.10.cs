@@ -485,7 +485,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		/// <summary>
 		/// For each result, moves or copies its sweep file and up to four AXT files from the source
 		/// project folder to the target project folder, renaming each file from the old key to the
-		/// new key. Afterwards, the whole source project folder is deleted. Any exception stops the
+		/// new key. After a move, the whole source project folder is deleted. Any exception stops the
 		/// loop and returns false.
 		/// </summary>
 		public bool MoveSweepAndAXTDataToNewLocation(ChangeDataLocationEnum ChangeLocation, string SourceProjectKey, string SourceProjectName,
@@ -637,7 +637,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				string directoryPath = managerApplicationManager.DataSourceInfo.DatabasePath + "\\" + "Project" + "\\" + SourceProjectKey 
 					+ "-" + SourceProjectName;
 
-				if (Directory.Exists(directoryPath))
+				if (ChangeLocation == ChangeDataLocationEnum.Move && Directory.Exists(directoryPath))
 					Directory.Delete(directoryPath, true);
 			}
 			catch (Exception e)
