@@ -139,7 +139,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 // Directory.Move fails if the destination exists, so an existing target folder is
                 // removed first.
                 if ( Directory.Exists(sDestProjectDir) )
-                    Directory.Delete(sDestProjectDir);
+                    Directory.Delete(sDestProjectDir, true);
 
                 Directory.Move(sSrcProjectDir, sDestProjectDir);
             }
@@ -453,11 +453,28 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             else
             {
                 // The source item has no children, so there is nothing to merge below it and the
-                // item row is deleted. Its certification results are not moved on this path.
+                // item row is deleted. Its certification results are moved to the target item first.
                 if ( dbSelectSourceInfo.DbDataSet.Tables[0].Rows.Count == 0 )
                 {
                     // NEED TO DELETE SOURCE ENDPOINT TREE ITEM
                     dbSelectSourceInfo.Clear();
+
+                    // REPLACE ALL ENTIES IN THE CERTIFICATION RESULTS TABLE
+                    DbUpdateInfo dbUpdateCertInfo = new DbUpdateInfo();
+
+                    // BUILD UPDATE QUERY
+                    dbUpdateCertInfo.UpdateTable = "CertificationResults";
+                    dbUpdateCertInfo.AddColumnValue("EndPointTreeItemKey", "'" + EscapeSqlValue(TargetEndPointTreeItemKey) + "'", ColumnType.TYPE_SITE);
+                    dbUpdateCertInfo.AddCriteria("CertificationResults", "EndPointTreeItemKey", "'" + EscapeSqlValue(SourceEndPointTreeItemKey) + "'", "=");
+
+                    // EXECUTE UPDATE QUERY
+                    bRet = managerApplicationManager.UpdateRecord(ref dbUpdateCertInfo);
+                    dbUpdateCertInfo.Clear();
+
+                    if ( !bRet )
+                    {
+                        return false;
+                    }
 
                     DbDeleteInfo dbDeleteInfo = new DbDeleteInfo();
 
