@@ -132,9 +132,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                     TestConfigInfo.AddColumnValue("CableMediaTypeEnum", theTestConfiguration.CableMediaTypeEnum.ToString());
                     TestConfigInfo.AddColumnValue("Comment", "'" + EscapeSqlText(theTestConfiguration.Comment) + "'");
                     string ssDate = theTestConfiguration.LastModified.Month.ToString() + "/" +theTestConfiguration.LastModified.Day.ToString() + "/" + theTestConfiguration.LastModified.Year.ToString();
-                    // ToShortDateString follows the current culture's short date pattern. The
-                    // stored text therefore depends on the machine's regional settings.
-                    TestConfigInfo.AddColumnValue("LastModified", "'" + theTestConfiguration.LastModified.ToShortDateString() + "'");
+                    // ssDate is built field by field in month/day/year order. The stored text
+                    // therefore does not depend on the machine's regional settings.
+                    TestConfigInfo.AddColumnValue("LastModified", "'" + ssDate + "'");
                     TestConfigInfo.AddColumnValue("Name", "'" + EscapeSqlText(theTestConfiguration.Name) + "'");
                     TestConfigInfo.AddColumnValue("OriginTypeEnum", theTestConfiguration.OriginTypeEnum.ToString());
 
