@@ -108,6 +108,28 @@ namespace Dalleno.Tornado.Tests
             return new ProjectApp(project).App;
         }
 
+        /// <summary>
+        /// Adds the multi-mode fiber results F-01 and F-02 (pass, EIA mode, 30 ft) to project P1
+        /// and returns their result infos.
+        /// </summary>
+        private static ResultInfo[] AddFiberResults()
+        {
+            ResultInfo[] infos = new ResultInfo[2];
+            for (int i = 0; i < 2; i++)
+            {
+                string key = "F" + (i + 1);
+                TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId, TestPerformed, CableMediaTypeEnum, PassFailEnum, TestLimit) "
+                    + "Values (@0, @1, @2, @3, @4, @5, @6)", key, "P1", "F-0" + (i + 1), "2020-01-02 03:04:05", (int)CableMediaTypeValueEnum.MultiModeFiber, 0, 7);
+                TestSql.Execute("Insert Into FiberOpticalCertificationResult (FiberOpticalCertificationResultKey, CertificationResultKey, SecondaryMode, IsBiDirection) Values (@0, @1, @2, @3)",
+                    "O" + key, key, (int)FiberOpticalSecondaryModeEnum.EIA_Mode, 1);
+                TestSql.Execute("Insert Into FiberOpticalLengthResult (FiberOpticalLengthResultKey, FiberOpticalCertificationResultKey, PrimaryToPrimaryLengthValue) Values (@0, @1, @2)",
+                    "L" + key, "O" + key, 30.0);
+                infos[i] = new ResultInfo();
+                infos[i].ResultKey = key;
+            }
+            return infos;
+        }
+
         private static string[] TextsOf(ActiveReport3 report)
         {
             return report.Document.Pages.SelectMany(p => p.Items).Where(i => i.Kind == PageItemKind.Text && i.Text != null)
@@ -154,6 +176,25 @@ namespace Dalleno.Tornado.Tests
             Assert.Contains("42.5", texts);
             Assert.Contains("97", texts);
             Assert.Contains("7", texts);
+        }
+
+        [Fact]
+        public void Summary_OfSelectedResults_PrintsTheFiberResultsOfEveryList()
+        {
+            IApplicationManager app = OpenProject();
+            ResultInfo[] fiber = AddFiberResults();
+            app.FiberOpticalLookbackBiDirectionResultInfoList.Add(fiber[0]);
+            app.FiberOpticalSecondaryBiDirectionResultInfoList.Add(fiber[1]);
+
+            rptSummary report = new rptSummary(app);
+            report.ViewReportFromProjectSummary = false;
+            report.Run();
+
+            Assert.True(report.IsSuccess, report.LastErrorMessage);
+            string[] texts = TextsOf(report);
+            Assert.Contains("F-01", texts);
+            Assert.Contains("F-02", texts);
+            Assert.DoesNotContain("A-01", texts);
         }
     }
 }

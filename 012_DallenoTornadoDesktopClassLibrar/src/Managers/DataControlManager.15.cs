@@ -381,9 +381,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				if (i == 0)
 				{
 					// A later list opens the group with "(" only when every earlier list is empty;
-					// otherwise it joins the group already opened.
+					// otherwise it joins the group already opened, and closes it when its only key
+					// is the last key of all.
 					if (managerApplicationManager.FiberOpticalLookbackBiDirectionResultInfoList.Count > 0)
-						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", "");
+						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", (managerApplicationManager.FiberOpticalLookbackNonBiDirectionResultInfoList.Count == 1 && managerApplicationManager.FiberOpticalSecondaryBiDirectionResultInfoList.Count == 0 && managerApplicationManager.FiberOpticalSecondaryNonBiDirectionResultInfoList.Count == 0) ? ")" : "");
 					else
 						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", "(");
 				}
@@ -407,7 +408,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				{
 					if (managerApplicationManager.FiberOpticalLookbackBiDirectionResultInfoList.Count > 0 ||
 					    managerApplicationManager.FiberOpticalLookbackNonBiDirectionResultInfoList.Count > 0)
-						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", "");
+						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", (managerApplicationManager.FiberOpticalSecondaryBiDirectionResultInfoList.Count == 1 && managerApplicationManager.FiberOpticalSecondaryNonBiDirectionResultInfoList.Count == 0) ? ")" : "");
 					else
 						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", "(");
 				}
@@ -432,7 +433,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 					if (managerApplicationManager.FiberOpticalLookbackBiDirectionResultInfoList.Count > 0 ||
 					    managerApplicationManager.FiberOpticalLookbackNonBiDirectionResultInfoList.Count > 0 ||
 					    managerApplicationManager.FiberOpticalSecondaryBiDirectionResultInfoList.Count > 0)
-						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", "");
+						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", managerApplicationManager.FiberOpticalSecondaryNonBiDirectionResultInfoList.Count == 1 ? ")" : "");
 					else
 						SelectInfo.AddCriteria("CertificationResults", "CertificationResultKey", QuoteCriteriaValue(fiberOpticalRes.ResultKey), "=", "Or", "(");
 				}
@@ -564,7 +565,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 				// The parent rows are deleted one key at a time, and the first failure stops the
 				// loop.
-				for (int i = 0; i < ProjectInfo.CertificationResultInfoList.Count; i++)
+				for (int i = 0; bRet && i < ProjectInfo.CertificationResultInfoList.Count; i++)
 				{
 					DeleteInfo.Clear();
 					DeleteInfo.DeleteTable = "CertificationResults";
