@@ -55,7 +55,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			// Maps each selected result key to its FiberOpticalCertificationResultKey. Results
 			// with no fiber-optic row add nothing to the list, so twisted-pair results in the
 			// selection are skipped here.
-			for(int i=0; i<ProjectInfo.CertificationResultInfoList.Count; i++)
+			for(int i=0; bResult && i<ProjectInfo.CertificationResultInfoList.Count; i++)
 			{
 				ResultInfo resultInfo = (ResultInfo) ProjectInfo.CertificationResultInfoList[i];
 				
@@ -611,6 +611,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			bStatus = managerApplicationManager.ExecuteSQL( SQLStatement, DbSQLExecuteType.SQL_COMMAND, ref sqlresult );
 
 			SQLStatement = "Delete From TwistedPairProject";
+			bStatus = managerApplicationManager.ExecuteSQL( SQLStatement, DbSQLExecuteType.SQL_COMMAND, ref sqlresult );
+
+			SQLStatement = "Delete From FiberOpticalLossResult";
+			bStatus = managerApplicationManager.ExecuteSQL( SQLStatement, DbSQLExecuteType.SQL_COMMAND, ref sqlresult );
+
+			SQLStatement = "Delete From FiberOpticalLengthResult";
+			bStatus = managerApplicationManager.ExecuteSQL( SQLStatement, DbSQLExecuteType.SQL_COMMAND, ref sqlresult );
+
+			SQLStatement = "Delete From FiberOpticalCertificationResult";
 			bStatus = managerApplicationManager.ExecuteSQL( SQLStatement, DbSQLExecuteType.SQL_COMMAND, ref sqlresult );
 
 			SQLStatement = "Delete From CertificationResults";
