@@ -233,8 +233,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 
         /// <summary>
-        /// Updates the existing AXTPSANEXTResult row for one end, chosen by data availability, with
-        /// end 1 taking precedence. If neither end has data, nothing is written and true is
+        /// Updates the existing AXTPSANEXTResult row for each end that has data available, end 1
+        /// first. If neither end has data, nothing is written and true is
         /// returned.
         /// </summary>
         private bool UpdatePSANEXTResult(string AXTCertificationResultKey, ref AXTResultInfo AXTResultData)
@@ -243,9 +243,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             DbUpdateInfo recordUpdateInf;
             bool isSuccess = true;
 
-            // When end 1 data is available, this block always returns, so end 2 is not touched in
-            // the same call even if its data is also available. Callers wanting both ends written
-            // must rely on that order.
+            // When end 1 data is available, this block returns only if end 2 has no data, so both
+            // ends are written in the same call when both are available, end 1 first.
             if (AXTResultData.PSANEXTDataAvailableEnd1)
             {
                 int EndType = 1;
@@ -309,7 +308,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
                 recordUpdateInf.Clear();
 
-                return isSuccess;
+                if (!AXTResultData.PSANEXTDataAvailableEnd2)
+                    return isSuccess;
             }
 
             if (AXTResultData.PSANEXTDataAvailableEnd2)
