@@ -629,9 +629,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             // Table Data Transfer
             try
             {
-                // The boolean result is discarded, so only an exception makes this method return
-                // false.
-                this.GeneralTableDataTransferInDatabase();
+                // A false result or an exception makes this method return false.
+                if (!this.GeneralTableDataTransferInDatabase())
+                {
+                    this._LastErrorMessage = managerApplicationManager.LastErrorMessage;
+                    return false;
+                }
             }
             catch (Exception e)
             {
@@ -657,12 +660,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             try
             {
                 // The table updates run after the general transfer, so they write their defaults
-                // onto rows that already exist in the target. Their boolean results are ignored;
-                // only an exception aborts the rest.
-                this.GeneralTableDataTransferInDatabase();
-                this.UpdateClientAndCertifierTableForVersion4();
-                this.UpdateCertificationResultTableForVersion4();
-                this.UpdateAXTCertificationResultTableForVersion4();              
+                // onto rows that already exist in the target. A false result or an exception
+                // aborts the rest.
+                if (!this.GeneralTableDataTransferInDatabase()
+                    || !this.UpdateClientAndCertifierTableForVersion4()
+                    || !this.UpdateCertificationResultTableForVersion4()
+                    || !this.UpdateAXTCertificationResultTableForVersion4())
+                {
+                    this._LastErrorMessage = managerApplicationManager.LastErrorMessage;
+                    return false;
+                }
             }
             catch (Exception e)
             {
