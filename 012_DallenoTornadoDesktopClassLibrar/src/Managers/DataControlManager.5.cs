@@ -14,6 +14,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             // Reused for every step below, so it only ever holds the result of the most recent
             // step.
             bool blnRetVal;
+            bool blnAllSucceeded;
             DataTable dataTableRetrievedRow = null;
 
             // Monitor
@@ -33,6 +34,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             // O'Neil becomes 'O''Neil'.
             SelInfo_Project.AddCriteria("Project", "ProjectKey", "'" + (ProjectKey ?? "").Replace("'", "''") + "'", "=");
             blnRetVal = managerApplicationManager.LoadRecord("Project", ref SelInfo_Project);
+            blnAllSucceeded = blnRetVal;
 
             // Monitor
             managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "TransportProjectData()",
@@ -51,6 +53,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
                 //2. Transport "Client" table.
                 blnRetVal = TransportClientData(ref dataTableRetrievedRow);
+                blnAllSucceeded &= blnRetVal;
 
                 // Monitor
                 managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "TransportProjectData()",
@@ -67,6 +70,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 {
                     blnRetVal = TransportTableData(ref dataTableRetrievedRow, ref dataTableTarget, "Project");
                 }
+                blnAllSucceeded &= blnRetVal;
 
                 // Monitor
                 managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "TransportProjectData()",
@@ -76,6 +80,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
                 //4. Retrieve Endpoint tree and transport endpoint data.
                 blnRetVal = TransportEndPointTreeData(ProjectKey, out ArrayList arlRetrievedEndPointKey);
+                blnAllSucceeded &= blnRetVal;
 
                 // Monitor
                 managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "TransportProjectData()",
@@ -85,6 +90,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
                 //5. Transport endpoint data.
                 blnRetVal = TransportEndPointData(ref arlRetrievedEndPointKey);
+                blnAllSucceeded &= blnRetVal;
 
                 // Monitor
                 managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "TransportProjectData()",
@@ -94,6 +100,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
                 //6. Transport TwistedPairProject.
                 blnRetVal = TransportTwistedPairProjectData(ProjectKey);
+                blnAllSucceeded &= blnRetVal;
 
                 // Monitor
                 managerApplicationManager.MonitorMgr.LANViewMonitorOutput("DataControlManager.cs", "TransportProjectData()",
@@ -103,10 +110,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             }
 
             SelInfo_Project.Clear();
-            // Always returns true, whatever the outcome of the steps above. The result of each
-            // step is only written to the monitor output, so callers cannot tell from the return
-            // value whether anything was transported.
-            return true;
+            // Returns false if the lookup or any of the steps above failed. The result of each
+            // step is also written to the monitor output.
+            return blnAllSucceeded;
         }
 
         public bool TransportTwistedPairProjectData(string ProjectKey)
