@@ -264,8 +264,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		}
 
 		/// <summary>
-		/// Returns whatever LoadRecord returns. When it succeeds, the first row's key is read
-		/// without checking the row count, so a project with no tree rows reaches Rows[0].
+		/// Returns whatever LoadRecord returns, except that a project with no tree rows returns
+		/// false with an empty key. Otherwise the first row's key is read.
 		/// </summary>
 		public bool GetEndPointTreeKey(string ProjectKey, out string EndPointTreeKey)
 		{
@@ -282,7 +282,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			if (bRecordFounded)
 			{
 				// get the single record
-				EndPointTreeKey			= selectInfo.DbDataSet.Tables[0].Rows[0]["EndpointTreeKey"].ToString();
+				if (selectInfo.DbDataSet.Tables[0].Rows.Count > 0)
+					EndPointTreeKey			= selectInfo.DbDataSet.Tables[0].Rows[0]["EndpointTreeKey"].ToString();
+				else
+					bRecordFounded	= false;
 			}
 
 			selectInfo.Clear();
@@ -318,7 +321,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 					selectInfo.AddSelectColumn		("EndpointTrees", "EndpointTreeKey");
 
 					bRet	= this.managerApplicationManager.LoadRecord(ref selectInfo);
-					if (bRet)
+					if (bRet && selectInfo.DbDataSet.Tables[0].Rows.Count > 0)
 					{
 						// get the single record
 						EndPointTreeKey			= selectInfo.DbDataSet.Tables[0].Rows[0]["EndpointTreeKey"].ToString();
