@@ -25,7 +25,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             bool ReturnResult = false;
             DbSelectInfo dbSelectInfo = new DbSelectInfo();
             dbSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SELECT);
-            dbSelectInfo.AddFromTables("TwistedPairProject", "TwistedPairCableQuickPick", "TwistedPairCable", "Cable");
+            dbSelectInfo.AddFromTables("TwistedPairProject", "TwistedPairCableQuickPick", "TwistedPairCable", "Cable", "TwistedPairCableManufacturer");
             // The project key is quoted into the criteria text as a literal, in its short-string
             // form.
             dbSelectInfo.AddCriteria("TwistedPairProject", "ProjectKey", "'" + project.ProjectKey.OidToShortString() + "'", "=", "And");
