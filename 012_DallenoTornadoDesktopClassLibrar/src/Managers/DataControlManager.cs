@@ -44,11 +44,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 DataTable tableToTransport = SelectTestEquipmentTable.DbDataSet.Tables[0];
                 DataTable targetTable;
                 // Only the target's schema is fetched, then the source rows are copied into it.
-                // The copy's result is not checked, so this method reports success even if the
+                // The copy's result is returned, so this method reports failure if the
                 // copy fails.
                 _TransportSuccess = RetrieveTargetTableWithoutData("Equipment", out targetTable);
                 if (_TransportSuccess)
-                    TransportTableData(ref tableToTransport, ref targetTable, "Equipment");
+                    _TransportSuccess = TransportTableData(ref tableToTransport, ref targetTable, "Equipment");
             }
 
             // Clear runs on both success and failure paths so the select info does not keep the
