@@ -79,8 +79,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				NewPane.Enabled = true;
                 
 				//Remember at what index the current control is.
-				HiddenPane = VisiblePane;
-				HiddenPaneEnum = VisiblePaneEnum;
+				if (VisiblePane != null)
+				{
+					HiddenPane = VisiblePane;
+					HiddenPaneEnum = VisiblePaneEnum;
+				}
 				VisiblePane = NewPane;
 				VisiblePaneEnum = PaneEnum;
 			}
