@@ -732,6 +732,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				Info.SetVariableAndValue(Variable5, Value5);
 				Info.SetVariableAndValue(Variable6, Value6);
 				Info.SetVariableAndValue(Variable7, Value7);
+				Info.SetVariableAndValue(Variable8, Value8);
 				Info.SetVariableAndValue(Variable9, Value9);
 				Info.SetVariableAndValue(Variable10, Value10);
 				Info.SetVariableAndValue(Variable11, Value11);
@@ -790,6 +791,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				Info.SetVariableAndValue(Variable5, Value5);
 				Info.SetVariableAndValue(Variable6, Value6);
 				Info.SetVariableAndValue(Variable7, Value7);
+				Info.SetVariableAndValue(Variable8, Value8);
 				Info.SetVariableAndValue(Variable9, Value9);
 				Info.SetVariableAndValue(Variable10, Value10);
 				Info.SetVariableAndValue(Variable11, Value11);
