@@ -580,8 +580,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
         /// <summary>
         /// Ethernet worker: it waits on _AutoEvent and, on every wake-up, disconnects the device in
-        /// finally. ReceiveAndProcessDataByEthernet always reports WorkDone false and does nothing
-        /// else, so the inner loop never ends while it succeeds.
+        /// finally. ReceiveAndProcessDataByEthernet does nothing else and reports WorkDone true, so
+        /// the inner loop runs once per wake-up.
         /// </summary>
         private void DeviceCommunicationThreadProc()
 		{
@@ -670,7 +670,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
         private void ReceiveAndProcessDataByEthernet(ref TpComClient ComClient, out bool WorkDone)
         {
-            WorkDone = false;
+            WorkDone = true;
 
             if (ComClient.EthernetDeviceConnected == true)
             {
@@ -1531,10 +1531,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 try
                 {
                     managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "DataTransferThreadProc", " Before _DataTransferAutoEvent.Reset(); _DataTransferAutoEvent.WaitOne();");
-                    // The Reset before WaitOne throws away any signal that arrived while the
-                    // previous job was still running, so a second Start* call made during a job is
-                    // lost, not queued.
-                    _DataTransferAutoEvent.Reset();
+                    // A signal that arrived while the previous job was still running is kept, so a
+                    // second Start* call made during a job runs next instead of being lost.
                     _DataTransferAutoEvent.WaitOne();
                     managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "DataTransferThreadProc", " After _DataTransferAutoEvent.Reset(); _DataTransferAutoEvent.WaitOne();", "_DataTransferType", _DataTransferType.ToString(), "_DataTransferThreadExit", _DataTransferThreadExit.ToString());
 
@@ -2170,6 +2168,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             DeviceString = DeviceMessage.BuildDeviceStringPutProjectInfo("PutProject", ProjectKey, ProjectName, LocationEnum);
             _DesktopDeviceComm.BuildStreamPutProject(ref PutProjectStream, ref Project, ref TpProject);
             BytData = PutProjectStream.ToArray();
+            _TransferEvent.Reset();
             IsSuccess = SendMessage(ref BytData, DeviceString);
             _TransferEvent.WaitOne();
 
