@@ -251,6 +251,15 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(100, back.Impedance);
             Assert.Equal("TDR 2010", back.TDRModel);
             Assert.Equal(samples, back.GraphicData.Take(500).ToArray());
+
+            // The same file cut to the 16-column layout, whose last cell is ZEROOFFSET; lines end in CRLF.
+            string file = Path.Combine(folder, "Trace1.csv");
+            string[] lines = File.ReadAllText(file).Split('\n');
+            lines[1] = string.Join(",", lines[1].Split(',').Take(16)) + "\r";
+            File.WriteAllText(file, string.Join("\n", lines));
+            Assert.True(csv.OpenCSVFileForRead(file) && csv.ReadCSVData(), csv.LastErrorMessage);
+            csv.CloseCSVFile();
+            Assert.Equal(12, ((CSVTraceData)csv.CSVTraceList[csv.CSVTraceList.Count - 1]).ZeroOffset);
         }
 
         [Fact]

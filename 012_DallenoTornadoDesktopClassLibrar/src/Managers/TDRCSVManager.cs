@@ -513,7 +513,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			m_csvTraceData.Note = strSplit[Col_NOTES_INDEX].Trim(new char[] { '\"' });
 
-			m_csvTraceData.ZeroOffset = Convert.ToInt32(strSplit[Col_ZEROOFFSET_INDEX].Trim(new char[] { '\"' }));
+			m_csvTraceData.ZeroOffset = Convert.ToInt32(strSplit[Col_ZEROOFFSET_INDEX].Trim(new char[] { '\r' }).Trim(new char[] { '\"' }));
 
 			// The old version doesn't support these. So we set the default value in this function
 			m_csvTraceData.TDRModel = TDR2000_2;
