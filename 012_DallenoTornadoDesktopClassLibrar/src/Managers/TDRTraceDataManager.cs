@@ -146,6 +146,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			bool bResult = managerApplicationManager.LoadRecord(ref SelectInfo);
 
+			bResult = bResult && SelectInfo.DbDataSet.Tables[0].Rows.Count > 0;
 			if( bResult )
 			{
 				bytTraceGraphic =  (byte[])SelectInfo.DbDataSet.Tables[0].Rows[0]["GraphicData"] ;
@@ -1069,7 +1070,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			
 			bool bResult  = managerApplicationManager.LoadRecord(ref SelectInfo);
 
-			if(bResult && (SelectInfo.DbDataSet.Tables.Count > 0))
+			if(bResult && (SelectInfo.DbDataSet.Tables.Count > 0) && (SelectInfo.DbDataSet.Tables[0].Rows.Count > 0))
 			{
 				strProjectName        =  SelectInfo.DbDataSet.Tables[0].Rows[0]["Name"].ToString();
 			}
@@ -1310,7 +1311,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			string strDataType;
 			string strKey;
 			
-			for (int i=0; i < SourceTable.Rows.Count; i++)
+			for (int i=0; bResult && i < SourceTable.Rows.Count; i++)
 			{
 				strKey = SourceTable.Rows[i][strKeyColumnName].ToString();
 								
@@ -1745,6 +1746,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 					bResult.ToString(),
 					"LastUsedSQL",
 					this.managerApplicationManager.LastUsedSQL);
+
+				if(!bResult)
+				{
+					return false;
+				}
 			}
 		
 			SelectInfo.Clear();
