@@ -267,6 +267,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
                     else
                     {
+                        // No fiber row for this result: take back the page number and move on to
+                        // the next record, so no page is printed with another record's values.
+                        managerApplicationManager.PageCount--;
+                        rptFoLookbackBiDirection_FetchData(sender, eArgs);
                         return;
                     }
                     #endregion
