@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Runtime.Serialization;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
@@ -42,6 +43,7 @@ namespace Dalleno.Tornado.Tests
                 _Values["PageCount"] = 0;
                 _Values["DataControlMgr"] = new DataControlManager(App);
                 _Values["TDRTraceMgr"] = new TDRTraceManager(App);
+                _Values["MonitorMgr"] = FormatterServices.GetUninitializedObject(typeof(MonitorManager));
                 foreach (string list in new[] { "TwistedPairResultInfoList", "FiberOpticalLookbackBiDirectionResultInfoList",
                     "FiberOpticalLookbackNonBiDirectionResultInfoList", "FiberOpticalSecondaryBiDirectionResultInfoList",
                     "FiberOpticalSecondaryNonBiDirectionResultInfoList" })
@@ -195,6 +197,27 @@ namespace Dalleno.Tornado.Tests
             Assert.Contains("F-01", texts);
             Assert.Contains("F-02", texts);
             Assert.DoesNotContain("A-01", texts);
+        }
+
+        [Fact]
+        public void FoLookbackOneWay_PrintsTheOverallMarginAsRounded()
+        {
+            IApplicationManager app = OpenProject();
+            ResultInfo[] fiber = AddFiberResults();
+            TestSql.Execute("Insert Into FiberOpticalLossResult (FiberOpticalLossResultKey, FiberOpticalCertificationResultKey, ReferenceDateTime, "
+                + "PrimaryToPrimaryFiber1WaveLength1PassFailEnum, PrimaryToPrimaryFiber1WaveLength2PassFailEnum, PrimaryToPrimaryFiber1WorstMargin) "
+                + "Values (@0, @1, @2, @3, @3, @4)", "XF1", "OF1", "2020-01-02 03:04:05", 0, 2.35);
+            app.UnitSelected = UnitEnum.Meter;
+            app.FiberOpticalLookbackNonBiDirectionResultInfoList.Add(fiber[0]);
+
+            rptFoLookbackNonBiDirection report = new rptFoLookbackNonBiDirection(ref app);
+            report.Run();
+
+            Assert.True(report.IsSuccess);
+            string[] texts = TextsOf(report);
+            Assert.Contains("F-01", texts);
+            // The worst margin 2.35 is cut to 2.3 and printed so, not as 2.29999995231628.
+            Assert.Contains("2.3", texts);
         }
     }
 }

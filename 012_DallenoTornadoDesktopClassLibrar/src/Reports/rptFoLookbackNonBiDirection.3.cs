@@ -233,6 +233,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			}
 			else
 			{
+				// No fiber-optic row for this result: no page is printed for it. The page counter is
+				// given back and the next result is fetched in its place.
+				managerApplicationManager.PageCount--;
+				rptFoLookbackNonBiDirection_FetchData(sender, eArgs);
 				return;
 			}
 
@@ -244,7 +248,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			{
 				// The worst margin of fiber 1 at either wavelength is shown as the overall margin
 				// for the link.
-				dTemp = Convert.ToSingle(AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WorstMargin"].ToString()));
+				dTemp = Convert.ToDouble(AppFunction.RoundupData(drTemp[0]["PrimaryToPrimaryFiber1WorstMargin"].ToString()));
 				Fields["OverallMargin"].Value = dTemp.ToString();
 				// Multimode links are tested at 850 and 1300 nm, and single-mode links at 1310 and
 				// 1550 nm. The labels follow the same media check as the patch type.
