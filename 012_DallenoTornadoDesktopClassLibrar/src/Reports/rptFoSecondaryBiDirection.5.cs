@@ -134,9 +134,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 else
                 {
-                    // When there is no fiber result row, the call returns with EOF already false
-                    // and the cursor already advanced. The page is printed with whatever field
-                    // values are left from the previous row, or still unset.
+                    // When there is no fiber result row, this row is skipped: the page counter is
+                    // given back and the next row is fetched in its place, or the report ends.
+                    this.managerApplicationManager.PageCount--;
+                    rptFoSecondaryBiDirection_FetchData(sender, eArgs);
                     return;
                 }
 
