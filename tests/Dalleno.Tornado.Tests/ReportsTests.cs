@@ -43,6 +43,7 @@ namespace Dalleno.Tornado.Tests
                 _Values["PageCount"] = 0;
                 _Values["DataControlMgr"] = new DataControlManager(App);
                 _Values["TDRTraceMgr"] = new TDRTraceManager(App);
+                // A monitor that is switched off: the reports only log to it.
                 _Values["MonitorMgr"] = FormatterServices.GetUninitializedObject(typeof(MonitorManager));
                 foreach (string list in new[] { "TwistedPairResultInfoList", "FiberOpticalLookbackBiDirectionResultInfoList",
                     "FiberOpticalLookbackNonBiDirectionResultInfoList", "FiberOpticalSecondaryBiDirectionResultInfoList",
@@ -60,6 +61,8 @@ namespace Dalleno.Tornado.Tests
                     _Values[method.Name.Substring(4)] = args[0];
                 else if (method.Name.StartsWith("get_"))
                     result = _Values[method.Name.Substring(4)];
+                else if (method.Name == "ConvertFrequencyIndexToMHzFrequency")
+                    result = args[0].ToString();
                 else
                 {
                     MethodInfo target = typeof(TpDbManager).GetMethod(method.Name, Array.ConvertAll(method.GetParameters(), p => p.ParameterType));
@@ -218,6 +221,47 @@ namespace Dalleno.Tornado.Tests
             Assert.Contains("F-01", texts);
             // The worst margin 2.35 is cut to 2.3 and printed so, not as 2.29999995231628.
             Assert.Contains("2.3", texts);
+        }
+
+        [Fact]
+        public void FiberReports_PrintNoPageForAResultWithoutItsFiberRow()
+        {
+            IApplicationManager app = OpenProject();
+            ResultInfo[] fiber = AddFiberResults();
+            TestSql.Execute("Delete From FiberOpticalCertificationResult Where CertificationResultKey = @0", "F2");
+            app.UnitSelected = UnitEnum.Meter;
+            foreach (ArrayList list in new[] { app.FiberOpticalLookbackBiDirectionResultInfoList, app.FiberOpticalLookbackNonBiDirectionResultInfoList,
+                app.FiberOpticalSecondaryBiDirectionResultInfoList, app.FiberOpticalSecondaryNonBiDirectionResultInfoList })
+                list.AddRange(fiber);
+
+            foreach (ActiveReport3 report in new ActiveReport3[] { new rptFoLookbackBiDirection(ref app), new rptFoLookbackNonBiDirection(ref app),
+                new rptFoSecondaryBiDirection(ref app), new rptFoSecondaryNonBiDirection(ref app) })
+            {
+                report.Run();
+                // No page for F-02, rather than a second page carrying F-01's values.
+                Assert.True(report.Document.Pages.Count == 1, report.GetType().Name);
+                Assert.Contains("F-01", TextsOf(report));
+            }
+        }
+
+        [Fact]
+        public void FoSecondaryNonBiDirection_LeavesTheLossesBlankForAResultWithoutLossRow()
+        {
+            IApplicationManager app = OpenProject();
+            ResultInfo[] fiber = AddFiberResults();
+            TestSql.Execute("Insert Into FiberOpticalLossResult (FiberOpticalLossResultKey, FiberOpticalCertificationResultKey, ReferenceDateTime, "
+                + "PrimaryToSecondaryFiber1WorstMargin, SecondaryToPrimaryFiber1WorstMargin, PrimaryToSecondaryFiber1WaveLength1PassFailEnum, PrimaryToSecondaryFiber1WaveLength2PassFailEnum, "
+                + "SecondaryToPrimaryFiber1WaveLength1PassFailEnum, SecondaryToPrimaryFiber1WaveLength2PassFailEnum, SecondaryToPrimaryFiber1WaveLength1Value) "
+                + "Values ('S1', 'OF1', '2020-01-02', 1.5, 1.5, 0, 0, 0, 0, 4.25)");
+            app.UnitSelected = UnitEnum.Meter;
+            app.FiberOpticalSecondaryNonBiDirectionResultInfoList.AddRange(fiber);
+
+            rptFoSecondaryNonBiDirection report = new rptFoSecondaryNonBiDirection(ref app);
+            report.Run();
+
+            // F-01's loss is on its own page only, not on F-02's.
+            Assert.Equal(2, report.Document.Pages.Count);
+            Assert.Single(TextsOf(report), "4.2");
         }
     }
 }

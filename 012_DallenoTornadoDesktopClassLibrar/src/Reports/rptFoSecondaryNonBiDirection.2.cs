@@ -181,6 +181,14 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
         }
 
+        private void ClearFields(params string[] names)
+        {
+            foreach (string name in names)
+            {
+                Fields[name].Value = "";
+            }
+        }
+
         /// <summary>
         /// Called once per page. ResultListIndex counts the rows already printed; each call prints
         /// the next CertificationResults row and advances the index. The call after the last row
@@ -283,10 +291,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 else
                 {
-                    // With no fiber-optic row for this result, the method returns before filling
-                    // the loss, length and header fields. Fields set for the previous page are not
-                    // cleared here, so they may still hold that page's values. EOF is already
-                    // false, so the page still prints.
+                    // With no fiber-optic row for this result, no page is printed for it: the page
+                    // counter is given back and the next result is fetched in its place.
+                    managerApplicationManager.PageCount--;
+                    rptFoSecondaryNonBiDirection_FetchData(sender, eArgs);
                     return;
                 }
 
@@ -462,6 +470,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     Fields["OutputReference1"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryWaveLength1ReferencePower"].ToString());
                     Fields["OutputReference2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryWaveLength2ReferencePower"].ToString());
                 }
+                else
+                {
+                    ClearFields("Fiber1InputWaveLength1", "Fiber1InputWaveLength2", "Fiber1OutputWaveLength1", "Fiber1OutputWaveLength2",
+                        "ReferenceDate", "Fiber1InputResult1", "Fiber1InputResult2", "Fiber1InputLoss1", "Fiber1InputLoss2",
+                        "Fiber1InputLossLimit1", "Fiber1InputLossLimit2", "Fiber1InputLossMargin1", "Fiber1InputLossMargin2",
+                        "InputReference1", "InputReference2", "Fiber1OutputResult1", "Fiber1OutputResult2",
+                        "Fiber1OutputLoss1", "Fiber1OutputLoss2", "Fiber1OutputLossLimit1", "Fiber1OutputLossLimit2",
+                        "Fiber1OutputLossMargin1", "Fiber1OutputLossMargin2", "OutputReference1", "OutputReference2");
+                }
 
                 FiberOptSecondary = _CertResultDataSet.Tables["FiberOpticalLengthResult"].Select(
                                     "FiberOpticalCertificationResultKey ='" + FiberOptSecondaryKey + "'");
@@ -544,6 +561,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["OutputLenghMargin"].Value = AppFunction.RoundupData(distance.ToString());
                     }
                     Fields["OutputPropDelay"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryDelay"].ToString());
+                }
+                else
+                {
+                    ClearFields("PatchLength1", "PatchLength2", "PatchLength3",
+                        "InputLength", "InputLenghLimit", "InputLenghMargin", "InputPropDelay",
+                        "OutputLength", "OutputLenghLimit", "OutputLenghMargin", "OutputPropDelay");
                 }
 
                 // The page verdict comes from the certification row itself, not from the
