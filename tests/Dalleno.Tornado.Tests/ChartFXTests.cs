@@ -369,6 +369,43 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void TraceView_CreateReport_InDualMode_GivesThePageTheChartImageAtItsLaidOutSize()
+        {
+            ManagerApplicationManager app = OpenApp();
+            InsertTrace(app, "T1", "Trace 1", 0);
+            InsertTrace(app, "T2", "Trace 2", 100);
+            app.TDRTraceMgr.SelectedProjectKey = "P1";
+            app.TDRTraceMgr.SelectedTraceKey = "T1";
+            app.DataSourceInfo.DatabasePath = app.DataSourceInfo.DatabasePath.Replace('/', '\\');
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                app.RightPaneMgr.GBoxRight = new GroupBox();
+                app.RightPaneMgr.GBoxRight.Dock = DockStyle.Fill;
+                form.Size = new Size(1000, 700);
+                form.Controls.Add(app.RightPaneMgr.GBoxRight);
+                form.Show();
+                Assert.True(app.RightPaneMgr.SwitchPanes(ManagerRightPanes.TDRResultDetail), app.RightPaneMgr.LastErrorMessage);
+                TDRResultDetail pane = (TDRResultDetail)app.RightPaneMgr.CurrentPane;
+                foreach (string trace in new[] { "1", "2" })
+                {
+                    UltraTreeNode node = new UltraTreeNode("DatabaseRoot+P1+Site A+T" + trace + "+Trace " + trace, "Trace " + trace);
+                    node.CheckedState = CheckState.Checked;
+                    pane.UpdateTDRGraphic(ref node);
+                }
+                ((CheckBox)FormsTests.Field(pane, "chkDualMode")).Checked = true;
+                FormsTests.Call(pane, "chkDualMode_Click", pane, EventArgs.Empty);
+                string shown;
+                PagesCollection pages = OpenedReportPages(app, () => FormsTests.Call(pane, "btnCreateReport_Click", pane, EventArgs.Empty), out shown);
+
+                Assert.True(pages.Count > 0, shown);
+                // The picture's 7.125 by 3.5625 inches, not the chart's 600 by 320 pixels taken as inches.
+                PageItem image = Assert.Single(pages[0].Items, t => t.Kind == PageItemKind.Image && t.Image != null && t.Image.Width > 300);
+                Assert.Equal(new SizeF(7.125F, 3.5625F), new SizeF(image.Width, image.Height));
+            }
+        }
+
+        [Fact]
         public void UnitDialog_OK_TurnsTheCaptionsAndTheOpenTraceViewToTheNewUnit()
         {
             ManagerApplicationManager app = OpenApp();

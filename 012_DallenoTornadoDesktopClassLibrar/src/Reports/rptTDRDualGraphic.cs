@@ -1310,8 +1310,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             this.m_objTDRDetail.m_grphTDRGraphicResult.TabIndex = 34;
             this.m_objTDRDetail.m_grphTDRGraphicResult.BackColor = Color.White;
             this.m_objTDRDetail.m_grphTDRGraphicResult.BorderColor = Color.Transparent;
-            // These fields keep the chart's pixel size for sizing picture1 later. Changing Size
-            // above changes the printed picture.
+            // These fields keep the chart's pixel size. Changing Size above changes the exported
+            // image.
             m_fWidth = this.m_objTDRDetail.m_grphTDRGraphicResult.Size.Width;
             m_fHeight = this.m_objTDRDetail.m_grphTDRGraphicResult.Size.Height;
 
@@ -1816,9 +1816,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             System.IO.File.Copy(strTempFilePath, strTempFilePath2);
 
             picture1.Image = System.Drawing.Image.FromFile(strTempFilePath2);
-            // The picture is sized to the chart's pixel size, which was recorded in
-            // InitializeGraphicControl as 600 by 320.
-            picture1.Size = new System.Drawing.SizeF(m_fWidth, m_fHeight);
             File.Delete(strTempFilePath);
 
         }
