@@ -34,9 +34,9 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
         // string.
         string connectList = "";
         byte[] wiremapResultArray;
-        // Starts at 0 and is only ever lowered by the tests after insertion loss. If no test table
-        // has a row, the page shows 0.
-        double overallMargin = 0;
+        // Starts above any margin, so the first test with a row sets it and later tests only
+        // lower it. If no test table has a row, the page shows 0.
+        double overallMargin = double.MaxValue;
         //Display the page number
         textBox1.Text = managerApplicationManager.PageCount.ToString();
         // Incremented on every call, including the last one that finds no record. The else branch
@@ -90,8 +90,10 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
             }
             else
             {
-                // EOF is already false here, so the report still emits a record for this call.
-                // None of the fields below are assigned for it.
+                // A record with no twisted-pair row is skipped: the page count taken for it is
+                // given back, and this call supplies the next record (or ends the report) instead.
+                managerApplicationManager.PageCount--;
+                rptTpGraphical_FetchData(sender, eArgs);
                 return;
             }
             rows = _CertResultDataSet.Tables["TwistedPairInsertionLossResult"].Select(" TwistedPairCertificationResultKey = '" +
@@ -616,7 +618,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
             this.Fields["ProjectName"].Value = _CertResultDataSet.Tables["Project"].Rows[0]["Name"].ToString();
             // Rounded like the individual margins, so it matches the smallest margin printed on
             // the page.
-            this.Fields["OverallMargin"].Value = AppFunction.RoundupData(overallMargin.ToString());
+            this.Fields["OverallMargin"].Value = AppFunction.RoundupData((overallMargin == double.MaxValue ? 0 : overallMargin).ToString());
             //firmware revision used to perform the testing
             this.Fields["FirmwareVersion"].Value = _CertResultDataSet.Tables["CertificationResults"].Rows[certIndex]["SoftwareVersion"].ToString();
             this.Fields["CableType"].Value = _CertResultDataSet.Tables["CertificationResults"].Rows[certIndex]["CableType"].ToString();
