@@ -263,5 +263,30 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(2, report.Document.Pages.Count);
             Assert.Single(TextsOf(report), "4.2");
         }
+
+        [Fact]
+        public void TpTabular_PrintsNoPageForAResultWithoutItsTwistedPairRow_AndTheSmallestMarginRun()
+        {
+            IApplicationManager app = OpenProject();
+            TestSql.Execute("Update TwistedPairCertificationResult Set IsShielded = 0, NVP = 69");
+            TestSql.Execute("Delete From TwistedPairLengthResult");
+            TestSql.Execute("Delete From TwistedPairCertificationResult Where CertificationResultKey = @0", "R2");
+            // A-01 has a return loss result with margin 2.5 and no insertion loss result.
+            string[] freqs = { "Primary12", "Primary36", "Primary45", "Primary78", "Secondary12", "Secondary36", "Secondary45", "Secondary78" };
+            TestSql.Execute("Insert Into TwistedPairReturnLossResult (TwistedPairReturnLossResultKey, TwistedPairCertificationResultKey, WorstCaseMargin, "
+                + string.Join(", ", freqs.Select(f => f + "Frequency")) + ") Values ('RL1', 'TR1', 2.5" + string.Concat(freqs.Select(f => ", 0")) + ")");
+            foreach (string key in new[] { "R1", "R2" })
+                app.TwistedPairResultInfoList.Add(new ResultInfo { ResultKey = key });
+
+            rptTpTabular report = new rptTpTabular(ref app);
+            report.Run();
+
+            Assert.True(report.IsSuccess);
+            Assert.Single(report.Document.Pages);
+            string[] texts = TextsOf(report);
+            Assert.Contains("A-01", texts);
+            Assert.Contains("2.5", texts);
+            Assert.Equal(1, app.PageCount);
+        }
     }
 }

@@ -34,7 +34,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             // Running minimum of the per-test worst-case margins on this page. It is printed as
             // the overall margin. Example: insertion loss 4.2, return loss 2.1 and NEXT 3.0 give
             // 2.1.
-            float WorstCaseMargin = 0;
+            float WorstCaseMargin = float.MaxValue;
             float LocalMargin = 0;
             bool IsShielded;
             // Holds the NVP of the twisted-pair row. It stays 0 only if no twisted-pair row is
@@ -132,8 +132,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 else
                 {
-                    // This return leaves EOF false but skips filling every field. The page renders
-                    // with the values left from the previous call.
+                    // A result without a twisted-pair row produces no page. The page counter is
+                    // taken back and the next result is fetched in its place.
+                    managerApplicationManager.PageCount = managerApplicationManager.PageCount - 1;
+                    rptTpTabular_FetchData(sender, eArgs);
                     return;
                 }
 
@@ -150,8 +152,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Convert.ToSingle can parse in the current culture.
                     LocalMargin = Convert.ToSingle(RoundupData(Rows[0]["WorstCaseMargin"].ToString()));
                     // This is a plain assignment, not a comparison. If there is no insertion loss
-                    // row, the minimum keeps its starting value of 0, and a positive margin from a
-                    // later test can never replace it.
+                    // row, the minimum keeps its starting value until a later test replaces it.
                     WorstCaseMargin = LocalMargin; 
 
                     // The shown text is the translated label, a colon, the margin and the unit
@@ -1237,7 +1238,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 
                 // This is the minimum over the tests that had rows, using the rounded per-test
                 // margins. It is printed with plain ToString and without the unit suffix.
-                Fields["OverallMargin"].Value = WorstCaseMargin.ToString();
+                Fields["OverallMargin"].Value = (WorstCaseMargin == float.MaxValue ? 0f : WorstCaseMargin).ToString();
                 // The field is named for firmware, but it is filled from the SoftwareVersion
                 // column.
                 Fields["FirmwareVersion"].Value = _CertResultDataSet.Tables["CertificationResults"].Rows[PageIndex]["SoftwareVersion"].ToString();
