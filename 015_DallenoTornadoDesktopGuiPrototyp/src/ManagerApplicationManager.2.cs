@@ -654,8 +654,23 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				}
 			}
 			// Each measurement loads only while every earlier step has succeeded and its key in
-			// the twisted-pair record is not null. When a key is null, that field is not replaced,
-			// so it still holds whatever an earlier call left in it.
+			// the twisted-pair record is not null. When a key is null, that field is left null,
+			// as set below, so nothing from an earlier result is shown for it.
+			_NEXT = null;
+			_PSNEXT = null;
+			_ACR = null;
+			_PSACR = null;
+			_ELFEXT = null;
+			_PSELFEXT = null;
+			_InsertionLoss = null;
+			_ReturnLoss = null;
+			_Resistence = null;
+			_Length = null;
+			_Delay = null;
+			_Skew = null;
+			_Wiremap = null;
+			_Noise = null;
+			_Impedance = null;
 			if (bRet && _TPCertResult.TwistedPairNEXTResultKey != null)
 			{
 				// A fresh object is created before each load, so nothing from a previous result

@@ -128,6 +128,26 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void ResultDetails_OfAResultWithoutWiremap_KeepsNoWiremapOfTheResultBefore()
+        {
+            ManagerApplicationManager app = OpenApp();
+            string[] keys = { Guid.NewGuid().ToString(), Guid.NewGuid().ToString() };
+            foreach (string key in keys)
+            {
+                TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, TestConfigurationKey, CableKey, EquipmentKey, LastModified, TestPerformed, "
+                    + "WorstCaseMargin, PassFailEnum, CableMediaTypeEnum, SocketTypeEnum, OverallMargin, GraphicDataSaved) Values (@0, @0, @0, @0, @0, @1, @1, @2, 0, 0, 0, @2, 0)", key, "2020-01-02 03:04:05", 1.5);
+                TestSql.Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey, IsShielded, NVP, TwistedPairWiremapResultKey) "
+                    + "Values (@0, @0, 0, 69, " + (key == keys[0] ? "@0" : "Null") + ")", key);
+            }
+
+            // The detail window loads the first result, then the second, which has no wiremap.
+            Assert.True(app.RetrieveAllDataForResult(new Dalleno.Tornado.Common.KeyGenerator.Oid(keys[0])), app.LastErrorMessage);
+            Assert.NotNull(app.Wiremap);
+            Assert.True(app.RetrieveAllDataForResult(new Dalleno.Tornado.Common.KeyGenerator.Oid(keys[1])), app.LastErrorMessage);
+            Assert.Null(app.Wiremap);
+        }
+
+        [Fact]
         public void LimitLineWizard_OffersEveryStandardBodyAndOneLimitRow()
         {
             ManagerApplicationManager app = NewApp();
