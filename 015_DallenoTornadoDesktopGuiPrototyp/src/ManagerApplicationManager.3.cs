@@ -122,7 +122,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Primary12and45Frequency;
                     worstCase.Limit = this.NEXT.Primary12and45Limit;
                 }
-                else if (this.NEXT.Primary12and78Margin < worstCase.Margin)
+                if (this.NEXT.Primary12and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Primary12and78PassFailEnum;
@@ -131,7 +131,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Primary12and78Frequency;
                     worstCase.Limit = this.NEXT.Primary12and78Limit;
                 }
-                else if (this.NEXT.Primary36and45Margin < worstCase.Margin)
+                if (this.NEXT.Primary36and45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Primary36and45PassFailEnum;
@@ -140,7 +140,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Primary36and45Frequency;
                     worstCase.Limit = this.NEXT.Primary36and45Limit;
                 }
-                else if (this.NEXT.Primary36and78Margin < worstCase.Margin)
+                if (this.NEXT.Primary36and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Primary36and78PassFailEnum;
@@ -149,7 +149,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Primary36and78Frequency;
                     worstCase.Limit = this.NEXT.Primary36and78Limit;
                 }
-                else if (this.NEXT.Primary45and78Margin < worstCase.Margin)
+                if (this.NEXT.Primary45and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Primary45and78PassFailEnum;
@@ -203,7 +203,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Secondary12and45Frequency;
                     worstCase.Limit = this.NEXT.Secondary12and45Limit;
                 }
-                else if (this.NEXT.Secondary12and78Margin < worstCase.Margin)
+                if (this.NEXT.Secondary12and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Secondary12and78PassFailEnum;
@@ -212,7 +212,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Secondary12and78Frequency;
                     worstCase.Limit = this.NEXT.Secondary12and78Limit;
                 }
-                else if (this.NEXT.Secondary36and45Margin < worstCase.Margin)
+                if (this.NEXT.Secondary36and45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Secondary36and45PassFailEnum;
@@ -221,7 +221,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Secondary36and45Frequency;
                     worstCase.Limit = this.NEXT.Secondary36and45Limit;
                 }
-                else if (this.NEXT.Secondary36and78Margin < worstCase.Margin)
+                if (this.NEXT.Secondary36and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Secondary36and78PassFailEnum;
@@ -230,7 +230,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.NEXT.Secondary36and78Frequency;
                     worstCase.Limit = this.NEXT.Secondary36and78Limit;
                 }
-                else if (this.NEXT.Secondary45and78Margin < worstCase.Margin)
+                if (this.NEXT.Secondary45and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.NEXT.Secondary45and78PassFailEnum;
@@ -284,7 +284,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Primary12and45Frequency;
                     worstCase.Limit = this.ACR.Primary12and45Limit;
                 }
-                else if (this.ACR.Primary12and78Margin < worstCase.Margin)
+                if (this.ACR.Primary12and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Primary12and78PassFailEnum;
@@ -293,7 +293,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Primary12and78Frequency;
                     worstCase.Limit = this.ACR.Primary12and78Limit;
                 }
-                else if (this.ACR.Primary36and45Margin < worstCase.Margin)
+                if (this.ACR.Primary36and45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Primary36and45PassFailEnum;
@@ -302,7 +302,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Primary36and45Frequency;
                     worstCase.Limit = this.ACR.Primary36and45Limit;
                 }
-                else if (this.ACR.Primary36and78Margin < worstCase.Margin)
+                if (this.ACR.Primary36and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Primary36and78PassFailEnum;
@@ -311,7 +311,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Primary36and78Frequency;
                     worstCase.Limit = this.ACR.Primary36and78Limit;
                 }
-                else if (this.ACR.Primary45and78Margin < worstCase.Margin)
+                if (this.ACR.Primary45and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Primary45and78PassFailEnum;
@@ -360,7 +360,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Secondary12and45Frequency;
                     worstCase.Limit = this.ACR.Secondary12and45Limit;
                 }
-                else if (this.ACR.Secondary12and78Margin < worstCase.Margin)
+                if (this.ACR.Secondary12and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Secondary12and78PassFailEnum;
@@ -369,7 +369,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Secondary12and78Frequency;
                     worstCase.Limit = this.ACR.Secondary12and78Limit;
                 }
-                else if (this.ACR.Secondary36and45Margin < worstCase.Margin)
+                if (this.ACR.Secondary36and45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Secondary36and45PassFailEnum;
@@ -378,7 +378,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Secondary36and45Frequency;
                     worstCase.Limit = this.ACR.Secondary36and45Limit;
                 }
-                else if (this.ACR.Secondary36and78Margin < worstCase.Margin)
+                if (this.ACR.Secondary36and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Secondary36and78PassFailEnum;
@@ -387,7 +387,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ACR.Secondary36and78Frequency;
                     worstCase.Limit = this.ACR.Secondary36and78Limit;
                 }
-                else if (this.ACR.Secondary45and78Margin < worstCase.Margin)
+                if (this.ACR.Secondary45and78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ACR.Secondary45and78PassFailEnum;
@@ -440,7 +440,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSNEXT.Primary36Frequency;
                     worstCase.Limit = this.PSNEXT.Primary36Limit;
                 }
-                else if (this.PSNEXT.Primary45Margin < worstCase.Margin)
+                if (this.PSNEXT.Primary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSNEXT.Primary45PassFailEnum;
@@ -449,7 +449,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSNEXT.Primary45Frequency;
                     worstCase.Limit = this.PSNEXT.Primary45Limit;
                 }
-                else if (this.PSNEXT.Primary78Margin < worstCase.Margin)
+                if (this.PSNEXT.Primary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSNEXT.Primary78PassFailEnum;
@@ -499,7 +499,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSNEXT.Secondary36Frequency;
                     worstCase.Limit = this.PSNEXT.Secondary36Limit;
                 }
-                else if (this.PSNEXT.Secondary45Margin < worstCase.Margin)
+                if (this.PSNEXT.Secondary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSNEXT.Secondary45PassFailEnum;
@@ -508,7 +508,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSNEXT.Secondary45Frequency;
                     worstCase.Limit = this.PSNEXT.Secondary45Limit;
                 }
-                else if (this.PSNEXT.Secondary78Margin < worstCase.Margin)
+                if (this.PSNEXT.Secondary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSNEXT.Secondary78PassFailEnum;
@@ -559,7 +559,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSACR.Primary36Frequency;
                     worstCase.Limit = this.PSACR.Primary36Limit;
                 }
-                else if (this.PSACR.Primary45Margin < worstCase.Margin)
+                if (this.PSACR.Primary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSACR.Primary45PassFailEnum;
@@ -568,7 +568,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSACR.Primary45Frequency;
                     worstCase.Limit = this.PSACR.Primary45Limit;
                 }
-                else if (this.PSACR.Primary78Margin < worstCase.Margin)
+                if (this.PSACR.Primary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSACR.Primary78PassFailEnum;
@@ -616,7 +616,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSACR.Secondary36Frequency;
                     worstCase.Limit = this.PSACR.Secondary36Limit;
                 }
-                else if (this.PSACR.Secondary45Margin < worstCase.Margin)
+                if (this.PSACR.Secondary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSACR.Secondary45PassFailEnum;
@@ -625,7 +625,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSACR.Secondary45Frequency;
                     worstCase.Limit = this.PSACR.Secondary45Limit;
                 }
-                else if (this.PSACR.Secondary78Margin < worstCase.Margin)
+                if (this.PSACR.Secondary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSACR.Secondary78PassFailEnum;
@@ -677,7 +677,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSELFEXT.Primary36Frequency;
                     worstCase.Limit = this.PSELFEXT.Primary36Limit;
                 }
-                else if (this.PSELFEXT.Primary45Margin < worstCase.Margin)
+                if (this.PSELFEXT.Primary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSELFEXT.Primary45PassFailEnum;
@@ -686,7 +686,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSELFEXT.Primary45Frequency;
                     worstCase.Limit = this.PSELFEXT.Primary45Limit;
                 }
-                else if (this.PSELFEXT.Primary78Margin < worstCase.Margin)
+                if (this.PSELFEXT.Primary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSELFEXT.Primary78PassFailEnum;
@@ -734,7 +734,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSELFEXT.Secondary36Frequency;
                     worstCase.Limit = this.PSELFEXT.Secondary36Limit;
                 }
-                else if (this.PSELFEXT.Secondary45Margin < worstCase.Margin)
+                if (this.PSELFEXT.Secondary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSELFEXT.Secondary45PassFailEnum;
@@ -743,7 +743,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.PSELFEXT.Secondary45Frequency;
                     worstCase.Limit = this.PSELFEXT.Secondary45Limit;
                 }
-                else if (this.PSELFEXT.Secondary78Margin < worstCase.Margin)
+                if (this.PSELFEXT.Secondary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.PSELFEXT.Secondary78PassFailEnum;
@@ -793,7 +793,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.InsertionLoss.Pair36Frequency;
                     worstCase.Limit = this.InsertionLoss.Pair36Limit;
                 }
-                else if (this.InsertionLoss.Pair45Margin < worstCase.Margin)
+                if (this.InsertionLoss.Pair45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.InsertionLoss.Pair45PassFailEnum;
@@ -802,7 +802,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.InsertionLoss.Pair45Frequency;
                     worstCase.Limit = this.InsertionLoss.Pair45Limit;
                 }
-                else if (this.InsertionLoss.Pair78Margin < worstCase.Margin)
+                if (this.InsertionLoss.Pair78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.InsertionLoss.Pair78PassFailEnum;
@@ -855,7 +855,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary12Secondary45Frequency;
                     worstCase.Limit = this.ELFEXT.Primary12Secondary45Limit;
                 }
-                else if (this.ELFEXT.Primary12Secondary78Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary12Secondary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary12Secondary78PassFailEnum;
@@ -864,7 +864,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary12Secondary78Frequency;
                     worstCase.Limit = this.ELFEXT.Primary12Secondary78Limit;
                 }
-                else if (this.ELFEXT.Primary36Secondary12Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary36Secondary12Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary36Secondary12PassFailEnum;
@@ -875,7 +875,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary36Secondary12Frequency;
                     worstCase.Limit = this.ELFEXT.Primary36Secondary12Limit;
                 }
-                else if (this.ELFEXT.Primary36Secondary45Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary36Secondary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary36Secondary45PassFailEnum;
@@ -884,7 +884,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary36Secondary45Frequency;
                     worstCase.Limit = this.ELFEXT.Primary36Secondary45Limit;
                 }
-                else if (this.ELFEXT.Primary36Secondary78Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary36Secondary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary36Secondary78PassFailEnum;
@@ -893,7 +893,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary36Secondary78Frequency;
                     worstCase.Limit = this.ELFEXT.Primary36Secondary78Limit;
                 }
-                else if (this.ELFEXT.Primary45Secondary12Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary45Secondary12Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary45Secondary12PassFailEnum;
@@ -902,7 +902,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary45Secondary12Frequency;
                     worstCase.Limit = this.ELFEXT.Primary45Secondary12Limit;
                 }
-                else if (this.ELFEXT.Primary45Secondary36Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary45Secondary36Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary45Secondary36PassFailEnum;
@@ -911,7 +911,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary45Secondary36Frequency;
                     worstCase.Limit = this.ELFEXT.Primary45Secondary36Limit;
                 }
-                else if (this.ELFEXT.Primary45Secondary78Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary45Secondary78Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary45Secondary78PassFailEnum;
@@ -920,7 +920,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary45Secondary78Frequency;
                     worstCase.Limit = this.ELFEXT.Primary45Secondary78Limit;
                 }
-                else if (this.ELFEXT.Primary78Secondary12Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary78Secondary12Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary78Secondary12PassFailEnum;
@@ -929,7 +929,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary78Secondary12Frequency;
                     worstCase.Limit = this.ELFEXT.Primary78Secondary12Limit;
                 }
-                else if (this.ELFEXT.Primary78Secondary36Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary78Secondary36Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary78Secondary36PassFailEnum;
@@ -938,7 +938,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     worstCase.Frequency = this.ELFEXT.Primary78Secondary36Frequency;
                     worstCase.Limit = this.ELFEXT.Primary78Secondary36Limit;
                 }
-                else if (this.ELFEXT.Primary78Secondary45Margin < worstCase.Margin)
+                if (this.ELFEXT.Primary78Secondary45Margin < worstCase.Margin)
                 {
                     // use second pairings values since they are worse
                     worstCase.PassFail = this.ELFEXT.Primary78Secondary45PassFailEnum;
