@@ -41,7 +41,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 sp.Frequency = ELFEXT.Secondary12Primary36Frequency;
                 sp.Limit = ELFEXT.Secondary12Primary36Limit;
 
-                if (ELFEXT.Secondary12Primary45PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary12Primary45Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary12Primary45PassFailEnum;
                     sp.Margin = ELFEXT.Secondary12Primary45Margin;
@@ -49,7 +49,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary12Primary45Frequency;
                     sp.Limit = ELFEXT.Secondary12Primary45Limit;
                 }
-                else if (ELFEXT.Secondary12Primary78PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary12Primary78Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary12Primary78PassFailEnum;
                     sp.Margin = ELFEXT.Secondary12Primary78Margin;
@@ -57,7 +57,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary12Primary78Frequency;
                     sp.Limit = ELFEXT.Secondary12Primary78Limit;
                 }
-                else if (ELFEXT.Secondary36Primary12PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary36Primary12Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary36Primary12PassFailEnum;
                     sp.Margin = ELFEXT.Secondary36Primary12Margin;
@@ -65,7 +65,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary36Primary12Frequency;
                     sp.Limit = ELFEXT.Secondary36Primary12Limit;
                 }
-                else if (ELFEXT.Secondary36Primary45PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary36Primary45Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary36Primary45PassFailEnum;
                     sp.Margin = ELFEXT.Secondary36Primary45Margin;
@@ -73,7 +73,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary36Primary45Frequency;
                     sp.Limit = ELFEXT.Secondary36Primary45Limit;
                 }
-                else if (ELFEXT.Secondary36Primary78PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary36Primary78Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary36Primary78PassFailEnum;
                     sp.Margin = ELFEXT.Secondary36Primary78Margin;
@@ -81,7 +81,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary36Primary78Frequency;
                     sp.Limit = ELFEXT.Secondary36Primary78Limit;
                 }
-                else if (ELFEXT.Secondary45Primary12PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary45Primary12Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary45Primary12PassFailEnum;
                     sp.Margin = ELFEXT.Secondary45Primary12Margin;
@@ -89,7 +89,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary45Primary12Frequency;
                     sp.Limit = ELFEXT.Secondary45Primary12Limit;
                 }
-                else if (ELFEXT.Secondary45Primary36PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary45Primary36Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary45Primary36PassFailEnum;
                     sp.Margin = ELFEXT.Secondary45Primary36Margin;
@@ -97,7 +97,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary45Primary36Frequency;
                     sp.Limit = ELFEXT.Secondary45Primary36Limit;
                 }
-                else if (ELFEXT.Secondary45Primary78PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary45Primary78Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary45Primary78PassFailEnum;
                     sp.Margin = ELFEXT.Secondary45Primary78Margin;
@@ -105,7 +105,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary45Primary78Frequency;
                     sp.Limit = ELFEXT.Secondary45Primary78Limit;
                 }
-                else if (ELFEXT.Secondary78Primary12PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary78Primary12Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary78Primary12PassFailEnum;
                     sp.Margin = ELFEXT.Secondary78Primary12Margin;
@@ -113,7 +113,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary78Primary12Frequency;
                     sp.Limit = ELFEXT.Secondary78Primary12Limit;
                 }
-                else if (ELFEXT.Secondary78Primary36PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary78Primary36Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary78Primary36PassFailEnum;
                     sp.Margin = ELFEXT.Secondary78Primary36Margin;
@@ -121,7 +121,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                     sp.Frequency = ELFEXT.Secondary78Primary36Frequency;
                     sp.Limit = ELFEXT.Secondary78Primary36Limit;
                 }
-                else if (ELFEXT.Secondary78Primary45PassFailEnum < sp.Margin)
+                if (ELFEXT.Secondary78Primary45Margin < sp.Margin)
                 {
                     sp.PassFail = ELFEXT.Secondary78Primary45PassFailEnum;
                     sp.Margin = ELFEXT.Secondary78Primary45Margin;
@@ -798,7 +798,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             {
                 CurTable = (DataTable)myEnumerator.Value;
                 // A DataTable can belong to only one DataSet. Adding a table that already belongs
-                // to another one throws, and after this call the mapped tables belong to CurDs.
+                // to another one throws, so the mapped tables belong to CurDs until the end of this call.
                 CurDs.Tables.Add(CurTable);
             }
 
@@ -809,6 +809,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             // The tables in CurDs are the same objects held in _DataMapManager, so Clear also
             // empties their rows.
             CurDs.Clear();
+            CurDs.Tables.Clear();
         }
         public void LoadProjectData()
         {
@@ -822,12 +823,18 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             // Uses the same fixed file name and location as SaveProjectData.
             Sn = Sn + Idex.ToString() + ".xml";
 
+            myEnumerator = this._DataMapManager.GetEnumerator();
+            while (myEnumerator.MoveNext())
+            {
+                CurTable = (DataTable)myEnumerator.Value;
+                CurDs.Tables.Add(CurTable.Clone());
+            }
             CurDs.ReadXml("\\Data\\" + Sn);
             myEnumerator = this._DataMapManager.GetEnumerator();
             while (myEnumerator.MoveNext())
             {
                 CurTable = (DataTable)myEnumerator.Value;
-                CurDs.Tables.Add(CurTable);
+                CurTable.Merge(CurDs.Tables[CurTable.TableName]);
             }
             CurDs.WriteXml("\\Data\\" + Sn);
             CurDs.Clear();
