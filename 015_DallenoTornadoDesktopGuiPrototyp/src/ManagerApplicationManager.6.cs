@@ -755,7 +755,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			DbSQLResult SQLResult = new DbSQLResult();
 			SQLResult.ConnectionKey = ConnectionKey;
 			bool Result;
-			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + Value;
+			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + QuoteSqlValue(Value);
 			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalar, ref SQLResult);
 			if ((Result == true) && (SQLResult.NumValue > 0))
 			{
@@ -770,7 +770,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			DbSQLResult SQLResult = new DbSQLResult();
 			SQLResult.ConnectionKey = this._DataSourceInfo.ConnectionKey;
 			bool Result;
-			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + Value;
+			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + QuoteSqlValue(Value);
 			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalar, ref SQLResult);
 			if ((Result == true) && (SQLResult.NumValue > 0))
 			{
@@ -785,8 +785,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			DbSQLResult SQLResult = new DbSQLResult();
 			SQLResult.ConnectionKey = this._DataSourceInfo.ConnectionKey;
 			bool Result;
-			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + Value +
-				" And " + Column2 + " = " + Value2;
+			string SQLStmt = "Select Count(*) From " + TableName + " Where " + Column + " = " + QuoteSqlValue(Value) +
+				" And " + Column2 + " = " + QuoteSqlValue(Value2);
 			Result = this.ExecuteSQL(SQLStmt, DbSQLExecuteType.ExecuteScalar, ref SQLResult);
 			if ((Result == true) && (SQLResult.NumValue > 0))
 			{
