@@ -116,15 +116,16 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 				}
 
 				ResultsManager.ReadInFullSweptResults(ref AXTFileName);
-
-                // Points FileNameBuilder back at the project saved in P. This is reached only when
-                // the file existed and was read.
-                FileNameBuilder.SetNewProjectName(P.Name, P.ProjectKey.OidToShortString());
 			}
 			catch (Exception ae)
 			{
 				_LastErrorMessage = ae.Message;
 				boolResult = false;
+			}
+			finally
+			{
+				// Points FileNameBuilder back at the project saved in P, on every path out.
+				FileNameBuilder.SetNewProjectName(P.Name, P.ProjectKey.OidToShortString());
 			}
 
 			return boolResult;
@@ -157,6 +158,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
 				ccore.CloseData(SysaVo.ChartFX.COD.Values);
 				ccore.CloseData(SysaVo.ChartFX.COD.XValues);
+
+				PicControl = ResultPlot;
 			}
 			catch (Exception de)
 			{
