@@ -2402,26 +2402,29 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 managerApplicationManager.ComClient.UnregisterDeviceNotification(_hRegister);
 			Dalleno.Tornado.Desktop.RemoteClient.RemoteClient.Deinitialize();
 			
-			if(managerApplicationManager.OperationControlMgr != null )
+			if(managerApplicationManager != null)
 			{
-				managerApplicationManager.OperationControlMgr.Uninitialize();
+				if(managerApplicationManager.OperationControlMgr != null )
+				{
+					managerApplicationManager.OperationControlMgr.Uninitialize();
+				}
+
+				if(managerApplicationManager.ProjectDeviceTree != null )
+				{
+					managerApplicationManager.ProjectDeviceTree.Uninitialize();
+				}
+
+				managerApplicationManager.StopDeviceCommunication();
+				managerApplicationManager.CloseSystem();
+
+
+				// The saved text must match what the reader of this record expects. Anything not
+				// Professional is saved as "Standard".
+				if(managerApplicationManager.TraceXpertViewType == TraceXpertViewTypeEnum.Professional)
+					LCMDViewTypeRecord.SaveLastSelectedLCMDViewType("Professionl");
+				else
+					LCMDViewTypeRecord.SaveLastSelectedLCMDViewType("Standard");
 			}
-
-			if(managerApplicationManager.ProjectDeviceTree != null )
-			{
-				managerApplicationManager.ProjectDeviceTree.Uninitialize();
-			}
-
-			managerApplicationManager.StopDeviceCommunication();
-			managerApplicationManager.CloseSystem();
-
-
-			// The saved text must match what the reader of this record expects. Anything not
-			// Professional is saved as "Standard".
-			if(managerApplicationManager.TraceXpertViewType == TraceXpertViewTypeEnum.Professional)
-				LCMDViewTypeRecord.SaveLastSelectedLCMDViewType("Professionl");
-			else
-				LCMDViewTypeRecord.SaveLastSelectedLCMDViewType("Standard");
 
 			// Close log file and stop Logger.DumpLog() 
 			LogFileTimer.Dispose();
@@ -2429,7 +2432,10 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			// Give it a chance to finish writing the log
 			Thread.Sleep(1000);
 
-			managerApplicationManager.CloseSplashWindow();
+			if(managerApplicationManager != null)
+			{
+				managerApplicationManager.CloseSplashWindow();
+			}
 			Application.Exit();
 
 		}
