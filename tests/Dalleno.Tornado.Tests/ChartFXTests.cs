@@ -342,6 +342,7 @@ namespace Dalleno.Tornado.Tests
         {
             ManagerApplicationManager app = OpenApp();
             InsertTrace(app, "T1", "Trace 1", 0);
+            InsertTrace(app, "T2", "Trace 2", 100);
             app.TDRTraceMgr.SelectedProjectKey = "P1";
             app.TDRTraceMgr.SelectedTraceKey = "T1";
             app.DataSourceInfo.DatabasePath = app.DataSourceInfo.DatabasePath.Replace('/', '\\');
@@ -365,41 +366,15 @@ namespace Dalleno.Tornado.Tests
                 Assert.True(pages.Count > 0, shown);
                 Assert.Contains("Trace 1", Texts(pages[0]));
                 Assert.Contains(pages[0].Items, t => t.Kind == PageItemKind.Image && t.Image != null && t.Image.Width > 300);
-            }
-        }
 
-        [Fact]
-        public void TraceView_CreateReport_InDualMode_GivesThePageTheChartImageAtItsLaidOutSize()
-        {
-            ManagerApplicationManager app = OpenApp();
-            InsertTrace(app, "T1", "Trace 1", 0);
-            InsertTrace(app, "T2", "Trace 2", 100);
-            app.TDRTraceMgr.SelectedProjectKey = "P1";
-            app.TDRTraceMgr.SelectedTraceKey = "T1";
-            app.DataSourceInfo.DatabasePath = app.DataSourceInfo.DatabasePath.Replace('/', '\\');
-            using (new PastChartLicenceCheck())
-            using (Form form = new Form())
-            {
-                app.RightPaneMgr.GBoxRight = new GroupBox();
-                app.RightPaneMgr.GBoxRight.Dock = DockStyle.Fill;
-                form.Size = new Size(1000, 700);
-                form.Controls.Add(app.RightPaneMgr.GBoxRight);
-                form.Show();
-                Assert.True(app.RightPaneMgr.SwitchPanes(ManagerRightPanes.TDRResultDetail), app.RightPaneMgr.LastErrorMessage);
-                TDRResultDetail pane = (TDRResultDetail)app.RightPaneMgr.CurrentPane;
-                foreach (string trace in new[] { "1", "2" })
-                {
-                    UltraTreeNode node = new UltraTreeNode("DatabaseRoot+P1+Site A+T" + trace + "+Trace " + trace, "Trace " + trace);
-                    node.CheckedState = CheckState.Checked;
-                    pane.UpdateTDRGraphic(ref node);
-                }
+                // In dual mode with a second trace, the picture keeps its 7.125 by 3.5625 inches,
+                // not the chart's 600 by 320 pixels taken as inches.
+                node = new UltraTreeNode("DatabaseRoot+P1+Site A+T2+Trace 2", "Trace 2");
+                node.CheckedState = CheckState.Checked;
+                pane.UpdateTDRGraphic(ref node);
                 ((CheckBox)FormsTests.Field(pane, "chkDualMode")).Checked = true;
                 FormsTests.Call(pane, "chkDualMode_Click", pane, EventArgs.Empty);
-                string shown;
-                PagesCollection pages = OpenedReportPages(app, () => FormsTests.Call(pane, "btnCreateReport_Click", pane, EventArgs.Empty), out shown);
-
-                Assert.True(pages.Count > 0, shown);
-                // The picture's 7.125 by 3.5625 inches, not the chart's 600 by 320 pixels taken as inches.
+                pages = OpenedReportPages(app, () => FormsTests.Call(pane, "btnCreateReport_Click", pane, EventArgs.Empty), out shown);
                 PageItem image = Assert.Single(pages[0].Items, t => t.Kind == PageItemKind.Image && t.Image != null && t.Image.Width > 300);
                 Assert.Equal(new SizeF(7.125F, 3.5625F), new SizeF(image.Width, image.Height));
             }
