@@ -30,10 +30,14 @@ namespace Dalleno.Tornado.Tests
             return "00000000-0000-0000-0000-" + n.ToString("D12");
         }
 
-        /// <summary>Projects Alpha (key 1) and Beta (key 2); Alpha holds two twisted-pair results (keys 11, 12).</summary>
-        private static void AddProjects()
+        /// <summary>
+        /// Projects Alpha (key 1) and Beta (key 2), each with its endpoint tree; Alpha holds two twisted-pair
+        /// results (keys 11, 12) and trace 31, saved as a download saves it.
+        /// </summary>
+        private static void AddProjects(ManagerApplicationManager app)
         {
             TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2), (@3, @4, @5)", Key(1), "Alpha", "2020-01-01", Key(2), "Beta", "2020-01-02");
+            TestSql.Execute("Insert Into EndpointTrees (EndpointTreeKey, ProjectKey) Values (@0, @1), (@2, @3)", Key(5), Key(1), Key(6), Key(2));
             for (int r = 11; r <= 12; r++)
             {
                 TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId) Values (@0, @1, @2)", Key(r), Key(1), "C" + r);
@@ -41,13 +45,23 @@ namespace Dalleno.Tornado.Tests
                 foreach (string d in TpDetails)
                     TestSql.Execute("Insert Into TwistedPair" + d + "Result (TwistedPair" + d + "ResultKey, TwistedPairCertificationResultKey) Values (@0, @1)", d + r, Key(r + 10));
             }
+            TracesTests.Save(app, Key(1), Key(31), "Riser", new byte[] { 128, 200, 90, 128 });
+        }
+
+        /// <summary>Each trace of the database on the connection as its key, project key and samples.</summary>
+        private static string Traces(ManagerApplicationManager app, string ConnectionKey)
+        {
+            DbSQLResult result = new DbSQLResult();
+            result.ConnectionKey = ConnectionKey;
+            Assert.True(app.ExecuteSQL("Select TraceKey || ' ' || ProjectKey || ' ' || Hex(GraphicData) From Trace", DbSQLExecuteType.DataAdapter, ref result), app.LastErrorMessage);
+            return string.Join("; ", result.DbDataSet.Tables[0].Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]
         public void MergeProject_MovesTheResultsIntoTheTargetProject()
         {
             ManagerApplicationManager app = FormsTests.OpenApp();
-            AddProjects();
+            AddProjects(app);
             DBMergeProject form = new DBMergeProject(app, ListAllOr.ShowForOneProject);
             form.Show();
             ((ComboBox)FormsTests.Field(form, "cboTarget")).SelectedIndex = 1;
@@ -60,12 +74,38 @@ namespace Dalleno.Tornado.Tests
             DataRow moved = TestSql.ReadRow("Select Count(*) As N, Sum(ProjectKey = @0), Sum(CertificationResultKey In (@1, @2)) From CertificationResults", Key(2), Key(11), Key(12));
             Assert.Equal(new long[] { 2, 2, 0 }, moved.ItemArray.Select(Convert.ToInt64).ToArray());
             Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From TwistedPairNoiseResult l Join TwistedPairCertificationResult t On t.TwistedPairCertificationResultKey = l.TwistedPairCertificationResultKey Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
+            Assert.Equal(Key(31) + " " + Key(2) + " 80C85A80", Traces(app, app.DataSourceInfo.ConnectionKey));
+            Assert.Equal(Key(6), TestSql.ReadRow("Select EndpointTreeKey From EndpointTreeItems Where EndpointTreeItemKey = @0", Key(31))[0]);
         }
+
+        [Fact]
+        public void MergeProject_MovesTheTracesOfASourceWithoutResults_AndRefusesASourceWithNeither()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            AddProjects(app);
+            TracesTests.Save(app, Key(2), Key(32), "Basement", new byte[] { 7 });
+            app.ProjectDeviceTree = new ProjectDeviceTree(app);
+            UltraTreeNode root = app.ProjectDeviceTree.PDTree.Nodes.Add("DatabaseRoot", "Test");
+            DBMergeProject form = new DBMergeProject(app, ListAllOr.ShowForOneProject);
+            form.Show();
+            ((ComboBox)FormsTests.Field(form, "cboSource")).SelectedIndex = 1;
+            bool first = false, second = true;
+
+            string shown = FormsTests.CloseMessageBoxes(() => { first = (bool)FormsTests.Call(form, "OnOK"); second = (bool)FormsTests.Call(form, "OnOK"); });
+            form.Close();
+
+            Assert.True(first, shown);
+            Assert.Equal(Key(31) + " " + Key(1) + " 80C85A80; " + Key(32) + " " + Key(1) + " 07", Traces(app, app.DataSourceInfo.ConnectionKey));
+            Assert.Equal(new[] { "Alpha: Riser Basement", "Beta: " }, root.Nodes.Cast<UltraTreeNode>().Select(n => n.Text + ": " + string.Join(" ", n.Nodes.Cast<UltraTreeNode>().Select(t => t.Text))));
+            Assert.False(second);
+            Assert.Contains("The project contains no results.", shown);
+        }
+
         [Fact]
         public void ExportProject_RefusesAProjectTheTargetAlreadyHolds()
         {
             ManagerApplicationManager app = FormsTests.OpenApp();
-            AddProjects();
+            AddProjects(app);
             DBExportProject form = new DBExportProject(app, DBExportActionEnum.ExportOneOfProjectsInDatabase);
             form.Show();
             string target = System.IO.Path.Combine(app.DataSourceInfo.DatabasePath, "Export.vdb4");
@@ -78,18 +118,21 @@ namespace Dalleno.Tornado.Tests
             DbSQLResult count = new DbSQLResult();
             count.ConnectionKey = ((DbDataSourceInfo)typeof(DBProjectTransfer).GetField("_OtherDataSourceInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).ConnectionKey;
             Assert.True(app.ExecuteSQL("Select Count(*) From Project", DbSQLExecuteType.ExecuteScalar, ref count), app.LastErrorMessage);
+            string exported = Traces(app, count.ConnectionKey);
             form.Close();
 
             Assert.False(second);
             Assert.Contains("Alpha: the project already exists", shown);
             Assert.Equal(1, (int)count.NumValue);
+            Assert.Equal(Key(31) + " " + Key(1) + " 80C85A80", exported);
         }
 
         [Fact]
         public void ImportProject_CopiesTheNewProjectAndShowsItWhenTheNextIsRefused()
         {
-            string source = System.IO.Path.Combine(FormsTests.OpenApp().DataSourceInfo.DatabasePath, "Test.vdb4");
-            AddProjects(); // the source database: Alpha (with results) and Beta
+            ManagerApplicationManager sourceApp = FormsTests.OpenApp();
+            string source = System.IO.Path.Combine(sourceApp.DataSourceInfo.DatabasePath, "Test.vdb4");
+            AddProjects(sourceApp); // the source database: Alpha (with results and a trace) and Beta
             ManagerApplicationManager app = FormsTests.OpenApp();
             TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2)", Key(2), "Beta", "2020-01-02");
             app.ProjectDeviceTree = new ProjectDeviceTree(app);
@@ -108,7 +151,8 @@ namespace Dalleno.Tornado.Tests
             Assert.False(imported);
             Assert.Contains("Beta: the project already exists", shown);
             Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From CertificationResults Where ProjectKey = @0", Key(1))[0]));
-            Assert.Contains(root.Nodes.Cast<UltraTreeNode>(), n => n.Text == "Alpha");
+            Assert.Equal(Key(31) + " " + Key(1) + " 80C85A80", Traces(app, app.DataSourceInfo.ConnectionKey));
+            Assert.Contains(root.Nodes.Cast<UltraTreeNode>().Single(n => n.Text == "Alpha").Nodes.Cast<UltraTreeNode>(), n => n.Text == "Riser");
         }
 
         [Fact]

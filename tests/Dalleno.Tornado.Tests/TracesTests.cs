@@ -38,7 +38,7 @@ namespace Dalleno.Tornado.Tests
             return app;
         }
 
-        private static void Save(ManagerApplicationManager app, string project, string key, string name)
+        internal static void Save(ManagerApplicationManager app, string project, string key, string name, byte[] samples = null)
         {
             TDRTraceData trace = new TDRTraceData();
             trace.MemoryIDStr = "M1";
@@ -55,6 +55,7 @@ namespace Dalleno.Tornado.Tests
             trace.ZeroOffset = 7;
             trace.DateTime = Taken;
             trace.TDRModel = "TDR2000/3";
+            trace.TraceGraphicData = samples ?? trace.TraceGraphicData;
             Assert.True(app.TDRTraceDataMgr.SaveTraceDataInDatabase(project, key, name, ref trace), app.TDRTraceDataMgr.LastErrorMessage);
         }
 

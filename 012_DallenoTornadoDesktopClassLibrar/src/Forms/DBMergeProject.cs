@@ -10,7 +10,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
 	/// <summary>
 	/// Merges the certification results of one project into another through the data control
-	/// manager.
+	/// manager, and moves its traces with their tree items through the trace data manager.
 	/// </summary>
 	public class DBMergeProject : DialogBase
 	{
@@ -51,12 +51,25 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			// Both projects are in the open database: it is the data manager's source and target.
 			managerApplicationManager.DataControlMgr.DataSourceInfoSource = managerApplicationManager.DataSourceInfo;
 			managerApplicationManager.DataControlMgr.DataSourceInfoTarget = managerApplicationManager.DataSourceInfo;
-			if (!managerApplicationManager.DataControlMgr.MergeCertificationResultData(source["ProjectKey"].ToString(), source["Name"].ToString(),
-				target["ProjectKey"].ToString(), target["Name"].ToString()))
+			string sourceKey = source["ProjectKey"].ToString(), targetKey = target["ProjectKey"].ToString();
+			DbDataSourceInfo info = managerApplicationManager.DataSourceInfo;
+			// A source with traces and no results has only its traces moved.
+			bool HasTraces = managerApplicationManager.IsRecordExist(ref info, "Trace", "ProjectKey", sourceKey);
+			if ((!HasTraces || managerApplicationManager.IsRecordExist(ref info, "CertificationResults", "ProjectKey", sourceKey))
+				&& !managerApplicationManager.DataControlMgr.MergeCertificationResultData(sourceKey, source["Name"].ToString(), targetKey, target["Name"].ToString()))
 			{
 				MessageBox.Show(managerApplicationManager.LastErrorMessage);
 				return false;
 			}
+			string sourceTreeKey, targetTreeKey;
+			if (HasTraces && !(managerApplicationManager.DataControlMgr.GetEndPointTreeKey(sourceKey, out sourceTreeKey)
+				&& managerApplicationManager.DataControlMgr.GetEndPointTreeKey(targetKey, out targetTreeKey)
+				&& managerApplicationManager.TDRTraceDataMgr.UpdateEndPointItemAndTraceTable(sourceKey, sourceTreeKey, targetKey, targetTreeKey)))
+			{
+				MessageBox.Show(managerApplicationManager.LastErrorMessage);
+				return false;
+			}
+			managerApplicationManager.UpdateDatabaseInfoInTreeView();
 			return true;
 		}
 	}

@@ -10,8 +10,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 {
 	/// <summary>
 	/// What the import and export dialogs share: a second database file beside the open one,
-	/// opened as an assisting connection, and the data control manager's transport of a project
-	/// with its results from a source database into a target database.
+	/// opened as an assisting connection, and the transport of a project with its results and
+	/// traces from a source database into a target database.
 	/// </summary>
 	public class DBProjectTransfer : DialogBase
 	{
@@ -167,19 +167,21 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		}
 
 		/// <summary>
-		/// Hands the source and target databases to the data control manager, reading from the
-		/// source connection.
+		/// Hands the source and target databases to the data control and trace data managers, reading
+		/// from the source connection.
 		/// </summary>
 		protected void SetSourceAndTarget(DbDataSourceInfo Source, DbDataSourceInfo Target)
 		{
 			managerApplicationManager.DataControlMgr.DataSourceInfoSource = Source;
 			managerApplicationManager.DataControlMgr.DataSourceInfoTarget = Target;
+			managerApplicationManager.TDRTraceDataMgr.DataSourceInfoSource = Source;
+			managerApplicationManager.TDRTraceDataMgr.DataSourceInfoTarget = Target;
 			managerApplicationManager.DataControlMgr.ProjectToLoad = ListAllOr.ReadProjectDb;
 			managerApplicationManager.DataControlMgr.ProgressBar = this.progressBar;
 		}
 
 		/// <summary>
-		/// Copies one project with its results from Source into Target. A project that the target
+		/// Copies one project with its results and traces from Source into Target. A project that the target
 		/// already holds is not copied again.
 		/// </summary>
 		public bool TransportProject(DbDataSourceInfo Source, DbDataSourceInfo Target, string ProjectKey, string ProjectName)
@@ -194,7 +196,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			DbProjectInfo ProjectInfo = new DbProjectInfo();
 			ProjectInfo.ProjectKey = ProjectKey;
 			ProjectInfo.ProjectName = ProjectName;
-			return managerApplicationManager.DataControlMgr.TransportProjectAndResultData(ref ProjectInfo);
+			return managerApplicationManager.DataControlMgr.TransportProjectAndResultData(ref ProjectInfo)
+				&& managerApplicationManager.TDRTraceDataMgr.TransportProjectAndTraceData(ref ProjectInfo);
 		}
 
 		/// <summary>

@@ -1342,7 +1342,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 						{
 							UpdateInfo.AddCriteria(TargetTableName, strDataType, QuoteText(strKey), "=");
 						}
-						else if (SourceTable.Columns[j].DataType == System.Type.GetType("System.Guid") && SourceTable.Rows[i][j].ToString() == "")
+						else if (SourceTable.Rows[i][j] == DBNull.Value)
 						{
 							if (bDataExist == false)
 							{
