@@ -54,15 +54,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			string sourceKey = source["ProjectKey"].ToString(), targetKey = target["ProjectKey"].ToString();
 			DbDataSourceInfo info = managerApplicationManager.DataSourceInfo;
 			// A source with traces and no results has only its traces moved.
-			bool HasTraces = managerApplicationManager.IsRecordExist(ref info, "Trace", "ProjectKey", sourceKey);
-			if ((!HasTraces || managerApplicationManager.IsRecordExist(ref info, "CertificationResults", "ProjectKey", sourceKey))
+			bool hasTraces = managerApplicationManager.IsRecordExist(ref info, "Trace", "ProjectKey", sourceKey);
+			if ((!hasTraces || managerApplicationManager.IsRecordExist(ref info, "CertificationResults", "ProjectKey", sourceKey))
 				&& !managerApplicationManager.DataControlMgr.MergeCertificationResultData(sourceKey, source["Name"].ToString(), targetKey, target["Name"].ToString()))
 			{
 				MessageBox.Show(managerApplicationManager.LastErrorMessage);
 				return false;
 			}
 			string sourceTreeKey, targetTreeKey;
-			if (HasTraces && !(managerApplicationManager.DataControlMgr.GetEndPointTreeKey(sourceKey, out sourceTreeKey)
+			if (hasTraces && !(managerApplicationManager.DataControlMgr.GetEndPointTreeKey(sourceKey, out sourceTreeKey)
 				&& managerApplicationManager.DataControlMgr.GetEndPointTreeKey(targetKey, out targetTreeKey)
 				&& managerApplicationManager.TDRTraceDataMgr.UpdateEndPointItemAndTraceTable(sourceKey, sourceTreeKey, targetKey, targetTreeKey)))
 			{
