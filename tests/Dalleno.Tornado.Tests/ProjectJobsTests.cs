@@ -94,11 +94,18 @@ namespace Dalleno.Tornado.Tests
             string shown = FormsTests.CloseMessageBoxes(() => { first = (bool)FormsTests.Call(form, "OnOK"); second = (bool)FormsTests.Call(form, "OnOK"); });
             form.Close();
 
+            Func<string[]> tree = () => root.Nodes.Cast<UltraTreeNode>().Select(n => n.Text + ": " + string.Join(" ", n.Nodes.Cast<UltraTreeNode>().Select(t => t.Text))).ToArray();
             Assert.True(first, shown);
             Assert.Equal(Key(31) + " " + Key(1) + " 80C85A80; " + Key(32) + " " + Key(1) + " 07", Traces(app, app.DataSourceInfo.ConnectionKey));
-            Assert.Equal(new[] { "Alpha: Riser Basement", "Beta: " }, root.Nodes.Cast<UltraTreeNode>().Select(n => n.Text + ": " + string.Join(" ", n.Nodes.Cast<UltraTreeNode>().Select(t => t.Text))));
+            Assert.Equal(new[] { "Alpha: Riser Basement", "Beta: " }, tree());
             Assert.False(second);
             Assert.Contains("The project contains no results.", shown);
+
+            // The emptied source still takes a trace, as a download saves it.
+            TracesTests.Save(app, Key(2), Key(33), "Shaft", new byte[] { 9 });
+            app.UpdateDatabaseInfoInTreeView();
+            Assert.EndsWith(Key(33) + " " + Key(2) + " 09", Traces(app, app.DataSourceInfo.ConnectionKey));
+            Assert.Equal(new[] { "Alpha: Riser Basement", "Beta: Shaft" }, tree());
         }
 
         [Fact]

@@ -62,9 +62,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 				return false;
 			}
 			string sourceTreeKey, targetTreeKey;
+			// The move deletes the source's endpoint tree; a new one lets the source take traces again.
+			DbInsertInfo insertInfo = new DbInsertInfo();
+			insertInfo.InsertTable = "EndpointTrees";
+			insertInfo.AddParameter("EndpointTreeKey", Guid.NewGuid().ToString(), ColumnType.Varchar);
+			insertInfo.AddParameter("ProjectKey", sourceKey, ColumnType.Varchar);
 			if (hasTraces && !(managerApplicationManager.DataControlMgr.GetEndPointTreeKey(sourceKey, out sourceTreeKey)
 				&& managerApplicationManager.DataControlMgr.GetEndPointTreeKey(targetKey, out targetTreeKey)
-				&& managerApplicationManager.TDRTraceDataMgr.UpdateEndPointItemAndTraceTable(sourceKey, sourceTreeKey, targetKey, targetTreeKey)))
+				&& managerApplicationManager.TDRTraceDataMgr.UpdateEndPointItemAndTraceTable(sourceKey, sourceTreeKey, targetKey, targetTreeKey)
+				&& managerApplicationManager.InsertRecord(ref insertInfo)))
 			{
 				MessageBox.Show(managerApplicationManager.LastErrorMessage);
 				return false;
