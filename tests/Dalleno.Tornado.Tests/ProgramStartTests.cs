@@ -80,10 +80,17 @@ namespace Dalleno.Tornado.Tests
             {
                 try
                 {
-                    for (int i = 0; i < 240 && !program.HasExited && !File.Exists(record); i++)
+                    // The record is created before its content is written, so it is read until it
+                    // names the database; a read that fails while it is being written is "not yet".
+                    string text = "";
+                    for (int i = 0; i < 240 && !program.HasExited && !text.Contains("<DBName>Sample</DBName>"); i++)
+                    {
                         Thread.Sleep(500);
+                        try { text = File.ReadAllText(record); }
+                        catch (IOException) { }
+                    }
                     Assert.True(File.Exists(Path.Combine(folder, "TraceXpert", "Sample", "Sample.vdb4")));
-                    Assert.Contains("<DBName>Sample</DBName>", File.ReadAllText(record));
+                    Assert.Contains("<DBName>Sample</DBName>", text);
 
                     bool sent = false;
                     for (int i = 0; i < 60 && !sent; i++, Thread.Sleep(500))
