@@ -71,6 +71,19 @@ namespace Dalleno.Tornado.Tests
             return tester;
         }
 
+        /// <summary>
+        /// Ends the USB session that StartServer began. StopServer's last step, EndUsbSession,
+        /// marks the device as gone, but the session's loop leaves only when it sees EndUSBSession
+        /// while the device reads as connected. So once the loop has entered ReceiveByUsb, past
+        /// its ConnectByUsb, the device is marked connected again.
+        /// </summary>
+        private static void EndUsbSessionLoop(TpComServer server)
+        {
+            for (int i = 0; i < 100 && !server.RunUsbSessionThread; i++)
+                Thread.Sleep(50);
+            server.UsbDeviceConnected = true;
+        }
+
         [Fact]
         public void ProjectNamesTravelFromTesterToDesktopOverTcp()
         {
@@ -122,6 +135,7 @@ namespace Dalleno.Tornado.Tests
             {
                 client.DisconnectByEthernet();
                 server.StopServer();
+                EndUsbSessionLoop(server);
             }
 
             Assert.Equal("GetAllProjectNames", answerType);
@@ -155,6 +169,7 @@ namespace Dalleno.Tornado.Tests
             Assert.True(server.StartServer(51907, 1, ref handler, TesterWithOneProject(out key)));
 
             Assert.Null(Record.Exception(() => server.StopServer()));
+            EndUsbSessionLoop(server);
             Thread.Sleep(500);
             TcpListener again = new TcpListener(own, 51907);
             again.Start();
