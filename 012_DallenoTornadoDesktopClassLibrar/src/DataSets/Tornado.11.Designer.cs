@@ -415,8 +415,6 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             
             public event Document56RowChangeEventHandler Document56RowChanged;
             
-            public event Document56RowChangeEventHandler Document56RowDeleting;
-            
             public event Document56RowChangeEventHandler Document56RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

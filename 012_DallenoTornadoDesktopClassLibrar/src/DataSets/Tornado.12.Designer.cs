@@ -13,8 +13,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rh != null)) {
-                    this.rh(this, new Document56RowChangeEvent(((Document56Row)(e.Row)), e.Action));
+                if ((this.Document56RowDeleting != null)) {
+                    this.Document56RowDeleting(this, new Document56RowChangeEvent(((Document56Row)(e.Row)), e.Action));
                 }
             }
 

@@ -65,32 +65,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ob != null)) {
-                    this.ob(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
+                if ((this.Document46RowChanged != null)) {
+                    this.Document46RowChanged(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.oa != null)) {
-                    this.oa(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
+                if ((this.Document46RowChanging != null)) {
+                    this.Document46RowChanging(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.od != null)) {
-                    this.od(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
+                if ((this.Document46RowDeleted != null)) {
+                    this.Document46RowDeleted(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.oc != null)) {
-                    this.oc(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
+                if ((this.Document46RowDeleting != null)) {
+                    this.Document46RowDeleting(this, new Document46RowChangeEvent(((Document46Row)(e.Row)), e.Action));
                 }
             }
             

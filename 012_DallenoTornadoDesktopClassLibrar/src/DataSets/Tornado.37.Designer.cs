@@ -18677,13 +18677,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
                 }
             }
 
-            public event Document46RowChangeEventHandler oa;
+            public event Document46RowChangeEventHandler Document46RowChanging;
 
-            public event Document46RowChangeEventHandler ob;
+            public event Document46RowChangeEventHandler Document46RowChanged;
 
-            public event Document46RowChangeEventHandler oc;
+            public event Document46RowChangeEventHandler Document46RowDeleting;
 
-            public event Document46RowChangeEventHandler od;
+            public event Document46RowChangeEventHandler Document46RowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDocument46Row(Document46Row row) {
@@ -21399,13 +21399,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
                 }
             }
 
-            private TwistedPairNEXTResultRowChangeEventHandler pu;
+            private TwistedPairNEXTResultRowChangeEventHandler twistedPairNEXTResultRowChangingEvent;
 
-            private TwistedPairNEXTResultRowChangeEventHandler pv;
+            private TwistedPairNEXTResultRowChangeEventHandler twistedPairNEXTResultRowChangedEvent;
 
-            private TwistedPairNEXTResultRowChangeEventHandler pw;
+            private TwistedPairNEXTResultRowChangeEventHandler twistedPairNEXTResultRowDeletingEvent;
 
-            private TwistedPairNEXTResultRowChangeEventHandler px;
+            private TwistedPairNEXTResultRowChangeEventHandler twistedPairNEXTResultRowDeletedEvent;
         }
 
         public partial class Document52DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -23122,7 +23122,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
         }
 
         public partial class Document56DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            public event Document56RowChangeEventHandler rh;
+            public event Document56RowChangeEventHandler Document56RowDeleting;
         }
 
         public partial class TwistedPairResistenceResultDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {

@@ -124,44 +124,44 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             public event TwistedPairNEXTResultRowChangeEventHandler TwistedPairNEXTResultRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pu = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.pu, value));
+                    this.twistedPairNEXTResultRowChangingEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.twistedPairNEXTResultRowChangingEvent, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pu = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.pu, value));
+                    this.twistedPairNEXTResultRowChangingEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.twistedPairNEXTResultRowChangingEvent, value));
                 }
             }
             
             public event TwistedPairNEXTResultRowChangeEventHandler TwistedPairNEXTResultRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pv = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.pv, value));
+                    this.twistedPairNEXTResultRowChangedEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.twistedPairNEXTResultRowChangedEvent, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pv = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.pv, value));
+                    this.twistedPairNEXTResultRowChangedEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.twistedPairNEXTResultRowChangedEvent, value));
                 }
             }
             
             public event TwistedPairNEXTResultRowChangeEventHandler TwistedPairNEXTResultRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pw = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.pw, value));
+                    this.twistedPairNEXTResultRowDeletingEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.twistedPairNEXTResultRowDeletingEvent, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pw = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.pw, value));
+                    this.twistedPairNEXTResultRowDeletingEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.twistedPairNEXTResultRowDeletingEvent, value));
                 }
             }
             
             public event TwistedPairNEXTResultRowChangeEventHandler TwistedPairNEXTResultRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.px = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.px, value));
+                    this.twistedPairNEXTResultRowDeletedEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Combine(this.twistedPairNEXTResultRowDeletedEvent, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.px = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.px, value));
+                    this.twistedPairNEXTResultRowDeletedEvent = ((TwistedPairNEXTResultRowChangeEventHandler)global::System.Delegate.Remove(this.twistedPairNEXTResultRowDeletedEvent, value));
                 }
             }
 

@@ -166,32 +166,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.pv != null)) {
-                    this.pv(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairNEXTResultRowChangedEvent != null)) {
+                    this.twistedPairNEXTResultRowChangedEvent(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.pu != null)) {
-                    this.pu(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairNEXTResultRowChangingEvent != null)) {
+                    this.twistedPairNEXTResultRowChangingEvent(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.px != null)) {
-                    this.px(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairNEXTResultRowDeletedEvent != null)) {
+                    this.twistedPairNEXTResultRowDeletedEvent(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.pw != null)) {
-                    this.pw(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
+                if ((this.twistedPairNEXTResultRowDeletingEvent != null)) {
+                    this.twistedPairNEXTResultRowDeletingEvent(this, new TwistedPairNEXTResultRowChangeEvent(((TwistedPairNEXTResultRow)(e.Row)), e.Action));
                 }
             }
             
