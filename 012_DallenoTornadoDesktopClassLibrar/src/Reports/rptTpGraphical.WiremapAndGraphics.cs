@@ -15,20 +15,20 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         /// </summary>
         private void WiremapChecking(ref short[] WiremapArray, int Point, out Boolean OneFound)
         {
-            int mm;
-            int rr = Point;
+            int CellValue;
+            int OriginalPoint = Point;
             OneFound = false;
 
             // The 81 entries form nine rows of nine, so stepping by 9 moves straight up or down
-            // one column. Point is a value parameter, and rr keeps the start so the downward scan
-            // can begin from it.
+            // one column. Point is a value parameter, and OriginalPoint keeps the start so the
+            // downward scan can begin from it.
             Point -= 9;
 
             //Checking Above the point
             while (Point > 0 && Point < POINT_9_To_9)
             {
-                mm = WiremapArray[Point];
-                if (1 == mm)
+                CellValue = WiremapArray[Point];
+                if (1 == CellValue)
                 {
                     OneFound = true;
                     return;
@@ -37,14 +37,14 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }//end while above
 
             //Checking below the point
-            Point = rr;
+            Point = OriginalPoint;
             // This runs only when the upward scan found no 1, so OneFound is still false here.
             Point += 9;
 
             while (Point > 0 && Point < POINT_9_To_9)
             {
-                mm = WiremapArray[Point];
-                if (1 == mm)
+                CellValue = WiremapArray[Point];
+                if (1 == CellValue)
                 {
                     OneFound = true;
                     return;

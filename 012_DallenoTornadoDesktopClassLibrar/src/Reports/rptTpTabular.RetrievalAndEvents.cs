@@ -47,7 +47,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         /// </summary>
         private void WiremapChecking(ref short[] WiremapArray,int Point,out bool OneFound)
         {
-            int count;
+            int CellValue;
             int OriginalPoint = Point;
 
 
@@ -61,8 +61,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             // either pass.
             while ((Point > 0) && (Point < POINT_9_To_9))
             {
-                count = WiremapArray[Point];
-                if (count == 1)
+                CellValue = WiremapArray[Point];
+                if (CellValue == 1)
                 {
                     OneFound = true;
                     break;
@@ -81,8 +81,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             while ((Point > 0) && (Point < POINT_9_To_9))
             {
-                count = WiremapArray[Point];
-                if (count == 1)
+                CellValue = WiremapArray[Point];
+                if (CellValue == 1)
                 {
                     OneFound = true;
                     break;
