@@ -253,7 +253,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         // Type 2 is treated as multimode and any other value as singlemode. The
                         // same test picks the wavelength labels below, so these two places must
                         // agree.
-                        if (cableType == 2)
+                        if (cableType == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
                             Fields["PatchType"].Value = managerApplicationManager.LangTranslation.GetText("MegMultiModeFiber");
                         else
                             Fields["PatchType"].Value = managerApplicationManager.LangTranslation.GetText("MegSingleModeFiber");
@@ -285,7 +285,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         // Wavelength slot 1 and slot 2 map to 850/1300 nm for multimode and to
                         // 1310/1550 nm otherwise. Loss, limit and margin for slot N are shown
                         // against these labels.
-                        if (cableType == 2)
+                        if (cableType == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
                         {
                             Fields["Fiber1InputWaveLength1"].Value = "850 nm";
                             Fields["Fiber1InputWaveLength2"].Value = "1300 nm";
@@ -295,7 +295,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                             Fields["Fiber1InputWaveLength1"].Value = "1310 nm";
                             Fields["Fiber1InputWaveLength2"].Value = "1550 nm";
                         }
-                        if (cableType == 2)
+                        if (cableType == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
                         {
                             Fields["Fiber2InputWaveLength1"].Value = "850 nm";
                             Fields["Fiber2InputWaveLength2"].Value = "1300 nm";

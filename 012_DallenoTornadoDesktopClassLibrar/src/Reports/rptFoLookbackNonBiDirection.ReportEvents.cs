@@ -217,7 +217,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				Fields["CableNVP"].Value = AppFunction.RoundupData(drTemp[0]["WaveLength2RefIndex"].ToString(), 3);
 				Fields["NumOfAdapters"].Value = drTemp[0]["NumberOfAdapters"].ToString();
 				Fields["NumOfSplices"].Value = drTemp[0]["NumberOfSplices"].ToString();
-				if (iTemp == 2)
+				if (iTemp == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
 				{
 					Fields["PatchType"].Value = managerApplicationManager.LangTranslation.GetText("MegMultiModeFiber");
 				}
@@ -252,7 +252,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				Fields["OverallMargin"].Value = dTemp.ToString();
 				// Multimode links are tested at 850 and 1300 nm, and single-mode links at 1310 and
 				// 1550 nm. The labels follow the same media check as the patch type.
-				if (iTemp == 2)
+				if (iTemp == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
 				{
 					Fields["Fiber1InputWaveLength1"].Value = "850 nm";
 					Fields["Fiber1InputWaveLength2"].Value = "1300 nm";

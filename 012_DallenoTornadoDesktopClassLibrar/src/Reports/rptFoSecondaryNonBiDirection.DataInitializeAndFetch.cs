@@ -273,7 +273,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // A cable media value of 2 is treated as multimode and anything else as
                     // singlemode. The same test picks the wavelength pair further down: 850/1300
                     // nm for multimode, 1310/1550 nm otherwise.
-                    if (fiberMode == 2)
+                    if (fiberMode == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
                     {
                         Fields["PatchType"].Value = managerApplicationManager.LangTranslation.GetText("MegMultiModeFiber");
                     }
@@ -331,7 +331,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     
                     // Only the Fiber1 wavelength fields are filled. The Fiber2 fields are declared
                     // but never set here, so they stay empty.
-                    if (fiberMode == 2)
+                    if (fiberMode == (int)TpDefines.CableMediaTypeEnum.enumMultiModeFiber)
                     {
                         Fields["Fiber1InputWaveLength1"].Value = "850 nm";
                         Fields["Fiber1InputWaveLength2"].Value = "1300 nm";
