@@ -62,7 +62,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // value and frequency fields for the pair are left unset. The (double) cast
                     // unboxes, so the column must hold a double; DBNull or another numeric type
                     // throws InvalidCastException.
-                    if ((double)foundRows[0]["Pair12Limit"] == 1000 || (double)foundRows[0]["Pair12Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(1, "12", (double)foundRows[0]["Pair12Limit"]);
                     }
@@ -78,7 +78,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Pair12Frequency1"].Value = AppFunction.RoundupData(foundRows[0]["Pair12Frequency"].ToString());
                     }
 
-                    if ((double)foundRows[0]["Pair36Limit"] == 1000 || (double)foundRows[0]["Pair36Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(1, "36", (double)foundRows[0]["Pair36Limit"]);
                     }
@@ -91,7 +91,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Pair36Frequency1"].Value = AppFunction.RoundupData(foundRows[0]["Pair36Frequency"].ToString());
                     }
 
-                    if ((double)foundRows[0]["Pair45Limit"] == 1000 || (double)foundRows[0]["Pair45Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(1, "45", (double)foundRows[0]["Pair45Limit"]);
                     }
@@ -104,7 +104,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Pair45Frequency1"].Value = AppFunction.RoundupData(foundRows[0]["Pair45Frequency"].ToString());
                     }
 
-                    if ((double)foundRows[0]["Pair78Limit"] == 1000 || (double)foundRows[0]["Pair78Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(1, "78", (double)foundRows[0]["Pair78Limit"]);
                     }
@@ -120,17 +120,17 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // The average row takes the marker path when AvgLimit is 1000, or when all
                     // four pair limits are 2000. If both hold, the all-2000 test below is checked
                     // first, so 2000 is passed rather than 1000.
-                    if ((double)foundRows[0]["AvgLimit"] == 1000 || ((double)foundRows[0]["Pair12Limit"] == 2000 && (double)foundRows[0]["Pair36Limit"] == 2000
-                        && (double)foundRows[0]["Pair45Limit"] == 2000 && (double)foundRows[0]["Pair78Limit"] == 2000))
+                    if ((double)foundRows[0]["AvgLimit"] == AboveLimitIdentifier.AboveLimitCaps || ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition
+                        && (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition))
                     {
-                        if ((double)foundRows[0]["Pair12Limit"] == 2000 && (double)foundRows[0]["Pair36Limit"] == 2000
-                            && (double)foundRows[0]["Pair45Limit"] == 2000 && (double)foundRows[0]["Pair78Limit"] == 2000)
+                        if ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition
+                            && (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition)
                         {
-                            SetAboveLimitData(1, "Average", 2000);
+                            SetAboveLimitData(1, "Average", AboveLimitIdentifier.AboveSigCondition);
                         }
-                        else if ((double)foundRows[0]["AvgLimit"] == 1000)
+                        else if ((double)foundRows[0]["AvgLimit"] == AboveLimitIdentifier.AboveLimitCaps)
                         {
-                            SetAboveLimitData(1, "Average", 1000);
+                            SetAboveLimitData(1, "Average", AboveLimitIdentifier.AboveLimitCaps);
                         }
                         else
                         {
@@ -170,7 +170,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				{
                     // Same rules as the first group, but every field written here has the suffix
                     // 2.
-                    if ((double)foundRows[0]["Pair12Limit"] == 1000 || (double)foundRows[0]["Pair12Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(2, "12", (double)foundRows[0]["Pair12Limit"]);
                     }
@@ -183,7 +183,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Pair12Frequency2"].Value = AppFunction.RoundupData(foundRows[0]["Pair12Frequency"].ToString());
                     }
 
-                    if ((double)foundRows[0]["Pair36Limit"] == 1000 || (double)foundRows[0]["Pair36Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(2, "36", (double)foundRows[0]["Pair36Limit"]);
                     }
@@ -196,7 +196,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Pair36Frequency2"].Value = AppFunction.RoundupData(foundRows[0]["Pair36Frequency"].ToString());
                     }
 
-                    if ((double)foundRows[0]["Pair45Limit"] == 1000 || (double)foundRows[0]["Pair45Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(2, "45", (double)foundRows[0]["Pair45Limit"]);
                     }
@@ -209,7 +209,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Pair45Frequency2"].Value = AppFunction.RoundupData(foundRows[0]["Pair45Frequency"].ToString());
                     }
 
-                    if ((double)foundRows[0]["Pair78Limit"] == 1000 || (double)foundRows[0]["Pair78Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
                         SetAboveLimitData(2, "78", (double)foundRows[0]["Pair78Limit"]);
                     }
@@ -224,17 +224,17 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                     // The all-2000 test again outranks AvgLimit 1000 when choosing the value
                     // passed for the average.
-                    if ((double)foundRows[0]["AvgLimit"] == 1000 || ((double)foundRows[0]["Pair12Limit"] == 2000 && (double)foundRows[0]["Pair36Limit"] == 2000
-                        && (double)foundRows[0]["Pair45Limit"] == 2000 && (double)foundRows[0]["Pair78Limit"] == 2000))
+                    if ((double)foundRows[0]["AvgLimit"] == AboveLimitIdentifier.AboveLimitCaps || ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition
+                        && (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition))
                     {
-                        if ((double)foundRows[0]["Pair12Limit"] == 2000 && (double)foundRows[0]["Pair36Limit"] == 2000
-                            && (double)foundRows[0]["Pair45Limit"] == 2000 && (double)foundRows[0]["Pair78Limit"] == 2000)
+                        if ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition
+                            && (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition)
                         {
-                            SetAboveLimitData(2, "Average", 2000);
+                            SetAboveLimitData(2, "Average", AboveLimitIdentifier.AboveSigCondition);
                         }
-                        else if ((double)foundRows[0]["AvgLimit"] == 1000)
+                        else if ((double)foundRows[0]["AvgLimit"] == AboveLimitIdentifier.AboveLimitCaps)
                         {
-                            SetAboveLimitData(2, "Average", 1000);
+                            SetAboveLimitData(2, "Average", AboveLimitIdentifier.AboveLimitCaps);
                         }
                         else
                         {
@@ -283,23 +283,23 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             string result = "";
 
             // Codes 0 and 2 both print the plain pass text. There is no separate wording for 2.
-            if (PassFail == 0 || PassFail == 2)
+            if (PassFail == TpDefines.ResultPass || PassFail == TpDefines.ResultInformative)
             {
                 // Texts come from the language table by key, so the printed words follow the
                 // current translation.
                 result = managerApplicationManager.LangTranslation.GetText("MegPass");
             }
-            else if (PassFail == 1)
+            else if (PassFail == TpDefines.ResultFail)
             {
                 result = managerApplicationManager.LangTranslation.GetText("MegFail");
             }
-            else if (PassFail == 3)
+            else if (PassFail == TpDefines.ResultStarPass)
             {
                 // Codes 3 and 4 print the same translated text as pass and fail, with a leading
                 // asterisk to set them apart on the report.
                 result = "*" + managerApplicationManager.LangTranslation.GetText("MegPass");
             }
-            else if (PassFail == 4)
+            else if (PassFail == TpDefines.ResultStarFail)
             {
                 result = "*" + managerApplicationManager.LangTranslation.GetText("MegFail");
             }
@@ -334,7 +334,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 			{
                 // A limit of 1000 or 2000 is passed on as a marker, and the normal fields for the
                 // pair stay unset.
-                if ((double)foundRows[0]["Pair12Limit"] == 1000 || (double)foundRows[0]["Pair12Limit"] == 2000)
+                if ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition)
                 {
                     SetAboveLimitData(1, "12", (double)foundRows[0]["Pair12Limit"]);
                 }
@@ -347,7 +347,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				Fields["Pair12Frequency1"].Value = AppFunction.RoundupData(foundRows[0]["Pair12Frequency"].ToString());
                 }
 
-                if ((double)foundRows[0]["Pair36Limit"] == 1000 || (double)foundRows[0]["Pair36Limit"] == 2000)
+                if ((double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition)
                 {
                     SetAboveLimitData(1, "36", (double)foundRows[0]["Pair36Limit"]);
                 }
@@ -360,7 +360,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 				Fields["Pair36Frequency1"].Value = AppFunction.RoundupData(foundRows[0]["Pair36Frequency"].ToString());
                 }
 
-                if ((double)foundRows[0]["Pair45Limit"] == 1000 || (double)foundRows[0]["Pair45Limit"] == 2000)
+                if ((double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition)
                 {
                     SetAboveLimitData(1, "45", (double)foundRows[0]["Pair45Limit"]);
                 }
@@ -373,7 +373,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     Fields["Pair45Frequency1"].Value = AppFunction.RoundupData(foundRows[0]["Pair45Frequency"].ToString());
                 }
 
-                if ((double)foundRows[0]["Pair78Limit"] == 1000 || (double)foundRows[0]["Pair78Limit"] == 2000)
+                if ((double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveLimitCaps || (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition)
                 {
                     SetAboveLimitData(1, "78", (double)foundRows[0]["Pair78Limit"]);
                 }
@@ -388,17 +388,17 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                 // Same average rule as the AACRF block: when all four pair limits are 2000, that
                 // case takes precedence over AvgLimit 1000.
-                if ((double)foundRows[0]["AvgLimit"] == 1000 || ((double)foundRows[0]["Pair12Limit"] == 2000 && (double)foundRows[0]["Pair36Limit"] == 2000
-                    && (double)foundRows[0]["Pair45Limit"] == 2000 && (double)foundRows[0]["Pair78Limit"] == 2000))
+                if ((double)foundRows[0]["AvgLimit"] == AboveLimitIdentifier.AboveLimitCaps || ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition
+                    && (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition))
                 {
-                    if ((double)foundRows[0]["Pair12Limit"] == 2000 && (double)foundRows[0]["Pair36Limit"] == 2000
-                        && (double)foundRows[0]["Pair45Limit"] == 2000 && (double)foundRows[0]["Pair78Limit"] == 2000)
+                    if ((double)foundRows[0]["Pair12Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair36Limit"] == AboveLimitIdentifier.AboveSigCondition
+                        && (double)foundRows[0]["Pair45Limit"] == AboveLimitIdentifier.AboveSigCondition && (double)foundRows[0]["Pair78Limit"] == AboveLimitIdentifier.AboveSigCondition)
                     {
-                        SetAboveLimitData(1, "Average", 2000);
+                        SetAboveLimitData(1, "Average", AboveLimitIdentifier.AboveSigCondition);
                     }
-                    else if ((double)foundRows[0]["AvgLimit"] == 1000)
+                    else if ((double)foundRows[0]["AvgLimit"] == AboveLimitIdentifier.AboveLimitCaps)
                     {
-                        SetAboveLimitData(1, "Average", 1000);
+                        SetAboveLimitData(1, "Average", AboveLimitIdentifier.AboveLimitCaps);
                     }
                     else
                     {

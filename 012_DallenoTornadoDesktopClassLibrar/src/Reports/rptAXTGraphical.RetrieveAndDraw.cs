@@ -47,7 +47,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // With AboveLimitID 2000 the limit and margin columns show the significance
                     // and condition texts. Any other ID shows the limit and caps texts. Every pair
                     // is marked Pass either way.
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair12Frequency1"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair12Value1"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -65,7 +65,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "36")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair36Frequency1"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair36Value1"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -83,7 +83,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "45")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair45Frequency1"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair45Value1"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -101,7 +101,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "78")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair78Frequency1"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair78Value1"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -121,7 +121,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 // nor 1000 blanks the whole row, status included, instead of marking it Pass.
                 if (Pair == "Average")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["AvgFrequency1"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["AvgValue1"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -131,7 +131,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
                     else
                     {
-                        if (AboveLimitID == 1000)
+                        if (AboveLimitID == AboveLimitIdentifier.AboveLimitCaps)
                         {
                             this.Fields["AvgFrequency1"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                             this.Fields["AvgValue1"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -157,7 +157,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 // report columns will disagree.
                 if (Pair == "12")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair12Frequency2"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair12Value2"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -175,7 +175,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "36")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair36Frequency2"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair36Value2"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -193,7 +193,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "45")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair45Frequency2"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair45Value2"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -211,7 +211,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "78")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["Pair78Frequency2"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["Pair78Value2"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -229,7 +229,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 }
                 if (Pair == "Average")
                 {
-                    if (AboveLimitID == 2000)
+                    if (AboveLimitID == AboveLimitIdentifier.AboveSigCondition)
                     {
                         this.Fields["AvgFrequency2"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                         this.Fields["AvgValue2"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
@@ -239,7 +239,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
                     else
                     {
-                        if (AboveLimitID == 1000)
+                        if (AboveLimitID == AboveLimitIdentifier.AboveLimitCaps)
                         {
                             this.Fields["AvgFrequency2"].Value = managerApplicationManager.LangTranslation.GetText("MegAllData");
                             this.Fields["AvgValue2"].Value = managerApplicationManager.LangTranslation.GetText("MegAbove");
