@@ -224,11 +224,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Input Fiber
 
                     // Fiber1 Input WaveLength1
-                    if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber1InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber1InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -238,11 +238,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
 
                     // Fiber1 Input WaveLength2
-                    if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber1InputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber1InputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -302,11 +302,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Input Fiber
 
                     // Fiber2 Input WaveLength1
-                    if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength1PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength1PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber2InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength1PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength1PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber2InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -316,11 +316,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
 
                     // Fiber2 Input WaveLength2
-                    if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength2PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength2PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber2InputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength2PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["SecondaryToPrimaryFiber2WaveLength2PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber2InputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -376,11 +376,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Output Fiber
 
                     // Fiber1 Output WaveLength1
-                    if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber1OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber1OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -390,11 +390,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
 
                     // Fiber1 Output WaveLength2
-                    if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber1OutputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber1OutputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -453,11 +453,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Output Fiber
 
                     // Fiber2 Output WaveLength1
-                    if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength1PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength1PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber2OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength1PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength1PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber2OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -467,11 +467,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     }
 
                     // Fiber2 Output WaveLength2
-                    if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength2PassFailEnum"] == 0)
+                    if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength2PassFailEnum"] == (int)ResultEnum.Pass)
                     {
                         this.Fields["Fiber2OutputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength2PassFailEnum"] == 1)
+                    else if ((int)dataRows[0]["PrimaryToSecondaryFiber2WaveLength2PassFailEnum"] == (int)ResultEnum.Fail)
                     {
                         this.Fields["Fiber2OutputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -646,11 +646,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
                 // The overall result comes from the certification row itself and is not worked out
                 // from the per-wavelength results above.
-                if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[CurrentRow]["PassFailEnum"] == 0)
+                if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[CurrentRow]["PassFailEnum"] == (int)ResultEnum.Pass)
                 {
                     this.Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                 }
-                else if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[CurrentRow]["PassFailEnum"] == 1)
+                else if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[CurrentRow]["PassFailEnum"] == (int)ResultEnum.Fail)
                 {
                     this.Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                 }

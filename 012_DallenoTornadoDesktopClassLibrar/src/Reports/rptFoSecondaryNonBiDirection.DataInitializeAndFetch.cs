@@ -351,11 +351,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     DateTime refdatetime = (DateTime)FiberOptSecondary[0]["ReferenceDateTime"];
 
                     Fields["ReferenceDate"].Value = refdatetime.ToLongDateString();
-                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == 0)
+                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == TpDefines.ResultPass)
                     {
                         Fields["Fiber1InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == 1)
+                    else if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] == TpDefines.ResultFail)
                     {
                         Fields["Fiber1InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -364,11 +364,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Fiber1InputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegInformative");
                     }
 
-                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == 0)
+                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == TpDefines.ResultPass)
                     {
                         Fields["Fiber1InputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == 1)
+                    else if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] == TpDefines.ResultFail)
                     {
                         Fields["Fiber1InputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -385,7 +385,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // Enum value 2 is shown as "Informative" above. For that value the limit and
                     // margin cells are left blank, because an informative result has no limit to
                     // compare against. The loss value itself is still printed.
-                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] != 2)
+                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1PassFailEnum"] != TpDefines.ResultInformative)
                     {
                         Fields["Fiber1InputLossLimit1"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1Limit"].ToString());
                         Fields["Fiber1InputLossMargin1"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength1Margin"].ToString());
@@ -396,7 +396,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Fiber1InputLossMargin1"].Value = "";
                     }
 
-                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] != 2)
+                    if ((int)FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2PassFailEnum"] != TpDefines.ResultInformative)
                     {
                         Fields["Fiber1InputLossLimit2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2Limit"].ToString());
                         Fields["Fiber1InputLossMargin2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["SecondaryToPrimaryFiber1WaveLength2Margin"].ToString());
@@ -414,11 +414,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     Fields["InputReference2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryWaveLength2ReferencePower"].ToString());
                     
                     
-                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == 0)
+                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == TpDefines.ResultPass)
                     {
                         Fields["Fiber1OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == 1)
+                    else if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] == TpDefines.ResultFail)
                     {
                         Fields["Fiber1OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -427,11 +427,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Fiber1OutputResult1"].Value = managerApplicationManager.LangTranslation.GetText("MegInformative");
                     }
 
-                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == 0)
+                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == TpDefines.ResultPass)
                     {
                         Fields["Fiber1OutputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                     }
-                    else if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == 1)
+                    else if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] == TpDefines.ResultFail)
                     {
                         Fields["Fiber1OutputResult2"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                     }
@@ -445,7 +445,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     Fields["Fiber1OutputLoss2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]
                                                                 ["PrimaryToSecondaryFiber1WaveLength2Value"].ToString());
 
-                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] != 2)
+                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1PassFailEnum"] != TpDefines.ResultInformative)
                     {
                         Fields["Fiber1OutputLossLimit1"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1Limit"].ToString());
                         Fields["Fiber1OutputLossMargin1"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength1Margin"].ToString());
@@ -456,7 +456,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         Fields["Fiber1OutputLossMargin1"].Value = "";
                     }
 
-                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] != 2)
+                    if ((int)FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2PassFailEnum"] != TpDefines.ResultInformative)
                     {
                         Fields["Fiber1OutputLossLimit2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2Limit"].ToString());
                         Fields["Fiber1OutputLossMargin2"].Value = AppFunction.RoundupData(FiberOptSecondary[0]["PrimaryToSecondaryFiber1WaveLength2Margin"].ToString());
@@ -572,11 +572,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 // The page verdict comes from the certification row itself, not from the
                 // per-wavelength results: 0 is Pass, 1 is Fail, and any other value is
                 // Informative.
-                if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[index]["PassFailEnum"] == 0)
+                if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[index]["PassFailEnum"] == TpDefines.ResultPass)
                 {
                     Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
                 }
-                else if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[index]["PassFailEnum"] == 1)
+                else if ((int)_CertResultDataSet.Tables["CertificationResults"].Rows[index]["PassFailEnum"] == TpDefines.ResultFail)
                 {
                     Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
                 }

@@ -635,19 +635,19 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
             // The values 0 and 2 both print Pass, and 1 prints Fail. The values 3 and 4 print the
             // same texts with a leading asterisk. Any other value leaves Result as the previous
             // record set it.
-            if ((int)row["PassFailEnum"] == 0 || (int)row["PassFailEnum"] == 2)
+            if ((int)row["PassFailEnum"] == (int)ResultEnum.Pass || (int)row["PassFailEnum"] == (int)ResultEnum.Informative)
             {
                 this.Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegPass");
             }
-            else if ((int)row["PassFailEnum"] == 1)
+            else if ((int)row["PassFailEnum"] == (int)ResultEnum.Fail)
             {
                 this.Fields["Result"].Value = managerApplicationManager.LangTranslation.GetText("MegFail");
             }
-            else if ((int)row["PassFailEnum"] == 3)
+            else if ((int)row["PassFailEnum"] == (int)ResultEnum.StarPass)
             {
                 this.Fields["Result"].Value = "*" +  managerApplicationManager.LangTranslation.GetText("MegPass");
             }
-            else if ((int)row["PassFailEnum"] == 4)
+            else if ((int)row["PassFailEnum"] == (int)ResultEnum.StarFail)
             {
                 this.Fields["Result"].Value = "*" + managerApplicationManager.LangTranslation.GetText("MegFail");
             }
