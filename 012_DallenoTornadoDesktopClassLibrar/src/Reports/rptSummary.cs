@@ -378,7 +378,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                 {
                     // Secondary-only results carry their length on the secondary side.
                     object length = row["PrimaryToPrimaryLengthValue"];
-                    if (Convert.ToInt32(row["SecondaryMode"]) == 3)
+                    if (Convert.ToInt32(row["SecondaryMode"]) == (int)SecondaryModeEnum.Secondary)
                         length = row["PrimaryToSecondaryLengthValue"];
 
                     string type = "";
