@@ -112,7 +112,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["InsertionLossPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 // The worst case stores a frequency index, which is converted to MHz for display.
                 this.Fields["InsertionLossPrimaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
 
                 // The pair list is built per test name and passed by reference to the plot
                 // routine.
@@ -147,7 +147,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["NEXTPrimaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["NEXTPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["NEXTPrimaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 SP = FindNEXTSecondaryWorstCase(ref rows[0]);
                 if (SP.Margin < overallMargin)
                 {
@@ -159,7 +159,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["NEXTSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
 
                 this.Fields["NEXTSecondaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
 
                 // One pair list serves both the primary plot and the "@ Secondary" plot.
                 pairList = managerApplicationManager.OperationControlMgr.InitializePairArray("NEXT");
@@ -201,7 +201,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["PSNEXTPrimaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["PSNEXTPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["PSNEXTPrimaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 SP = FindPSNEXTSecondaryWorstCase(ref rows[0]);
                 if (SP.Margin < overallMargin)
                 {
@@ -212,7 +212,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["PSNEXTSecondaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["PSNEXTSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["PSNEXTSecondaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
             }
             else
             {
@@ -242,7 +242,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["ACRFPrimaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["ACRFPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["ACRFPrimaryFreq"].Value =
-                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 SP = FindELFEXTSecondaryWorstCase(ref rows[0]);
                 if (SP.Margin < overallMargin)
                 {
@@ -253,7 +253,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["ACRFSecondaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["ACRFSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["ACRFSecondaryFreq"].Value =
-                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 pairList = managerApplicationManager.OperationControlMgr.InitializePairArray("ACR-F");
                 DisplayGraphicInPicture(ref picture5, "ACR-F",
                     ref  managerApplicationManager.ResultsManager.ELFEXTResultObj.SweptPrimaryELFEXT,
@@ -291,7 +291,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["PSACRFPrimaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["PSACRFPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["PSACRFPrimaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 SP = FindPSELFEXTSecondaryWorstCase(ref rows[0]);
                 if (SP.Margin < overallMargin)
                 {
@@ -302,7 +302,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["PSACRFSecondaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["PSACRFSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["PSACRFSecondaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
             }
             else
             {
@@ -332,7 +332,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["ACRNPrimaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["ACRNPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["ACRNPrimaryFreq"].Value =
-                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 SP = FindACRSecondaryWorstCase(ref rows[0]);
                 if (SP.Margin < overallMargin)
                 {
@@ -343,7 +343,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["ACRNSecondaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["ACRNSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["ACRNSecondaryFreq"].Value =
-                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                     managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 pairList = managerApplicationManager.OperationControlMgr.InitializePairArray("ACR-N");
                 DisplayGraphicInPicture(ref picture7, "ACR-N",
                     ref  managerApplicationManager.ResultsManager.ACRResultObj.SweptPrimaryACR,
@@ -382,7 +382,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["PSACRNPrimaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["PSACRNPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["PSACRNPrimaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 SP = FindPSACRSecondaryWorstCase(ref rows[0]);
                 if (SP.Margin < overallMargin)
                 {
@@ -393,7 +393,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["PSACRNSecondaryValue"].Value = AppFunction.RoundupData(SP.Value.ToString());
                 this.Fields["PSACRNSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit.ToString());
                 this.Fields["PSACRNSecondaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
             }
             else
             {
@@ -425,7 +425,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["ReturnLossPrimaryValue"].Value = AppFunction.RoundupData(SP.Value);
                 this.Fields["ReturnLossPrimaryLimit"].Value = AppFunction.RoundupData(SP.Limit);
                 this.Fields["ReturnLossPrimaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 // Return loss is the last test that can lower overallMargin. Length, delay, skew,
                 // resistance and wiremap never change it.
                 SP = FindReturnLossSecondaryWorstCase(ref rows[0]);
@@ -438,7 +438,7 @@ public partial class rptTpGraphical : DataDynamics.ActiveReports.ActiveReport3
                 this.Fields["ReturnLossSecondaryValue"].Value = AppFunction.RoundupData(SP.Value);
                 this.Fields["ReturnLossSecondaryLimit"].Value = AppFunction.RoundupData(SP.Limit);
                 this.Fields["ReturnLossSecondaryFreq"].Value =
-                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency((double)SP.Frequency);
+                    managerApplicationManager.ConvertFrequencyIndexToMHzFrequency(SP.Frequency);
                 pairList = managerApplicationManager.OperationControlMgr.InitializePairArray("Return Loss");
                 DisplayGraphicInPicture(ref picture9, "Return Loss",
                     ref  managerApplicationManager.ResultsManager.ReturnLossResultObj.SweptPrimaryMagReturnLoss,
