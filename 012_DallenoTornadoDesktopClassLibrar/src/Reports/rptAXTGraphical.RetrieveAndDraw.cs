@@ -464,11 +464,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             if (Directory.Exists(TargetDirectory))
             {
                 string [] AllFilenames = Directory.GetFiles(TargetDirectory, "*.bmp");
-                foreach(string F in AllFilenames)
+                foreach(string Filename in AllFilenames)
                 {
                     try
                     {
-                        File.Delete(F);
+                        File.Delete(Filename);
                     }
                     catch (Exception e1)
                     {
