@@ -1653,8 +1653,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             dbSelectInfo = new DbSelectInfo();
             dbSelectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", 
                 Dalleno.Tornado.Common.ClassLibrary.TpDataTypes.ExecuteType.DataAdapter);
-            DbSelectInfo dbTableSeletedInfo = dbSelectInfo;
-            dbTableSeletedInfo.AddFromTables(new object[] { "Trace", "Project" });
+            dbSelectInfo.AddFromTables(new object[] { "Trace", "Project" });
 
             dbSelectInfo.AddSelectColumn("Project", "Name");
             dbSelectInfo.AddSelectColumn("Trace", "TraceKey");

@@ -86,8 +86,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = 0;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, 0, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -105,8 +104,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_2_To_2;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_2_To_2, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -124,8 +122,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_3_To_3;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_3_To_3, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -143,8 +140,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_4_To_4;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_4_To_4, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -162,8 +158,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_5_To_5;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_5_To_5, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -181,8 +176,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_6_To_6;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_6_To_6, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -200,8 +194,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_7_To_7;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_7_To_7, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -219,8 +212,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_8_To_8;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_8_To_8, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -238,8 +230,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             }
             else
             {
-                int point = POINT_9_To_9;
-                WiremapChecking(ref intArray, point, out bOneFound);
+                WiremapChecking(ref intArray, POINT_9_To_9, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";
@@ -344,10 +335,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             Boolean bToReturn = false;
             RemoteResultType = "";
 
-            string strMatch = ResultType;
             // Matching is exact and case-sensitive. Any other type returns false with an empty
             // name.
-            switch (strMatch)
+            switch (ResultType)
             {
                 case "NEXT":
                     bToReturn = true;
