@@ -80,13 +80,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             //=========================================================
             // point 0
-            if (1 == intArray[0])
+            if (1 == intArray[POINT_1_To_1])
             {
                 WiremapConnection = WiremapConnection + " |";
             }
             else
             {
-                WiremapChecking(ref intArray, 0, out bOneFound);
+                WiremapChecking(ref intArray, POINT_1_To_1, out bOneFound);
                 if (true == bOneFound)
                 {
                     WiremapConnection = WiremapConnection + "  ";

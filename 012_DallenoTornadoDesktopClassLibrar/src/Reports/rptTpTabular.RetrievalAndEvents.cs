@@ -121,11 +121,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
 
             // Each diagonal cell is handled in the same order as the printed columns, so the
             // character pairs appear left to right in that order.
-            if (Wiremap[0] == 1)
+            if (Wiremap[POINT_1_To_1] == 1)
                 WiremapConnection = WiremapConnection + " |";
             else
             {
-                Point = 0;
+                Point = POINT_1_To_1;
                 WiremapChecking(ref Wiremap, Point, out isFound);
                 // Both outcomes of the column search append the same two spaces, so the printed
                 // text depends only on whether the diagonal cell equals 1.
