@@ -38,10 +38,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             DbSelectInfo selectInfo = new DbSelectInfo();
             DataTable table = null;
             bool bResult = false;
-            ArrayList fosepList = null;
+            ArrayList fiberKeyArray = null;
 
             selectInfo = new DbSelectInfo();
-            fosepList = new ArrayList();
+            fiberKeyArray = new ArrayList();
             selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DataAdapter);
             selectInfo.AddFromTables("Project");
             selectInfo.AddCriteria("Project", "ProjectKey", QuoteCriteriaValue(ProjectKey), "=");
@@ -163,7 +163,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                         {
                             resultKey = selectInfo.DbDataSet.Tables[0].Rows[i]["FiberOpticalCertificationResultKey"].ToString();
-                            fosepList.Add(resultKey);
+                            fiberKeyArray.Add(resultKey);
                         }
                     }
                 }
@@ -175,10 +175,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             {
                 // Length is read only when the loss read succeeds, so a loss failure also leaves
                 // length out.
-                bResult = RetrieveCertificationResultData(ref fosepList, "FiberOpticalLossResult", "FiberOpticalCertificationResultKey", ref CertResultDataSet);
+                bResult = RetrieveCertificationResultData(ref fiberKeyArray, "FiberOpticalLossResult", "FiberOpticalCertificationResultKey", ref CertResultDataSet);
                 if (bResult == true)
                 {
-                    bResult = RetrieveCertificationResultData(ref fosepList, "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", ref CertResultDataSet);
+                    bResult = RetrieveCertificationResultData(ref fiberKeyArray, "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", ref CertResultDataSet);
                 }
             }
 

@@ -42,7 +42,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
             byte NVP = 0;
             // Wiremap text for this page. It stays empty when no wiremap row exists, so the field
             // is cleared rather than keeping the previous page's lines.
-            string sTip = "";
+            string WiremapConnection = "";
             
 
             // Diagnostic trace of the paging state on entry. It is useful when pages come out
@@ -1188,13 +1188,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     // needs a byte array, and a null value throws.
                     byte[] SummaryBytes = (byte[])Rows[0]["ResultBitFieldPrimary"];
 
-                    // The wiremap bytes are turned into the display text placed in sTip.
-                    FindWiremapConnection(ref SummaryBytes, out sTip);
+                    // The wiremap bytes are turned into the display text placed in WiremapConnection.
+                    FindWiremapConnection(ref SummaryBytes, out WiremapConnection);
                 }
 
                 // This field is assigned unconditionally. With no wiremap row it gets the empty
                 // string set at the start.
-                Fields["WiremapLines"].Value = sTip;
+                Fields["WiremapLines"].Value = WiremapConnection;
 
                 //test result
                 Dr = _CertResultDataSet.Tables["CertificationResults"].Rows[PageIndex];

@@ -215,11 +215,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
         private void BuildKeyArray(ref DataTable Table, ref ArrayList KeyArray, string KeyName)
         {
             string fieldValue;
-            bool fundExistValue;
+            bool foundExistValue;
 
             foreach (System.Data.DataRow dr in Table.Rows)
             {
-                fundExistValue = false;
+                foundExistValue = false;
                 fieldValue = dr[KeyName].ToString();
                 if (KeyArray.Count == 0)
                 {
@@ -231,11 +231,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                     {
                         if (fieldValue == KeyArray[i].ToString())
                         {
-                            fundExistValue = true;
+                            foundExistValue = true;
                             break;
                         }
                     }
-                    if (!fundExistValue)
+                    if (!foundExistValue)
                     {
                         KeyArray.Add(fieldValue);
                     }
