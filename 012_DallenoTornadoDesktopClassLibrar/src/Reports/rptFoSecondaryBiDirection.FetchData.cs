@@ -620,21 +620,21 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Reports
                         // to Feet
                         Double tempLength = (double)dataRows[0]["PrimaryToSecondaryLengthValue"];
 
-                        tempLength = (double)(tempLength / managerApplicationManager.MeterToFeetRatio);
+                        tempLength = tempLength / managerApplicationManager.MeterToFeetRatio;
 
                         // Output Length Value
                         this.Fields["OutputLength"].Value = AppFunction.RoundupData(tempLength.ToString());
 
                         tempLength = (double)dataRows[0]["PrimaryToSecondaryLengthLimit"];
 
-                        tempLength = (double)(tempLength / managerApplicationManager.MeterToFeetRatio);
+                        tempLength = tempLength / managerApplicationManager.MeterToFeetRatio;
 
                         // Output Length Limit
                         this.Fields["OutputLenghLimit"].Value = AppFunction.RoundupData(tempLength.ToString());
 
                         tempLength = (double)dataRows[0]["PrimaryToSecondaryLengthMargin"];
 
-                        tempLength = (double)(tempLength / managerApplicationManager.MeterToFeetRatio);
+                        tempLength = tempLength / managerApplicationManager.MeterToFeetRatio;
 
                         // Output Length Margin
                         this.Fields["OutputLenghMargin"].Value = AppFunction.RoundupData(tempLength.ToString());
