@@ -68,7 +68,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		/// <summary>
 		/// Told the stage name, the project and the result count during an import.
 		/// </summary>
-		private UpdateProjectResultEvent n;
+		private UpdateProjectResultEvent _UpdateProjectResult;
 		#endregion
 
 		#region Constructor
@@ -83,11 +83,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		{
 			add
 			{
-				this.n = (UpdateProjectResultEvent)Delegate.Combine(this.n, value);
+				this._UpdateProjectResult = (UpdateProjectResultEvent)Delegate.Combine(this._UpdateProjectResult, value);
 			}
 			remove
 			{
-				this.n = (UpdateProjectResultEvent)Delegate.Remove(this.n, value);
+				this._UpdateProjectResult = (UpdateProjectResultEvent)Delegate.Remove(this._UpdateProjectResult, value);
 			}
 		}
 

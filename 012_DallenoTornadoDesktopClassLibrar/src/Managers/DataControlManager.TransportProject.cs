@@ -150,7 +150,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         /// Inserts the twisted-pair certification result followed by each measurement result, in a
         /// fixed order. The method returns false at the first failure and does no rollback, so rows
         /// inserted before that point remain in the database. The ref on project is needed because
-        /// n.Invoke takes the project by ref.
+        /// _UpdateProjectResult.Invoke takes the project by ref.
         /// </summary>
         public bool InsertTwistedPairData(ref Project project, ref TwistedPairCertificationResult TpCertificationResult, ref TwistedPairFullSweepResult TpFullSweepResult,
                                                                ref TwistedPairACRResult TpACRResult, ref TwistedPairNEXTResult TpNEXTResult,
@@ -172,14 +172,14 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 // During an import, the caller is notified with a stage name, the project and
                 // _CertResultCount before each insert. The name passed is the stage that just
                 // finished; this first call uses "CertificationResults".
-                n.Invoke("CertificationResults", ref project, _CertResultCount);
+                _UpdateProjectResult.Invoke("CertificationResults", ref project, _CertResultCount);
             }
 
             // Splash window.
             if (managerApplicationManager.DVImportProject == null)
             {
                 // The splash text is shown only when no import is running. During an import,
-                // progress is reported through n instead.
+                // progress is reported through _UpdateProjectResult instead.
                 managerApplicationManager.ShowSplashWindow("Inserting TwistedPairCertificationResult");
             }
 
@@ -199,7 +199,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairCertificationResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairCertificationResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -222,7 +222,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairACRResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairACRResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -244,7 +244,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairNEXTResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairNEXTResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -267,7 +267,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairPSACRResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairPSACRResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -290,7 +290,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairPSELFEXTResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairPSELFEXTResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -313,7 +313,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairPSNEXTResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairPSNEXTResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -335,7 +335,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairELFEXTResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairELFEXTResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -357,7 +357,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairDelayResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairDelayResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -380,7 +380,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairImpedanceResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairImpedanceResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -403,7 +403,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairInsertionLossResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairInsertionLossResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -425,7 +425,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairLengthResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairLengthResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -447,7 +447,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairNoiseResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairNoiseResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -494,7 +494,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairResistenceResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairResistenceResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -516,7 +516,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairReturnLossResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairReturnLossResult", ref project, _CertResultCount);
                 }
 
                 // Splash window.
@@ -538,7 +538,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             {
                 if (managerApplicationManager.DVImportProject != null)
                 {
-                    n.Invoke("TwistedPairSkewResult", ref project, _CertResultCount);
+                    _UpdateProjectResult.Invoke("TwistedPairSkewResult", ref project, _CertResultCount);
                 }
 
                 // Spash window

@@ -78,8 +78,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         private string _ReceiveMsgType = "";
 
         //-------------------------------------------------------------------
-		private UpdateDeviceEvent to;
-		private UpdateProjectEvent tp;
+		private UpdateDeviceEvent _UpdateDevice;
+		private UpdateProjectEvent _UpdateProject;
 
         //--------declaration above added for Go/No-Go Tester
         private ArrayList _LogicaLDriversList = new ArrayList();
@@ -92,7 +92,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         private int _Acquisition = -1;
         private ImportType _ImportType = ImportType.NONE;
         private LCMDWindowMessage _LCMDWindowMessage = new LCMDWindowMessage();
-        private Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent tq;
+        private Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent _FinalUpdate;
         private int _CertResultCount;
         private string _ProjectKey;
         private string _ProjectName;
@@ -119,107 +119,107 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
         #endregion
         #region Device Message Events declaration
-        private SCTAXTTestProcess tr;
+        private SCTAXTTestProcess _SCTAXTTestProcess;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestProcess OnSCTAXTTestProcess
         {
             add
             {
-                this.tr = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestProcess)Delegate.Combine(this.tr, value);
+                this._SCTAXTTestProcess = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestProcess)Delegate.Combine(this._SCTAXTTestProcess, value);
             }
             remove
             {
-                this.tr = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestProcess)Delegate.Remove(this.tr, value);
+                this._SCTAXTTestProcess = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestProcess)Delegate.Remove(this._SCTAXTTestProcess, value);
             }
         }
 
-        private SCTAXTTestDataUpload ts;
+        private SCTAXTTestDataUpload _SCTAXTTestDataUpload;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestDataUpload OnSCTAXTTestDataUpload
         {
             add
             {
-                this.ts = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestDataUpload)Delegate.Combine(this.ts, value);
+                this._SCTAXTTestDataUpload = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestDataUpload)Delegate.Combine(this._SCTAXTTestDataUpload, value);
             }
             remove
             {
-                this.ts = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestDataUpload)Delegate.Remove(this.ts, value);
+                this._SCTAXTTestDataUpload = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestDataUpload)Delegate.Remove(this._SCTAXTTestDataUpload, value);
             }
         }
 
-        private USBConnectLostEvent tt;
+        private USBConnectLostEvent _USBConnectLost;
         public event Dalleno.Tornado.Common.ClassLibrary.USBConnectLostEvent OnUSBConnectLost
         {
             add
             {
-                this.tt = (Dalleno.Tornado.Common.ClassLibrary.USBConnectLostEvent)Delegate.Combine(this.tt, value);
+                this._USBConnectLost = (Dalleno.Tornado.Common.ClassLibrary.USBConnectLostEvent)Delegate.Combine(this._USBConnectLost, value);
             }
             remove
             {
-                this.tt = (Dalleno.Tornado.Common.ClassLibrary.USBConnectLostEvent)Delegate.Remove(this.tt, value);
+                this._USBConnectLost = (Dalleno.Tornado.Common.ClassLibrary.USBConnectLostEvent)Delegate.Remove(this._USBConnectLost, value);
             }
         }
 
-        private SCTAXTTestError tu;
+        private SCTAXTTestError _SCTAXTTestError;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestError OnSCTAXTTestError
         {
             add
             {
-                this.tu = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestError)Delegate.Combine(this.tu, value);
+                this._SCTAXTTestError = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestError)Delegate.Combine(this._SCTAXTTestError, value);
             }
             remove
             {
-                this.tu = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestError)Delegate.Remove(this.tu, value);
+                this._SCTAXTTestError = (Dalleno.Tornado.Common.ClassLibrary.SCTAXTTestError)Delegate.Remove(this._SCTAXTTestError, value);
             }
         }
 
-        private SCTCalibrationTestProcess tv;
+        private SCTCalibrationTestProcess _SCTCalibrationTestProcess;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestProcess OnSCTCalibrationTestProcessEvent
         {
             add
             {
-                this.tv = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestProcess)Delegate.Combine(this.tv, value);
+                this._SCTCalibrationTestProcess = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestProcess)Delegate.Combine(this._SCTCalibrationTestProcess, value);
             }
             remove
             {
-                this.tv = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestProcess)Delegate.Remove(this.tv, value);
+                this._SCTCalibrationTestProcess = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestProcess)Delegate.Remove(this._SCTCalibrationTestProcess, value);
             }
         }
 
-        private SCTCalibrationUploadSweepResult tw;
+        private SCTCalibrationUploadSweepResult _SCTCalibrationUploadSweepResult;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationUploadSweepResult OnSCTCalibrationUploadSweepResultEvent
         {
             add
             {
-                this.tw = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationUploadSweepResult)Delegate.Combine(this.tw, value);
+                this._SCTCalibrationUploadSweepResult = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationUploadSweepResult)Delegate.Combine(this._SCTCalibrationUploadSweepResult, value);
             }
             remove
             {
-                this.tw = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationUploadSweepResult)Delegate.Remove(this.tw, value);
+                this._SCTCalibrationUploadSweepResult = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationUploadSweepResult)Delegate.Remove(this._SCTCalibrationUploadSweepResult, value);
             }
         }
 
-        private SCTCalibrationTestError tx;
+        private SCTCalibrationTestError _SCTCalibrationTestError;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestError OnSCTCalibrationTestErrorEvent
         {
             add
             {
-                this.tx = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestError)Delegate.Combine(this.tx, value);
+                this._SCTCalibrationTestError = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestError)Delegate.Combine(this._SCTCalibrationTestError, value);
             }
             remove
             {
-                this.tx = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestError)Delegate.Remove(this.tx, value);
+                this._SCTCalibrationTestError = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationTestError)Delegate.Remove(this._SCTCalibrationTestError, value);
             }
         }
 
-        private SCTCalibrationAdapterType ty;
+        private SCTCalibrationAdapterType _SCTCalibrationAdapterType;
         public event Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationAdapterType OnSCTCalibrationAdapterTypeEvent
         {
             add
             {
-                this.ty = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationAdapterType)Delegate.Combine(this.ty, value);
+                this._SCTCalibrationAdapterType = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationAdapterType)Delegate.Combine(this._SCTCalibrationAdapterType, value);
             }
             remove
             {
-                this.ty = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationAdapterType)Delegate.Remove(this.ty, value);
+                this._SCTCalibrationAdapterType = (Dalleno.Tornado.Common.ClassLibrary.SCTCalibrationAdapterType)Delegate.Remove(this._SCTCalibrationAdapterType, value);
             }
         }
 
@@ -245,18 +245,18 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         #region Events declaration
         private event UpdateDeviceEvent _UpdateDeviceEvent
         {
-            add { to += value; }
-            remove { to -= value; }
+            add { _UpdateDevice += value; }
+            remove { _UpdateDevice -= value; }
         }
         private event UpdateProjectEvent _UpdateProjectEvent
         {
-            add { tp += value; }
-            remove { tp -= value; }
+            add { _UpdateProject += value; }
+            remove { _UpdateProject -= value; }
         }
         private event Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent OnFinalUpdate
         {
-            add { tq = (Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent)Delegate.Combine(tq, value); }
-            remove { tq = (Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent)Delegate.Remove(tq, value); }
+            add { _FinalUpdate = (Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent)Delegate.Combine(_FinalUpdate, value); }
+            remove { _FinalUpdate = (Dalleno.Tornado.Common.ClassLibrary.FinalUpdateEvent)Delegate.Remove(_FinalUpdate, value); }
         }
         #endregion
 
@@ -1119,11 +1119,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 				TransferEvent.Reset();
 				// No reply within 3 s counts as a lost USB connection and raises OnUSBConnectLost.
-				// tt has no null check, so a subscriber must be attached.
+				// _USBConnectLost has no null check, so a subscriber must be attached.
 				if (!TransferEvent.WaitOne(SLEEPTIME * 3, true))
 				{
 					managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "MonitorAndProcessSCTAXTTest", "USBConnectLost after _TransferEvent.WaitOne(2000, false), return");
-                    tt();
+                    _USBConnectLost();
 					return IsSuccess;
 				}
 
@@ -1333,32 +1333,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 					case "SCTAXTTestEnd":
 					case "SCTAXTTestInProcess":
 
-                        // The tr, ts, tu, tv, tw and tx delegates are invoked without a null
+                        // The AXT test and calibration delegates below are invoked without a null
                         // check; if no subscriber is attached, this throws and is caught below.
-                        tr(MsgType);
+                        _SCTAXTTestProcess(MsgType);
 						break;
 					case "SCTAXTUploadResult":
 						DeviceMessage.ParseDeviceStringGetSerialNumberInfo(DeviceString, out Info, out ManufacturerName, out ModelName, out AdaptorSerialNumber);
-                        ts(MsgType, ref BytData, Info, ManufacturerName, ModelName, AdaptorSerialNumber);
+                        _SCTAXTTestDataUpload(MsgType, ref BytData, Info, ManufacturerName, ModelName, AdaptorSerialNumber);
 						break;
 					case "SCTAXTTestError":
 						DeviceMessage.ParseDeviceStringGetErrInfo(DeviceString, out ErrorCode);
-						tu(MsgType, ErrorCode);
+						_SCTAXTTestError(MsgType, ErrorCode);
 						break;
 					#endregion
 					#region - 10/08/2007 Added - for LCMD - SCT Calibration Test
 					case "SCTCalibrationTestStart":
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "ProcessData", "case MessageType.SCTCalibrationTestStart: Before Call OnSCTCalibrationTestProcessEvent()");
-                        tv(MsgType);
+                        _SCTCalibrationTestProcess(MsgType);
 
 						break;
 					case "SCTCalibrationTestEnd":
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "ProcessData", "case MessageType.SCTCalibrationTestEnd: Before Call OnSCTCalibrationTestProcessEvent()");
-                        tv(MsgType);
+                        _SCTCalibrationTestProcess(MsgType);
 						break;
 					case "SCTCalibrationTestInProcess":
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "ProcessData", "case MessageType.SCTCalibrationTestInProcess: Before Call OnSCTCalibrationTestProcessEvent()");
-                        tv(MsgType);
+                        _SCTCalibrationTestProcess(MsgType);
 						break;
 
 					case "SCTCheckAdapterType":
@@ -1367,19 +1367,19 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "ProcessData", "case MessageType.SCTCheckAdapterType: Before Call OnSCTCalibrationAdapterTypeEvent()");
                         // When the adapter type handler returns false, the message type is
                         // cleared, so ReceiveMsgType reads empty for callers that poll it.
-                        if (!ty(MsgType, AdaptorType))
+                        if (!_SCTCalibrationAdapterType(MsgType, AdaptorType))
 							MsgType = "";
 
 						break;
 
 					case "SCTUploadSweepResult":
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "ProcessData", "case MessageType.SCTUploadSweepResult: Before Call OnSCTCalibrationUploadSweepResultEvent()");
-                        tw(MsgType, ref BytData);
+                        _SCTCalibrationUploadSweepResult(MsgType, ref BytData);
 						break;
 					case "SCTCalibrationTestError":
 						DeviceMessage.ParseDeviceStringGetErrInfo(DeviceString, out ErrorCode);
 						managerApplicationManager.MonitorMgr.LANViewMonitorOutput("OperationControlManager.cs", "ProcessData", "case MessageType.SCTCalibrationTestError: Before Call OnSCTCalibrationTestErrorEvent()");
-                        tx(MsgType, ErrorCode);
+                        _SCTCalibrationTestError(MsgType, ErrorCode);
 						break;
 					#endregion
 				}
@@ -2641,14 +2641,14 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
         public UpdateDeviceEvent UpdateDeviceEvt
         {
-            get { return to; }
-            set { to = value; }
+            get { return _UpdateDevice; }
+            set { _UpdateDevice = value; }
         }
 
         public UpdateProjectEvent UpdateProjectEvt
         {
-            get { return tp; }
-            set { tp = value; }
+            get { return _UpdateProject; }
+            set { _UpdateProject = value; }
         }
 
         public ManualResetEvent ImportFromDeviceEvent
