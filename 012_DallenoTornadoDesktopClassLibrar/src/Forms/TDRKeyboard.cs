@@ -8,8 +8,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
     using System.Windows.Forms;
 
     /// <summary>
-    /// An on-screen keyboard for tb. With KeyPreview set, keys go straight into tb. Otherwise they
-    /// go into txtPreview, which Save copies into tb.
+    /// An on-screen keyboard for txtTarget. With KeyPreview set, keys go straight into txtTarget. Otherwise they
+    /// go into txtPreview, which Save copies into txtTarget.
     /// </summary>
     public class TDRKeyboard : Form
     {
@@ -19,7 +19,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         private Button cmdSave;
         private TextBox txtPreview;
         private ImageList imageList1;
-        private TextBox tb;
+        private TextBox txtTarget;
         private List<Button> keys;
         private LanguageTranslation LangTranslation;
         private IContainer components;  
@@ -27,23 +27,23 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         public TDRKeyboard(TextBox mTextBox, LanguageTranslation mLangTran)
         {
             this.InitializeComponent();
-            this.tb = mTextBox;
+            this.txtTarget = mTextBox;
             this.LangTranslation = mLangTran;
         }
 
         private void TDRKeyboard_Load(object sender, EventArgs e)
         { 
-            int x = this.tb.Parent.Left + this.tb.Left;
-            // Places the form three text-box heights below tb. The end of Load re-centers it
-            // horizontally on tb.
-            int y = this.tb.Parent.Top + this.tb.Top + (this.tb.Height * 3);
+            int x = this.txtTarget.Parent.Left + this.txtTarget.Left;
+            // Places the form three text-box heights below txtTarget. The end of Load re-centers it
+            // horizontally on txtTarget.
+            int y = this.txtTarget.Parent.Top + this.txtTarget.Top + (this.txtTarget.Height * 3);
 
             this.Left = x;
             this.Top = y;
 
             if (KeyPreview == true)
             {
-                this.tb.Parent.Focus();
+                this.txtTarget.Parent.Focus();
             }
 
             // Both strings must have the same length (37 characters). Key i shows vs[i] and keeps
@@ -73,7 +73,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             x = this.cmdKey.Left;
             // The left margin of cmdShift (12 px) is reused as the gap between keys, giving a
             // pitch of 32 + 12 = 44.
-            int d = this.cmdShift.Left;
+            int gap = this.cmdShift.Left;
             for (int i = 1; i < vs.Length; i++)
             {
                 // Rows start at keys 0, 10, 20 and 29, giving 10, 10, 9 and 8 keys. Row 3 is
@@ -82,43 +82,43 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 switch (i)
                 {
                     case 1:
-                        x = this.cmdKey.Left + this.cmdKey.Width + d;
+                        x = this.cmdKey.Left + this.cmdKey.Width + gap;
                         y = this.cmdKey.Top;
                         break;
                     case 10:
                         x = this.cmdKey.Left;
-                        y = this.cmdKey.Top + this.cmdKey.Height + d;
+                        y = this.cmdKey.Top + this.cmdKey.Height + gap;
                         this.cmdShift.Top = y;
                         break;
                     case 20:
-                        x = this.cmdKey.Left + ((this.cmdKey.Width + d) / 2);
-                        y += this.cmdKey.Height + d;
+                        x = this.cmdKey.Left + ((this.cmdKey.Width + gap) / 2);
+                        y += this.cmdKey.Height + gap;
                         this.cmdDelete.Top = y;
                         break;
                     case 29:
-                        x = this.cmdKey.Left + this.cmdKey.Width + d;
-                        y += this.cmdKey.Height + d;
+                        x = this.cmdKey.Left + this.cmdKey.Width + gap;
+                        y += this.cmdKey.Height + gap;
                         this.cmdSave.Top = y;
                         break;
                 }
 
-                Button l = new Button();
-                l.Size = this.cmdKey.Size;
-                l.Top = y;
-                l.FlatStyle = this.cmdKey.FlatStyle;
-                l.UseMnemonic = this.cmdKey.UseMnemonic;
-                l.Left = x;
-                x += this.cmdKey.Width + d;
-                l.Text = vs[i].ToString();
-                if (l.Text == " ")
+                Button key = new Button();
+                key.Size = this.cmdKey.Size;
+                key.Top = y;
+                key.FlatStyle = this.cmdKey.FlatStyle;
+                key.UseMnemonic = this.cmdKey.UseMnemonic;
+                key.Left = x;
+                x += this.cmdKey.Width + gap;
+                key.Text = vs[i].ToString();
+                if (key.Text == " ")
                 {
                     // The space key shows an image.
-                    l.Image = this.imageList1.Images[0];
+                    key.Image = this.imageList1.Images[0];
                 }
-                l.Tag = vsShiftChar[i].ToString();
-                l.Click += new EventHandler(Keys_KeyPress);
-                this.Controls.Add(l);
-                this.keys.Add(l);
+                key.Tag = vsShiftChar[i].ToString();
+                key.Click += new EventHandler(Keys_KeyPress);
+                this.Controls.Add(key);
+                this.keys.Add(key);
             }
 
             int wd = this.Width - this.ClientSize.Width;
@@ -126,15 +126,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             // Key 9 ends the first row and key 29 starts the last row. Client width is 82 + 9*44 +
             // 32 + 12 = 522, and client height is 169 + 32 + 12 = 213; the border difference is
             // then added.
-            this.Width = this.keys[9].Left + this.keys[9].Width + d + wd;
-            this.Height = this.keys[29].Top + this.keys[29].Height + d + hld;
-            this.txtPreview.Width = this.tb.Width;
+            this.Width = this.keys[9].Left + this.keys[9].Width + gap + wd;
+            this.Height = this.keys[29].Top + this.keys[29].Height + gap + hld;
+            this.txtPreview.Width = this.txtTarget.Width;
             this.txtPreview.Left = this.ClientSize.Width / 2 - this.txtPreview.Width / 2;
 
-            // Centers the form on tb: subtract half the form width, add half the tb width.
+            // Centers the form on txtTarget: subtract half the form width, add half the txtTarget width.
             x = this.Left;
             x -= this.Width / 2;
-            x += this.tb.Width / 2;
+            x += this.txtTarget.Width / 2;
 
             this.Left = x;
         }
@@ -145,7 +145,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
         private void TDRKeyboard_KeyPress(object sender, KeyPressEventArgs e)
         {
-            this.tb.Parent.Focus();
+            this.txtTarget.Parent.Focus();
             // SendKeys types into the focused control, so focus is moved first.
             string k = e.KeyChar.ToString();
             SendKeys.Send("+^%~(){}[]".IndexOf(e.KeyChar) >= 0 ? "{" + k + "}" : k);
@@ -153,15 +153,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
         private void Keys_KeyPress(object sender, EventArgs e)
         {
-            Button vo = (Button)sender;
+            Button key = (Button)sender;
             if (KeyPreview == true)
             {
-                this.tb.Paste(vo.Text);
-                this.TextboxAfterPaste(this.tb);
+                this.txtTarget.Paste(key.Text);
+                this.TextboxAfterPaste(this.txtTarget);
             }
             else
             {
-                this.txtPreview.Paste(vo.Text);
+                this.txtPreview.Paste(key.Text);
                 this.TextboxAfterPaste(this.txtPreview);
             }
         }
@@ -191,7 +191,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (KeyPreview == true)
             {
                 // Called first so the backspace sent next reaches the target box.
-                this.TextboxAfterPaste(this.tb);
+                this.TextboxAfterPaste(this.txtTarget);
                 SendKeys.Send("{BKSP}");
             }
             else
@@ -208,11 +208,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         private void cmdShift_Click(object sender, EventArgs e)
         {
             string tms;
-            foreach (Button vo in this.keys)
+            foreach (Button key in this.keys)
             {
-                tms = vo.Text;
-                vo.Text = (string)vo.Tag;
-                vo.Tag = tms;
+                tms = key.Text;
+                key.Text = (string)key.Tag;
+                key.Tag = tms;
             }
         }
 
@@ -220,10 +220,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         {
             if (KeyPreview == false)
             {
-                this.tb.Text = this.txtPreview.Text;
+                this.txtTarget.Text = this.txtPreview.Text;
             }
             this.txtPreview.Text = "";
-            this.TextboxAfterPaste(this.tb);
+            this.TextboxAfterPaste(this.txtTarget);
             this.Close();
         }
 
@@ -242,11 +242,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         {
             this.txtPreview.Focus();
 
-            // Without KeyPreview, editing starts from a copy of tb's text, with the caret at the
+            // Without KeyPreview, editing starts from a copy of txtTarget's text, with the caret at the
             // end.
             if (KeyPreview == false)
             {
-                this.txtPreview.Text = this.tb.Text;
+                this.txtPreview.Text = this.txtTarget.Text;
             }
 
             this.txtPreview.SelectionStart = this.txtPreview.Text.Length;
@@ -254,8 +254,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 
         private void TDRKeyboard_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.tb.Enabled = false;
-            this.tb.Enabled = true;
+            this.txtTarget.Enabled = false;
+            this.txtTarget.Enabled = true;
         }
 
         #region "Windows Generated Code" 
