@@ -1167,9 +1167,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			// strings later stored in OriginTypeEnum.
 			for(int o = 1; o < managerApplicationManager.OriginTypeHash.Count;o++)
 			{
-				string de = managerApplicationManager.OriginTypeHash[o].ToString();
-				string u = o.ToString();
-				OrginTypeList.ValueListItems.Add(u,de);
+				string displayText = managerApplicationManager.OriginTypeHash[o].ToString();
+				string dataValue = o.ToString();
+				OrginTypeList.ValueListItems.Add(dataValue,displayText);
 			}
 			this.grdProject.DisplayLayout.Bands[0].Columns["Origin"].ValueList = OrginTypeList;
 			this.grdProject.DisplayLayout.Bands[0].Columns["Origin"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
@@ -1178,9 +1178,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 			// Same keys as the origin list, for CableMediaTypeHash.
 			for(int m = 1; m < managerApplicationManager.CableMediaTypeHash.Count;m++)
 			{
-				string de = managerApplicationManager.CableMediaTypeHash[m].ToString();
-				string u = m.ToString();
-				MediaTypeList.ValueListItems.Add(u,de);
+				string displayText = managerApplicationManager.CableMediaTypeHash[m].ToString();
+				string dataValue = m.ToString();
+				MediaTypeList.ValueListItems.Add(dataValue,displayText);
 			}
 			this.grdProject.DisplayLayout.Bands[0].Columns["CableMedia"].ValueList = MediaTypeList;
 			this.grdProject.DisplayLayout.Bands[0].Columns["CableMedia"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;

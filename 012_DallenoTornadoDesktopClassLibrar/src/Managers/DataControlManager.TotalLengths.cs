@@ -22,7 +22,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
        public bool CalculateFiberOpticalTotalLengthsForProject(string ProjectKey, out int TotalLengths, out int TotalPassLengths, out int TotalFailLengths)
        {
            bool bRtnCode = false;
-           DbSelectInfo g;
+           DbSelectInfo selectInfo;
            double dTemp = 0.0;
            // Doubling each single quote lets the key sit inside the quoted SQL literals below. A
            // null key becomes an empty string, so the queries still run and match on an empty
@@ -35,25 +35,25 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
            TotalFailLengths = 0;
 
            //======================================
-           g = new DbSelectInfo();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
+           selectInfo = new DbSelectInfo();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
            // EIA mode pairs with the PrimaryToPrimaryLengthValue column. The ISO block below reads
            // PrimaryToSecondaryLengthValue, so the two columns must stay matched to their modes.
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
                    // The unboxing cast needs the column to hold a double. A DBNull or any other
                    // stored type throws InvalidCastException and ends the whole method.
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
                }
                // The sum is truncated to int once per query, so fractions are dropped per query
                // rather than per project. For example, 10.6 + 20.7 gives 31 here, and an ISO sum
@@ -63,123 +63,123 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
                }
 
                if (dTemp > 0) TotalLengths = TotalLengths + (int)dTemp;
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=", "And");
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=", "And");
            // The "(" here and the ")" on the next line group the two pass states. Without them the
            // OR would bind against the earlier AND terms, and pass-conditional rows from every
            // project and mode would be counted.
-           g.AddCriteria("CertificationResults", "PassFailEnum",((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum",((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
            // Pass_Conditional counts as passing. Results in any state other than these four fall
            // into neither the pass total nor the fail total, so pass plus fail can be less than
            // the total.
-           g.AddCriteria("CertificationResults", "PassFailEnum",((int)PassFailEnum.Pass_Conditional).ToString(), "=", "",")");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum",((int)PassFailEnum.Pass_Conditional).ToString(), "=", "",")");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
                }
                if (dTemp > 0) TotalPassLengths = TotalPassLengths + (int)dTemp;
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=", "", ")");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=", "", ")");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
                }
                if (dTemp > 0) TotalPassLengths = TotalPassLengths + (int)dTemp;
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=", "And");
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=", "And");
            // Fail_Low_Limit counts as failing and is grouped in parentheses with Fail, for the
            // same reason as the pass pair.
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "",")");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "",")");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
                }
                if (dTemp > 0) TotalFailLengths = TotalFailLengths + (int)dTemp;
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or","(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "",")");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "ProjectKey", "'" + safeProjectKey + "'", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or","(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "",")");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
                }
                if (dTemp > 0) TotalFailLengths = TotalFailLengths + (int)dTemp;
            }
 
-           g.Clear();
+           selectInfo.Clear();
            return bRtnCode;
        }
        /// <summary>
@@ -191,8 +191,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                                                             out int TotalLinks, out int TotalPassLinks, out int TotalFailLinks )
        {
            bool bRtnCode = false;
-           DbSQLResult g = new DbSQLResult();
-           g.ConnectionKey = managerApplicationManager.DataSourceInfo.ConnectionKey;
+           DbSQLResult sqlResult = new DbSQLResult();
+           sqlResult.ConnectionKey = managerApplicationManager.DataSourceInfo.ConnectionKey;
            // The escaped key is used only in the raw SQL built here. ProjectKey itself is passed
            // on unescaped to the length methods; the fiber method escapes it on its own.
            string safeProjectKey = (ProjectKey ?? string.Empty).Replace("'", "''");
@@ -209,22 +209,22 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
            sql.Append("Select Count(*) ");
            sql.Append("From CertificationResults ");
            sql.Append("Where ProjectKey='" + safeProjectKey + "'");
-           bRtnCode = managerApplicationManager.ExecuteSQL(sql.ToString(), DbSQLExecuteType.ReadReturnNumber, ref g);
+           bRtnCode = managerApplicationManager.ExecuteSQL(sql.ToString(), DbSQLExecuteType.ReadReturnNumber, ref sqlResult);
            if (bRtnCode == true)
            {
                // NumValue is overwritten by each ExecuteSQL on the same result object, so it is
                // read right after each call.
-               TotalLinks = g.NumValue;
+               TotalLinks = sqlResult.NumValue;
                sql = new StringBuilder();
                sql.Append("Select Count(*) ");
                sql.Append("From CertificationResults ");
                sql.Append("Where ProjectKey='" + safeProjectKey + "'");
                sql.Append(" And (passfailenum = " + ((int)PassFailEnum.Pass).ToString());
                sql.Append(" or passfailenum = " + ((int)PassFailEnum.Pass_Conditional).ToString() + ")");
-               bRtnCode = managerApplicationManager.ExecuteSQL(sql.ToString(), DbSQLExecuteType.ReadReturnNumber, ref g);
+               bRtnCode = managerApplicationManager.ExecuteSQL(sql.ToString(), DbSQLExecuteType.ReadReturnNumber, ref sqlResult);
                if (bRtnCode == true)
                {
-                   TotalPassLinks = g.NumValue;
+                   TotalPassLinks = sqlResult.NumValue;
                }
                // The fail count runs even when the pass count failed. In that case TotalPassLinks
                // stays 0.
@@ -234,10 +234,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                sql.Append("Where ProjectKey='" + safeProjectKey + "'");
                sql.Append(" And (passfailenum = " + ((int)PassFailEnum.Fail).ToString());
                sql.Append(" or passfailenum = " + ((int)PassFailEnum.Fail_Low_Limit).ToString() + ")");
-               bRtnCode = managerApplicationManager.ExecuteSQL(sql.ToString(), DbSQLExecuteType.ReadReturnNumber,ref g);
+               bRtnCode = managerApplicationManager.ExecuteSQL(sql.ToString(), DbSQLExecuteType.ReadReturnNumber,ref sqlResult);
                if (bRtnCode == true)
                {
-                   TotalFailLinks = g.NumValue;
+                   TotalFailLinks = sqlResult.NumValue;
 
                }
                int iTotalLengths;
@@ -272,31 +272,31 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
        public bool CalculateTwistedPairTotalLengthsForDatabase(out int TotalPassLengths, out int TotalFailLengths)
        {
            bool bRtnCode = false;
-           DbSelectInfo g = new DbSelectInfo();
+           DbSelectInfo selectInfo = new DbSelectInfo();
            float fTemp;
 
            TotalPassLengths = 0;
            TotalFailLengths = 0;
 
            //======================================
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "TwistedPairCertificationResult", "TwistedPairLengthResult" });
-           g.AddSelectColumn("TwistedPairLengthResult", "Pair12LengthInMeters");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "TwistedPairCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "TwistedPairLengthResult", "TwistedPairCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=", "", ")");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "TwistedPairCertificationResult", "TwistedPairLengthResult" });
+           selectInfo.AddSelectColumn("TwistedPairLengthResult", "Pair12LengthInMeters");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "TwistedPairCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "TwistedPairLengthResult", "TwistedPairCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=", "", ")");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                fTemp = 0.0f;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
                    // A boxed double must be unboxed as double before it can be narrowed to float;
                    // casting the object straight to float would throw InvalidCastException. Float
                    // keeps about seven significant digits, so large database-wide sums lose their
                    // low digits before truncation.
-                   fTemp = fTemp + (float)(double)g.DbDataSet.Tables[0].Rows[i]["Pair12LengthInMeters"];
+                   fTemp = fTemp + (float)(double)selectInfo.DbDataSet.Tables[0].Rows[i]["Pair12LengthInMeters"];
                }
                // Plain assignment rather than addition. This is the only query feeding each
                // output, and the result is truncated toward zero, so 152.9 becomes 152.
@@ -305,27 +305,27 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
            //======================================
 
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "TwistedPairCertificationResult", "TwistedPairLengthResult" });
-           g.AddSelectColumn("TwistedPairLengthResult", "Pair12LengthInMeters");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "TwistedPairCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "TwistedPairLengthResult", "TwistedPairCertificationResultKey", "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "", ")");
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "TwistedPairCertificationResult", "TwistedPairLengthResult" });
+           selectInfo.AddSelectColumn("TwistedPairLengthResult", "Pair12LengthInMeters");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "TwistedPairCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("TwistedPairCertificationResult", "TwistedPairCertificationResultKey", "TwistedPairLengthResult", "TwistedPairCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "", ")");
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                fTemp = 0.0f;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   fTemp = fTemp + (float)(double)g.DbDataSet.Tables[0].Rows[i]["Pair12LengthInMeters"];
+                   fTemp = fTemp + (float)(double)selectInfo.DbDataSet.Tables[0].Rows[i]["Pair12LengthInMeters"];
                }
                // An empty fail result leaves TotalFailLengths at the 0 set at the start.
                if (fTemp > 0) TotalFailLengths = (int)fTemp;
            }
 
-           g.Clear();
+           selectInfo.Clear();
            return bRtnCode;
        }
        /// <summary>
@@ -336,32 +336,32 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
        public bool CalculateFiberOpticalTotalLengthsForDatabase(out int TotalPassLengths, out int TotalFailLengths)
        {
            bool bRtnCode = false;
-           DbSelectInfo g;
+           DbSelectInfo selectInfo;
            double dTemp = 0.0;
 
            TotalPassLengths = 0;
            TotalFailLengths = 0;
 
            //======================================
-           g = new DbSelectInfo();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo = new DbSelectInfo();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
            // This is the first criterion after the joins here. Its "And" joins it to the grouped
            // pass condition that follows.
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode",  ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString() , "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or","(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=","",")");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode",  ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString() , "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or","(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=","",")");
 
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
                }
                // The ISO pass sum below is added to this value, so the two truncated parts
                // together make up TotalPassLengths.
@@ -369,72 +369,72 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=", "",")");
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Pass_Conditional).ToString(), "=", "",")");
 
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
                }
                if (dTemp > 0) TotalPassLengths = TotalPassLengths + (int)dTemp;
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "", ")");
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToPrimaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.EIA_Mode).ToString(), "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "", ")");
 
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToPrimaryLengthValue"];
                }
                if (dTemp > 0) TotalFailLengths =TotalFailLengths  + (int)dTemp;
            }
 
            //======================================
-           g.Clear();
-           g.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
-           g.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
-           g.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
-           g.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
-           g.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
-           g.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
-           g.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "",")");
+           selectInfo.Clear();
+           selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.SelectDistinct);
+           selectInfo.AddFromTables(new Object[] { "CertificationResults", "FiberOpticalCertificationResult", "FiberOpticalLengthResult" });
+           selectInfo.AddSelectColumn("FiberOpticalLengthResult", "PrimaryToSecondaryLengthValue");
+           selectInfo.AddCriteria2("CertificationResults", "CertificationResultKey", "FiberOpticalCertificationResult", "CertificationResultKey", "=", "And");
+           selectInfo.AddCriteria2("FiberOpticalCertificationResult", "FiberOpticalCertificationResultKey", "FiberOpticalLengthResult", "FiberOpticalCertificationResultKey", "=", "And");
+           selectInfo.AddCriteria("FiberOpticalCertificationResult", "SecondaryMode", ((int)FiberOpticalSecondaryModeEnum.ISO_Mode).ToString(), "=", "And");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail).ToString(), "=", "Or", "(");
+           selectInfo.AddCriteria("CertificationResults", "PassFailEnum", ((int)PassFailEnum.Fail_Low_Limit).ToString(), "=", "",")");
 
-           bRtnCode = managerApplicationManager.LoadRecord(ref g);
+           bRtnCode = managerApplicationManager.LoadRecord(ref selectInfo);
            if (bRtnCode == true)
            {
                dTemp = 0.0;
-               for (int i = 0; i < g.DbDataSet.Tables[0].Rows.Count; i++)
+               for (int i = 0; i < selectInfo.DbDataSet.Tables[0].Rows.Count; i++)
                {
-                   dTemp = dTemp + (double)g.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
+                   dTemp = dTemp + (double)selectInfo.DbDataSet.Tables[0].Rows[i]["PrimaryToSecondaryLengthValue"];
                }
                if (dTemp > 0) TotalFailLengths = TotalFailLengths + (int)dTemp;
            }
 
-           g.Clear();
+           selectInfo.Clear();
            // Only the last query's success is reported. Earlier failures show up only as zero
            // contributions to the totals.
            return bRtnCode;

@@ -57,7 +57,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             return _TransportSuccess;
         }
         
-		private bool TransportData2(ref DbProjectInfo ProjectInfo, out DataTable CertResultTable1)
+		private bool TransportCertificationResultsTable(ref DbProjectInfo ProjectInfo, out DataTable CertResultTable1)
 		{
 			bool _TransportSuccess;
 			DataTable CertResultTable = null;
