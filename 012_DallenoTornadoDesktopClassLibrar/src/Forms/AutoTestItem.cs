@@ -632,33 +632,33 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             try
             {
                 //Store in twisted pair autotest table
-                string TwistedPairAutotestKey = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TwistedPairAutotestKey"].Value.ToString();
+                string TwistedPairAutotestKey = grdAutoTestItem.Rows[0].Cells["TwistedPairAutotestKey"].Value.ToString();
 
                 //Store in test configuration table
-                string TestConfiguration     = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TestConfiguration"].Value.ToString();
-                string TestConfigurationKey  = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TestConfigurationKey"].Value.ToString();
+                string TestConfiguration     = grdAutoTestItem.Rows[0].Cells["TestConfiguration"].Value.ToString();
+                string TestConfigurationKey  = grdAutoTestItem.Rows[0].Cells["TestConfigurationKey"].Value.ToString();
 
                 //Cable media key
-                string CableMedia = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["CableMedia"].Value.ToString();
-                CableMediaType    = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["CableMediaTypeEnum"].Value.ToString());
+                string CableMedia = grdAutoTestItem.Rows[0].Cells["CableMedia"].Value.ToString();
+                CableMediaType    = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["CableMediaTypeEnum"].Value.ToString());
 
                 //Governing key
-                string GoverningBody = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["GoverningBody"].Value.ToString();
-                GoverningBodyType    = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["GoverningBodyEnum"].Value.ToString());
+                string GoverningBody = grdAutoTestItem.Rows[0].Cells["GoverningBody"].Value.ToString();
+                GoverningBodyType    = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["GoverningBodyEnum"].Value.ToString());
 
                 //Standard key
-                string Standard     = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["Standard"].Value.ToString();
-                StandardType        = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["StandardEnum"].Value.ToString());
+                string Standard     = grdAutoTestItem.Rows[0].Cells["Standard"].Value.ToString();
+                StandardType        = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["StandardEnum"].Value.ToString());
 
                 //Physical Link key
-                string PhysicalLink = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["PhysicalLink"].Value.ToString();
-                PhysicalLinkType    = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["PhysicalLinkEnum"].Value.ToString());
+                string PhysicalLink = grdAutoTestItem.Rows[0].Cells["PhysicalLink"].Value.ToString();
+                PhysicalLinkType    = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["PhysicalLinkEnum"].Value.ToString());
 
                 //Origin key
-                OriginType    = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["OriginTypeEnum"].Value.ToString());
+                OriginType    = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["OriginTypeEnum"].Value.ToString());
 
                 //Comment
-                string Comment = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["Comment"].Value.ToString();
+                string Comment = grdAutoTestItem.Rows[0].Cells["Comment"].Value.ToString();
 
                 //--------------------------------------------------------------------------------
                 //Create insert info for test config table
@@ -818,15 +818,15 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             try
             {
                 //Get the key of table and read info
-                TwistedPairAutotestKey  = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TwistedPairAutotestKey"].Value.ToString();
-                TestConfiguration       = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TestConfiguration"].Value.ToString();
-                TestConfigurationKey    = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TestConfigurationKey"].Value.ToString();
-                CableMediaType          = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["CableMediaTypeEnum"].Value.ToString());
-                GoverningBodyType       = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["GoverningBodyEnum"].Value.ToString());
-                StandardType            = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["StandardEnum"].Value.ToString());
-                PhysicalLinkType        = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["PhysicalLinkEnum"].Value.ToString());
-                OriginType              = System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["OriginTypeEnum"].Value.ToString());
-                Comment                 = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["Comment"].Value.ToString();
+                TwistedPairAutotestKey  = grdAutoTestItem.Rows[0].Cells["TwistedPairAutotestKey"].Value.ToString();
+                TestConfiguration       = grdAutoTestItem.Rows[0].Cells["TestConfiguration"].Value.ToString();
+                TestConfigurationKey    = grdAutoTestItem.Rows[0].Cells["TestConfigurationKey"].Value.ToString();
+                CableMediaType          = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["CableMediaTypeEnum"].Value.ToString());
+                GoverningBodyType       = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["GoverningBodyEnum"].Value.ToString());
+                StandardType            = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["StandardEnum"].Value.ToString());
+                PhysicalLinkType        = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["PhysicalLinkEnum"].Value.ToString());
+                OriginType              = System.Convert.ToInt32(grdAutoTestItem.Rows[0].Cells["OriginTypeEnum"].Value.ToString());
+                Comment                 = grdAutoTestItem.Rows[0].Cells["Comment"].Value.ToString();
 
 
                 //--------------------------------------------------------------------------------
@@ -1017,7 +1017,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             //--------------------------------------------------------------------------------
             // Check test configuratio name
             //--------------------------------------------------------------------------------
-            sTestConfigurationName = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["TestConfiguration"].Text.ToString();
+            sTestConfigurationName = grdAutoTestItem.Rows[0].Cells["TestConfiguration"].Text.ToString();
             sTestConfigurationName = sTestConfigurationName.Trim();
             if (sTestConfigurationName.Length == 0)
             {//Check if test configuration name contains empty string
@@ -1031,7 +1031,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (bSelected == true)
             {
                 bSelected = false;
-                sCableMediaText = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["CableMedia"].Text.ToString();
+                sCableMediaText = grdAutoTestItem.Rows[0].Cells["CableMedia"].Text.ToString();
                 sCableMediaText = sCableMediaText.Trim();
                 if (sCableMediaText.Length == 0)
                 {
@@ -1040,7 +1040,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 else
                 {
                     //Property CableMedia is not empty now Check if items are from a list
-                    sCableMediaEnum =  ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["CableMediaTypeEnum"].Value.ToString();
+                    sCableMediaEnum =  grdAutoTestItem.Rows[0].Cells["CableMediaTypeEnum"].Value.ToString();
                     Infragistics.Win.ValueList  MyTestType  = grdAutoTestItem.DisplayLayout.ValueLists["CableMediaTypeList"];
 
 
@@ -1076,7 +1076,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (bSelected == true)
             {
                 bSelected = false;
-                sStandardText = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["Standard"].Text.ToString();
+                sStandardText = grdAutoTestItem.Rows[0].Cells["Standard"].Text.ToString();
                 sStandardText = sStandardText.Trim();
                 if (sStandardText.Length == 0)
                 {
@@ -1087,7 +1087,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 {
                     //Check if property Standard contains values from the list.
                     //We achieve this by comparing enumerated values
-                    sStandardEnum      =  ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["StandardEnum"].Value.ToString();
+                    sStandardEnum      =  grdAutoTestItem.Rows[0].Cells["StandardEnum"].Value.ToString();
                     Infragistics.Win.ValueList  myStandardList  = grdAutoTestItem.DisplayLayout.ValueLists["StandardList"];
 
                     //Property Standard is either empty of is user typed non existing value. In these two cases show the warning message
@@ -1123,7 +1123,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (bSelected == true)
             {
                 bSelected = false;
-                sGoverningBodyText = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["GoverningBody"].Text.ToString();
+                sGoverningBodyText = grdAutoTestItem.Rows[0].Cells["GoverningBody"].Text.ToString();
                 sGoverningBodyText = sGoverningBodyText.Trim();
                 if (sGoverningBodyText.Length == 0)
                 {
@@ -1134,7 +1134,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 {
                     //Check if property GoverningBody contains values from the list.
                     //We achieVe this by comparing enumerated values
-                    sGoverningBodyEnum  =  ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["GoverningBodyEnum"].Value.ToString();
+                    sGoverningBodyEnum  =  grdAutoTestItem.Rows[0].Cells["GoverningBodyEnum"].Value.ToString();
                     Infragistics.Win.ValueList  myGoverningBodyList  = grdAutoTestItem.DisplayLayout.ValueLists["GoverningBodyList"];
 
                     //Property GoverningBody is either empty of is user typed non existing value. In these two cases show the warning message
@@ -1168,7 +1168,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (bSelected == true)
             {
                 bSelected = false;
-                sPhysicalLinkText = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["PhysicalLink"].Text.ToString();
+                sPhysicalLinkText = grdAutoTestItem.Rows[0].Cells["PhysicalLink"].Text.ToString();
                 sPhysicalLinkText = sPhysicalLinkText.Trim();
                 if (sPhysicalLinkText.Length == 0)
                 {
@@ -1179,7 +1179,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 {
                     //Check if property PhysicalLink contains values from the list.
                     //We achieve this by comparing enumerated values
-                    sPhysicalLinkEnum   =  ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["PhysicalLinkEnum"].Value.ToString();
+                    sPhysicalLinkEnum   =  grdAutoTestItem.Rows[0].Cells["PhysicalLinkEnum"].Value.ToString();
                     Infragistics.Win.ValueList  myValueList  = grdAutoTestItem.DisplayLayout.ValueLists["PhysicalLinkList"];
 
                     //Property PhysicalLink is either empty of is user typed non existing value. In these two cases show the warning message
@@ -1211,7 +1211,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             if (bSelected == true)
             {
                 bSelected   = false;
-                sOriginText = ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["Origin"].Text.ToString();
+                sOriginText = grdAutoTestItem.Rows[0].Cells["Origin"].Text.ToString();
                 sOriginText = sOriginText.Trim();
                 if (sOriginText.Length == 0)
                 {
@@ -1222,7 +1222,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
                 {
                     //Check if property Origin contains values from the list.
                     //We achieve this by comparing enumerated values
-                    sOriginEnum         =  ((Infragistics.Win.UltraWinGrid.UltraGridBase)grdAutoTestItem).Rows[0].Cells["OriginTypeEnum"].Value.ToString();
+                    sOriginEnum         =  grdAutoTestItem.Rows[0].Cells["OriginTypeEnum"].Value.ToString();
                     Infragistics.Win.ValueList  myValueList  = grdAutoTestItem.DisplayLayout.ValueLists["OriginTypeList"];
 
                     //Property Origin is either empty of is user typed non existing value. In these two cases show the warning message

@@ -561,7 +561,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
             InsertInfo.AddColumnValue("NVPValue", TheTwistedPairCable.NVPValue.ToString(), ColumnType.numeric_t);
             InsertInfo.AddColumnValue("Impedance", TheTwistedPairCable.Impedance.ToString(), ColumnType.numeric_t);
             InsertInfo.AddColumnValue("IsShielded", TheTwistedPairCable.IsShielded.ToString(), ColumnType.numeric_t);
-            InsertInfo.AddColumnValue("CableKey", "'" + ((Cable)TheTwistedPairCable).CableKey.OidToShortString() + "'", ColumnType.key_t);
+            InsertInfo.AddColumnValue("CableKey", "'" + TheTwistedPairCable.CableKey.OidToShortString() + "'", ColumnType.key_t);
 
             // Code generator will create the parameter as bool, the table is int what need to be changed
             int Value;

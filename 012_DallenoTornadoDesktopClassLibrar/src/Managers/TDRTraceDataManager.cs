@@ -842,7 +842,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				return false;
 			}
 
-			dtTrace = (DataTable)SelectInfo.DbDataSet.Tables[0].Copy();			
+			dtTrace = SelectInfo.DbDataSet.Tables[0].Copy();			
 			SelectInfo.Clear();
 
 			return bResult;
@@ -1595,7 +1595,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			if (SelectInfo.DbDataSet.Tables.Count > 0)
 			{
-				TraceDataTable = (DataTable) SelectInfo.DbDataSet.Tables[0].Copy();
+				TraceDataTable = SelectInfo.DbDataSet.Tables[0].Copy();
 
 				if (TraceDataTable.Rows.Count == 0)
 				{
@@ -1666,7 +1666,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			if((bResult) && (SelectInfo.DbDataSet.Tables.Count > 0) && (SelectInfo.DbDataSet.Tables[0].Rows.Count>0))
 			{
-				SourceTable = (DataTable)SelectInfo.DbDataSet.Tables[0].Copy();
+				SourceTable = SelectInfo.DbDataSet.Tables[0].Copy();
 				
 				bResult  = TransportClientData(ref SourceTable);
 				managerApplicationManager.MonitorMgr.LANViewMonitorOutput("TDRTraceDataManager.cs",
@@ -1775,7 +1775,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			if (bResult)
 			{
-				SourceTable =(DataTable) SelectInfo.DbDataSet.Tables[0];
+				SourceTable = SelectInfo.DbDataSet.Tables[0];
 
 				DataTable TargetTable;
 
@@ -1922,7 +1922,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			if (bResult)
 			{
-				SourceTable =(DataTable) SelectInfo.DbDataSet.Tables[0];
+				SourceTable = SelectInfo.DbDataSet.Tables[0];
 
 				DataTable TargetTable;
 
@@ -2039,7 +2039,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				return false;
 			}
 
-			dtTrace = (DataTable) SelectInfo.DbDataSet.Tables[0].Copy();
+			dtTrace = SelectInfo.DbDataSet.Tables[0].Copy();
 			
 			
 			bResult = InsertTraceData(strDestProjectKey, ref dtTrace, out strNewTraceKey, out strTraceName);
