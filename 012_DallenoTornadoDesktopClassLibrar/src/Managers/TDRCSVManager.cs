@@ -127,7 +127,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			m_memTrace = new MemoryStream();
 			m_binTraceWriter = new BinaryWriter(m_memTrace);
 
-			m_csvTraceData.NonGraphicData = new byte[65];
+			m_csvTraceData.NonGraphicData = new byte[TDRTraceUSBManager.NonGraphicDataLength];
 
 			m_csvTraceData.TraceKey = strSplit[Col_TraceKey_INDEX].Trim(new char[] { '"' });
 			// An empty key and the all-zero key are handled the same way: the trace gets a freshly
@@ -396,7 +396,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			// Impedance and Mode are not read in this layout, so NonGraphicData bytes 24 and 26
 			// come from CSVTraceData's own values.
-			m_csvTraceData.NonGraphicData = new byte[65];
+			m_csvTraceData.NonGraphicData = new byte[TDRTraceUSBManager.NonGraphicDataLength];
 
 			string strNewTraceKey = Oid.NewOID().OidToShortString();
 			Guid newGuid = new Guid(strNewTraceKey);
@@ -606,7 +606,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			try
 			{
-				bytData = Convert.ToByte(strSplit[2].Trim(new char[] { '"' }));
+				bytData = Convert.ToByte(strSplit[Col_VALUE_INDEX].Trim(new char[] { '"' }));
 				m_binTraceWriter.Write(bytData);
 			}
 			catch(Exception ex)
@@ -709,7 +709,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                         break;
                     }
 
-                    strData = strSplit[1];
+                    strData = strSplit[Col_BYTE_INDEX];
                     strData = strData.Trim(new char[] { '"' });
 
                     // A byte number of 1 starts a new trace

@@ -46,7 +46,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
     public String DateTimeString;
     public DateTime DateTime;
     public String TDRModel = "";
-    public byte[] TraceNonGraphicData = new byte[65];
+    public byte[] TraceNonGraphicData = new byte[TDRTraceUSBManager.NonGraphicDataLength];
     public String LinkedTraceKey = "";
 }
 }
