@@ -37,7 +37,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             {
                 if (ultraProgressBar2.Value >= PROGRESSMAX)
                 {
-                    ultraProgressBar2.Step = 1;
+                    ultraProgressBar2.Step = PROGRESSSTEP;
                     ultraProgressBar2.Value = 0;
                     break;
                 }

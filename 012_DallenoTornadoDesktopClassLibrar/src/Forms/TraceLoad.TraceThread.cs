@@ -619,7 +619,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		{
 			ultraProgressBar2.Minimum = 0;
 			ultraProgressBar2.Maximum = PROGRESSMAX;
-			ultraProgressBar2.Step = 1;
+			ultraProgressBar2.Step = PROGRESSSTEP;
 			ultraProgressBar2.Value = 0;
 
 			//-----
