@@ -1327,8 +1327,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         {
             string Str;
             Str = DeviceMessage.BuildDeviceString("MonitorCommunication");
-            bool Result = managerApplicationManager.OperationControlMgr.SendMessage(ref BytData, Str);
-            return Result;
+            return managerApplicationManager.OperationControlMgr.SendMessage(ref BytData, Str);
         }
 
         private void lvwSCT_SelectedIndexChanged(object sender, System.EventArgs e)

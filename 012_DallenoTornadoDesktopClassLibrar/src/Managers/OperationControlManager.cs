@@ -629,8 +629,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 			SendMessage(ref BytData,DeviceString);
 
-			bool Result = managerApplicationManager.ComClient.DisconnectByEthernet();
-			return Result;
+			return managerApplicationManager.ComClient.DisconnectByEthernet();
 		}
 
         /// <summary>
@@ -2118,26 +2117,22 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		{
 			if(BytData == null)
 				return false;
-			bool IsSuccess = ProcessDeviceMsg(ref BytData,DeviceID);
-			return IsSuccess;
+			return ProcessDeviceMsg(ref BytData,DeviceID);
 		}
 
 		private bool ProcessGetSpecifiedProject(ref byte[] BytData, string DeviceID)
 		{
-			bool IsSuccess = ProcessDeviceMsg(ref BytData,DeviceID);
-			return IsSuccess;
+			return ProcessDeviceMsg(ref BytData,DeviceID);
 		}
 
 		private bool ProcessGetAllCablesForSpecifiedProject(ref byte[] BytData, string DeviceID)
 		{
-			bool IsSuccess = ProcessDeviceMsg(ref BytData,DeviceID);
-			return IsSuccess;
+			return ProcessDeviceMsg(ref BytData,DeviceID);
 		}
 
 		private bool ProcessGetAllTestConfigurationsForSpecifiedProject(ref byte[] BytData, string DeviceID)
 		{
-			bool IsSuccess = ProcessDeviceMsg(ref BytData,DeviceID);
-			return IsSuccess;
+			return ProcessDeviceMsg(ref BytData,DeviceID);
 		}
         /// <summary>
         /// 

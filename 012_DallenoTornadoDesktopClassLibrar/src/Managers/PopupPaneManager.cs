@@ -900,8 +900,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         {
             // The OpenDatabase pane is shown in a fixed 520 by 470 dialog. The result is whatever
             // the pane closes the form with.
-            DialogResult rc = ShowDatabaseDialog("OpenDatabase", "Open Database", 520, 470);
-            return rc;
+            return ShowDatabaseDialog("OpenDatabase", "Open Database", 520, 470);
         }
 
         /// <summary>
@@ -1001,8 +1000,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         /// <returns>The dilaog result</returns>
         public DialogResult ShowInitialSelectInfo()
         {
-            DialogResult retVal = ShowDatabaseDialog("InitialSelectInfo", "", 575, 540);
-            return retVal;
+            return ShowDatabaseDialog("InitialSelectInfo", "", 575, 540);
         }
 
         /// <summary>
@@ -1026,8 +1024,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         /// <returns>The dialog result</returns>
         public DialogResult ShowResultGraphic()
         {
-            DialogResult retVal = ShowDialog("UserControls.ResultGraphic", "", 550, 500);
-            return retVal;
+            return ShowDialog("UserControls.ResultGraphic", "", 550, 500);
         }
 
         /// <summary>
