@@ -11,7 +11,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
 		/// <summary>
 		/// Marshals SetEnable onto the form's thread.
 		/// </summary>
-		private delegate void SetEnableForm(bool e);
+		private delegate void SetEnableForm(bool enable);
 
 		#region Windows Form Designer generated code
 		/// <summary>

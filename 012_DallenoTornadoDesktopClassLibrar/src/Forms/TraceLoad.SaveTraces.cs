@@ -501,12 +501,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             }
         }
 
-        public void EnableForm(bool e)
+        public void EnableForm(bool enable)
         {
-            SetEnable(e);
+            SetEnable(enable);
         }
 
-        private void SetEnable(bool e)
+        private void SetEnable(bool enable)
         {
             // Calls from another thread are marshalled with a blocking Invoke, so the form state
             // has changed by the time this returns.
@@ -514,16 +514,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             {
                 SetEnableForm d = new SetEnableForm(SetEnable);
 
-                this.Invoke(d, new object[] { e });
+                this.Invoke(d, new object[] { enable });
             }
             else
             {
-                this.Enabled = e;
+                this.Enabled = enable;
                 // The main form is enabled or disabled together with this dialog, so neither can
                 // be used while a transfer runs.
-                managerApplicationManager.MainForm.Enabled = e;
+                managerApplicationManager.MainForm.Enabled = enable;
                 // Reactivating the dialog on enable brings it back in front of the main form.
-                if (e)
+                if (enable)
                     this.Activate();
             }
         }

@@ -1030,9 +1030,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
         /// <summary>
         /// Launch the event
         /// </summary>
-        /// <param name="s">Event url</param>
+        /// <param name="EventName">Event url</param>
         /// <returns>Always true</returns>
-        public bool InvokeEvent(string s)
+        public bool InvokeEvent(string EventName)
         {
             // This returns true without doing anything with the argument.
             return true;
