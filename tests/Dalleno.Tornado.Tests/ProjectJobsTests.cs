@@ -130,7 +130,7 @@ namespace Dalleno.Tornado.Tests
 
             Assert.False(second);
             Assert.Contains("Alpha: the project already exists", shown);
-            Assert.Equal(1, (int)count.NumValue);
+            Assert.Equal(1, count.NumValue);
             Assert.Equal(Key(31) + " " + Key(1) + " 80C85A80", exported);
         }
 

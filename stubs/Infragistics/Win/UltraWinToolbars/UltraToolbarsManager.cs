@@ -617,7 +617,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			ToolStripItem item;
 			if (tool is PopupMenuTool)
 			{
-				ToolStripDropDownItem dropDown = asMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+				ToolStripDropDownItem dropDown = asMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
 				AddItems(manager, dropDown.DropDownItems, ((PopupMenuTool)tool).Tools, true, depth + 1);
 				dropDown.DropDownOpening += delegate(object sender, EventArgs e)
 				{
