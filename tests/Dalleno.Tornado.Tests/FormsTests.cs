@@ -201,7 +201,7 @@ namespace Dalleno.Tornado.Tests
             Guid.NewGuid().ToByteArray().CopyTo(block, 4);
             block[20] = 3; block[25] = 66; block[27] = link;
             byte[] f = new byte[block.Length + 5];
-            f[0] = 0x22; f[1] = USBCommWrapper.TDRDownloadTraceData; f[2] = (byte)block.Length; f[3] = (byte)(block.Length >> 8);
+            f[0] = USBCommWrapper.TDRToPC; f[1] = USBCommWrapper.TDRDownloadTraceData; f[2] = (byte)block.Length; f[3] = (byte)(block.Length >> 8);
             block.CopyTo(f, 4);
             int sum = 0;
             for (int i = 0; i < f.Length - 1; i++) sum += f[i];
@@ -294,7 +294,7 @@ namespace Dalleno.Tornado.Tests
             DataRow saved = TestSql.ReadRow("Select TraceKey, Range, VelocityFactor, NumberOfPoints, GraphicData From Trace Where ProjectKey = @0 And TraceName = @1", project[0], "Import2");
             Assert.Equal(50, Convert.ToInt32(saved["Range"]));
             Assert.Equal(0.7, Convert.ToDouble(saved["VelocityFactor"]), 3);
-            Assert.Equal(tdr.Trace(2).Skip(65).ToArray(), ((byte[])saved["GraphicData"]).Take(500).ToArray());
+            Assert.Equal(tdr.Trace(2).Skip(TDRTraceUSBManager.NonGraphicDataLength).ToArray(), ((byte[])saved["GraphicData"]).Take(500).ToArray());
 
             // Upload: Import2 to the empty memory M3 (a click on its check box), sent as the instrument keeps it.
             ((RadioButton)Field(form, "radUpload")).Checked = true;
@@ -313,7 +313,7 @@ namespace Dalleno.Tornado.Tests
             Assert.True((bool)Call(form, "StartSaveTraceToTDRProcess"), (string)Field(form, "m_strLastErrorMessage"));
             byte[] sent = tdr.Trace(3);
             Assert.Equal(tdr.Trace(2).Skip(20).Take(7).ToArray(), sent.Skip(20).Take(7).ToArray());
-            Assert.Equal(tdr.Trace(2).Skip(65).ToArray(), sent.Skip(65).ToArray());
+            Assert.Equal(tdr.Trace(2).Skip(TDRTraceUSBManager.NonGraphicDataLength).ToArray(), sent.Skip(TDRTraceUSBManager.NonGraphicDataLength).ToArray());
             Assert.Equal(new Dalleno.Tornado.Common.KeyGenerator.Oid(saved["TraceKey"].ToString()).Value.ToByteArray(), sent.Skip(4).Take(16).ToArray());
             form.Close();
             tdr.Close();

@@ -64,7 +64,7 @@ namespace Dalleno.Tornado.Tests
         private static byte[] Reply(byte code, byte[] payload)
         {
             byte[] f = new byte[payload.Length + 5];
-            f[0] = 0x22; f[1] = code; f[2] = (byte)payload.Length; f[3] = (byte)(payload.Length >> 8);
+            f[0] = USBCommWrapper.TDRToPC; f[1] = code; f[2] = (byte)payload.Length; f[3] = (byte)(payload.Length >> 8);
             Array.Copy(payload, 0, f, 4, payload.Length);
             int sum = 0;
             for (int i = 0; i < f.Length - 1; i++) sum += f[i];
