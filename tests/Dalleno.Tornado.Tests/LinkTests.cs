@@ -141,10 +141,10 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal("GetAllProjectNames", answerType);
             Assert.True(parsed, desktopComm.LastErrorMessage);
             Assert.Equal(1, tester.ProjectListCalls);
-            Project received0 = Assert.IsType<Project>(Assert.Single(desktop.Projects));
-            Assert.Equal(key.OidToShortString(), received0.ProjectKey.OidToShortString());
-            Assert.Equal("Building A", received0.Name);
-            Assert.Equal(Project.ProjectLocationEnum.SDMMC, received0.projectLocation);
+            Project receivedProject = Assert.IsType<Project>(Assert.Single(desktop.Projects));
+            Assert.Equal(key.OidToShortString(), receivedProject.ProjectKey.OidToShortString());
+            Assert.Equal("Building A", receivedProject.Name);
+            Assert.Equal(Project.ProjectLocationEnum.SDMMC, receivedProject.projectLocation);
         }
 
         /// <summary>

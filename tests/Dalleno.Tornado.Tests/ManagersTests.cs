@@ -49,27 +49,27 @@ namespace Dalleno.Tornado.Tests
             public MemoryStream Written = new MemoryStream();
             private readonly MemoryStream _In;
             public Duplex(byte[] replies) { _In = new MemoryStream(replies); }
-            public override int Read(byte[] b, int o, int c) { return _In.Read(b, o, c); }
-            public override void Write(byte[] b, int o, int c) { Written.Write(b, o, c); }
+            public override int Read(byte[] buffer, int offset, int count) { return _In.Read(buffer, offset, count); }
+            public override void Write(byte[] buffer, int offset, int count) { Written.Write(buffer, offset, count); }
             public override bool CanRead { get { return true; } }
             public override bool CanWrite { get { return true; } }
             public override bool CanSeek { get { return false; } }
             public override long Length { get { throw new NotSupportedException(); } }
             public override long Position { get; set; }
             public override void Flush() { }
-            public override long Seek(long o, SeekOrigin s) { throw new NotSupportedException(); }
-            public override void SetLength(long v) { }
+            public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
+            public override void SetLength(long value) { }
         }
 
         private static byte[] Reply(byte code, byte[] payload)
         {
-            byte[] f = new byte[payload.Length + 5];
-            f[0] = USBCommWrapper.TDRToPC; f[1] = code; f[2] = (byte)payload.Length; f[3] = (byte)(payload.Length >> 8);
-            Array.Copy(payload, 0, f, 4, payload.Length);
+            byte[] frame = new byte[payload.Length + 5];
+            frame[0] = USBCommWrapper.TDRToPC; frame[1] = code; frame[2] = (byte)payload.Length; frame[3] = (byte)(payload.Length >> 8);
+            Array.Copy(payload, 0, frame, 4, payload.Length);
             int sum = 0;
-            for (int i = 0; i < f.Length - 1; i++) sum += f[i];
-            f[f.Length - 1] = (byte)sum;
-            return f;
+            for (int i = 0; i < frame.Length - 1; i++) sum += frame[i];
+            frame[frame.Length - 1] = (byte)sum;
+            return frame;
         }
 
         private static FakeApp NewApp()
