@@ -571,7 +571,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			}
 			if (!same)
 			{
-				DisposeItems(items);
+				ClearItems(items);
 				AddItems(manager, items, tools, asMenu, depth);
 				return;
 			}
@@ -589,7 +589,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			}
 		}
 
-		internal static void DisposeItems(ToolStripItemCollection items)
+		internal static void ClearItems(ToolStripItemCollection items)
 		{
 			items.Clear();
 		}
@@ -622,7 +622,7 @@ namespace Infragistics.Win.UltraWinToolbars
 				dropDown.DropDownOpening += delegate(object sender, EventArgs e)
 				{
 					ToolStripDropDownItem owner = (ToolStripDropDownItem)sender;
-					DisposeItems(owner.DropDownItems);
+					ClearItems(owner.DropDownItems);
 					AddItems(manager, owner.DropDownItems, ((PopupMenuTool)tool).Tools, true, depth + 1);
 				};
 				item = dropDown;
