@@ -2061,19 +2061,19 @@ namespace AXTDataProcessing
 
             for (int i = 0; i < NumberOfDisturbersChecked; i++)
             {
-                if (((bool)SigValueAboveLimitForAllDisturbersArray78[i].Equals(false)))
+                if (SigValueAboveLimitForAllDisturbersArray78[i].Equals(false))
                 {
                     SigValueAboveLimit78 = false;
                 }
-                if (((bool)SigValueAboveLimitForAllDisturbersArray45[i].Equals(false)))
+                if (SigValueAboveLimitForAllDisturbersArray45[i].Equals(false))
                 {
                     SigValueAboveLimit45 = false;
                 }
-                if (((bool)SigValueAboveLimitForAllDisturbersArray36[i].Equals(false)))
+                if (SigValueAboveLimitForAllDisturbersArray36[i].Equals(false))
                 {
                     SigValueAboveLimit36 = false;
                 }
-                if (((bool)SigValueAboveLimitForAllDisturbersArray12[i].Equals(false)))
+                if (SigValueAboveLimitForAllDisturbersArray12[i].Equals(false))
                 {
                     SigValueAboveLimit12 = false;
                 }

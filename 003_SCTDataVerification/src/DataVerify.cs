@@ -240,7 +240,7 @@ namespace SCTDataVerification
                         }
                         else if (Adapter7SweepIndex < 8)
                         {
-                            j = (int)Adapter7SweepIndex - 4;
+                            j = Adapter7SweepIndex - 4;
                             for (i = 0; i < 933; i++)
                             {
                                 NormMag[i] = HG_LL[j, i];
@@ -254,7 +254,7 @@ namespace SCTDataVerification
                         }
                         else if (Adapter7SweepIndex >= 8)
                         {
-                            j = (int)Adapter7SweepIndex - 8;
+                            j = Adapter7SweepIndex - 8;
                             for (i = 0; i < 933; i++)
                             {
                                 NormMag[i] = RefData[j, i];
@@ -335,7 +335,7 @@ namespace SCTDataVerification
 
                 for (int i = 0; i < NumberOfFrequencyPoints; i++)
                 {
-                    cal_data_mag[i] = (float)Mag[i];
+                    cal_data_mag[i] = Mag[i];
                 }
                 ulong TempFreq;
                 // Neither of these results is used later in this method.
@@ -363,7 +363,7 @@ namespace SCTDataVerification
                 float[] limit_mag_target = new float[NumberOfFrequencyPoints];
                 for (int i = 0; i < NumberOfFrequencyPoints; i++)
                 {
-                    limit_mag_target[i] = (float)cal_limit_mag[i] * max_cal_mag_ratio;
+                    limit_mag_target[i] = cal_limit_mag[i] * max_cal_mag_ratio;
                     rslt_ratio_pos[i] = cal_data_mag[i] / limit_mag_target[i];
                 }
 

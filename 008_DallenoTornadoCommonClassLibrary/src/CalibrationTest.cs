@@ -2112,8 +2112,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary
             // Both halves are taken from the unsigned bit pattern, so a negative input shifts
             // zeros into the top instead of the sign. Example: 0x0001FFFF becomes 0xFFFF0001,
             // which reads as a negative int.
-            uint MSB = (uint)(((uint)Data) >> 16);
-            uint LSB = (uint)(((uint)Data) & 0xFFFF);
+            uint MSB = ((uint)Data) >> 16;
+            uint LSB = ((uint)Data) & 0xFFFF;
 
             // The cast back to int only reinterprets the 32 bits. Whatever sign the result has
             // comes from the low word of the input, which is now the high word.

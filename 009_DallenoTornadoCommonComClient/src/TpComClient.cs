@@ -663,10 +663,10 @@ namespace Dalleno.Tornado.Common.ComClient
 				try
 				{
 					// How many bytes we are going to write
-					totalBytesToWrite = (int)BytStream.Length;
-					byteLengthInfo = (int)BytStream.Length;
+					totalBytesToWrite = BytStream.Length;
+					byteLengthInfo = BytStream.Length;
 
-					sendByteLength = (int)BytStream.Length;
+					sendByteLength = BytStream.Length;
 					
 					// If the total bytes is longer than the limit size (1500 bytes)
 					if (sendByteLength > USBSendSizeLimit)

@@ -417,7 +417,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
                 // The reader wraps either a SQL Server or a VistaDB reader, so the same column
                 // lookups work on both back ends.
-                dr = (GenericDbDataReader)command.ExecuteReader();
+                dr = command.ExecuteReader();
                 // Only the first matching row is read; if no row matches, TpProject is left
                 // unchanged and the method still returns true.
                 if (dr.Read())

@@ -439,8 +439,8 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
         /// Six rows. There is no parser override, so a block read from file stays raw until
         /// ReadDataFromMemory is called.
         /// </summary>
-        public float [,] SweptFEXTPrimaryResult = new float [6,(int)CalibrationData.NumberFrequencyPoints];
-        public float [,] SweptFEXTSecondaryResult = new float [6,(int)CalibrationData.NumberFrequencyPoints];
+        public float [,] SweptFEXTPrimaryResult = new float [6,CalibrationData.NumberFrequencyPoints];
+        public float [,] SweptFEXTSecondaryResult = new float [6,CalibrationData.NumberFrequencyPoints];
 
 
         public FEXTResultObj()
@@ -473,8 +473,8 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
         /// </summary>
         public TwistedPairELFEXTResult ELFEXTCertificationResult = new TwistedPairELFEXTResult();
 
-        public float [,] SweptPrimaryELFEXT = new float [12,(int)CalibrationData.NumberFrequencyPoints];
-        public float [,] SweptSecondaryELFEXT = new float [12,(int)CalibrationData.NumberFrequencyPoints];
+        public float [,] SweptPrimaryELFEXT = new float [12,CalibrationData.NumberFrequencyPoints];
+        public float [,] SweptSecondaryELFEXT = new float [12,CalibrationData.NumberFrequencyPoints];
 
 
         public ELFEXTResultObj()

@@ -33,7 +33,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
     /// </summary>
     public class CapacitanceResultObj : BaseResultObj
     {
-        public float [,] SweptCapacitance = new float [4,(int)CalibrationData.NumberFrequencyPoints];
+        public float [,] SweptCapacitance = new float [4,CalibrationData.NumberFrequencyPoints];
 
         public CapacitanceResultObj()
         {
@@ -168,8 +168,8 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
         /// <summary>
         /// Four rows each. For example, at 622 points a block is 2 * 4 * 622 * 4 = 19904 bytes.
         /// </summary>
-        public float[,] SweptPrimaryPSACR = new float [4,(int)CalibrationData.NumberFrequencyPoints];
-        public float[,] SweptSecondaryPSACR = new float [4,(int)CalibrationData.NumberFrequencyPoints];
+        public float[,] SweptPrimaryPSACR = new float [4,CalibrationData.NumberFrequencyPoints];
+        public float[,] SweptSecondaryPSACR = new float [4,CalibrationData.NumberFrequencyPoints];
 
 
         public PSACRResultObj()

@@ -166,7 +166,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
             // FromFileTime converts back to local time, so a round trip depends on the machine's
             // time zone.
             LastModified = DateTime.FromFileTime(Reader.ReadInt64());
-            CableMediaTypeEnum = (int)Reader.ReadInt32();
+            CableMediaTypeEnum = Reader.ReadInt32();
             Name = Reader.ReadString();
             ClientKey = new Oid(new Guid(Reader.ReadBytes(16)));
             Comment = Reader.ReadString();

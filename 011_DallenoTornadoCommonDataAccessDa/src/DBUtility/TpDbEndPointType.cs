@@ -74,8 +74,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			}
 			else 
 			{
-				cValues = (DbColumnValues) UpdateInfo.ColumnValues; 
-				cCriterias= (ArrayList) UpdateInfo.Criterias; 
+				cValues = UpdateInfo.ColumnValues; 
+				cCriterias= UpdateInfo.Criterias; 
 
 				SQL +=BuildUpdateClause(ref cValues, ref cCriterias);			
 			}
@@ -101,12 +101,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			if (InsertInfo.InputType =="DataSet") 
 			{
-				cValues = (DataSet) InsertInfo.DSColumnValues;
+				cValues = InsertInfo.DSColumnValues;
 				SQL +=BuildInsertClause(ref cValues);		
 			}
 			else 
 			{
-				cValues2 = (DbColumnValues)InsertInfo.ColumnValues; 
+				cValues2 = InsertInfo.ColumnValues; 
 				SQL +=BuildInsertClause(ref cValues2);		
 			}
 
@@ -135,7 +135,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			}
 			else 
 			{
-				cCriterias= (ArrayList)DeleteInfo.Criterias ; 
+				cCriterias= DeleteInfo.Criterias ; 
 				SQL +=BuildWhereClause(ref cCriterias);	
 			}
 

@@ -424,8 +424,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				// at first, list all manufacturer names stored in the database
 				for(int i=0; i< table.Rows.Count; i++)
 				{
-					strDisplay = (string)table.Rows[i]["Manufacturer"].ToString();
-					strValue = (string)table.Rows[i]["TwistedPairCableManufacturerKey"].ToString();
+					strDisplay = table.Rows[i]["Manufacturer"].ToString();
+					strValue = table.Rows[i]["TwistedPairCableManufacturerKey"].ToString();
 
 					listManufacturer.ValueListItems.Add(strValue,strDisplay);
 				}
@@ -1023,7 +1023,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				}
 				else
 				{
-					strValue = (string)this.ultraGrid.Rows[0].Cells["HiddenCableManufacturerKey"].Value.ToString();
+					strValue = this.ultraGrid.Rows[0].Cells["HiddenCableManufacturerKey"].Value.ToString();
 					// Check whether the entered manufacturer is allowed from the dropdown list.
 					Infragistics.Win.ValueList listManufacturer = this.ultraGrid.DisplayLayout.ValueLists["ManufacturerList"];
 					for(int i=0; i< listManufacturer.ValueListItems.Count; i++)
@@ -1065,7 +1065,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				}
 				else
 				{
-					strValue = (string)this.ultraGrid.Rows[0].Cells["HiddenCableMediaTypeKey"].Value.ToString();
+					strValue = this.ultraGrid.Rows[0].Cells["HiddenCableMediaTypeKey"].Value.ToString();
 					// Check whether the entered cable media is allowed from the dropdown list.
 					Infragistics.Win.ValueList listCableMedia = this.ultraGrid.DisplayLayout.ValueLists["CableMediaTypeList"];
 					for(int i=0; i< listCableMedia.ValueListItems.Count; i++)
@@ -1100,7 +1100,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 				}
 				else
 				{
-					strValue = (string)this.ultraGrid.Rows[0].Cells["HiddenOriginKey"].Value.ToString();
+					strValue = this.ultraGrid.Rows[0].Cells["HiddenOriginKey"].Value.ToString();
 					// Check whether the entered origin is allowed from the dropdown list.
 					Infragistics.Win.ValueList listOrigin = this.ultraGrid.DisplayLayout.ValueLists["OriginTypeList"];
 					for(int i=0; i< listOrigin.ValueListItems.Count; i++)

@@ -903,7 +903,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // Defaults to item 0 when the name has no entry in ExplorerBarCertData, for
                 // example for the summary tab or before LoadExplorerBar has run. The Load*Tab
                 // methods then decorate and scroll to item 0.
-                IndexOfSelectedResultCert = (int)0;
+                IndexOfSelectedResultCert = 0;
                 if (ExplorerBarCertData != null)
                 {
                     // This is a linear search by value, because the table is keyed by index and
@@ -1333,7 +1333,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // previous page visible.
                 if (e.Item.Key.ToString() == ResultDetailTabs.tabSummaryInfo.ToString("g"))
                 {
-                    IndexOfSelectedResultCert = (int)0;
+                    IndexOfSelectedResultCert = 0;
                 }
                 ShowTab(e.Item.Key);
             }

@@ -676,7 +676,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
       {
         FinishAddingNewTwistedPairLimitLine();
         // This needs the control to be parented on a form; with no Parent this throws.
-        Form parForm = (Form)this.Parent.FindForm();
+        Form parForm = this.Parent.FindForm();
         
         parForm.Close(); 
         // Returning here skips UpdateWizardHeader, because the form is already closing.
@@ -706,7 +706,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
     private void btnCancel_Click(object sender, System.EventArgs e)
     {
-      Form parForm = (Form)this.Parent.FindForm();
+      Form parForm = this.Parent.FindForm();
       parForm.Close(); // Closes the host form
     }
     #endregion

@@ -255,7 +255,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             grdManufacturer.DataSource = dataTable;
 
             //Following two lines are used to put the cell into edit mode so the user can start typing right away.
-            UltraGridCell cellToActivate = (UltraGridCell)grdManufacturer.Rows[0].Cells[1];
+            UltraGridCell cellToActivate = grdManufacturer.Rows[0].Cells[1];
             // Cells[1] relies on Name being the second column added above.
             grdManufacturer.ActiveCell = cellToActivate;
             if (cellToActivate.CanEnterEditMode == true)

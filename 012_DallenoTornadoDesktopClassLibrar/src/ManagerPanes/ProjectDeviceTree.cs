@@ -1090,7 +1090,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             string ProjectNms;
     	    for (int i=0; i<ProjectTable.Rows.Count; i++)
 			{
-                currentRow = (DataRow)ProjectTable.Rows[i];
+                currentRow = ProjectTable.Rows[i];
 				if ( currentRow["ProjectKey"].ToString() == ProjectKey)
 				{
 					ProjectNms = currentRow["Project Name"].ToString();
@@ -1282,7 +1282,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
            
             foreach(UltraTreeNode CurrentNode in DeviceRootNode.Nodes)
             {
-                node = (UltraTreeNode)CurrentNode;
+                node = CurrentNode;
                 strName = node.Text;
                 if (strName.StartsWith("Search"))
                     continue;
@@ -1471,7 +1471,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             UltraTreeNode ChildNode;
             foreach(UltraTreeNode CurrentNode in ParentNode.Nodes)
             {
-                ChildNode = (UltraTreeNode)CurrentNode;
+                ChildNode = CurrentNode;
                 if (ChildNode.Key == Key)
                 {
                     Found = true;

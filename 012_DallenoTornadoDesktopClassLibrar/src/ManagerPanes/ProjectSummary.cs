@@ -513,9 +513,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             
             newRow[Column_ProjectName] = managerApplicationManager.ProjectInfo.ProjectName;
             if (ClientDataTable != null && ClientDataTable.Rows.Count > 0)
-                newRow[Column_ClientName] = (string)ClientDataTable.Rows[0]["Name"].ToString();
+                newRow[Column_ClientName] = ClientDataTable.Rows[0]["Name"].ToString();
             if (CertifierDataTable != null && CertifierDataTable.Rows.Count > 0)
-                newRow[Column_OperatorName] = (string)CertifierDataTable.Rows[0]["Name"].ToString();
+                newRow[Column_OperatorName] = CertifierDataTable.Rows[0]["Name"].ToString();
 
             Table.Rows.Add(newRow);
         }
@@ -757,12 +757,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
                 newRow[Column_ProjectName] = strProjectName;
                 newRow["ProjectKey"]       = strProjectKey;
-                newRow[Column_TraceName]   = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["TraceName"].ToString();
-                newRow["TraceKey"]         = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["TraceKey"].ToString();
-                newRow["LinkedTraceKey"]   = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["LinkedTraceKey"].ToString();
-                newRow[Column_CableID]     = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["CableID"].ToString();
+                newRow[Column_TraceName]   = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["TraceName"].ToString();
+                newRow["TraceKey"]         = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["TraceKey"].ToString();
+                newRow["LinkedTraceKey"]   = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["LinkedTraceKey"].ToString();
+                newRow[Column_CableID]     = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["CableID"].ToString();
 
-                strLastModified = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["LastModified"].ToString();
+                strLastModified = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["LastModified"].ToString();
                 // A null LastModified reads as "" and is shown as the current time rather than
                 // left blank.
                 if (strLastModified == "")
@@ -796,10 +796,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 newRow[managerApplicationManager.TDRTraceDataMgr.Range] = nRange;
 
 
-                newRow[Column_Pulse]        = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["PulseWidth"].ToString();
-                newRow[Column_Gain]         = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["Gain"].ToString();
-                newRow[Column_Impedance]    = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["Impedance"].ToString();
-                newRow[Column_Model]        = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["FromTDR"].ToString();
+                newRow[Column_Pulse]        = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["PulseWidth"].ToString();
+                newRow[Column_Gain]         = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["Gain"].ToString();
+                newRow[Column_Impedance]    = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["Impedance"].ToString();
+                newRow[Column_Model]        = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["FromTDR"].ToString();
                 
                 dVelocityFactor = (double)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["VelocityFactor"];
                 // VF is shown to two decimals as produced by AppFunction.RoundupData.
@@ -807,7 +807,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 dVelocityFactor = Convert.ToDouble(strVelocityFactor);
 
                 newRow["VF"]                = strVelocityFactor;
-                newRow[Column_Note]         = (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["Note"].ToString();
+                newRow[Column_Note]         = pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["Note"].ToString();
                 // The hidden "  " column marks traces already in SelectedTraceDataTable, matched
                 // by TraceKey. It defaults to false.
                 newRow["  "] = false;
@@ -816,7 +816,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                     for (int xx = 0; xx < managerApplicationManager.TDRTraceMgr.SelectedTraceDataTable.Rows.Count; xx++)
                     {
                         // Both sides are strings, so == compares text.
-                        if ((string)managerApplicationManager.TDRTraceMgr.SelectedTraceDataTable.Rows[xx]["TraceKey"] == (string)pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["TraceKey"].ToString())
+                        if ((string)managerApplicationManager.TDRTraceMgr.SelectedTraceDataTable.Rows[xx]["TraceKey"] == pDbSelectInfo.DbDataSet.Tables[0].Rows[i]["TraceKey"].ToString())
                         {
                             newRow["  "] = true;
                             break;
@@ -964,7 +964,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // An empty name after the dialog leaves the cell showing the previous name.
                 if (managerApplicationManager.CertifierName != "")
                 {
-                    Table.Rows[0][Column_OperatorName] = (string)managerApplicationManager.CertifierName;
+                    Table.Rows[0][Column_OperatorName] = managerApplicationManager.CertifierName;
                 }
 
                 // AcceptChanges keeps the edited card row from staying marked as modified.
@@ -980,7 +980,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 Table = (DataTable)ultraGrid.DataSource;
                 if (managerApplicationManager.ClientName != "")
                 {
-                    Table.Rows[0][Column_ClientName] = (string)managerApplicationManager.ClientName;
+                    Table.Rows[0][Column_ClientName] = managerApplicationManager.ClientName;
                 }
 
                 Table.AcceptChanges();

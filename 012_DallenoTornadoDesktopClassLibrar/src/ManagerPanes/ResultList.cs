@@ -554,7 +554,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 					// The hidden type comes from the enum value, not from the translated text
 					// above. A media type other than multi-mode or single-mode fibre leaves the
 					// visible type empty.
-					dr["HiddenType"] = (string) AppFunction.ConvertCableMediaTypeEnumValueToCableMediaTypeName((int)dr1["CableMediaTypeEnum"]);
+					dr["HiddenType"] = AppFunction.ConvertCableMediaTypeEnumValueToCableMediaTypeName((int)dr1["CableMediaTypeEnum"]);
 
 					// IsBiDirection
 					bool tempIsBiDirection = (Boolean)dr1["IsBiDirection"];

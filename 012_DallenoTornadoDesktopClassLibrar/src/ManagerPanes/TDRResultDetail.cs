@@ -1903,7 +1903,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             {
                 m_dTwoPointDistance = managerApplicationManager.TDRTraceMgr.RangeIndexToTwoPointNS(managerApplicationManager.TDRTraceMgr.SelectedRangeIndex);
             }
-            m_grphTDRGraphicResult.AxisX.Max = (double)m_dTwoPointDistance * (double)managerApplicationManager.TDRTraceMgr.SelectedPoints;
+            m_grphTDRGraphicResult.AxisX.Max = m_dTwoPointDistance * (double)managerApplicationManager.TDRTraceMgr.SelectedPoints;
         }
 
         /// <summary>
@@ -1925,7 +1925,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
             {
                 m_dTwoPointDistance = managerApplicationManager.TDRTraceMgr.RangeIndexToTwoPointNS(managerApplicationManager.TDRTraceMgr.SelectedRangeIndex);
             }
-            m_grphTDRGraphicResult.AxisX.Max = (double)m_dTwoPointDistance * (double)managerApplicationManager.TDRTraceMgr.SelectedPoints;
+            m_grphTDRGraphicResult.AxisX.Max = m_dTwoPointDistance * (double)managerApplicationManager.TDRTraceMgr.SelectedPoints;
         }
 
         private void SetTwoPointDistance()
@@ -2570,7 +2570,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 // legend.
                 if (managerApplicationManager.TDRTraceMgr.TraceGraphicDataList.Count == 0)
                 {
-                    m_grphTDRGraphicResult.AxisX.Max = (double)m_dTwoPointDistance * (double)managerApplicationManager.TDRTraceMgr.SelectedPoints;
+                    m_grphTDRGraphicResult.AxisX.Max = m_dTwoPointDistance * (double)managerApplicationManager.TDRTraceMgr.SelectedPoints;
                     EnableSerLegBox(true);
                 }
 

@@ -587,7 +587,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 					{
 						// A non-numeric SecondaryMode throws FormatException. IsBiDirection
 						// accepts "True" or "False" in any letter case.
-						data.SecondaryMode = Convert.ToInt32((string)row.Cells["SecondaryMode"].Value.ToString());
+						data.SecondaryMode = Convert.ToInt32(row.Cells["SecondaryMode"].Value.ToString());
 						data.IsBiDirection = Convert.ToBoolean(row.Cells["IsBiDirection"].Value.ToString());
 						
 						// Only the lookback and secondary modes are sorted into lists. Fiber rows
@@ -637,7 +637,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 					}
 					else if (data.CableMediaTypeName == "Multi-Mode Fiber" || data.CableMediaTypeName == "Single-Mode Fiber")
 					{
-						data.SecondaryMode = Convert.ToInt32((string)managerApplicationManager.ResultTable.Rows[i]["SecondaryMode"].ToString());
+						data.SecondaryMode = Convert.ToInt32(managerApplicationManager.ResultTable.Rows[i]["SecondaryMode"].ToString());
 						data.IsBiDirection = Convert.ToBoolean(managerApplicationManager.ResultTable.Rows[i]["IsBiDirection"].ToString());
 						
 						if (data.SecondaryMode == (int)CableSecondaryMode.LookbackEnabled)
@@ -696,7 +696,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 						// The (int) unboxing requires an int column; any other stored type throws
 						// InvalidCastException.
 						data.CableMediaTypeName = AppFunction.ConvertCableMediaTypeEnumValueToCableMediaTypeName((int)selectInfo.DbDataSet.Tables[0].Rows[i]["CableMediaTypeEnum"]);
-						data.SecondaryMode = Convert.ToInt32((string)selectInfo.DbDataSet.Tables[0].Rows[i]["SecondaryMode"].ToString());
+						data.SecondaryMode = Convert.ToInt32(selectInfo.DbDataSet.Tables[0].Rows[i]["SecondaryMode"].ToString());
 						data.IsBiDirection = Convert.ToBoolean(selectInfo.DbDataSet.Tables[0].Rows[i]["IsBiDirection"].ToString());
 						
 						if (data.SecondaryMode == (int)CableSecondaryMode.LookbackEnabled)

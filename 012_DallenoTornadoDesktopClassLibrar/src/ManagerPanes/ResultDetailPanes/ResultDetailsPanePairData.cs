@@ -118,7 +118,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetailPanes
                             // The cast to float only binds to LengthLimit, so the division is done
                             // in float. Changing either operand to double alters the rounding
                             // before RoundupData.
-                            temp = (float)managerApplicationManager.Length.LengthLimit / managerApplicationManager.MeterToFeetRatio;
+                            temp = managerApplicationManager.Length.LengthLimit / managerApplicationManager.MeterToFeetRatio;
                         }
                         currentDataRow[LimitColumn] = AppFunction.RoundupData(temp.ToString());
                     }
