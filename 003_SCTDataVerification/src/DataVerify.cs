@@ -13,9 +13,9 @@ namespace SCTDataVerification
         private DataFilter _DataFilter = new DataFilter();
         private int max_cal_freq = 858;
         private int mid_cal_freq = 608;
-        private float[] cal_data_mag = new float[933];
-        private float[] Mag = new float[933];
-        private float[] Phs = new float[933];
+        private float[] cal_data_mag = new float[NumberOfFrequencyPoints];
+        private float[] Mag = new float[NumberOfFrequencyPoints];
+        private float[] Phs = new float[NumberOfFrequencyPoints];
 
         private const short NumberOfFrequencyPoints = 933;
         private static uint[] FrequencyBoundary = new uint[8] {1001000000U,
@@ -203,8 +203,8 @@ namespace SCTDataVerification
 
                     if (_CalInfo.AdapterType == AdapterNumber.Adapter7cm)
                     {
-                        float[] NormMag = new float[933];
-                        float[] NormPhs = new float[933];
+                        float[] NormMag = new float[NumberOfFrequencyPoints];
+                        float[] NormPhs = new float[NumberOfFrequencyPoints];
                         int i;
                         int j;
                         float TempMag;
@@ -217,34 +217,34 @@ namespace SCTDataVerification
                         // data against slot index-4, and sweeps 8-11 against slot index-8.
                         if (Adapter7SweepIndex < 4) // RefData mag and phase
                         {
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
-                                NormMag[i] = (float)(Math.Sqrt(_CalInfo.SweepData[i + 933 * 6] * _CalInfo.SweepData[i + 933 * 6] + _CalInfo.SweepData[i + 933 * 7] * _CalInfo.SweepData[i + 933 * 7]));
-                                NormPhs[i] = (float)Math.Atan2(_CalInfo.SweepData[i + 933 * 7], _CalInfo.SweepData[i + 933 * 6]);
+                                NormMag[i] = (float)(Math.Sqrt(_CalInfo.SweepData[i + NumberOfFrequencyPoints * 6] * _CalInfo.SweepData[i + NumberOfFrequencyPoints * 6] + _CalInfo.SweepData[i + NumberOfFrequencyPoints * 7] * _CalInfo.SweepData[i + NumberOfFrequencyPoints * 7]));
+                                NormPhs[i] = (float)Math.Atan2(_CalInfo.SweepData[i + NumberOfFrequencyPoints * 7], _CalInfo.SweepData[i + NumberOfFrequencyPoints * 6]);
                             }
 
                             _DataFilter.DataFilteringWithFrame(ref NormMag, ref NumberOfFrames);
                             _DataFilter.DataFilteringWithFrame(ref NormPhs, ref NumberOfFrames);
 
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 RefData[Adapter7SweepIndex, i] = NormMag[i];
-                                RefData[Adapter7SweepIndex, i + 933] = NormPhs[i];
+                                RefData[Adapter7SweepIndex, i + NumberOfFrequencyPoints] = NormPhs[i];
                             }
 
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 HG_LL[Adapter7SweepIndex, i] = Mag[i];
-                                HG_LL[Adapter7SweepIndex, i + 933] = Phs[i];
+                                HG_LL[Adapter7SweepIndex, i + NumberOfFrequencyPoints] = Phs[i];
                             }
                         }
                         else if (Adapter7SweepIndex < 8)
                         {
                             j = Adapter7SweepIndex - 4;
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 NormMag[i] = HG_LL[j, i];
-                                NormPhs[i] = HG_LL[j, i + 933];
+                                NormPhs[i] = HG_LL[j, i + NumberOfFrequencyPoints];
                             }
 
                             // GainCalc writes into its last two arrays. Mag becomes stored
@@ -255,12 +255,12 @@ namespace SCTDataVerification
                         else if (Adapter7SweepIndex >= 8)
                         {
                             j = Adapter7SweepIndex - 8;
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 NormMag[i] = RefData[j, i];
-                                NormPhs[i] = RefData[j, i + 933];
+                                NormPhs[i] = RefData[j, i + NumberOfFrequencyPoints];
                             }
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 TempMag = (float)Math.Sqrt(Mag[i] * Mag[i] + Phs[i] * Phs[i]);
                                 TempTran = (float)Math.Atan2(Phs[i], Mag[i]);
@@ -272,10 +272,10 @@ namespace SCTDataVerification
                             // and NormPhs becomes current phase minus reference phase.
                             GainCalc(ref Mag, ref Phs, ref NormMag, ref NormPhs);   // ( HG-LL )/( Rx-Rx )
 
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 Mag[i] = HG_LL[j, i];
-                                Phs[i] = HG_LL[j, i + 933];
+                                Phs[i] = HG_LL[j, i + NumberOfFrequencyPoints];
                             }
 
                             // Divides the stored HG_LL magnitude by the previous ratio and
@@ -283,7 +283,7 @@ namespace SCTDataVerification
                             // are copied back below.
                             GainCalc(ref Mag, ref Phs, ref NormMag, ref NormPhs);   // ( HG-LL )/( Rx-Rx ) / ( HG-LL )
 
-                            for (i = 0; i < 933; i++)
+                            for (i = 0; i < NumberOfFrequencyPoints; i++)
                             {
                                 Mag[i] = NormMag[i];
                                 Phs[i] = NormPhs[i];
@@ -303,7 +303,7 @@ namespace SCTDataVerification
                     {
                         float TempMag = 0;
                         float TempTranPhs = 0;
-                        for (int i = 0; i < 933; i++)
+                        for (int i = 0; i < NumberOfFrequencyPoints; i++)
                         {
                             TempMag = (float)Math.Sqrt(Mag[i] * Mag[i] + Phs[i] * Phs[i]);
                             TempTranPhs = (float)Math.Atan2(Phs[i], Mag[i]);
@@ -316,7 +316,7 @@ namespace SCTDataVerification
                 {
                     // CommonCal20cm data and its limit line are plain magnitudes with no phase.
                     // This path uses tighter coefficients and a 1.1 cap.
-                    for (int i = 0; i < 933; i++)
+                    for (int i = 0; i < NumberOfFrequencyPoints; i++)
                     {
                         Mag[i] = _CalInfo.SweepData[i];
                     }
@@ -326,7 +326,7 @@ namespace SCTDataVerification
                     _CalInfo.Parameters.Coeffc = 0.02f;
                     _CalInfo.Parameters.Limit_Cap = 1.1f;
 
-                    for (int i = 0; i < 933; i++)
+                    for (int i = 0; i < NumberOfFrequencyPoints; i++)
                     {
                         cal_limit_mag[i] = _CalInfo.CalibrationLimitLine[i];
                     }

@@ -64,7 +64,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
         {
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < 933; j++)
+                for (int j = 0; j < CalibrationData.FREQUENCYPOINTS; j++)
                 {
                     float value = fileReader.ReadSingle();
                     if (j < this.SweptPrimaryACR.GetLength(1)) this.SweptPrimaryACR[i, j] = value;
@@ -73,7 +73,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < 933; j++)
+                for (int j = 0; j < CalibrationData.FREQUENCYPOINTS; j++)
                 {
                     float value = fileReader.ReadSingle();
                     if (j < this.SweptSecondaryACR.GetLength(1)) this.SweptSecondaryACR[i, j] = value;

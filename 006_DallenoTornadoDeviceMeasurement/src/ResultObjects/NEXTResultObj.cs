@@ -41,7 +41,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
             for (int i = 0; i < 6; i++)
             {
                 // All 933 points are read; points beyond an array's allocated width are skipped.
-                for (int j = 0; j < 933; j++)
+                for (int j = 0; j < CalibrationData.FREQUENCYPOINTS; j++)
                 {
                     float mag = fileReader.ReadSingle();
                     float phase = fileReader.ReadSingle();
@@ -52,7 +52,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < 933; j++)
+                for (int j = 0; j < CalibrationData.FREQUENCYPOINTS; j++)
                 {
                     float mag = fileReader.ReadSingle();
                     float phase = fileReader.ReadSingle();

@@ -52,7 +52,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
 
             for (int i=0;i<4;i++)
             {
-                for (int j=0;j<933;j++)
+                for (int j=0;j<CalibrationData.FREQUENCYPOINTS;j++)
                 {
                     fileWriter.Write(SweptCapacitance[i,j]);
                 }
@@ -66,7 +66,7 @@ namespace Dalleno.Tornado.Device.Measurement.ResultObjects
 
             for (int i=0;i<4;i++)
             {
-                for (int j=0;j<933;j++)
+                for (int j=0;j<CalibrationData.FREQUENCYPOINTS;j++)
                 {
                     this.SweptCapacitance[i,j] = fileReader.ReadSingle();
                 }
