@@ -552,7 +552,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
         public bool LoadLogoImage()
         {
-            System.Drawing.Image IL = null;
+            System.Drawing.Image LoadedImage = null;
             DbSelectInfo SelectInfo = new DbSelectInfo();
             // Loads the logo flagged DefaultInUse = 1. If several rows match, only the first is
             // used.
@@ -569,8 +569,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 // The stream is not disposed because Image.FromStream needs its stream open for
                 // the whole life of the image.
                 MemoryStream ByteStream = new MemoryStream(ImageInBytes);
-                IL = System.Drawing.Image.FromStream(ByteStream);
-                this._CurrLogoImage = IL;
+                LoadedImage = System.Drawing.Image.FromStream(ByteStream);
+                this._CurrLogoImage = LoadedImage;
 
             }
             return success;
@@ -785,12 +785,12 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 
         public void SaveProjectData()
         {
-            string Sn = "Project";
+            string ProjectFileName = "Project";
             DataSet CurDs;
             DataTable CurTable;
             IDictionaryEnumerator myEnumerator;
-            // Idex is never changed, so the file is always Project0.xml.
-            int Idex = 0;
+            // FileIndex is never changed, so the file is always Project0.xml.
+            int FileIndex = 0;
 
             CurDs = new DataSet();
             myEnumerator = this._DataMapManager.GetEnumerator();
@@ -802,10 +802,10 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 CurDs.Tables.Add(CurTable);
             }
 
-            Sn = Sn + Idex.ToString() + ".xml";
+            ProjectFileName = ProjectFileName + FileIndex.ToString() + ".xml";
             // The leading backslash makes the path rooted at the current drive, not relative to
             // the working directory.
-            CurDs.WriteXml("\\Data\\" + Sn);
+            CurDs.WriteXml("\\Data\\" + ProjectFileName);
             // The tables in CurDs are the same objects held in _DataMapManager, so Clear also
             // empties their rows.
             CurDs.Clear();
@@ -813,15 +813,15 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         }
         public void LoadProjectData()
         {
-            string Sn = "Project";
+            string ProjectFileName = "Project";
             DataSet CurDs;
             DataTable CurTable;
             IDictionaryEnumerator myEnumerator;
-            int Idex = 0;
+            int FileIndex = 0;
 
             CurDs = new DataSet();
             // Uses the same fixed file name and location as SaveProjectData.
-            Sn = Sn + Idex.ToString() + ".xml";
+            ProjectFileName = ProjectFileName + FileIndex.ToString() + ".xml";
 
             myEnumerator = this._DataMapManager.GetEnumerator();
             while (myEnumerator.MoveNext())
@@ -829,14 +829,14 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
                 CurTable = (DataTable)myEnumerator.Value;
                 CurDs.Tables.Add(CurTable.Clone());
             }
-            CurDs.ReadXml("\\Data\\" + Sn);
+            CurDs.ReadXml("\\Data\\" + ProjectFileName);
             myEnumerator = this._DataMapManager.GetEnumerator();
             while (myEnumerator.MoveNext())
             {
                 CurTable = (DataTable)myEnumerator.Value;
                 CurTable.Merge(CurDs.Tables[CurTable.TableName]);
             }
-            CurDs.WriteXml("\\Data\\" + Sn);
+            CurDs.WriteXml("\\Data\\" + ProjectFileName);
             CurDs.Clear();
         }
 

@@ -64,49 +64,49 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 		/// </summary>
 		public bool ReadGraphicDataFromFile()
 		{
-			Project P;
-			OidName r;
-			Oid D;
+			Project PreviousProject;
+			OidName FolderOidName;
+			Oid ResultOid;
 
 			bool boolResult = true;
 			string AXTFileName;
-			string AXTFileName2;
-			string SubString1;
+			string FolderProjectName;
+			string ProjectFolderPath;
 
 			string PrevOidResult = CurrentCertificationResultKey;
             string PrevOidCircuit = CurrentCircuitID;
             string ProjectKey = ProjectInfo.ProjectKey;
 			string PrevProjectName = ProjectInfo.ProjectName;
 
-			// P keeps the project FileNameBuilder pointed at before this call, so it can be put
-			// back after the read.
-			P = new Project();
+			// PreviousProject keeps the project FileNameBuilder pointed at before this call, so it can
+			// be put back after the read.
+			PreviousProject = new Project();
 			if (FileNameBuilder.ProjectOid != "")
 			{
-				P.ProjectKey = new Oid(FileNameBuilder.ProjectOid);
-				P.Name = FileNameBuilder.ProjectName;
+				PreviousProject.ProjectKey = new Oid(FileNameBuilder.ProjectOid);
+				PreviousProject.Name = FileNameBuilder.ProjectName;
 			}
 
 			try
 			{
 				// This path is relative to the working directory. Folders are matched by project
 				// key plus a hyphen. With no match, DirList[0] throws and the catch returns false.
-				SubString1 = ".\\IPSM\\PROJECT\\";
-				string[] DirList = Directory.GetDirectories(SubString1, ProjectKey + "-*");
-                r = new OidName();
-				FileFind.BreakPathIntoOidAndName(ref r, DirList[0]);
-				AXTFileName2 = r.Name;
-                PrevProjectName = AXTFileName2;
+				ProjectFolderPath = ".\\IPSM\\PROJECT\\";
+				string[] DirList = Directory.GetDirectories(ProjectFolderPath, ProjectKey + "-*");
+                FolderOidName = new OidName();
+				FileFind.BreakPathIntoOidAndName(ref FolderOidName, DirList[0]);
+				FolderProjectName = FolderOidName.Name;
+                PrevProjectName = FolderProjectName;
 				// FileNameBuilder is switched to the folder's project and base location before the
 				// file name is built. The base location stays .\IPSM afterwards.
-				FileNameBuilder.SetNewProjectName(AXTFileName2, ProjectKey);
+				FileNameBuilder.SetNewProjectName(FolderProjectName, ProjectKey);
 				FileNameBuilder.StorageBaseLocation = ".\\IPSM";
 
-                D = new Oid(PrevOidResult);
+                ResultOid = new Oid(PrevOidResult);
 				AXTFileName = FileNameBuilder.BuildLibraryFileName(FileNameBuilder.FileNameTypeEnum.ProjectResultSweep,
-                                                                    ref D,
+                                                                    ref ResultOid,
                                                                     ref PrevOidCircuit,
-                                                                    ref D,
+                                                                    ref ResultOid,
                                                                     ref PrevOidCircuit);
 				boolResult = File.Exists(AXTFileName);
 				if (!boolResult)
@@ -124,8 +124,8 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 			}
 			finally
 			{
-				// Points FileNameBuilder back at the project saved in P, on every path out.
-				FileNameBuilder.SetNewProjectName(P.Name, P.ProjectKey.OidToShortString());
+				// Points FileNameBuilder back at the project saved in PreviousProject, on every path out.
+				FileNameBuilder.SetNewProjectName(PreviousProject.Name, PreviousProject.ProjectKey.OidToShortString());
 			}
 
 			return boolResult;
