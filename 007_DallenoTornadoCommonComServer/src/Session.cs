@@ -938,8 +938,7 @@ namespace Dalleno.Tornado.Common.ComServer
 
         private bool SendAXTErrMsgEventHandler(string MsgType, int ErrMsg)
         {
-            bool IsSuccessful = SendAXTErrMsg(MsgType, ErrMsg);
-            return IsSuccessful;
+            return SendAXTErrMsg(MsgType, ErrMsg);
         }
 
         private bool SendAXTErrMsg(string MsgType, int ErrMsg)

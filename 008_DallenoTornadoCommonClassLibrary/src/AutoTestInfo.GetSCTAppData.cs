@@ -293,8 +293,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
         /// </summary>
         public SCTAppData GetCurrentSCTAppData()
         {
-            var currentData = _SCTAppData.Clone();
-            return currentData;
+            return _SCTAppData.Clone();
         }
         
         /// <summary>

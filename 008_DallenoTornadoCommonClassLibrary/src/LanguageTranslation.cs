@@ -119,8 +119,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 
 		public string GetText(string Key)
 		{
-            string TestValue = (string)_LangTable[Key];
-			return TestValue;
+			return (string)_LangTable[Key];
 		}
 
 

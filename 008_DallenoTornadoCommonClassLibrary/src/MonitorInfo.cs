@@ -126,8 +126,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary
         /// </summary>
         public System.String OutputValue(int KeyIndex)
         {
-            System.String Value = (System.String) _ValueArray[KeyIndex];
-            return Value;
+            return (System.String) _ValueArray[KeyIndex];
         }
         /// <summary>
         /// Returns the live list, so changes made by the caller affect this record and can break

@@ -576,8 +576,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool UpdateTwistedPairLimitEvaluationCondition(ref TwistedPairLimitEvaluationCondition TpLimitEvalCondition)
         {
             // No statement is executed and false is always returned.
-            bool result = false;
-            return result;
+            return false;
         }
 
         /// <summary>
@@ -832,8 +831,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
         public bool UpdateTwistedPairLimitLineFormula(ref TwistedPairLimitLineFormula TpLimitLineFormula)
         {
             // No statement is executed and false is always returned.
-            bool result = false;
-            return result;
+            return false;
         }
 
         /// <summary>

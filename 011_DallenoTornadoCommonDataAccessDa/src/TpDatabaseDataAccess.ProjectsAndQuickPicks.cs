@@ -652,13 +652,11 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 		#region CertificationResult methods
 
 		public bool AddCertificationResult(ref CertificationResult certificationResult){
-			bool retval = false;
-			return retval;
+			return false;
 		}
 
 		public bool UpdateCertificationResult(){
-			bool retval = false;
-			return retval;
+			return false;
 		}	
 
 		public bool DeleteCertificationResult(ref CertificationResult certificationResult){

@@ -351,8 +351,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 
         public bool AddCableType (ref CableType cableType)
         {
-			bool Value = false;
-			return Value;
+			return false;
         }
 
         /// <summary>

@@ -54,8 +54,7 @@ namespace Dalleno.Tornado.Desktop.RemoteClient
         /// </summary>
         public static bool Initialize()
         {
-            bool bRet = true;
-            return bRet;
+            return true;
         }
         /// <summary>
         /// Reads the static message, not the per-instance LastErrorMessage that the forwarding
@@ -1922,8 +1921,7 @@ namespace Dalleno.Tornado.Desktop.RemoteClient
         {
             // There is no try/catch and no error capture. A logging failure throws to the caller,
             // and a false result leaves the error fields unchanged.
-            bool bRet = RemotingObj.AddToLog(File, Class, Function, LogData);
-            return bRet;
+            return RemotingObj.AddToLog(File, Class, Function, LogData);
         }
 
         public bool CopyDatabase(string OriginalDatabase, string NewDatabase)

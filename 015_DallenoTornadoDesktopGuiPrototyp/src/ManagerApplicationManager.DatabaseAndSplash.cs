@@ -300,8 +300,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
         /// </summary>
         public bool AddToLog(string File, string Class, string Function, string LogData)
         {
-            bool success = remoteClient.AddToLog(File, Class, Function, LogData);
-            return success;
+            return remoteClient.AddToLog(File, Class, Function, LogData);
         }
         public bool CopyDatabase(string OriginalDatabase, string NewDatabase)
         {

@@ -178,8 +178,7 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
 		{
 			int FreqNum = (int)FreqIndex; 
             float ResultMHzIndex = (float)ConvertFrequencyIndexToFrequency(ref FreqNum) / 1000000.0f;
-			string RoundupStr = RoundupData(ResultMHzIndex.ToString());
-			return RoundupStr;
+			return RoundupData(ResultMHzIndex.ToString());
 		}
 
 		/// <summary>

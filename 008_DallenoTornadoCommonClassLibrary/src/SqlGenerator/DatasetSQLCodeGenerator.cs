@@ -112,8 +112,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 		/// <returns>Returns a string with an sql select statement</returns>
 		public string GenerateSelectSQLStatement(string Table)
 		{
-			string SQLString = "SELECT * FROM " + Table;
-			return SQLString;
+			return "SELECT * FROM " + Table;
 		}
 		/// <summary>
 		/// This function generates a select sql statement based on the data in the table in the dataset
@@ -124,8 +123,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.SqlGenerator
 		{
 			// Clause is appended after a single space as raw text, for example "WHERE Id = 3"
 			// gives "SELECT * FROM T WHERE Id = 3".
-			string SQLString = "SELECT * FROM " + Table + " " + Clause;
-			return SQLString;
+			return "SELECT * FROM " + Table + " " + Clause;
 
 		}
 

@@ -2484,8 +2484,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			}
 			UniqueFilePath = UniqueFilePath.Replace('\\', Path.DirectorySeparatorChar);
 			
-			bool bRetVal = File.Exists(UniqueFilePath);
-			return bRetVal;
+			return File.Exists(UniqueFilePath);
 		}
 
 		/// <summary>
@@ -2507,8 +2506,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 
 			string UniqueFilePath = DatabasePath + "\\" + DataSourceInfo.BackupDatabase;
 			
-			bool bRetVal = File.Exists(UniqueFilePath);
-			return bRetVal;
+			return File.Exists(UniqueFilePath);
 		}
 
 		/// <summary>

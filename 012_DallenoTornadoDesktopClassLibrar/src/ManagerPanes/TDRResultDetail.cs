@@ -1567,8 +1567,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
                 default:
                     break;
             }
-            Color objColor = m_grphTDRGraphicResult.Series[iSeriesIndex].Color;
-            return objColor;
+            return m_grphTDRGraphicResult.Series[iSeriesIndex].Color;
         }
 
         private Color GetSeriesColor(int iSeriesIndex)
