@@ -149,7 +149,7 @@ namespace Device.WiremapControls
 		/// <summary>
 		/// Length text with one decimal kept, without the unit suffix.
 		/// </summary>
-		string WireLengthchannell;
+		string WireLengthchannel1;
 		string WireLengthchannel2;
 		string WireLengthchannel3;
 		string WireLengthchannel4;
@@ -432,7 +432,7 @@ namespace Device.WiremapControls
                 // exactly one digit after it. The text is written with the invariant culture and
                 // always holds a point, so a value of 0 gives "0.0".
                 position = SValue.IndexOf(".");
-                WireLengthchannell = SValue.Substring(0, position+2);
+                WireLengthchannel1 = SValue.Substring(0, position+2);
 
                 WireLength2 = LengthData[1] * (float)0.66667;
                 SValue = WireLength2.ToString("0.0######", CultureInfo.InvariantCulture);
@@ -449,7 +449,7 @@ namespace Device.WiremapControls
                 position = SValue.IndexOf(".");
                 WireLengthchannel4 = SValue.Substring(0, position + 2);
 
-                LengthLeftChannel1.Text = (WireLengthchannell) + "ft";
+                LengthLeftChannel1.Text = (WireLengthchannel1) + "ft";
                 LengthLeftChannel2.Text = (WireLengthchannel2) + "ft";
                 LengthLeftChannel3.Text = (WireLengthchannel3) + "ft";
                 LengthLeftChannel4.Text = (WireLengthchannel4) + "ft";
@@ -463,7 +463,7 @@ namespace Device.WiremapControls
                 WireLength1 = LengthData[0] * (float)0.203;
                 SValue = WireLength1.ToString("0.0######", CultureInfo.InvariantCulture);
                 position = SValue.IndexOf(".");
-                WireLengthchannell = SValue.Substring(0, position + 2);
+                WireLengthchannel1 = SValue.Substring(0, position + 2);
 
                 WireLength2 = LengthData[1] * (float)0.203;
                 SValue = WireLength2.ToString("0.0######", CultureInfo.InvariantCulture);
@@ -480,7 +480,7 @@ namespace Device.WiremapControls
                 position = SValue.IndexOf(".");
                 WireLengthchannel4 = SValue.Substring(0, position + 2);
 
-                LengthLeftChannel1.Text = (WireLengthchannell) + "m";
+                LengthLeftChannel1.Text = (WireLengthchannel1) + "m";
                 LengthLeftChannel2.Text = (WireLengthchannel2) + "m";
                 LengthLeftChannel3.Text = (WireLengthchannel3) + "m";
                 LengthLeftChannel4.Text = (WireLengthchannel4) + "m";
@@ -496,12 +496,12 @@ namespace Device.WiremapControls
 		/// </summary>
 		private void DrawWiremapLength()
 		{
-			LengthLeftChannel1.Text = (WireLengthchannell) + "ft";
+			LengthLeftChannel1.Text = (WireLengthchannel1) + "ft";
 			LengthLeftChannel2.Text = (WireLengthchannel2) + "ft";
 			LengthLeftChannel3.Text = (WireLengthchannel3) + "ft";
 			LengthLeftChannel4.Text = (WireLengthchannel4) + "ft";
 
-            LengthLeftChannel1.Text = (WireLengthchannell) + "m";
+            LengthLeftChannel1.Text = (WireLengthchannel1) + "m";
             LengthLeftChannel2.Text = (WireLengthchannel2) + "m";
             LengthLeftChannel3.Text = (WireLengthchannel3) + "m";
             LengthLeftChannel4.Text = (WireLengthchannel4) + "m";
