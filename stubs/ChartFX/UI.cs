@@ -203,7 +203,7 @@ namespace SysaVo.ChartFX.UI
 	internal static class StyleHelper
 	{
 		/// <summary>The palette names offered.</summary>
-		internal static string[] bba = new string[] { "Default", "ChartFX6", "EarthTones", "Pastels", "HighContrast" };
+		internal static string[] PaletteNames = new string[] { "Default", "ChartFX6", "EarthTones", "Pastels", "HighContrast" };
 
 		public static void FillEnum(ComboBox combo, Type type)
 		{
@@ -225,25 +225,25 @@ namespace SysaVo.ChartFX.UI
 		}
 
 		/// <summary>Degrees to radians.</summary>
-		internal static double QD(int degrees)
+		internal static double DegreesToRadians(int degrees)
 		{
 			return degrees * Math.PI / 180.0;
 		}
 
 		/// <summary>Radians to degrees.</summary>
-		internal static double QE(double radians)
+		internal static double RadiansToDegrees(double radians)
 		{
 			return radians * 180.0 / Math.PI;
 		}
 
 		/// <summary>A picture resource; missing pictures are blank placeholders.</summary>
-		internal static object QL(string name, bool bitmap)
+		internal static object LoadPicture(string name, bool bitmap)
 		{
 			return new Bitmap(16, 16);
 		}
 
 		/// <summary>Draws a palette entry.</summary>
-		internal static void RL(Graphics g, Rectangle bounds, string palette, bool selected)
+		internal static void DrawPaletteEntry(Graphics g, Rectangle bounds, string palette, bool selected)
 		{
 			g.FillRectangle(selected ? SystemBrushes.Highlight : SystemBrushes.Window, bounds);
 			g.DrawString(palette, SystemFonts.DefaultFont, selected ? SystemBrushes.HighlightText : SystemBrushes.WindowText, bounds);

@@ -112,9 +112,9 @@ namespace SysaVo.ChartFX.UI
             this.upDownYAngle.Increment = new decimal(new int[] { 5, 0, 0, 0 });
             this.upDownYAngle.Maximum = new decimal(new int[] { 180, 0, 0, 0 });
             this.upDownYAngle.Minimum = new decimal(new int[] { 180, 0, 0, -2147483648 });
-            this.pictureRotate.Image = (System.Drawing.Image) StyleHelper.QL("Rotate.png", true);
+            this.pictureRotate.Image = (System.Drawing.Image) StyleHelper.LoadPicture("Rotate.png", true);
             ((Bitmap) this.pictureRotate.Image).MakeTransparent(Color.Magenta);
-            this.ballsBitmap = (Bitmap) StyleHelper.QL("RotateBalls.png", true);
+            this.ballsBitmap = (Bitmap) StyleHelper.LoadPicture("RotateBalls.png", true);
             this.ballsBitmap.MakeTransparent(Color.Magenta);
             this.ballSize = this.ballsBitmap.Height;
             this.groupEffects = ControlFactory.CE(loader, "groupEffects", new Control[] { this.comboAxes, this.labelAxes, this.comboStacked, this.labelStacked, this.checkSmooth });
@@ -165,7 +165,7 @@ namespace SysaVo.ChartFX.UI
             int index = this.comboPalette.SelectedIndex;
             if (index != -1)
             {
-                this.chart.Palette = StyleHelper.bba[this.comboPalette.SelectedIndex];
+                this.chart.Palette = StyleHelper.PaletteNames[this.comboPalette.SelectedIndex];
             }
             // azf of -1 means no listed color was picked, so the chart's color is left unchanged.
             index = this.pickerBackColor.azf;
@@ -213,7 +213,7 @@ namespace SysaVo.ChartFX.UI
             this.upDownYAngle.Value = (decimal) this.angleY;
             this.UpdateBallPosition();
             System.Windows.Forms.ComboBox.ObjectCollection items = this.comboPalette.Items;
-            string[] palettes = StyleHelper.bba;
+            string[] palettes = StyleHelper.PaletteNames;
             string palette = this.chart.Palette;
             if (palettes != null)
             {
@@ -221,7 +221,7 @@ namespace SysaVo.ChartFX.UI
                 {
                     string str3;
                     // Only the part after the last dot is shown. The item index matches the index
-                    // into StyleHelper.bba, which ApplyToChart relies on.
+                    // into StyleHelper.PaletteNames, which ApplyToChart relies on.
                     int num2 = str2.LastIndexOf('.');
                     if (num2 == -1)
                     {
@@ -270,13 +270,13 @@ namespace SysaVo.ChartFX.UI
             // is drawn.
             if (d.Index >= 0)
             {
-                str = StyleHelper.bba[d.Index];
+                str = StyleHelper.PaletteNames[d.Index];
             }
             else
             {
                 str = this.chart.Palette;
             }
-            StyleHelper.RL(d.Graphics, d.Bounds, str, ((d.State & DrawItemState.Selected) != DrawItemState.None) ? true : false);
+            StyleHelper.DrawPaletteEntry(d.Graphics, d.Bounds, str, ((d.State & DrawItemState.Selected) != DrawItemState.None) ? true : false);
         }
 
         private void OnXAngleChanged(object b, System.EventArgs d)
@@ -353,8 +353,8 @@ namespace SysaVo.ChartFX.UI
                     double num11 = Math.Sqrt(num9 + num5);
                     double num12 = Math.Acos((num10 == 0.0) ? 1.0 : (num8 / num10));
                     double num13 = Math.Asin((num11 == 0.0) ? 1.0 : (num8 / num11));
-                    this.angleX = (int) Math.Round(StyleHelper.QE(num12));
-                    this.angleY = 90 - ((int) Math.Round(StyleHelper.QE(num13)));
+                    this.angleX = (int) Math.Round(StyleHelper.RadiansToDegrees(num12));
+                    this.angleY = 90 - ((int) Math.Round(StyleHelper.RadiansToDegrees(num13)));
                     // Holding Ctrl mirrors angleY to the back hemisphere, which the flat picture
                     // cannot reach by position alone.
                     if ((System.Windows.Forms.Control.ModifierKeys & Keys.Control) != Keys.None)
@@ -410,9 +410,9 @@ namespace SysaVo.ChartFX.UI
 
         private void UpdateBallPosition()
         {
-            double num = Math.Sin(StyleHelper.QD(this.angleX));
-            double num1 = Math.Cos(StyleHelper.QD(this.angleX));
-            double num2 = Math.Cos(StyleHelper.QD(90 - this.angleY));
+            double num = Math.Sin(StyleHelper.DegreesToRadians(this.angleX));
+            double num1 = Math.Cos(StyleHelper.DegreesToRadians(this.angleX));
+            double num2 = Math.Cos(StyleHelper.DegreesToRadians(90 - this.angleY));
             double num3 = this.sphereRadius * this.sphereRadius;
             // Abs guards against tiny negative results from rounding before the square root. The
             // denominator becomes zero only when both sin(angleX) and cos(90 - angleY) are ±1.
