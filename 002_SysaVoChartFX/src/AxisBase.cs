@@ -104,10 +104,10 @@ namespace SysaVo.ChartFX
 			{
 				uint style = (uint) this.StyleFlags;
 
-				style = BarHelper.QC(dll, "AutoScale", style, 0x1000, true, true);
-				style = BarHelper.QC(dll, "Notify", style, 2, false, true);
-				style = BarHelper.QC(dll, "Visible", style, 0x40, true, false);
-				style = BarHelper.QC(dll, "ForceZero", style, 0x2000, true, true);
+				style = BarHelper.SerializeToken(dll, "AutoScale", style, 0x1000, true, true);
+				style = BarHelper.SerializeToken(dll, "Notify", style, 2, false, true);
+				style = BarHelper.SerializeToken(dll, "Visible", style, 0x40, true, false);
+				style = BarHelper.SerializeToken(dll, "ForceZero", style, 0x2000, true, true);
 
 				this.StyleFlags = (AxisStyle) style;
 			}
@@ -230,7 +230,7 @@ namespace SysaVo.ChartFX
 			this.ClearLabels();
 			this.aec = null;
 			this.aed = null;
-			BarHelper.RR(ref this.FontOverride,false);
+			BarHelper.ReleaseFont(ref this.FontOverride,false);
 		}
 
 
@@ -238,11 +238,11 @@ namespace SysaVo.ChartFX
 		{
 			this.HN(di);
 
-			BarHelper.QA(this.Labels, this.adz);
-			BarHelper.QA(this.KeyLabels, this.adz);
-			BarHelper.QA(this.TitleObject, this.adz);
-			BarHelper.QA(this.AxisLine, this.adz);
-			BarHelper.QA(this.Sections2, this.adz);
+			BarHelper.SetupClient(this.Labels, this.adz);
+			BarHelper.SetupClient(this.KeyLabels, this.adz);
+			BarHelper.SetupClient(this.TitleObject, this.adz);
+			BarHelper.SetupClient(this.AxisLine, this.adz);
+			BarHelper.SetupClient(this.Sections2, this.adz);
 
 			if (this.AxisLine != null) this.AxisLine.ale = ElementColor.Lines;
 			this.UpdateSetProp(false);
@@ -475,7 +475,7 @@ namespace SysaVo.ChartFX
 							MaxSize.Width += (int) this.ActiveFont.Size;
 							MaxSize.Height = 3 * MaxSize.Height / 2;
 							if (this.LabelAngle2 != 0)
-								BarHelper.R2(ref MaxSize,this.LabelAngle2);
+								BarHelper.RotateSize(ref MaxSize,this.LabelAngle2);
 
 							bHoriz = this.IsHorizontalAxis();
 							if ((this.StyleFlags & AxisStyle.BandXAxis) != 0)
@@ -525,7 +525,7 @@ namespace SysaVo.ChartFX
 							else
 							{
 								if (nLabelSize != 0 || this.LabelScale != 1)
-									aValue = BarHelper.R7(aValue/this.LabelScale) * this.LabelScale;
+									aValue = BarHelper.Round(aValue/this.LabelScale) * this.LabelScale;
 								this.StepSize = -aValue;
 							}
 						}
@@ -542,9 +542,9 @@ namespace SysaVo.ChartFX
 
 		internal void NormalizeRange()
 		{
-			BarHelper.Q6(ref this.DataMin,ref this.DataMax);
-			BarHelper.Q6(ref this.ScaleMin,ref this.ScaleMax);
-			BarHelper.Q6(ref this.RangeMin,ref this.RangeMax);
+			BarHelper.OrderPair(ref this.DataMin,ref this.DataMax);
+			BarHelper.OrderPair(ref this.ScaleMin,ref this.ScaleMax);
+			BarHelper.OrderPair(ref this.RangeMin,ref this.RangeMax);
 		}
 
 
@@ -770,7 +770,7 @@ namespace SysaVo.ChartFX
 
 		internal void ApplyLayoutOffset(IGraphicsEx gr, ref Rectangle r, ref SetPropFlag uFlags)
 		{
-			BarHelper.QQ(ref r,this.PendingFlags,this.MeasureLabelSpace(gr,uFlags));
+			BarHelper.SetRectSide(ref r,this.PendingFlags,this.MeasureLabelSpace(gr,uFlags));
 			uFlags |= this.PendingFlags;
 		}
 
@@ -799,7 +799,7 @@ namespace SysaVo.ChartFX
 			bool bExchange = (this.DataMin > this.DataMax) ? true : false;
 
 			if (bExchange)
-				BarHelper.Q6(ref this.DataMin, ref this.DataMax);
+				BarHelper.OrderPair(ref this.DataMin, ref this.DataMax);
 
 			bool positive = (((this.StyleFlags & AxisStyle.ForceZero) != 0) && (this.DataMin >= 0));
 			this.ScaleCalc = AxisLabelRendererFactory.Create(this);
@@ -807,9 +807,9 @@ namespace SysaVo.ChartFX
 			if (this.LogBase2 != 0)
 			{
 				if (!positive)
-					this.DataMin = Math.Pow(this.LogBase2,BarHelper.R6(this.ScaleValue(this.DataMin)));
+					this.DataMin = Math.Pow(this.LogBase2,BarHelper.RoundHalfUp(this.ScaleValue(this.DataMin)));
 
-				this.DataMax = Math.Pow(this.LogBase2,BarHelper.R7(this.ScaleValue(this.DataMax)));
+				this.DataMax = Math.Pow(this.LogBase2,BarHelper.Round(this.ScaleValue(this.DataMax)));
 			}
 			else 
 			{
@@ -817,7 +817,7 @@ namespace SysaVo.ChartFX
 			}
 
 			if (bExchange)
-				BarHelper.Q6(ref this.DataMin, ref this.DataMax);
+				BarHelper.OrderPair(ref this.DataMin, ref this.DataMax);
 
 			this.ScaleMin = this.DataMin;
 			this.ScaleMax = this.DataMax;
@@ -907,7 +907,7 @@ namespace SysaVo.ChartFX
 			LabelList lList = this.IJ(gr, vert, out sz, out nElements);
 
 			if (this.LabelAngle2 != 0)
-				BarHelper.R2(ref sz,this.LabelAngle2);
+				BarHelper.RotateSize(ref sz,this.LabelAngle2);
 
 			return lList;
 		}
@@ -982,7 +982,7 @@ namespace SysaVo.ChartFX
 				else if (this.LogBase2 == Math.E)
 					return Math.Log(d);
 				else
-					return BarHelper.S7(d,this.LogBase2);
+					return BarHelper.LogToBase(d,this.LogBase2);
 			}
 
 			return d;
@@ -1025,8 +1025,8 @@ namespace SysaVo.ChartFX
 
 			if (this.UseCustomRange)
 			{
-				this.ScrollPos = (int) BarHelper.R6(Math.Abs((this.ScrollMin - this.ScaleValue(this.ScaleMin)) / dSum));
-				this.ScrollRange = this.ScrollPos + (int) BarHelper.R7(Math.Abs(this.ScaleValue(this.ScaleMax) - this.ScrollMax) / dSum);
+				this.ScrollPos = (int) BarHelper.RoundHalfUp(Math.Abs((this.ScrollMin - this.ScaleValue(this.ScaleMin)) / dSum));
+				this.ScrollRange = this.ScrollPos + (int) BarHelper.Round(Math.Abs(this.ScaleValue(this.ScaleMax) - this.ScrollMax) / dSum);
 				this.PixelsPerUnit = (nSpace - 8) / Math.Abs(this.ScrollMax - this.ScrollMin);
 			}
 			else
@@ -1370,7 +1370,7 @@ namespace SysaVo.ChartFX
 				if (null == this.TitleObject)
 				{
 					this.TitleObject = new Title();
-					BarHelper.QA(this.TitleObject, this.adz);
+					BarHelper.SetupClient(this.TitleObject, this.adz);
 					this.TitleObject.DefaultLineAlignment = this.TitleObject.LineAlignmentValue = StringAlignment.Near;
 					this.UpdateTitleLayout();
 				}
@@ -1511,7 +1511,7 @@ namespace SysaVo.ChartFX
 						if ((this.adz.m_dwFlags & ScaleFlags.logX) != 0 && this.adz.m_nLogX != 0)
 							dPixPerUnit = dPixPerUnit * this.adz.m_nLogX / ChartDisplayInfo.licenseState;
 
-						nTotal = (int) BarHelper.R7((dFromEnd - nSpace/dPixPerUnit)/dVal);
+						nTotal = (int) BarHelper.Round((dFromEnd - nSpace/dPixPerUnit)/dVal);
 						nTotal = Math.Max(nTotal,0);
 					}
 				}
@@ -1577,7 +1577,7 @@ namespace SysaVo.ChartFX
 			if (this.TrackPainter == null)
 				this.TrackPainter = new SliderTracker();
 
-			Color cl = bMargins.agn ? BarHelper.QJ(BorderEffect.Dark, this.adz.ChartOwner.InsideColor) : (this.AxisLine == null ? this.adz.GetElementColor(ElementColor.Lines,Color.Empty) : this.AxisLine.Color);
+			Color cl = bMargins.agn ? BarHelper.GetBorderEffectColor(BorderEffect.Dark, this.adz.ChartOwner.InsideColor) : (this.AxisLine == null ? this.adz.GetElementColor(ElementColor.Lines,Color.Empty) : this.AxisLine.Color);
 			SliderTracker.SliderFlags aCol = 0;
 			if (this.IsHorizontalAxis())
 				aCol |= SliderTracker.SliderFlags.Horizontal;
@@ -1607,7 +1607,7 @@ namespace SysaVo.ChartFX
 
 			DateTime dtTime = new DateTime( 1970, 12, 21);
 			DateTime dtStruct = dtTime;
-			Size  sz = MeasureValueText(gr, font, BarHelper.RT(dtTime), 0, vFormat);
+			Size  sz = MeasureValueText(gr, font, BarHelper.ToOADate(dtTime), 0, vFormat);
 
 			System.Globalization.CultureInfo cIp = new System.Globalization.CultureInfo("en-US");
 			string sF = dtTime.ToString(vFormat.aqt, cIp);
@@ -1621,7 +1621,7 @@ namespace SysaVo.ChartFX
 				{
 					dtTime = dtTime.AddDays(1);
 
-					Size szn = MeasureValueText(gr, font, BarHelper.RT(dtTime), 0, vFormat);
+					Size szn = MeasureValueText(gr, font, BarHelper.ToOADate(dtTime), 0, vFormat);
 					if (szn.Width > sz.Width)
 						dtStruct = dtTime;
 
@@ -1636,7 +1636,7 @@ namespace SysaVo.ChartFX
 				{
 					dtTime = new DateTime(dtStruct.Year, i, dtStruct.Day);
 					
-					Size szn = MeasureValueText(gr, font, BarHelper.RT(dtTime), 0, vFormat);
+					Size szn = MeasureValueText(gr, font, BarHelper.ToOADate(dtTime), 0, vFormat);
 					if (szn.Width > sz.Width)
 						dtMax = dtTime;
 
@@ -1654,7 +1654,7 @@ namespace SysaVo.ChartFX
                         dtTime = dtTime.AddDays(1);
                     }
 
-                    Size szn = MeasureValueText(gr, font, BarHelper.RT(dtTime), 0, vFormat);
+                    Size szn = MeasureValueText(gr, font, BarHelper.ToOADate(dtTime), 0, vFormat);
                     sz = new Size(Math.Max(szn.Width,sz.Width),Math.Max(szn.Height,sz.Height));
                 }
 			}

@@ -136,7 +136,7 @@ namespace SysaVo.ChartFX
 					AttachClient(Client);
 				State.fy(write, persist, ref Client);
 				if (!write)
-					BarHelper.QA(State.WP, this);
+					BarHelper.SetupClient(State.WP, this);
 				// A client created during loading is attached only after State.fy has supplied it.
 				if (noClient)
 					AttachClient(Client);
@@ -497,11 +497,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						// Created lazily and passed to BarHelper.QA once, when first requested.
+						// Created lazily and passed to BarHelper.SetupClient once, when first requested.
 						if ((object)State.WP == null)
 						{
 							State.WP = new TitleCollection();
-							BarHelper.QA(State.WP, this);
+							BarHelper.SetupClient(State.WP, this);
 						}
 						return State.WP;
 					}
@@ -819,7 +819,7 @@ namespace SysaVo.ChartFX
 			SetDisplayInfo(IDisplayInfo displayInfo)
 			{
 				State.WZ = displayInfo;
-				BarHelper.QA(Client, displayInfo);
+				BarHelper.SetupClient(Client, displayInfo);
 			}
 
 		#endregion

@@ -24,7 +24,7 @@ namespace SysaVo.ChartFX
 		/// </summary>
 		private RECT margins;
 		/// <summary>
-		/// Shared by all instances; zero means not yet filled, so BarHelper.RJ runs once per
+		/// Shared by all instances; zero means not yet filled, so BarHelper.GetScreenDpi runs once per
 		/// process unless it leaves the value at zero.
 		/// </summary>
 		internal static int licenseState = 0;
@@ -43,7 +43,7 @@ namespace SysaVo.ChartFX
 			// Only the first constructed instance, or any instance while the state is still zero,
 			// fills the shared license fields.
 			if( licenseState == 0 )
-				BarHelper.RJ( out licenseState, out licenseHandle );
+				BarHelper.GetScreenDpi( out licenseState, out licenseHandle );
 		}
 
 		internal void RefreshIfFlagged( IGraphicsEx graphics, bool redraw, ref Rectangle bounds, int reserved )
@@ -108,15 +108,15 @@ namespace SysaVo.ChartFX
 			// The image is loaded once and shared by all instances; if loading returns null, the
 			// load is tried again on the next draw.
 			if( watermarkImage == null )
-				watermarkImage = (Image)BarHelper.QL( "Watermark.png", true );
+				watermarkImage = (Image)BarHelper.LoadPicture( "Watermark.png", true );
 			Image image = watermarkImage;
 			if( image != null )
 			{
 				Rectangle rectangle = m_rcChart;
-				BarHelper.QK( graphics, ref rectangle, image, ImageMode.Center, ChartOwner.InsideColor, opacity );
-				// Text from S2 takes precedence; the assembly version is used only when it returns
+				BarHelper.DrawImage( graphics, ref rectangle, image, ImageMode.Center, ChartOwner.InsideColor, opacity );
+				// Text from GetWatermarkText takes precedence; the assembly version is used only when it returns
 				// null.
-				string s = BarHelper.S2( this, ChartOwner.zg );
+				string s = BarHelper.GetWatermarkText( this, ChartOwner.zg );
 				if( s == null )
 				{
 					AssemblyName name = GetType().Assembly.GetName( false );
@@ -125,7 +125,7 @@ namespace SysaVo.ChartFX
 				rectangle = m_rcControl;
 				// Text alpha follows opacity on a 0-255 scale, so 0.5 gives 127; colour channels
 				// are black.
-				DrawText drawText = new DrawText( BarHelper.RW( (int)( opacity * 255 ), 0, 0, 0 ), StringAlignment.Far, StringAlignment.Far );
+				DrawText drawText = new DrawText( BarHelper.MakeColor( (int)( opacity * 255 ), 0, 0, 0 ), StringAlignment.Far, StringAlignment.Far );
 				drawText.DrawString( graphics, ChartOwner.Font, s, ref rectangle );
 				drawText.Dispose();
 			}
@@ -164,7 +164,7 @@ namespace SysaVo.ChartFX
 			// Fifteen units are reserved when bae is set; ComputeMargins adds the same 15 to the
 			// bottom for the same condition.
 			int num = ( ChartOwner.bae != null ) ? 15 : 0;
-			return BarHelper.QS( ref m_rcControl, ref m_rcChart, num );
+			return BarHelper.GetLayoutRectangles( ref m_rcControl, ref m_rcChart, num );
 		}
 
 		/// <summary>
@@ -179,7 +179,7 @@ namespace SysaVo.ChartFX
 			// end, so callers may pass null.
 			if( graphics == null || ( ( m_dwFlags & ScaleFlags.Logarithmic ) != 0 ) )
 			{
-				graphics = BarHelper.RF( ChartOwner );
+				graphics = BarHelper.CreateMeasureGraphics( ChartOwner );
 				flag = true;
 			}
 			Rectangle rectangle = new Rectangle( 0, 0, 0, 0 );
@@ -764,7 +764,7 @@ namespace SysaVo.ChartFX
 			color = ChartOwner.yr.NT( elem, color );
 			if( ChartOwner.EG( ChartTypeEx.YValues ) )
 			{
-				if( BarHelper.S5( color ) <= 0.75 )
+				if( BarHelper.GetBrightness( color ) <= 0.75 )
 				{
 					return Color.Black;
 				}
@@ -777,7 +777,7 @@ namespace SysaVo.ChartFX
 		{
 			if( ( m_dwFlags & ScaleFlags.Logarithmic ) != 0 && m_nLogX != 0 )
 			{
-				return BarHelper.Q4( n, m_nLogX, licenseState );
+				return BarHelper.MulDiv( n, m_nLogX, licenseState );
 			}
 			return n;
 		}

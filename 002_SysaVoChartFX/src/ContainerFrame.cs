@@ -36,7 +36,7 @@ namespace SysaVo.ChartFX
         public override void Add(IBar bar, bool bKnown, bool bDesignMode)
         {
             Control.ControlCollection controls = container.Controls;
-            BarHelper.QA(bar, FrameClient.DisplayInfo);
+            BarHelper.SetupClient(bar, FrameClient.DisplayInfo);
             Control control = bar as Control;
 
             // In design mode the bar is disabled so it does not take input in the designer.

@@ -508,7 +508,7 @@ namespace SysaVo.ChartFX
 
                 if (adornment == null)
                 {
-                    BarHelper.QH(ref info, ref BackRect, backAdornmentItem, backColor);
+                    BarHelper.SetPaintBackground(ref info, ref BackRect, backAdornmentItem, backColor);
                 }
                 else if (fullBorder)
                 {
@@ -525,7 +525,7 @@ namespace SysaVo.ChartFX
 
                     info.adornmentInfo.ptOffset = info.adornmentInfo.rBack.Location;
 
-                    BarHelper.QH(ref info, ref BackRect, backAdornmentItem, backColor);
+                    BarHelper.SetPaintBackground(ref info, ref BackRect, backAdornmentItem, backColor);
 
                     // Bars are drawn here onto the background with FullBorder set and Client
                     // cleared, before the border is drawn over them.

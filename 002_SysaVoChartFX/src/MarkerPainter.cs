@@ -156,7 +156,7 @@ namespace SysaVo.ChartFX {
 					// The guard keeps a zero-height control from being used as a divisor for the
 					// depth.
 					if (m_scaleInfo.m_rcControl.Height != 0)
-						m_nDepthVal = BarHelper.Q4(100, m_scaleInfo.m_rcControl.Width, m_scaleInfo.m_rcControl.Height);
+						m_nDepthVal = BarHelper.MulDiv(100, m_scaleInfo.m_rcControl.Width, m_scaleInfo.m_rcControl.Height);
 
 					Chart.zp.StyleFlags |= AxisStyle.ZeroAtBottom;
 				}
@@ -255,11 +255,11 @@ namespace SysaVo.ChartFX {
 			// order. The first hit found is then the one drawn on top. Stacked charts keep their
 			// series order and only set IsReversedStack.
 			if( m_bDetecting) {
-				BarHelper.Q5(ref m_nFirstVal, ref m_nLastVal);
+				BarHelper.OrderPair(ref m_nFirstVal, ref m_nLastVal);
 				m_xyIncre =- m_xyIncre;
 				if(m_attributesThis.m_nStacked == Stacked.None && !m_scaleInfo.m_bMultiStacked) {
 					m_zIncre =- m_zIncre;
-					BarHelper.Q5(ref m_nFirstSer, ref m_nLastSer);
+					BarHelper.OrderPair(ref m_nFirstSer, ref m_nLastSer);
 				} else
 					IsReversedStack = true;
 			}
@@ -374,14 +374,14 @@ namespace SysaVo.ChartFX {
 		}
 		
 		/// <summary>
-		/// Dims a colour through BarHelper.RX, using 96 for accumulating galleries and 32
+		/// Dims a colour through BarHelper.ApplyAlpha, using 96 for accumulating galleries and 32
 		/// otherwise. Under NoCorners the dimmed colour is painted over white on a 1x1 bitmap and
 		/// read back, which turns it into the opaque colour a translucent fill would show over
 		/// white.
 		/// </summary>
 		public override Color DimmedColor(Color clr) {
 			GalleryProp prop = Chart.zs.m_dwTypeProp;
-			Color c = BarHelper.RX( (0 != (prop & GalleryProp.Accumulate)) ? 96 : 32, clr);
+			Color c = BarHelper.ApplyAlpha( (0 != (prop & GalleryProp.Accumulate)) ? 96 : 32, clr);
 			if((prop & GalleryProp.NoCorners) != 0) {
 				// This reuses m_bitmapDetect and m_gxUtil, which are also the detection surface,
 				// and both are disposed in EndPaint.
@@ -1128,8 +1128,8 @@ namespace SysaVo.ChartFX {
 
 			// Orders two crossings so the one nearer the segment start comes first.
 			if (nPoints == 2 && Math.Abs(pts[0].X - ln.left) > Math.Abs(pts[1].X - ln.left)) {
-				BarHelper.Q5(ref pts[0].X, ref pts[1].X);
-				BarHelper.Q5(ref pts[0].Y, ref pts[1].Y);
+				BarHelper.OrderPair(ref pts[0].X, ref pts[1].X);
+				BarHelper.OrderPair(ref pts[0].Y, ref pts[1].Y);
 			}
 
 			pts[nPoints].X = ln.right;
@@ -1307,13 +1307,13 @@ namespace SysaVo.ChartFX {
 				int nCol = d % b;
 				int nRow = d / b;
 				int nRows = (m_scaleInfo.m_nDepth + b - 1) / b;
-				int nGapX = BarHelper.Q4(nCW, 100 - e, 200 * b);
-				int nGapY = BarHelper.Q4(nCH, 100 - e, 200 * nRows );
+				int nGapX = BarHelper.MulDiv(nCW, 100 - e, 200 * b);
+				int nGapY = BarHelper.MulDiv(nCH, 100 - e, 200 * nRows );
 				rc = new RECT(
-					m_scaleInfo.m_rcChart.left + BarHelper.Q4(nCW, nCol, b),
-					m_scaleInfo.m_rcChart.top + BarHelper.Q4(nCH, nRow, nRows),
-					m_scaleInfo.m_rcChart.left + BarHelper.Q4(nCW, nCol + 1, b),
-					m_scaleInfo.m_rcChart.top + BarHelper.Q4(nCH, nRow + 1, nRows));
+					m_scaleInfo.m_rcChart.left + BarHelper.MulDiv(nCW, nCol, b),
+					m_scaleInfo.m_rcChart.top + BarHelper.MulDiv(nCH, nRow, nRows),
+					m_scaleInfo.m_rcChart.left + BarHelper.MulDiv(nCW, nCol + 1, b),
+					m_scaleInfo.m_rcChart.top + BarHelper.MulDiv(nCH, nRow + 1, nRows));
 				m_rcChart = rc;
 				m_rcChart.Inflate(-nGapX, -nGapY);
 				nOffset = nGapY;
@@ -1326,12 +1326,12 @@ namespace SysaVo.ChartFX {
 				double dblW;
 				int nW;
 				if( m_px3D.Show3DView )
-					m_scaleInfo.m_zMax =	BarHelper.S8(BarHelper.Q4(m_rcChart.Width, m_nDepthVal, 100));
+					m_scaleInfo.m_zMax =	BarHelper.ClampDepth(BarHelper.MulDiv(m_rcChart.Width, m_nDepthVal, 100));
 				else {
 					// 0.7071 is cos 45°, the slant used for depth in a flat oblique view.
 					dblW = (m_nDepthVal * 0.7071)/100;
 					nW = m_rcChart.Width;
-					m_scaleInfo.m_zMax =  BarHelper.S8( BarHelper.Q4( nW - (int)((nW + dblW )/(1 + dblW)), m_nDepthVal, 100) );
+					m_scaleInfo.m_zMax =  BarHelper.ClampDepth( BarHelper.MulDiv( nW - (int)((nW + dblW )/(1 + dblW)), m_nDepthVal, 100) );
 				}
 
 				RECT rcView = new RECT(m_rcChart.Left, m_rcChart.Top, m_rcChart.Right, m_rcChart.Bottom);
@@ -1691,7 +1691,7 @@ namespace SysaVo.ChartFX {
 						sec1 &= ~DT.VertAlignMask;
 						sec1 |= DT.Top;
 						if(nAngle != 0) {
-							double dAngle = BarHelper.QD(nAngle / 10.0);
+							double dAngle = BarHelper.DegreesToRadians(nAngle / 10.0);
 							m_yLabelOffset = (int) (-Math.Cos(dAngle) * nHeight / 2.0);
 							m_xLabelOffset = (int) (-Math.Sin(dAngle) * nHeight / 2.0);
 						} else {
@@ -1720,7 +1720,7 @@ namespace SysaVo.ChartFX {
         public void ApplyPatternColors(AttributesBase to, int nSerie) {
 			to.m_nPattern = (short)nSerie;
 			to.m_clrFore = m_scaleInfo.GetSeriesColor(nSerie);
-			to.m_clrBack = BarHelper.QJ(BorderEffect.Etched, to.m_clrFore);
+			to.m_clrBack = BarHelper.GetBorderEffectColor(BorderEffect.Etched, to.m_clrFore);
 		}
 
 		private void ApplyAntiAliasColors(AttributesBase b) {
@@ -1818,7 +1818,7 @@ namespace SysaVo.ChartFX {
 					if (clr.IsEmpty)
 						clr = m_attributesThis.m_Border.Color;
 					
-					m_penMarker = BarHelper.RY(clr, m_attributesThis.m_Border.Width);
+					m_penMarker = BarHelper.CreatePen(clr, m_attributesThis.m_Border.Width);
 					if(m_attributesThis.m_nBorderEffect == BorderEffect.Style3D)
 						m_penMarkerLeft = Pens.White;
 					else
@@ -1859,12 +1859,12 @@ namespace SysaVo.ChartFX {
 		}
 		
 		/// <summary>
-		/// During detection the border pen is copied through BarHelper.S0, so colours do not matter
+		/// During detection the border pen is copied through BarHelper.ClonePen, so colours do not matter
 		/// on the test surface.
 		/// </summary>
 		public Pen CreateAxisPen(Line b, ElementColor d) {
 			if( m_bDetecting)
-				return BarHelper.S0(m_penBorder);
+				return BarHelper.ClonePen(m_penBorder);
 
 			Color clr = Color.Empty;
 			if( IsTypeEx( ChartTypeEx.UseAA )){
@@ -1878,7 +1878,7 @@ namespace SysaVo.ChartFX {
 		
 		public Pen CreateHighlightPen(Line b, ElementColor d, int e, int f) {
 			if( m_bDetecting)
-				return BarHelper.S0(m_penBorder);
+				return BarHelper.ClonePen(m_penBorder);
 
 			Color clr = Color.Empty;
 			if( IsTypeEx( ChartTypeEx.UseAA )){
@@ -1895,7 +1895,7 @@ namespace SysaVo.ChartFX {
 		}
 
 		public override Color GetBorderColor(BorderEffect borderEffect, Color clr) {
-			return BarHelper.QJ(borderEffect, clr);
+			return BarHelper.GetBorderEffectColor(borderEffect, clr);
 		}
 		
 		/// <summary>
@@ -1908,7 +1908,7 @@ namespace SysaVo.ChartFX {
 				pen = Pens.Transparent;
 				bDisposePen = false;
 			} else {
-				pen = new Pen(BarHelper.QJ(borderEffect, clr));
+				pen = new Pen(BarHelper.GetBorderEffectColor(borderEffect, clr));
 				bDisposePen = true;
 			}
 			return pen;
@@ -1922,7 +1922,7 @@ namespace SysaVo.ChartFX {
 				c = m_attributesThis.m_clrFore;
 			else// border
 			if(m_attributesThis.m_nBorderEffect != BorderEffect.None)
-				c = BarHelper.QJ(m_attributesThis.m_nBorderEffect, m_attributesThis.m_clrFore);
+				c = BarHelper.GetBorderEffectColor(m_attributesThis.m_nBorderEffect, m_attributesThis.m_clrFore);
 			else
 				return Color.Empty;
 			return c;
@@ -2056,7 +2056,7 @@ namespace SysaVo.ChartFX {
 				}
 
 				case MarkerShape.CrossDiag: {
-					Pen penInner = BarHelper.RZ(bsh);
+					Pen penInner = BarHelper.PenFromBrush(bsh);
 					gx.DrawLine(borderPen, nL - 1, nT, nR - 1, nB);
 					gx.DrawLine(penInner, nL, nT, nR, nB);
 					gx.DrawLine(borderPen, nL + 1, nT, nR + 1, nB);
@@ -2438,7 +2438,7 @@ namespace SysaVo.ChartFX {
 					paintInfo.adornmentInfo.ptOffset = f;
 					paintInfo.adornmentInfo.host = this.Chart;
 					paintInfo.paintBar = b;
-					BarHelper.QH(ref paintInfo, ref rect, d, chartBackColor);
+					BarHelper.SetPaintBackground(ref paintInfo, ref rect, d, chartBackColor);
 				}
 			}
 			m_px3D.EraseBkgnd(m_gx, BackColor);
@@ -2469,7 +2469,7 @@ namespace SysaVo.ChartFX {
 					bool bFill = colorF != Color.Transparent && colorF != colorB || adk != null;
 
 					if( bFill && (0 == (m_scaleInfo.m_dwFlags & ScaleFlags.Grade) || 0 != (PaintBarMode & PaintBar.Background)) && !IsTypeEx(ChartTypeEx.UseAA) ) {
-						BarHelper.QG(m_gx, ref rb, adk, colorF, this.Chart);
+						BarHelper.FillPane(m_gx, ref rb, adk, colorF, this.Chart);
 					}
 				} else {
 					bool useAA = IsTypeEx( ChartTypeEx.UseAA | ChartTypeEx.Corners );

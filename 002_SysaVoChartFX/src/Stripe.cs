@@ -100,7 +100,7 @@ namespace SysaVo.ChartFX
 			persist.Serialize( "From", ref FromValue, 0d );
 
 			// Serialize URL and guard
-			bool siFormatted = BarHelper.R8( b, persist );
+			bool siFormatted = BarHelper.SerializeBegin( b, persist );
 
 			// This setting does not go to new collections yet
 			//
@@ -108,7 +108,7 @@ namespace SysaVo.ChartFX
 
 			// Serialize our Link
 			//
-			link = BarHelper.R9( b, persist, link, siFormatted, 9 );
+			link = BarHelper.SerializeLink( b, persist, link, siFormatted, 9 );
 		}
 
 

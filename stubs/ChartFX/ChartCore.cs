@@ -621,9 +621,9 @@ namespace SysaVo.ChartFX
 				zq = new Axis(false);
 			if (zp == null)
 				zp = new Axis();
-			BarHelper.QA(zq, chartLayout);
-			BarHelper.QA(zp, chartLayout);
-			BarHelper.QA(_Titles, chartLayout);
+			BarHelper.SetupClient(zq, chartLayout);
+			BarHelper.SetupClient(zp, chartLayout);
+			BarHelper.SetupClient(_Titles, chartLayout);
 			zr.Add(zp);
 			zr.Add(zq);
 			yAxisSet.Add(zp);

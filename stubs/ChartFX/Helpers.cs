@@ -189,7 +189,7 @@ namespace SysaVo.ChartFX
 	{
 		internal static Pen CreateBorderPen(Pen pen, Color color, BorderEffect effect)
 		{
-			return new Pen(effect == BorderEffect.None ? color : QJ(effect, color));
+			return new Pen(effect == BorderEffect.None ? color : GetBorderEffectColor(effect, color));
 		}
 
 		internal static double DegreesToRadians(int degrees) { return degrees * Math.PI / 180.0; }
@@ -230,31 +230,28 @@ namespace SysaVo.ChartFX
 			return solid != null ? new Pen(solid.Color) : new Pen(brush);
 		}
 
-		/// <summary>a * b / c.</summary>
-		internal static int Q4(int a, int b, int c) { return MulDiv(a, b, c); }
-
 		/// <summary>Orders two values so the first is the smaller.</summary>
-		internal static void Q5(ref int a, ref int b) { if (a > b) ChartUtil.Swap(ref a, ref b); }
-		internal static void Q6(ref double a, ref double b) { if (a > b) ChartUtil.Swap(ref a, ref b); }
+		internal static void OrderPair(ref int a, ref int b) { if (a > b) ChartUtil.Swap(ref a, ref b); }
+		internal static void OrderPair(ref double a, ref double b) { if (a > b) ChartUtil.Swap(ref a, ref b); }
 
-		internal static void QA(object obj, object display) { ChartUtil.SetupClient(obj, display); }
+		internal static void SetupClient(object obj, object display) { ChartUtil.SetupClient(obj, display); }
 
-		internal static uint QC(IPersistBase persist, string name, uint value, uint mask, bool defaultValue, bool write)
+		internal static uint SerializeToken(IPersistBase persist, string name, uint value, uint mask, bool defaultValue, bool write)
 		{
 			return ChartUtil.SerializeToken(persist, name, value, mask, defaultValue, write);
 		}
 
-		internal static double QD(double degrees) { return degrees * Math.PI / 180.0; }
+		internal static double DegreesToRadians(double degrees) { return degrees * Math.PI / 180.0; }
 
 		/// <summary>Fills a pane with its colour and adornment.</summary>
-		internal static void QG(IGraphicsEx gx, ref Rectangle rect, IAdornment adornment, Color color, ChartCore chart)
+		internal static void FillPane(IGraphicsEx gx, ref Rectangle rect, IAdornment adornment, Color color, ChartCore chart)
 		{
 			using (SolidBrush brush = new SolidBrush(color))
 				gx.FillRectangle(brush, rect);
 		}
 
 		/// <summary>Sets up the background of a paint pass.</summary>
-		internal static void QH(ref PaintInfo info, ref Rectangle rect, IAdornment adornment, Color color)
+		internal static void SetPaintBackground(ref PaintInfo info, ref Rectangle rect, IAdornment adornment, Color color)
 		{
 			info.adornmentInfo.adornmentBack = adornment;
 			info.adornmentInfo.rBack = rect;
@@ -262,7 +259,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>The colour of a border effect on a colour.</summary>
-		internal static Color QJ(BorderEffect effect, Color color)
+		internal static Color GetBorderEffectColor(BorderEffect effect, Color color)
 		{
 			switch (effect)
 			{
@@ -274,7 +271,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Draws an image in rect with the given opacity.</summary>
-		internal static void QK(IGraphicsEx gx, ref Rectangle rect, Image image, ImageMode mode, Color back, float opacity)
+		internal static void DrawImage(IGraphicsEx gx, ref Rectangle rect, Image image, ImageMode mode, Color back, float opacity)
 		{
 			if (image == null)
 				return;
@@ -283,22 +280,22 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>A picture resource; missing pictures are blank placeholders.</summary>
-		internal static object QL(string name, bool bitmap)
+		internal static object LoadPicture(string name, bool bitmap)
 		{
 			return new Bitmap(16, 16);
 		}
 
-		internal static void QQ(ref Rectangle rect, SetPropFlag side, int size) { ChartUtil.Set(ref rect, side, size); }
+		internal static void SetRectSide(ref Rectangle rect, SetPropFlag side, int size) { ChartUtil.Set(ref rect, side, size); }
 
 		/// <summary>The layout rectangles of the chart: control, chart and the reserved band.</summary>
-		internal static Rectangle[] QS(ref RECT control, ref RECT chart, int reserved)
+		internal static Rectangle[] GetLayoutRectangles(ref RECT control, ref RECT chart, int reserved)
 		{
 			Rectangle rc = chart;
 			return new Rectangle[] { control, rc, new Rectangle(rc.X, rc.Bottom, rc.Width, reserved) };
 		}
 
 		/// <summary>The bounding size of a size turned by angle degrees.</summary>
-		internal static void R2(ref Size size, short angle)
+		internal static void RotateSize(ref Size size, short angle)
 		{
 			double a = Math.Abs(angle) * Math.PI / 180.0;
 			int w = (int)Math.Ceiling(Math.Abs(size.Width * Math.Cos(a)) + Math.Abs(size.Height * Math.Sin(a)));
@@ -306,25 +303,25 @@ namespace SysaVo.ChartFX
 			size = new Size(w, h);
 		}
 
-		internal static double R6(double d) { return Math.Floor(d + 0.5); }
-		internal static double R7(double d) { return Math.Round(d); }
+		internal static double RoundHalfUp(double d) { return Math.Floor(d + 0.5); }
+		internal static double Round(double d) { return Math.Round(d); }
 
-		internal static bool R8(bool load, IPersistBase persist) { return ChartUtil.SerializeBegin(load, persist); }
+		internal static bool SerializeBegin(bool load, IPersistBase persist) { return ChartUtil.SerializeBegin(load, persist); }
 
-		internal static Link R9(bool load, IPersistBase persist, Link link, bool changedEvents, int version)
+		internal static Link SerializeLink(bool load, IPersistBase persist, Link link, bool changedEvents, int version)
 		{
 			return ChartUtil.SerializeLink(load, persist, link, changedEvents, version);
 		}
 
 		/// <summary>A drawing surface for measuring in the chart.</summary>
-		internal static IGraphicsEx RF(ChartCore chart)
+		internal static IGraphicsEx CreateMeasureGraphics(ChartCore chart)
 		{
 			return new GraphicsEx(Graphics.FromImage(new Bitmap(1, 1)));
 		}
 
 		/// <summary>The screen resolution (dots per inch) the printer scale is taken against, and a
 		/// handle (none here).</summary>
-		internal static void RJ(out int dpi, out int handle)
+		internal static void GetScreenDpi(out int dpi, out int handle)
 		{
 			using (Bitmap bitmap = new Bitmap(1, 1))
 			using (Graphics g = Graphics.FromImage(bitmap))
@@ -334,31 +331,27 @@ namespace SysaVo.ChartFX
 			handle = 0;
 		}
 
-		internal static void RR(ref Font font, bool dispose) { ChartUtil.ReleaseFont(ref font, dispose); }
+		internal static void ReleaseFont(ref Font font, bool dispose) { ChartUtil.ReleaseFont(ref font, dispose); }
 
-		internal static double RT(DateTime date) { return date.ToOADate(); }
+		internal static double ToOADate(DateTime date) { return date.ToOADate(); }
 
-		internal static Color RW(int alpha, int red, int green, int blue) { return MakeColor(alpha, red, green, blue); }
+		internal static Color ApplyAlpha(int alpha, Color color) { return Color.FromArgb(Clamp(alpha), color); }
 
-		internal static Color RX(int alpha, Color color) { return Color.FromArgb(Clamp(alpha), color); }
+		internal static Pen CreatePen(Color color, int width) { return new Pen(color, Math.Max(width, 1)); }
 
-		internal static Pen RY(Color color, int width) { return new Pen(color, Math.Max(width, 1)); }
-
-		internal static Pen RZ(Brush brush) { return PenFromBrush(brush); }
-
-		internal static Pen S0(Pen pen) { return (Pen)pen.Clone(); }
+		internal static Pen ClonePen(Pen pen) { return (Pen)pen.Clone(); }
 
 		/// <summary>The version text of the watermark (none set: the caller uses the assembly's).</summary>
-		internal static string S2(ChartDisplayInfo info, CultureInfo culture) { return null; }
+		internal static string GetWatermarkText(ChartDisplayInfo info, CultureInfo culture) { return null; }
 
 		/// <summary>The brightness of a colour, 0 to 1.</summary>
-		internal static double S5(Color color) { return color.GetBrightness(); }
+		internal static double GetBrightness(Color color) { return color.GetBrightness(); }
 
 		/// <summary>The logarithm of d to the base.</summary>
-		internal static double S7(double d, double logBase) { return Math.Log(d) / Math.Log(logBase); }
+		internal static double LogToBase(double d, double logBase) { return Math.Log(d) / Math.Log(logBase); }
 
 		/// <summary>The depth of the 3D box, at least one pixel.</summary>
-		internal static int S8(int depth) { return Math.Max(depth, 1); }
+		internal static int ClampDepth(int depth) { return Math.Max(depth, 1); }
 
 		internal static void Swap<T>(ref T a, ref T b) { ChartUtil.Swap(ref a, ref b); }
 	}
