@@ -1674,7 +1674,7 @@ namespace SysaVo.ChartFX
 					if (this.TitleObject != null)
 						return this.TitleObject.TextValue;
 					else
-						return this.adz.ChartOwner.ES(this.IsYAxis ? "YAxis" : "XAxis");
+						return this.adz.ChartOwner.GetString(this.IsYAxis ? "YAxis" : "XAxis");
 				case UIString.Object:
 					return string.Format(this.adz.ChartOwner.zg, "Axis{0}", this.PosIndex);
 			}

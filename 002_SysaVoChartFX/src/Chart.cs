@@ -34,11 +34,11 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
     // valid licence is granted, so in that case no context, layout or defaults are created.
     license = (SysaVo.ChartFX.Base.ChartLicense) System.ComponentModel.LicenseManager.Validate(typeof(Chart), this);
     
-    // The frame context is created before the display info, and both exist before DV runs.
+    // The frame context is created before the display info, and both exist before InitializeDefaults runs.
     chartContext = new ContainerFrame(this);
     chartLayout = new ChartDisplayInfo(this);
     
-    DV();
+    InitializeDefaults();
     
     ResumeLayout();
   }
@@ -461,12 +461,12 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
 	protected Chart(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 	{
      // This constructor rebuilds the chart from serialized state. It builds chartLayout, then
-     // passes a StateReader to F4. The first argument is false here and true in GetObjectData, so
-     // F4 handles both reading and writing.
+     // passes a StateReader to SerializeState. The first argument is false here and true in GetObjectData, so
+     // SerializeState handles both reading and writing.
      StateReader reader = new StateReader(info, context);
      chartLayout = new ChartDisplayInfo(this);
      // The third argument is true in both directions.
-     F4(false, reader, true);
+     SerializeState(false, reader, true);
 	}
 
   internal override void RefreshCharts()
@@ -515,10 +515,10 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
 	/// </summary>
 	void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 	{
-		// This is the writing side of the same F4 path that the serialization constructor uses to
+		// This is the writing side of the same SerializeState path that the serialization constructor uses to
 		// read.
 		StateWriter writer = new StateWriter(info, context);
-		F4(true, writer, true);
+		SerializeState(true, writer, true);
 	}
 
   
@@ -575,7 +575,7 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
   {
     if (chartContext.backAdornmentItem == null)
     {
-      FI(new SysaVo.ChartFX.Borders.DefaultBackground(), true);
+      SetBackground(new SysaVo.ChartFX.Borders.DefaultBackground(), true);
     }
   }
 

@@ -100,7 +100,7 @@ namespace SysaVo.ChartFX
 		{
 			// A side-by-side bar layout counts as horizontal only when the chart does not mix
 			// gallery types across Z series.
-			m_bHorizontal = ChartOwner.zs.IsType( ChartType.Bar ) || ( ( ChartOwner.zs.m_dwTypeProp & MultiFlag.BarSideBySide ) != 0 && !ChartOwner.EJ( null, MultiFlag._Z_Series ) );
+			m_bHorizontal = ChartOwner.zs.IsType( ChartType.Bar ) || ( ( ChartOwner.zs.m_dwTypeProp & MultiFlag.BarSideBySide ) != 0 && !ChartOwner.SeriesDiffer( null, MultiFlag._Z_Series ) );
 		}
 
 		internal void DrawWatermark( IGraphicsEx graphics, float opacity )
@@ -408,16 +408,16 @@ namespace SysaVo.ChartFX
 			int index = Math.Max( nSeriesInfo, 0 );
 			int point = Math.Max( nPointInfo, 0 );
 			StringBuilder builder = new StringBuilder( 0x80 );
-			Axis axis = ChartOwner.EM( pms, index );
+			Axis axis = ChartOwner.GetSeriesAxis( pms, index );
 			ValueFormat valueFormat = axis.GetFormat( true );
-			SeriesAttributes seriesAttributes = ChartOwner.EK( pms, index, MultiFlag._Z_Series );
+			SeriesAttributes seriesAttributes = ChartOwner.GetSeriesAttributes( pms, index, MultiFlag._Z_Series );
 			Gallery gallery = seriesAttributes.Gallery;
 			GalleryProp bab = seriesAttributes.bab;
 			ChartDataSet data = ChartOwner.yd;
 			int amh = data.amh;
 			bool hasIniValues = data.amo.HasData && ( bab & GalleryProp.IniValues ) != 0;
 			groupStart = -1;
-			bool multiType = ChartOwner.EJ( pms, MultiFlag._Z_Series );
+			bool multiType = ChartOwner.SeriesDiffer( pms, MultiFlag._Z_Series );
 			string format = "N" + valueFormat.aqu.ToString( ChartOwner.zg );
 			bool hasXValues = ChartOwner.yd.amp.HasData;
 			if( mask == null )
@@ -465,11 +465,11 @@ namespace SysaVo.ChartFX
 					{
 						maskKey = "Mask.Default";
 					}
-					mask = ChartOwner.ES( maskKey );
+					mask = ChartOwner.GetString( maskKey );
 				}
 			}
 			object groupAttr = seriesAttributes.GalleryType.GetAttr( (int)seriesAttributes.Gallery, GalleryAttribute.SeriesPerGroup, 0, null );
-			seriesPerGroup = ( groupAttr != null ) ? ( (int)groupAttr ) : seriesAttributes.DA();
+			seriesPerGroup = ( groupAttr != null ) ? ( (int)groupAttr ) : seriesAttributes.GetCluster();
 			// Sentinel meaning not yet computed; each total is fetched at most once per call.
 			seriesTotal = pointTotal = 1E+108;
 			labelCount = keyCount = xCount = iniCount = valueCount = 0;
@@ -503,7 +503,7 @@ namespace SysaVo.ChartFX
 									// With mixed gallery types, a group is the run of adjacent
 									// series that share this gallery, so the scan walks back to
 									// the run's start.
-									while( groupStart > 0 && ChartOwner.EK( pms, groupStart - 1, MultiFlag._Z_Series ).Gallery == gallery )
+									while( groupStart > 0 && ChartOwner.GetSeriesAttributes( pms, groupStart - 1, MultiFlag._Z_Series ).Gallery == gallery )
 									{
 										groupStart--;
 									}
@@ -669,10 +669,10 @@ namespace SysaVo.ChartFX
 								// attributes.
 								if( ChartOwner.zv != null )
 								{
-									pointAttributes = ChartOwner.zv.HE( index, point );
+									pointAttributes = ChartOwner.zv.Find( index, point );
 									if( pointAttributes == null )
 									{
-										pointAttributes = ChartOwner.zv.HE( -1, point );
+										pointAttributes = ChartOwner.zv.Find( -1, point );
 									}
 									if( pointAttributes != null )
 									{
@@ -681,7 +681,7 @@ namespace SysaVo.ChartFX
 								}
 								if( tag2 == null && ( ChartOwner.zu != null ) )
 								{
-									attributes = ChartOwner.zu.M7( index );
+									attributes = ChartOwner.zu.GetSeries( index );
 									if( attributes != null )
 									{
 										tag2 = attributes.Tag;
@@ -762,7 +762,7 @@ namespace SysaVo.ChartFX
 		public override Color GetElementColor( ElementColor elem, Color color )
 		{
 			color = ChartOwner.yr.NT( elem, color );
-			if( ChartOwner.EG( ChartTypeEx.YValues ) )
+			if( ChartOwner.HasTypeEx( ChartTypeEx.YValues ) )
 			{
 				if( BarHelper.GetBrightness( color ) <= 0.75 )
 				{

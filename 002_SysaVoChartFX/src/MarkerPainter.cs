@@ -268,7 +268,7 @@ namespace SysaVo.ChartFX {
 			// (depth-1, side-by-side-1) when it runs in reverse.
 			m_nCluster = m_zIncre > 0 ? 0 : m_nDepth - 1;
 			m_nSide = m_zIncre > 0 ? 0 : m_nSideBySide - 1;
-			m_nThisCluster = Chart.EK(this, m_nFirstSer, MultiFlag.ClusterWrap).DA();
+			m_nThisCluster = Chart.GetSeriesAttributes(this, m_nFirstSer, MultiFlag.ClusterWrap).GetCluster();
 			
 			// Each pane keeps its own cluster and side cursor, and they are reset here to match
 			// the traversal direction.
@@ -410,7 +410,7 @@ namespace SysaVo.ChartFX {
 			if(HighlightSeriesCount != 0)
 				return;
 			if((m_multiFlags & MultiFlag.ClusterWrap) == 0 || Chart.zu == null) {
-				HighlightSeriesCount = Chart.zs.M0();
+				HighlightSeriesCount = Chart.zs.MaxHighlightedSeries();
 				if (HighlightSeriesCount == 1) {
 					HighlightFirstSeries = m_nHighlightSeries;
 				} else {
@@ -639,15 +639,15 @@ namespace SysaVo.ChartFX {
 							m_nCluster = m_zIncre > 0 ? 0 : m_nDepth - 1;
 							m_nSide = m_zIncre > 0 ? 0 : m_nSideBySide - 1;
 							m_nCurVal += m_xyIncre;
-							m_nThisCluster = Chart.EK(this, m_nCurSer, MultiFlag.ClusterWrap).DA();
+							m_nThisCluster = Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.ClusterWrap).GetCluster();
 						}
 					} else {
 						bChangedSer = true;
 						m_nCurSer += m_zIncre;
 					}
 
-					bool bVisibleSer = Chart.EK(this, m_nCurSer, MultiFlag.Visible).Visible;
-					Gallery newGallery = Chart.EK(this, m_nCurSer, MultiFlag.ClusterWrap).Gallery;
+					bool bVisibleSer = Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.Visible).Visible;
+					Gallery newGallery = Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.ClusterWrap).Gallery;
 					if(false == bVisibleSer && IsMulti(MultiFlag.Visible))
 						bClausula = false;
 					else {
@@ -680,7 +680,7 @@ namespace SysaVo.ChartFX {
 							m_nCurSer += m_zIncre;
 						}
 						while(m_nCurSer != m_nLastSer &&
-							(IsMulti(MultiFlag.Visible) && !Chart.EK(this, m_nCurSer, MultiFlag.Visible).Visible));
+							(IsMulti(MultiFlag.Visible) && !Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.Visible).Visible));
 						
 						NextCluster();
 					}
@@ -706,22 +706,22 @@ namespace SysaVo.ChartFX {
 
 			int nPrevSer = m_nCurSer - m_zIncre;
 		
-      		SeriesAttributes attr = Chart.EK(this, nPrevSer, MultiFlag.ClusterWrap);
+      		SeriesAttributes attr = Chart.GetSeriesAttributes(this, nPrevSer, MultiFlag.ClusterWrap);
 			gallery2 = attr.Gallery;
 			GalleryProp dwProp2 =  attr.bab;
 
- 			SeriesAttributes t = Chart.EK(this, m_nCurSer, MultiFlag.ClusterWrap);
+ 			SeriesAttributes t = Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.ClusterWrap);
 			gallery1 = t.Gallery;
 			GalleryProp dwProp1 = t.bab;
 
 			// With mixed stacking, a new cluster starts when either series is unstacked or the
 			// galleries differ. The series checked first depends on the traversal direction.
 			if(m_scaleInfo.m_bMultiStacked) {
-				m_bStacked = Chart.EK(this, m_nCurSer, MultiFlag.Stacked).Stacked &&
+				m_bStacked = Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.Stacked).Stacked &&
 					((dwProp1 & GalleryProp.Stacked) != 0);
 					
 				if(m_zIncre < 0) {
-					bool bPrevSerStacked = Chart.EK(this, nPrevSer, MultiFlag.Stacked).Stacked &&
+					bool bPrevSerStacked = Chart.GetSeriesAttributes(this, nPrevSer, MultiFlag.Stacked).Stacked &&
 							((dwProp2 & GalleryProp.Stacked) != 0);
 					
 					bNewCluster = (!bPrevSerStacked) || ((dwProp1 & GalleryProp.Stacked ) == 0) ||
@@ -738,7 +738,7 @@ namespace SysaVo.ChartFX {
 			if(bNewCluster) {
 				m_dAcumMin = m_dAcumMax = 0.0;
 			}
-			m_nThisCluster = t.DA();
+			m_nThisCluster = t.GetCluster();
 			if(bNewCluster) {
 				if(IsType(ChartType.Cluster)) {
 					m_nCluster += m_zIncre;
@@ -1405,7 +1405,7 @@ namespace SysaVo.ChartFX {
 		internal void ApplySeriesStyle(int b) {
 			if( Chart.zu != null) {
 				PointStyle = BaseStyle.GetClone();
-				if(Chart.zu.M6(b, PointStyle)) {
+				if(Chart.zu.CopySeriesAttributes(b, PointStyle)) {
 					m_attributesThis = PointStyle;
 					SetGalleryProp(m_attributesThis.m_dwTypeProp);
 				}
@@ -1432,7 +1432,7 @@ namespace SysaVo.ChartFX {
 				PointStyle = BaseStyle.GetClone();
 				if(bStacks)
 					ApplyPatternColors(PointStyle, nSerie);
-				Chart.zu.M6(nSerie, PointStyle);
+				Chart.zu.CopySeriesAttributes(nSerie, PointStyle);
 				PointStyle.m_nMarkerSize = (short)XScrToPrn(PointStyle.m_nMarkerSize);
 				if(0 == (PointStyle.m_dwTypeProp & GalleryProp.Stacked))
 					PointStyle.m_nStacked = Stacked.None;
@@ -1494,7 +1494,7 @@ namespace SysaVo.ChartFX {
 			if(Chart.zu == null)
 				saveAttr = null;
 			else {
-				saveAttr = Chart.zu.M7(nSerie);
+				saveAttr = Chart.zu.GetSeries(nSerie);
             }
             saveObject = saveAttr;
 
@@ -1506,7 +1506,7 @@ namespace SysaVo.ChartFX {
         }
 		
 		internal void SelectPointObject(int nSerie) {
-			object obj = Chart.zv != null? Chart.zv.HE(-1, nSerie): null;
+			object obj = Chart.zv != null? Chart.zv.Find(-1, nSerie): null;
 
 			if( obj == null) {
 				m_px3D.SelectMarker(m_gx, -3, nSerie);
@@ -1586,7 +1586,7 @@ namespace SysaVo.ChartFX {
 			if( Chart.zv != null ) {
 				m_attributesThis = PointStyle.GetClone();
 				// Per-point attributes that change borders or the bar type force new marker pens.
-				if(Chart.zv.HD(nSeries, nPoint, m_attributesThis) &&
+				if(Chart.zv.ApplyPointAttributes(nSeries, nPoint, m_attributesThis) &&
 					0 != ((m_attributesThis.m_dwTypeMask ^ PointStyle.m_dwTypeMask) & (ChartType.NoBorders | ChartType.Bar)) )
 					m_dwMultiMask |= MultiFlag.MarkerColors;
 
@@ -1646,7 +1646,7 @@ namespace SysaVo.ChartFX {
 			if(b || IsType(ChartType.UserLabels) || 0 != (m_dwTypeProp & GalleryProp.AlwaysLabels))
 				if( m_fontLabels == null || IsMulti(MultiFlag.Label | MultiFlag.LabelAlign | MultiFlag.Font | MultiFlag.Axis)) {
 					nAngle = m_attributesThis.m_nLabelAngle * 10;
-					m_fontLabels = Chart.EA(m_attributesThis.m_fontLabel);
+					m_fontLabels = Chart.GetLabelFont(m_attributesThis.m_fontLabel);
 
 					sec1 = m_attributesThis.m_wLabelAlign;
 					m_cyLabel = nHeight = m_gx.GetFontHeight(m_fontLabels);
@@ -1929,7 +1929,7 @@ namespace SysaVo.ChartFX {
 		}
 		
 		public override IAxisBase MultiAxis(PaintMarkBase pms, int i) {
-			return Chart.EM(pms, i);
+			return Chart.GetSeriesAxis(pms, i);
 		}
 		
 		public override Color BackColor {
@@ -2381,7 +2381,7 @@ namespace SysaVo.ChartFX {
 		
 		// only series of the same gallery that overlap are counted
 		public override int GetReqSeries(int nSeries) {
-			return Chart.EK(this, nSeries, MultiFlag.ClusterWrap).DA();
+			return Chart.GetSeriesAttributes(this, nSeries, MultiFlag.ClusterWrap).GetCluster();
 		}
 		
 		// apply user scale to printer

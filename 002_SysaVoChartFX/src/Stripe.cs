@@ -349,7 +349,7 @@ namespace SysaVo.ChartFX
 					return;
 				// AxisIndex is updated even when no axis exists for the value. In that case
 				// ActiveAxis keeps the previous axis and no change is raised.
-				AxisBase ax = Chart.ChartOwner.zr.JM( (int)value );
+				AxisBase ax = Chart.ChartOwner.zr.GetAxis( (int)value );
 				if ( ax != null ) {
 					ActiveAxis = ax;
 					NotifyChanged();

@@ -51,7 +51,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Number of series shown highlighted at most.</summary>
-		internal int M0()
+		internal int MaxHighlightedSeries()
 		{
 			return 1;
 		}
@@ -121,7 +121,7 @@ namespace SysaVo.ChartFX
 		internal int bad { get { return m_nGalleryIndex; } }
 
 		/// <summary>The cluster this series is drawn in.</summary>
-		internal int DA()
+		internal int GetCluster()
 		{
 			return m_nSeries < 0 ? 0 : m_nSeries;
 		}
@@ -182,7 +182,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Copies the attributes of a series over attr; false when the series has none of its own.</summary>
-		internal bool M6(int series, AttributesBase attr)
+		internal bool CopySeriesAttributes(int series, AttributesBase attr)
 		{
 			if (series < 0 || series >= _Items.Count)
 				return false;
@@ -195,7 +195,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>The attributes of a series.</summary>
-		internal SeriesAttributes M7(int series)
+		internal SeriesAttributes GetSeries(int series)
 		{
 			return this[series];
 		}
@@ -213,9 +213,9 @@ namespace SysaVo.ChartFX
 
 		/// <summary>Applies the attributes set on a point (or on the point in all series) to attr;
 		/// false when there are none.</summary>
-		internal bool HD(int series, int point, AttributesBase attr)
+		internal bool ApplyPointAttributes(int series, int point, AttributesBase attr)
 		{
-			PointAttributes own = HE(series, point) ?? HE(-1, point);
+			PointAttributes own = Find(series, point) ?? Find(-1, point);
 			if (own == null)
 				return false;
 			if (!own.Color.IsEmpty)
@@ -233,7 +233,7 @@ namespace SysaVo.ChartFX
 			return attr;
 		}
 
-		internal PointAttributes HE(int series, int point)
+		internal PointAttributes Find(int series, int point)
 		{
 			return Get(series, point, false);
 		}

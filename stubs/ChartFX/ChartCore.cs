@@ -342,7 +342,7 @@ namespace SysaVo.ChartFX
 
 		public Axis this[int index] { get { return (Axis)_Axes[index]; } }
 
-		internal AxisBase JM(int index)
+		internal AxisBase GetAxis(int index)
 		{
 			return index >= 0 && index < _Axes.Count ? (AxisBase)_Axes[index] : null;
 		}
@@ -408,7 +408,7 @@ namespace SysaVo.ChartFX
 
 		internal PointAttributes ElementAttributes(int series, int point)
 		{
-			return _Chart.PointTable.HE(series, point);
+			return _Chart.PointTable.Find(series, point);
 		}
 	}
 
@@ -551,7 +551,7 @@ namespace SysaVo.ChartFX
 		internal LabelData m_labels = new LabelData();
 		internal SeriesAttributes[] conditionalSeriesAttributes;
 		internal ChartExtender Extender;
-		internal GalleryLinker CS;
+		internal GalleryLinker galleryLinker;
 		internal PointAttributesAccess PointAccess;
 
 		private TitleCollection _Titles = new TitleCollection();
@@ -594,7 +594,7 @@ namespace SysaVo.ChartFX
 			m_Values = new ValueAttributes(this);
 			colorStyle = m_crgb = new ColorStyle(yr);
 			Extender = new ChartExtender(this);
-			CS = new GalleryLinker(this);
+			galleryLinker = new GalleryLinker(this);
 			PointAccess = new PointAttributesAccess(this);
 			aag = ym = Control.DefaultFont;
 			// A resized chart is drawn whole again: its axes and plot scale with its size.
@@ -615,7 +615,7 @@ namespace SysaVo.ChartFX
 		internal bool Scrollable { get { return _Scrollable; } }
 
 		/// <summary>Sets up the defaults of a new chart: axes, layout link and data size.</summary>
-		internal void DV()
+		internal void InitializeDefaults()
 		{
 			if (zq == null)
 				zq = new Axis(false);
@@ -632,11 +632,11 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Reads or writes the chart state.</summary>
-		internal void F4(bool write, StateReader reader, bool all) { }
-		internal void F4(bool write, StateWriter writer, bool all) { }
+		internal void SerializeState(bool write, StateReader reader, bool all) { }
+		internal void SerializeState(bool write, StateWriter writer, bool all) { }
 
 		/// <summary>Installs a background adornment.</summary>
-		internal void FI(IAdornment background, bool repaint)
+		internal void SetBackground(IAdornment background, bool repaint)
 		{
 			if (chartContext != null)
 				chartContext.backAdornmentItem = background;
@@ -650,54 +650,54 @@ namespace SysaVo.ChartFX
 		internal virtual void SerializeOptions(IPersistBase persist, bool flag) { }
 
 		/// <summary>The font of point labels.</summary>
-		internal Font EA(Font font)
+		internal Font GetLabelFont(Font font)
 		{
 			return font ?? Font;
 		}
 
-		internal bool EG(ChartTypeEx type)
+		internal bool HasTypeEx(ChartTypeEx type)
 		{
 			return (yh & type) != 0;
 		}
 
 		/// <summary>True when the gallery offers the style (every gallery here offers them all).</summary>
-		internal bool EH(ChartStyle style)
+		internal bool GalleryOffersStyle(ChartStyle style)
 		{
 			return true;
 		}
 
 		/// <summary>True when the series differ in the attribute.</summary>
-		internal bool EJ(PaintMarkBase painter, MultiFlag flag)
+		internal bool SeriesDiffer(PaintMarkBase painter, MultiFlag flag)
 		{
 			return (zs.aqz & flag) != 0;
 		}
 
 		/// <summary>The attributes of a series.</summary>
-		internal SeriesAttributes EK(PaintMarkBase painter, int series, MultiFlag flag)
+		internal SeriesAttributes GetSeriesAttributes(PaintMarkBase painter, int series, MultiFlag flag)
 		{
 			return zu[series < 0 ? 0 : series];
 		}
 
 		internal SeriesAttributes SeriesAttributes(PaintMarkBase painter, int series, MultiFlag flag)
 		{
-			return EK(painter, series, flag);
+			return GetSeriesAttributes(painter, series, flag);
 		}
 
 		/// <summary>The Y axis of a series.</summary>
-		internal Axis EM(PaintMarkBase painter, int series)
+		internal Axis GetSeriesAxis(PaintMarkBase painter, int series)
 		{
 			return zp;
 		}
 
 		/// <summary>A string resource (its key when none is stored).</summary>
-		internal string ES(string key)
+		internal string GetString(string key)
 		{
 			return key;
 		}
 
 		internal string LoadString(string key)
 		{
-			return ES(key);
+			return GetString(key);
 		}
 
 		/// <summary>The resources of a page (none are shipped; pages use their own texts).</summary>
@@ -984,7 +984,7 @@ namespace SysaVo.ChartFX
 		{
 			if (ChartDataSet.KV(yd.amn[series, point]))
 				return Color.Transparent;
-			PointAttributes own = zv.HE(series, point);
+			PointAttributes own = zv.Find(series, point);
 			if (own != null && !own.Color.IsEmpty)
 				return own.Color;
 			Color color = zu[series].Color;
@@ -1297,7 +1297,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>The colour of a point of a gallery in the gallery picture.</summary>
-		internal static object GF(Gallery gallery, int n)
+		internal static object GetGalleryPointColor(Gallery gallery, int n)
 		{
 			return new ChartData().NU(n);
 		}

@@ -103,7 +103,7 @@ namespace SysaVo.ChartFX.GalleryObj
 					return new GalleryDesigner(nGallery);
 
 				case GalleryAttribute.GetColor:
-					return ChartWinForms.GF(Gallery.Bar, nVal);
+					return ChartWinForms.GetGalleryPointColor(Gallery.Bar, nVal);
 			}
 			return null;
 		}
@@ -435,7 +435,7 @@ namespace SysaVo.ChartFX.GalleryObj
 			switch (nAttr)
 			{
 				case GalleryAttribute.GetColor:
-					return ChartWinForms.GF(Gallery.Line, nVal);
+					return ChartWinForms.GetGalleryPointColor(Gallery.Line, nVal);
 			}
 			return null;
 		}

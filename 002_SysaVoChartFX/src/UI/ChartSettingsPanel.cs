@@ -58,7 +58,7 @@ namespace SysaVo.ChartFX.UI
         public override void Bind(object b, IUIObject d, ControlFactory e)
         {
             this.chart = (ChartCore) b;
-            base.Text = this.chart.ES("General");
+            base.Text = this.chart.GetString("General");
         }
 
         public override bool AcceptsChanges()
@@ -254,8 +254,8 @@ namespace SysaVo.ChartFX.UI
             // enabled only when 3D is on, rotation is allowed for the chart type, and Rotated is
             // checked.
             bool chart3D = this.check3D.Checked;
-            this.check3D.Enabled = this.chart.EH(ChartStyle.Styles3d) && ((this.chart.zs.m_dwTypeProp & ChartTypeIndex.Financial) == ChartTypeIndex.NULL);
-            bool flag3 = this.chart.EH(ChartStyle.Rotated) && ((this.chart.zs.m_dwTypeProp & (ChartTypeIndex.Financial | ChartTypeIndex.Mathematical)) == ChartTypeIndex.NULL);
+            this.check3D.Enabled = this.chart.GalleryOffersStyle(ChartStyle.Styles3d) && ((this.chart.zs.m_dwTypeProp & ChartTypeIndex.Financial) == ChartTypeIndex.NULL);
+            bool flag3 = this.chart.GalleryOffersStyle(ChartStyle.Rotated) && ((this.chart.zs.m_dwTypeProp & (ChartTypeIndex.Financial | ChartTypeIndex.Mathematical)) == ChartTypeIndex.NULL);
             this.checkRotated.Enabled = chart3D && flag3;
             bool flag = (chart3D && flag3) && this.checkRotated.Checked;
             this.pictureRotate.Enabled = flag;

@@ -74,19 +74,19 @@ sealed class SeriesStylePanel : ChartPanelBase
     public override void BindTarget(object b, IUIObject d, ControlFactory e)
     {
         baseCC = (ChartCore)b;
-        Text = (string)baseCC.ES("Series");
+        Text = (string)baseCC.GetString("Series");
         SeriesTreeNode ci = d as SeriesTreeNode;
 
         if (ci != null)
         {
             // When conditional attributes exist, the series is edited in place. Otherwise a new
             // attribute object is built for the index.
-            seriesAttributes = ((baseCC.conditionalSeriesAttributes!=null)? baseCC.conditionalSeriesAttributes[ci.index]: new SeriesAttributes(baseCC.CS, ci.index));
+            seriesAttributes = ((baseCC.conditionalSeriesAttributes!=null)? baseCC.conditionalSeriesAttributes[ci.index]: new SeriesAttributes(baseCC.galleryLinker, ci.index));
             index = ci.index;
         }
         else
         {
-            seriesAttributes = new DefaultSeriesAttributes(baseCC.CS);
+            seriesAttributes = new DefaultSeriesAttributes(baseCC.galleryLinker);
             index = -1;
         }
     }
@@ -284,7 +284,7 @@ sealed class SeriesStylePanel : ChartPanelBase
             // Walks every AttributeCode value from 0 up to count minus 1, which assumes the enum
             // values run contiguously from 0.
             AttributeCode attrMax = (AttributeCode)(Enum.GetValues(typeof(AttributeCode)).Length-1);
-            SeriesAttributes seriesDefaultAttr = new DefaultSeriesAttributes(baseCC.CS);
+            SeriesAttributes seriesDefaultAttr = new DefaultSeriesAttributes(baseCC.galleryLinker);
             for (AttributeCode attr = 0; attr <= attrMax; attr++)
             {
                 object valDefault = seriesDefaultAttr.GetAttribute(attr);
@@ -313,7 +313,7 @@ sealed class SeriesStylePanel : ChartPanelBase
         }
         else
         {
-            lbSeries.Text=(string)baseCC.ES("AllSeries");
+            lbSeries.Text=(string)baseCC.GetString("AllSeries");
         }
         scheme=seriesAttributes.Scheme;
         color = seriesAttributes.Color;
@@ -375,7 +375,7 @@ sealed class SeriesStylePanel : ChartPanelBase
         IGalleryType type; IGalleryTypeEx challenge; int subtype;
         if ((int)gallery <= 20)
         {
-            baseCC.CS.GalleryGetLink(gallery, out type, out challenge);
+            baseCC.galleryLinker.GalleryGetLink(gallery, out type, out challenge);
             // For built-in galleries the subtype only has to be non-zero. It does not select
             // anything.
             subtype = (int)gallery; // just initialize to non zero, doesn't map
@@ -429,7 +429,7 @@ sealed class SeriesStylePanel : ChartPanelBase
         DrawOwnerDraw(sender, e);
         StringFormat sf = new StringFormat();
         sf.LineAlignment = StringAlignment.Center;
-        e.Graphics.DrawString(baseCC.ES(cbBorderEffect.Items[e.Index].ToString()), e.Font, SystemBrushes.WindowText, e.Bounds, sf);
+        e.Graphics.DrawString(baseCC.GetString(cbBorderEffect.Items[e.Index].ToString()), e.Font, SystemBrushes.WindowText, e.Bounds, sf);
     }
        
     private void DrawPatternItem(object sender, DrawItemEventArgs e)
