@@ -175,23 +175,12 @@ namespace SysaVo.ChartFX.UI
 
 		public static GroupBox BuildGroup(ResourceLoader loader, string name, params Control[] controls)
 		{
-			return CE(loader, name, controls);
-		}
-
-		internal static GroupBox CE(ResourceLoader loader, string name, Control[] controls)
-		{
 			GroupBox group = Named(new GroupBox(), loader, name);
 			group.Controls.AddRange(controls);
 			return group;
 		}
 
-		internal static Label CF(ResourceLoader loader, string name) { return BuildLabel(loader, name); }
-		internal static ComboBox CJ(ResourceLoader loader, string name) { return BuildCombo(loader, name); }
-		internal static PickerComboBox CK(ResourceLoader loader, string name, CommandBar commands, int command, int first, int selected) { return BuildGallery(loader, name, commands, command, first, selected); }
-		internal static ColorPicker CL(ResourceLoader loader, string name, CommandBar commands, int command, int argb) { return BuildColor(loader, name, commands, command, argb); }
-		internal static CheckBox CN(ResourceLoader loader, string name) { return BuildCheck(loader, name); }
-		internal static NumericUpDown CR(ResourceLoader loader, string name) { return BuildNumUP(loader, name); }
-		internal static PictureBox CS(ResourceLoader loader, string name) { return Named(new PictureBox(), loader, name); }
+		internal static PictureBox BuildPicture(ResourceLoader loader, string name) { return Named(new PictureBox(), loader, name); }
 
 		/// <summary>Runs the action of a chart element item (such as opening the property frame).</summary>
 		public static void GenericItemAction(Control parent, ChartCore chart, object item, object service, int page)
