@@ -40,7 +40,7 @@ namespace SysaVo.ChartFX
 				ToolTips = new ToolTipHelper(this);
 				State = new BarState();
 				// State must exist before any property or client call below reads it.
-				State.fx();
+				State.Reset();
 				SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw
 					| ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
 				// Not focusable until the client reports EnabledChanged with true.
@@ -99,7 +99,7 @@ namespace SysaVo.ChartFX
 			hitType)
 			{
 				// In compact mode, points outside the paint rectangle never reach the client.
-				if (State.azj && !State.WV.Contains(x, y))
+				if (State.compact && !State.paintRect.Contains(x, y))
 					return null;
 				return Client.HitTest(mouse, x, y, ref item, ref hitType);
 			}
@@ -122,22 +122,22 @@ namespace SysaVo.ChartFX
 					width = height = -1;
 				// A reduced write of an auto-sized bar skips width and height, since the frame
 				// recomputes them.
-				if (!reduced || !write || !State.WO)
+				if (!reduced || !write || !State.autoSize)
 				{
 					persist.Serialize("Width", ref width, -1);
 					persist.Serialize("Height", ref height, -1);
 				}
 				persist.Serialize("Visible", ref visible, true);
-				// Read before State.fy, which may replace Client by reference.
+				// Read before State.Serialize, which may replace Client by reference.
 				bool noClient = (object)Client == null;
 				// An existing client is re-attached before loading, so it gets Create again ahead
-				// of State.fy.
+				// of State.Serialize.
 				if (!write && !noClient)
 					AttachClient(Client);
-				State.fy(write, persist, ref Client);
+				State.Serialize(write, persist, ref Client);
 				if (!write)
-					BarHelper.SetupClient(State.WP, this);
-				// A client created during loading is attached only after State.fy has supplied it.
+					BarHelper.SetupClient(State.titles, this);
+				// A client created during loading is attached only after State.Serialize has supplied it.
 				if (noClient)
 					AttachClient(Client);
 				if (!write)
@@ -145,7 +145,7 @@ namespace SysaVo.ChartFX
 					// Suppresses the relayout that applying sizes and Visible would otherwise
 					// trigger; the caller lays out once afterwards.
 					LayoutSuppressDepth++;
-					if (reduced || !State.WO)
+					if (reduced || !State.autoSize)
 					{
 						if (width >= 0)
 							ApplyFixedSize(width, true);
@@ -171,7 +171,7 @@ namespace SysaVo.ChartFX
 				base.OnKeyDown(e);
 				// Escape only cancels while a splitter drag is active; MouseClient is then the
 				// SplitterDragger.
-				if ((State.X1 & BarStateFlags.X9) != 0 && e.KeyCode == Keys.Escape)
+				if ((State.stateFlags & BarStateFlags.SplitterDrag) != 0 && e.KeyCode == Keys.Escape)
 				{
 					MouseClient.OnCancel();
 					EndSplitterDrag();
@@ -193,7 +193,7 @@ namespace SysaVo.ChartFX
 					return;
 				// A splitter drag starts only when neither the ambient nor the client handled the
 				// press.
-				if ((State.X0 & BarFlags.Resize) != 0)
+				if ((State.flags & BarFlags.Resize) != 0)
 					BeginSplitterDrag(e);
 			}
 
@@ -202,8 +202,8 @@ namespace SysaVo.ChartFX
 				ToolTips.RestartPolling();
 				// While dragging, moves go to the dragger and not to the cursor update, so the
 				// dragger keeps control.
-				if ((State.X0 & BarFlags.Resize) !=
-					0 && (State.X1 & BarStateFlags.X9) == 0 && UpdateSplitterCursor(e))
+				if ((State.flags & BarFlags.Resize) !=
+					0 && (State.stateFlags & BarStateFlags.SplitterDrag) == 0 && UpdateSplitterCursor(e))
 					return;
 				if ((object)MouseClient != null)
 					MouseClient.OnMouseMove(e);
@@ -232,8 +232,8 @@ namespace SysaVo.ChartFX
 		protected override void OnParentChanged(EventArgs
 			ev)
 			{
-				if (LayoutSuppressDepth == 0 && (State.X1 &
-					BarStateFlags.XA) != 0 && (object)Frame != null && Frame.IgnoreLayout == (byte)0)
+				if (LayoutSuppressDepth == 0 && (State.stateFlags &
+					BarStateFlags.AutoSize) != 0 && (object)Frame != null && Frame.IgnoreLayout == (byte)0)
 					Frame.RecalcLayout(null, LayoutFlag.None);
 			}
 
@@ -271,24 +271,24 @@ namespace SysaVo.ChartFX
 				Client.BarEvent(BarEvent.Add, frame);
 				Ambient = Frame.Ambient as BarAmbient;
 				if (allowDock)
-					State.X0 |= BarFlags.AllowDock;
+					State.flags |= BarFlags.AllowDock;
 			}
 
 		bool IBar.PaintTest(PaintBar paint)
 			{
-				return State.ga(paint);
+				return State.IsPainted(paint);
 			}
 
 		bool IBar.Paint(PaintBar paint, ref PaintInfo info)
 			{
-				return State.gb(paint, ref info, Client);
+				return State.PaintClient(paint, ref info, Client);
 			}
 
 		void IBar.RecalcLayout(BarLayoutEventArgs args)
 			{
 				// Evaluated on every pass, including the first, which only measures and never
 				// moves the control.
-				bool suppress = State.ge(Client, args, State.WT.Size);
+				bool suppress = State.Layout(Client, args, State.outerRect.Size);
 				LastBarLocation = args.m_rectLastBar.Location;
 				if ((args.m_flags &
 					BarLayoutEventFlags.FirstPass) == 0)
@@ -320,9 +320,9 @@ namespace SysaVo.ChartFX
 
 					case BarEvent.Show:
 						if ((bool)data)
-							State.X1 |= BarStateFlags.X8;
+							State.stateFlags |= BarStateFlags.Shown;
 						else
-							State.X1 &= ~BarStateFlags.X8;
+							State.stateFlags &= ~BarStateFlags.Shown;
 						return 0;
 
 					case BarEvent.Invalidate:
@@ -343,21 +343,21 @@ namespace SysaVo.ChartFX
 
 		/// <summary>
 		/// Stores the outer size: the requested client size plus the margin. Example: size 100 with
-		/// margin width 6 gives WT.Width 106. Also switches AutoSize off.
+		/// margin width 6 gives outerRect.Width 106. Also switches AutoSize off.
 		/// </summary>
 		internal void ApplyFixedSize(int size, bool isWidth)
 			{
 				AutoSize = false;
-				Size margin = State.gd();
+				Size margin = State.GetMargins();
 				if (isWidth)
 				{
-					State.WT.Width = size + margin.Width;
-					State.WW = State.WT.Width;
+					State.outerRect.Width = size + margin.Width;
+					State.fixedWidth = State.outerRect.Width;
 				}
 				else
 				{
-					State.WT.Height = size + margin.Height;
-					State.WX = State.WT.Height;
+					State.outerRect.Height = size + margin.Height;
+					State.fixedHeight = State.outerRect.Height;
 				}
 			}
 
@@ -449,10 +449,10 @@ namespace SysaVo.ChartFX
 					{
 						// After a Show event the real control visibility counts; before that, the
 						// persisted Visible flag is used.
-						if ((State.X1 & BarStateFlags.X8) != 0)
+						if ((State.stateFlags & BarStateFlags.Shown) != 0)
 							return Visible;
 						else
-							return (State.X0 & BarFlags.Visible) !=
+							return (State.flags & BarFlags.Visible) !=
 								0;
 					}
 				set
@@ -477,8 +477,8 @@ namespace SysaVo.ChartFX
 			{
 				// A forced relayout of an auto-sized bar sets the flags so the next pass
 				// recomputes its size.
-				if (force && State.WO)
-					State.X1 |= BarStateFlags.X7 | BarStateFlags.XA;
+				if (force && State.autoSize)
+					State.stateFlags |= BarStateFlags.X7 | BarStateFlags.AutoSize;
 				Frame.RecalcLayout(null, LayoutFlag.None);
 			}
 
@@ -498,12 +498,12 @@ namespace SysaVo.ChartFX
 				get
 					{
 						// Created lazily and passed to BarHelper.SetupClient once, when first requested.
-						if ((object)State.WP == null)
+						if ((object)State.titles == null)
 						{
-							State.WP = new TitleCollection();
-							BarHelper.SetupClient(State.WP, this);
+							State.titles = new TitleCollection();
+							BarHelper.SetupClient(State.titles, this);
 						}
-						return State.WP;
+						return State.titles;
 					}
 			}
 
@@ -511,14 +511,14 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						if ((State.X0 &
+						if ((State.flags &
 							BarFlags.ExtGap) == 0)
 							return 0;
-						return State.X2;
+						return State.externalGap;
 					}
 				set
 					{
-						State.X2 = value;
+						State.externalGap = value;
 					}
 			}
 
@@ -526,11 +526,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.X3;
+						return State.internalGap;
 					}
 				set
 					{
-						State.X3 = value;
+						State.internalGap = value;
 					}
 			}
 
@@ -546,7 +546,7 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.WV;
+						return State.paintRect;
 					}
 			}
 
@@ -556,11 +556,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.WM;
+						return State.dockPosition;
 					}
 				set
 					{
-						State.gj(value);
+						State.SetDocked(value);
 						if ((object)Frame != null)
 							((IBarImpl)this).
 								RecalcFrameLayout(true);
@@ -571,14 +571,14 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.WO;
+						return State.autoSize;
 					}
 				set
 					{
-						State.WO = value;
+						State.autoSize = value;
 						if (value)
 						{
-							State.X1 |= BarStateFlags.XA;
+							State.stateFlags |= BarStateFlags.AutoSize;
 							if ((object)Frame != null)
 							{
 								Frame.RecalcLayout(null,
@@ -586,7 +586,7 @@ namespace SysaVo.ChartFX
 							}
 						}
 						else
-							State.X1 &= ~BarStateFlags.XA;
+							State.stateFlags &= ~BarStateFlags.AutoSize;
 					}
 			}
 
@@ -594,11 +594,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.azl;
+						return State.drawingArea;
 					}
 				set
 					{
-						State.azl = value;
+						State.drawingArea = value;
 						Invalidate();
 					}
 			}
@@ -607,11 +607,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.azj;
+						return State.compact;
 					}
 				set
 					{
-						State.azj = value;
+						State.compact = value;
 						Invalidate();
 					}
 			}
@@ -620,11 +620,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.azk;
+						return State.toolBorder;
 					}
 				set
 					{
-						State.azk = value;
+						State.toolBorder = value;
 						Invalidate();
 					}
 			}
@@ -633,11 +633,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.WY;
+						return State.borderObject;
 					}
 				set
 					{
-						State.WY = value;
+						State.borderObject = value;
 					}
 			}
 
@@ -645,11 +645,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.X0;
+						return State.flags;
 					}
 				set
 					{
-						State.X0 = value;
+						State.flags = value;
 					}
 			}
 
@@ -657,11 +657,11 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.WQ;
+						return State.id;
 					}
 				set
 					{
-						State.WQ = value;
+						State.id = value;
 					}
 			}
 
@@ -669,21 +669,21 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						return State.X0;
+						return State.flags;
 					}
 				set
 					{
-						State.X0 = value;
+						State.flags = value;
 					}
 			}
 
 		private void EndSplitterDrag()
 			{
-				if ((State.X1 & BarStateFlags.X9) != 0)
+				if ((State.stateFlags & BarStateFlags.SplitterDrag) != 0)
 				{
 					// Restores the client's own mouse handler in place of the dragger.
 					MouseClient = Client as IBarClientMouse;
-					State.X1 &= ~BarStateFlags.X9;
+					State.stateFlags &= ~BarStateFlags.SplitterDrag;
 				}
 			}
 
@@ -691,10 +691,10 @@ namespace SysaVo.ChartFX
 		private Rectangle GetDisplayRectangle()
 			{
 				Rectangle rect = ClientRectangle;
-				// An empty client area is returned as is and not passed to State.gi.
+				// An empty client area is returned as is and not passed to State.GetPaintRect.
 				if (rect.Width == 0 || rect.Height == 0)
 					return rect;
-				State.gi(ref rect, false);
+				State.GetPaintRect(ref rect, false);
 				return rect;
 			}
 
@@ -702,16 +702,16 @@ namespace SysaVo.ChartFX
 			{
 				int edge = 0;
 				int position;
-				bool vertical = (State.WM & Docked.Vertical) != 0;
+				bool vertical = (State.dockPosition & Docked.Vertical) != 0;
 				if (vertical)
 				{
-					if (State.WM == Docked.Right)
+					if (State.dockPosition == Docked.Right)
 						edge = State.WU.Width;
 					position = x;
 				}
 				else
 				{
-					if (State.WM == Docked.Bottom)
+					if (State.dockPosition == Docked.Bottom)
 						edge = State.WU.Height;
 					position = y;
 				}
@@ -735,9 +735,9 @@ namespace SysaVo.ChartFX
 		protected override void SetVisibleCore(bool visible)
 			{
 				if (visible)
-					State.X0 |= BarFlags.Visible;
+					State.flags |= BarFlags.Visible;
 				else
-					State.X0 &= ~BarFlags.Visible;
+					State.flags &= ~BarFlags.Visible;
 				// The state flag and the client are updated before the base raises VisibleChanged,
 				// so the relayout sees the new state.
 				Client.BarEvent(BarEvent.VisibleChanged, visible);
@@ -784,7 +784,7 @@ namespace SysaVo.ChartFX
 				if (IsOnSplitter(e.X, e.Y))
 				{
 					MouseClient = new SplitterDragger(this, e.X, e.Y);
-					State.X1 |= BarStateFlags.X9;
+					State.stateFlags |= BarStateFlags.SplitterDrag;
 				}
 			}
 
@@ -792,7 +792,7 @@ namespace SysaVo.ChartFX
 			{
 				if (IsOnSplitter(e.X, e.Y))
 				{
-					Cursor = (State.WM & Docked.Vertical) != 0 ? Cursors.VSplit :
+					Cursor = (State.dockPosition & Docked.Vertical) != 0 ? Cursors.VSplit :
 						Cursors.HSplit;
 					return true;
 				}
@@ -818,7 +818,7 @@ namespace SysaVo.ChartFX
 		void IRequiresDisplayInfo.
 			SetDisplayInfo(IDisplayInfo displayInfo)
 			{
-				State.WZ = displayInfo;
+				State.displayInfo = displayInfo;
 				BarHelper.SetupClient(Client, displayInfo);
 			}
 
@@ -830,8 +830,8 @@ namespace SysaVo.ChartFX
 			{
 				get
 					{
-						if (State.WZ != null)
-							return State.WZ.Font;
+						if (State.displayInfo != null)
+							return State.displayInfo.Font;
 						return null;
 					}
 			}
@@ -843,7 +843,7 @@ namespace SysaVo.ChartFX
 
 		void IDisplayInfo.UpdateMargin(SetPropFlag flag)
 			{
-				if (State.gh(flag, Client))
+				if (State.IsAffectedBy(flag, Client))
 					Invalidate();
 			}
 
@@ -857,12 +857,12 @@ namespace SysaVo.ChartFX
 		Color IDisplayInfo.GetElementColor(ElementColor element, 
 			Color defaultColor)
 			{
-				return State.WZ.GetElementColor(element, defaultColor);
+				return State.displayInfo.GetElementColor(element, defaultColor);
 			}
 
 		int IDisplayInfo.XScrToPrn(int value)
 			{
-				return State.WZ.XScrToPrn(value);
+				return State.displayInfo.XScrToPrn(value);
 			}
 
 		#endregion

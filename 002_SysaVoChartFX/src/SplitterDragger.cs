@@ -21,7 +21,7 @@ namespace SysaVo.ChartFX
 		public SplitterDragger(BarControl bar, int x, int y)
 			{
 				owner = bar;
-				docked = owner.State.WM;
+				docked = owner.State.dockPosition;
 				// Screen coordinates, because the reversible drawing paints on the screen and not
 				// on the control.
 				feedback = owner.RectangleToScreen(owner.ClientRectangle);
@@ -99,13 +99,13 @@ namespace SysaVo.ChartFX
 					// Grows the stored size by the total drag distance. Example: start 10 and
 					// release 40 add 30. Dragging toward the dock edge makes the value negative
 					// and shrinks it.
-					owner.State.WT.Width += x - startPosition;
+					owner.State.outerRect.Width += x - startPosition;
 				}
 				else
 				{
 					if (y == startPosition)
 						return false;
-					owner.State.WT.Height += y - startPosition;
+					owner.State.outerRect.Height += y - startPosition;
 				}
 				owner.Frame.RecalcLayout(null, LayoutFlag.None);
 				return false;

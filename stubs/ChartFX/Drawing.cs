@@ -298,79 +298,79 @@ namespace SysaVo.ChartFX
 	/// <summary>The state of a bar (toolbar, legend) in its frame.</summary>
 	internal sealed class BarState
 	{
-		internal Docked WM = Docked.Top;
+		internal Docked dockPosition = Docked.Top;
 		internal ToolBorder WN;
-		internal bool WO;
-		internal TitleCollection WP;
-		internal int WQ;
-		internal Rectangle WT;
+		internal bool autoSize;
+		internal TitleCollection titles;
+		internal int id;
+		internal Rectangle outerRect;
 		internal Size WU;
-		internal Rectangle WV;
-		internal int WW;
-		internal int WX;
-		internal IAdornment WY;
-		internal IDisplayInfo WZ;
-		internal BarFlags X0 = BarFlags.Visible;
-		internal BarStateFlags X1;
-		internal int X2;
-		internal Size X3;
-		internal bool azj;
-		internal ToolBorder azk;
-		internal bool azl;
+		internal Rectangle paintRect;
+		internal int fixedWidth;
+		internal int fixedHeight;
+		internal IAdornment borderObject;
+		internal IDisplayInfo displayInfo;
+		internal BarFlags flags = BarFlags.Visible;
+		internal BarStateFlags stateFlags;
+		internal int externalGap;
+		internal Size internalGap;
+		internal bool compact;
+		internal ToolBorder toolBorder;
+		internal bool drawingArea;
 
 		/// <summary>Resets the state.</summary>
-		internal void fx()
+		internal void Reset()
 		{
-			X1 = 0;
+			stateFlags = 0;
 		}
 
 		/// <summary>Reads or writes the state.</summary>
-		internal void fy(bool write, IPersistBase persist, ref IBarClient client)
+		internal void Serialize(bool write, IPersistBase persist, ref IBarClient client)
 		{
-			int docked = (int)WM;
+			int docked = (int)dockPosition;
 			persist.Serialize("Docked", ref docked, (int)Docked.Top);
-			WM = (Docked)docked;
+			dockPosition = (Docked)docked;
 		}
 
 		/// <summary>True when the bar paints in this pass.</summary>
-		internal bool ga(PaintBar paint)
+		internal bool IsPainted(PaintBar paint)
 		{
-			return (X0 & BarFlags.Visible) != 0;
+			return (flags & BarFlags.Visible) != 0;
 		}
 
 		/// <summary>Paints the bar client.</summary>
-		internal bool gb(PaintBar paint, ref PaintInfo info, IBarClient client)
+		internal bool PaintClient(PaintBar paint, ref PaintInfo info, IBarClient client)
 		{
 			return client != null && client.PaintClient(paint, ref info);
 		}
 
 		/// <summary>Margins around the client.</summary>
-		internal Size gd()
+		internal Size GetMargins()
 		{
 			return new Size(4, 4);
 		}
 
 		/// <summary>Lays out the bar; true to suppress the client's own layout.</summary>
-		internal bool ge(IBarClient client, BarLayoutEventArgs args, Size size)
+		internal bool Layout(IBarClient client, BarLayoutEventArgs args, Size size)
 		{
-			WV = new Rectangle(args.m_rect.Location, size);
+			paintRect = new Rectangle(args.m_rect.Location, size);
 			return false;
 		}
 
 		/// <summary>True when a property change touches the bar.</summary>
-		internal bool gh(SetPropFlag flag, IBarClient client)
+		internal bool IsAffectedBy(SetPropFlag flag, IBarClient client)
 		{
 			return flag != SetPropFlag.None && client != null;
 		}
 
-		internal void gi(ref Rectangle rect, bool client)
+		internal void GetPaintRect(ref Rectangle rect, bool client)
 		{
-			rect = WV;
+			rect = paintRect;
 		}
 
-		internal void gj(Docked docked)
+		internal void SetDocked(Docked docked)
 		{
-			WM = docked;
+			dockPosition = docked;
 		}
 	}
 

@@ -120,9 +120,9 @@ namespace SysaVo.ChartFX
 	public enum BarStateFlags
 	{
 		X7 = 1 << 0,
-		X8 = 1 << 1,
-		X9 = 1 << 2,
-		XA = 1 << 3
+		Shown = 1 << 1,
+		SplitterDrag = 1 << 2,
+		AutoSize = 1 << 3
 	}
 
 	[Flags]
