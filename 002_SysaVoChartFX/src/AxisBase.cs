@@ -518,7 +518,7 @@ namespace SysaVo.ChartFX
 							aValue = Math.Abs(val/Math.Max(nElements,1));
 
 							if ((this.StyleFlags & AxisStyle.NoAutoStep) == 0 && nLabelSize == 0)
-								aValue = this.ScaleCalc.JX(aValue,val,nElements,this.UnitSize);
+								aValue = this.ScaleCalc.NextLabelValue(aValue,val,nElements,this.UnitSize);
 
 							if (aValue == 0)
 								this.StepSize = -1;
@@ -556,7 +556,7 @@ namespace SysaVo.ChartFX
 
 		internal void FitValue(double x)
 		{
-			if ((this.StyleFlags & AxisStyle.AutoScale) == 0 || ChartDataSet.KV(x))
+			if ((this.StyleFlags & AxisStyle.AutoScale) == 0 || ChartDataSet.IsHidden(x))
 				return;
 
 
@@ -813,7 +813,7 @@ namespace SysaVo.ChartFX
 			}
 			else 
 			{
-				this.ScaleCalc.JW(ref this.DataMin,ref this.DataMax);
+				this.ScaleCalc.AdjustRange(ref this.DataMin,ref this.DataMax);
 			}
 
 			if (bExchange)
@@ -1271,7 +1271,7 @@ namespace SysaVo.ChartFX
 				}
 
 				if (this.adz.ChartOwner.IsDesignMode)
-					this.adz.ChartOwner.yd.KT(DesignChangeKind.Scale);
+					this.adz.ChartOwner.yd.OnDesignChange(DesignChangeKind.Scale);
 
 				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.zq : this.adz.ChartOwner.zp;
 				_y.UpdateSetProp(true);
@@ -1309,7 +1309,7 @@ namespace SysaVo.ChartFX
 				}
 
 				if (this.adz.ChartOwner.IsDesignMode)
-					this.adz.ChartOwner.yd.KT(DesignChangeKind.Scale);
+					this.adz.ChartOwner.yd.OnDesignChange(DesignChangeKind.Scale);
 
 				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.zq : this.adz.ChartOwner.zp;
 				_y.UpdateSetProp(true);
@@ -1584,7 +1584,7 @@ namespace SysaVo.ChartFX
 			if (!paint.m_bDetecting)
 				aCol |= SliderTracker.SliderFlags.Draw;
 
-			this.TrackPainter.B5(paint.m_gx, aCol, this.adz.ChartOwner.InsideColor, cl,ref sb_rc,((this.ScrollMax-this.ScrollMin)/(this.ScaleMax-this.ScaleMin)),this.ScrollPos,this.ScrollRange);
+			this.TrackPainter.DrawSlider(paint.m_gx, aCol, this.adz.ChartOwner.InsideColor, cl,ref sb_rc,((this.ScrollMax-this.ScrollMin)/(this.ScaleMax-this.ScaleMin)),this.ScrollPos,this.ScrollRange);
 		}
 
 
@@ -1719,7 +1719,7 @@ namespace SysaVo.ChartFX
 
 		UITrackDirection IUIObjectTrack.BeginMouseTrack(int p_X, int p_Y)
 		{
-			this.TrackPainter.B1(p_X,p_Y);
+			this.TrackPainter.BeginDrag(p_X,p_Y);
 
 			return (this.IsHorizontalAxis() ? UITrackDirection.Horizontal : UITrackDirection.Vertical);
 		}

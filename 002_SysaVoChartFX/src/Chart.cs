@@ -471,7 +471,7 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
 
   internal override void RefreshCharts()
   {
-    ChartPainter.GV();
+    ChartPainter.RepaintCharts();
   }
 
   /// <summary>

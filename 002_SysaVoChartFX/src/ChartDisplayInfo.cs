@@ -610,7 +610,7 @@ namespace SysaVo.ChartFX
 						case 't':
 							if( seriesTotal == 1E+108 )
 							{
-								seriesTotal = data.KQ( index );
+								seriesTotal = data.SeriesTotal( index );
 							}
 							if( c == 't' )
 							{
@@ -632,7 +632,7 @@ namespace SysaVo.ChartFX
 						case 'T':
 							if( pointTotal == 1E+108 )
 							{
-								pointTotal = data.KP( point );
+								pointTotal = data.PointTotal( point );
 							}
 							if( c == 'T' )
 							{
@@ -719,7 +719,7 @@ namespace SysaVo.ChartFX
 
 		public override Color GetSeriesColor( int series )
 		{
-			return ChartOwner.yr.NU( series );
+			return ChartOwner.yr.GetSeriesColor( series );
 		}
 
 		Font IDisplayInfo.Font
@@ -761,7 +761,7 @@ namespace SysaVo.ChartFX
 
 		public override Color GetElementColor( ElementColor elem, Color color )
 		{
-			color = ChartOwner.yr.NT( elem, color );
+			color = ChartOwner.yr.GetElementColor( elem, color );
 			if( ChartOwner.HasTypeEx( ChartTypeEx.YValues ) )
 			{
 				if( BarHelper.GetBrightness( color ) <= 0.75 )

@@ -784,12 +784,12 @@ namespace SysaVo.ChartFX
         {
             BitmapGenerator generator = new BitmapGenerator();
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, size.Width, size.Height);
-            Graphics graphics = generator.MD(null, size.Width, size.Height);
+            Graphics graphics = generator.CreateBitmapGraphics(null, size.Width, size.Height);
             GraphicsEx gx = new GraphicsEx(graphics);
 
             LayoutAndPaint(gx, ref rect, PaintBar.Export | PaintBar.Offscreen | PaintBar.Print | PaintBar.ClearBack);
 
-            Bitmap bitmap = generator.ME(true);
+            Bitmap bitmap = generator.TakeBitmap(true);
 
             gx.Dispose();
             generator.Dispose();

@@ -504,7 +504,7 @@ namespace SysaVo.ChartFX {
 					InitSeriesScale(nSeriesOld);
 					if((m_nAccumulate & ACCUMFLAG.PerSeries) != 0) {
 						m_dAcumMin = m_dAcumMax = 0.0;
-						m_dTotalSeries = Chart.yd.KQ(m_nCurSer);
+						m_dTotalSeries = Chart.yd.SeriesTotal(m_nCurSer);
 					}
 				}
 
@@ -512,7 +512,7 @@ namespace SysaVo.ChartFX {
 				if( m_nCurSer != m_nOldSer) {
 					m_dAcumMin = m_dAcumMax = 0.0;
 					if((m_nAccumulate & ACCUMFLAG.PerSeries) != 0)
-						m_dTotalSeries = Chart.yd.KQ(m_nCurSer);
+						m_dTotalSeries = Chart.yd.SeriesTotal(m_nCurSer);
 				}
 				
 			}
@@ -550,7 +550,7 @@ namespace SysaVo.ChartFX {
 			if(m_nCurVal != m_nOldVal) {
 				m_dAcumMin = m_dAcumMax = 0.0;
 				if((m_nAccumulate & ACCUMFLAG.Total) != 0) {
-					m_dTotalValue = Chart.yd.KP(m_nCurVal);
+					m_dTotalValue = Chart.yd.PointTotal(m_nCurVal);
 					if (!Chart.zp.LabelsFormat.bap)
 						m_dTotalValue /= 100.0;
 				}
@@ -1412,7 +1412,7 @@ namespace SysaVo.ChartFX {
 			}
 			if((m_nAccumulate & ACCUMFLAG.PerSeries) != 0) {
 				m_dAcumMin = m_dAcumMax = 0.0;
-				m_dTotalSeries = Chart.yd.KQ(m_nCurSer);
+				m_dTotalSeries = Chart.yd.SeriesTotal(m_nCurSer);
 			}
 		}
 

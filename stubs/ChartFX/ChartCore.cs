@@ -866,7 +866,7 @@ namespace SysaVo.ChartFX
 					for (int p = 0; p < yd.amh; p++)
 					{
 						double v = axis.IsYAxis ? yd.amn[s, p] : (yd.amp.HasData ? yd.amp[s, p] : p);
-						if (ChartDataSet.KV(v))
+						if (ChartDataSet.IsHidden(v))
 							continue;
 						low = Math.Min(low, v);
 						high = Math.Max(high, v);
@@ -982,13 +982,13 @@ namespace SysaVo.ChartFX
 		/// hidden value.</summary>
 		private Color PointColor(int series, int point)
 		{
-			if (ChartDataSet.KV(yd.amn[series, point]))
+			if (ChartDataSet.IsHidden(yd.amn[series, point]))
 				return Color.Transparent;
 			PointAttributes own = zv.Find(series, point);
 			if (own != null && !own.Color.IsEmpty)
 				return own.Color;
 			Color color = zu[series].Color;
-			return color.IsEmpty ? yr.NU(series) : color;
+			return color.IsEmpty ? yr.GetSeriesColor(series) : color;
 		}
 
 		/// <summary>Draws each visible series as a line from point to point; a line to a transparent
@@ -1094,7 +1094,7 @@ namespace SysaVo.ChartFX
 				int y = LegendArea.Top + 2;
 				foreach (int s in LegendSeries())
 				{
-					Color color = zu[s].Color.IsEmpty ? yr.NU(s) : zu[s].Color;
+					Color color = zu[s].Color.IsEmpty ? yr.GetSeriesColor(s) : zu[s].Color;
 					using (Pen pen = new Pen(color, 2))
 						g.DrawLine(pen, LegendArea.Left + 4, y + Font.Height / 2, LegendArea.Left + 16, y + Font.Height / 2);
 					g.DrawString(_SerLeg[s], Font, text, LegendArea.Left + 20, y);
@@ -1221,7 +1221,7 @@ namespace SysaVo.ChartFX
 				for (int p = 0; p < yd.amh; p++)
 				{
 					double v = yd.amn[s, p];
-					if (ChartDataSet.KV(v))
+					if (ChartDataSet.IsHidden(v))
 						continue;
 					min = Math.Min(min, v);
 					max = Math.Max(max, v);
@@ -1299,7 +1299,7 @@ namespace SysaVo.ChartFX
 		/// <summary>The colour of a point of a gallery in the gallery picture.</summary>
 		internal static object GetGalleryPointColor(Gallery gallery, int n)
 		{
-			return new ChartData().NU(n);
+			return new ChartData().GetSeriesColor(n);
 		}
 
 		/// <summary>What lies at x, y in the last layout: a title, the series legend, the point of a

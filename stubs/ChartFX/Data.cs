@@ -83,7 +83,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>True for the value that marks a hidden point.</summary>
-		internal static bool KV(double value)
+		internal static bool IsHidden(double value)
 		{
 			return double.IsNaN(value);
 		}
@@ -140,26 +140,26 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Sum of the values of all series at a point.</summary>
-		internal double KP(int point)
+		internal double PointTotal(int point)
 		{
 			double sum = 0;
 			for (int s = 0; s < ami; s++)
 			{
 				double v = amn[s, point];
-				if (!KV(v))
+				if (!IsHidden(v))
 					sum += Math.Abs(v);
 			}
 			return sum;
 		}
 
 		/// <summary>Sum of the values of a series.</summary>
-		internal double KQ(int series)
+		internal double SeriesTotal(int series)
 		{
 			double sum = 0;
 			for (int p = 0; p < amh; p++)
 			{
 				double v = amn[series, p];
-				if (!KV(v))
+				if (!IsHidden(v))
 					sum += Math.Abs(v);
 			}
 			return sum;
@@ -168,18 +168,18 @@ namespace SysaVo.ChartFX
 		/// <summary>True when the value at a data index is shown.</summary>
 		internal bool KR(int index)
 		{
-			return !KV(amn[index]);
+			return !IsHidden(amn[index]);
 		}
 
 		/// <summary>The value at a data index, 0 for a hidden one.</summary>
 		internal double NoHiddenValue(int index)
 		{
 			double v = amn[index];
-			return KV(v) ? 0 : v;
+			return IsHidden(v) ? 0 : v;
 		}
 
 		/// <summary>Tells the data of a design change (nothing to keep here).</summary>
-		internal void KT(DesignChangeKind kind)
+		internal void OnDesignChange(DesignChangeKind kind)
 		{
 		}
 	}
@@ -194,7 +194,7 @@ namespace SysaVo.ChartFX
 			Color.FromArgb(0, 255, 0), Color.FromArgb(255, 255, 0), Color.FromArgb(192, 192, 192), Color.FromArgb(0, 0, 0) };
 
 		/// <summary>The colour of an element, or the given colour when it is set.</summary>
-		internal Color NT(ElementColor element, Color color)
+		internal Color GetElementColor(ElementColor element, Color color)
 		{
 			if (!color.IsEmpty)
 				return color;
@@ -202,7 +202,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>The palette colour of a series.</summary>
-		internal Color NU(int series)
+		internal Color GetSeriesColor(int series)
 		{
 			return bav[(series < 0 ? 0 : series) % bav.Length];
 		}

@@ -69,7 +69,7 @@ namespace SysaVo.ChartFX
 		private Graphics _Graphics;
 
 		/// <summary>Creates the bitmap and returns its graphics.</summary>
-		internal Graphics MD(Graphics reference, int width, int height)
+		internal Graphics CreateBitmapGraphics(Graphics reference, int width, int height)
 		{
 			_Bitmap = new Bitmap(Math.Max(width, 1), Math.Max(height, 1));
 			_Graphics = Graphics.FromImage(_Bitmap);
@@ -77,7 +77,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Ends painting and hands the bitmap over (detach: the caller owns it).</summary>
-		internal Bitmap ME(bool detach)
+		internal Bitmap TakeBitmap(bool detach)
 		{
 			if (_Graphics != null)
 				_Graphics.Dispose();
@@ -135,7 +135,7 @@ namespace SysaVo.ChartFX
 		public int Position { get { return _Position; } }
 
 		/// <summary>Draws the slider in rect for the visible fraction at the position.</summary>
-		internal void B5(IGraphicsEx gx, SliderFlags flags, Color back, Color fore, ref Rectangle rect, double fraction, double position, double range)
+		internal void DrawSlider(IGraphicsEx gx, SliderFlags flags, Color back, Color fore, ref Rectangle rect, double fraction, double position, double range)
 		{
 			_Bar = rect;
 			_Horizontal = (flags & SliderFlags.Horizontal) != 0;
@@ -158,7 +158,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Starts a drag at x, y.</summary>
-		internal void B1(int x, int y)
+		internal void BeginDrag(int x, int y)
 		{
 			_Start = _Horizontal ? x : y;
 			_StartPosition = _Position;
@@ -220,12 +220,12 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Adjusts the data range (plain: kept as it is).</summary>
-		internal virtual void JW(ref double min, ref double max)
+		internal virtual void AdjustRange(ref double min, ref double max)
 		{
 		}
 
 		/// <summary>The value of label n after value, stepping by step.</summary>
-		internal virtual double JX(double value, double step, int n, double unit)
+		internal virtual double NextLabelValue(double value, double step, int n, double unit)
 		{
 			return value + step;
 		}
@@ -264,7 +264,7 @@ namespace SysaVo.ChartFX
 	/// <summary>Repaints the charts (plain: each chart repaints itself).</summary>
 	internal static class ChartPainter
 	{
-		internal static void GV()
+		internal static void RepaintCharts()
 		{
 		}
 	}
