@@ -125,7 +125,7 @@ namespace SysaVo.ChartFX
 				}
 				dll.Serialize("LogBase", ref this.LogBase2, 0.0);
 				dll.Serialize("LabelAngle", ref this.LabelAngle2, (short) 0);
-				this.HP(bReading, dll);
+				this.SerializeLines(bReading, dll);
 				dll.Serialize("FirstLabel", ref this.FirstLabelIndex, 0);
 				this.AxisLine = (Line) dll.Serialize("Line", this.AxisLine, "Line", 0);
 				this.AxisSide = (AxisPosition) dll.Serialize("Position", (Enum) this.AxisSide, (Enum) AxisPosition.Primary);
@@ -236,7 +236,7 @@ namespace SysaVo.ChartFX
 
 		void IRequiresDisplayInfo.SetDisplayInfo(IDisplayInfo di)
 		{
-			this.HN(di);
+			this.AttachDisplayInfo(di);
 
 			BarHelper.SetupClient(this.Labels, this.adz);
 			BarHelper.SetupClient(this.KeyLabels, this.adz);
@@ -264,7 +264,7 @@ namespace SysaVo.ChartFX
 			{
 				if (this.aec == null)
 				{
-					this.aec = this.HO();
+					this.aec = this.CreateLine();
 				}
 				return this.ToLineInfo(this.aec);
 			}
@@ -276,7 +276,7 @@ namespace SysaVo.ChartFX
 			{
 				if (this.AxisLine == null)
 				{
-					this.AxisLine = this.HO();
+					this.AxisLine = this.CreateLine();
 				}
 				return this.ToLineInfo(this.AxisLine);
 			}
@@ -288,7 +288,7 @@ namespace SysaVo.ChartFX
 			{
 				if (this.aed == null)
 				{
-					this.aed = this.HO();
+					this.aed = this.CreateLine();
 				}
 				return this.ToLineInfo(this.aed);
 			}
@@ -471,7 +471,7 @@ namespace SysaVo.ChartFX
 							int nElements;
 							bool bHoriz;
 
-							this.IJ(pm.m_gx, false, out MaxSize, out nLabelSize);
+							this.MeasureLabelList(pm.m_gx, false, out MaxSize, out nLabelSize);
 							MaxSize.Width += (int) this.ActiveFont.Size;
 							MaxSize.Height = 3 * MaxSize.Height / 2;
 							if (this.LabelAngle2 != 0)
@@ -853,7 +853,7 @@ namespace SysaVo.ChartFX
 			bool mask = this.adz.HasChartType(ChartType.Gantt);
 
 			LabelLayout bMargins;
-			this.IR(gr, mask, mySpace, uFlags, out bMargins);
+			this.LayoutLabels(gr, mask, mySpace, uFlags, out bMargins);
 			int nToThickness = bMargins.ago ? sz.Height : sz.Width;
 			return this.ComputeThickness(nToThickness, ref bMargins);
 		}
@@ -896,7 +896,7 @@ namespace SysaVo.ChartFX
 			}
 			
 			if (null == lList)
-				lList = LabelList.MF();
+				lList = LabelList.CreateEmpty();
 
 			actives = lList.Count;
 			return lList;
@@ -904,7 +904,7 @@ namespace SysaVo.ChartFX
 
 		private LabelList MeasureRotatedLabels(IGraphicsEx gr, bool vert, out Size sz, out int nElements)
 		{
-			LabelList lList = this.IJ(gr, vert, out sz, out nElements);
+			LabelList lList = this.MeasureLabelList(gr, vert, out sz, out nElements);
 
 			if (this.LabelAngle2 != 0)
 				BarHelper.RotateSize(ref sz,this.LabelAngle2);

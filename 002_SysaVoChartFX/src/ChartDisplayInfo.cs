@@ -48,12 +48,12 @@ namespace SysaVo.ChartFX
 
 		internal void RefreshIfFlagged( IGraphicsEx graphics, bool redraw, ref Rectangle bounds, int reserved )
 		{
-			// The Y_AutomaticMin bit is checked again after the first OD call, so OD runs a second
+			// The Y_AutomaticMin bit is checked again after the first SetRectangles call, so SetRectangles runs a second
 			// time only while the bit stays set.
 			if( ( m_dwFlags & ScaleFlags.Y_AutomaticMin ) != 0 )
-				OD( graphics, ref bounds, redraw );
+				SetRectangles( graphics, ref bounds, redraw );
 			if( ( m_dwFlags & ScaleFlags.Y_AutomaticMin ) != 0 )
-				OD( graphics, ref bounds, redraw );
+				SetRectangles( graphics, ref bounds, redraw );
 			// Clearing the bit here stops further automatic passes until something sets it again.
 			m_dwFlags &= ~ScaleFlags.Y_AutomaticMin;
 		}

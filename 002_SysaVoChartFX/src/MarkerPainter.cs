@@ -1110,9 +1110,9 @@ namespace SysaVo.ChartFX {
 
 				if(!lnEx.IsEmpty()) {
 					if(0 != (dw & Outside.Min))
-						MQ(ref ln, ref lnEx, ref pts, ref nPoints, rc.top);
+						ClipToHorizontalEdge(ref ln, ref lnEx, ref pts, ref nPoints, rc.top);
 					if(0 != (dw & Outside.Max))
-						MQ(ref ln, ref lnEx, ref pts, ref nPoints, rc.bottom);
+						ClipToHorizontalEdge(ref ln, ref lnEx, ref pts, ref nPoints, rc.bottom);
 				}
 				if( bAdd3D) {
 					if(0 != (dw & (Outside.Min | Outside.Max))) {
@@ -1120,9 +1120,9 @@ namespace SysaVo.ChartFX {
 						lnEx.bottom = nX2 + 1;
 					}
 					if(0 != (dw & Outside.XMin))
-						MP(ref ln, ref lnEx, ref pts, ref nPoints, rc.left);
+						ClipToVerticalEdge(ref ln, ref lnEx, ref pts, ref nPoints, rc.left);
 					if(0 != (dw & Outside.XMax))
-						MP(ref ln, ref lnEx, ref pts, ref nPoints, rc.right);
+						ClipToVerticalEdge(ref ln, ref lnEx, ref pts, ref nPoints, rc.right);
 				}
 			}
 
@@ -2798,7 +2798,7 @@ namespace SysaVo.ChartFX {
 					// constructor.
 					if(m_count > 0) {
 						m_pane = m_panes[m_index];
-						m_rect = m_pane.O3();
+						m_rect = m_pane.GetBounds();
 					}
 					return true;
 				}

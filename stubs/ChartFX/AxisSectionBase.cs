@@ -111,13 +111,13 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>A new gridline for the axis.</summary>
-		internal Line HO()
+		internal Line CreateLine()
 		{
 			return _createLine();
 		}
 
 		/// <summary>Hands the display info to the axis.</summary>
-		internal void HN(IDisplayInfo display)
+		internal void AttachDisplayInfo(IDisplayInfo display)
 		{
 			adz = display as ChartDisplayInfo;
 			m_info = adz;
@@ -132,22 +132,22 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>Reads or writes the axis lines and tick marks.</summary>
-		internal void HP(bool reading, IPersistBase persist)
+		internal void SerializeLines(bool reading, IPersistBase persist)
 		{
 			HandleAxisSerialize(!reading, persist);
 		}
 
 		/// <summary>Measures the labels of the axis: the largest label size and their count.</summary>
-		internal LabelList IJ(IGraphicsEx gx, bool vertical, out Size size, out int count)
+		internal LabelList MeasureLabelList(IGraphicsEx gx, bool vertical, out Size size, out int count)
 		{
-			LabelList list = LabelList.MF();
+			LabelList list = LabelList.CreateEmpty();
 			size = Size.Empty;
 			count = 0;
 			return list;
 		}
 
 		/// <summary>Lays out the labels of the axis in the given areas.</summary>
-		internal void IR(IGraphicsEx gx, bool gantt, Rectangle[] areas, SetPropFlag flags, out LabelLayout layout)
+		internal void LayoutLabels(IGraphicsEx gx, bool gantt, Rectangle[] areas, SetPropFlag flags, out LabelLayout layout)
 		{
 			layout = new LabelLayout();
 		}

@@ -142,13 +142,13 @@ namespace SysaVo.ChartFX
 
 		#region Clipping of lines
 		/// <summary>Clips the line ln to the vertical edge x and adds the crossing point.</summary>
-		internal void MP(ref RECT ln, ref RECT lnEx, ref IntPoint[] pts, ref int nPoints, int x)
+		internal void ClipToVerticalEdge(ref RECT ln, ref RECT lnEx, ref IntPoint[] pts, ref int nPoints, int x)
 		{
 			AddCrossing(ln.left, ln.top, ln.right, ln.bottom, x, true, ref pts, ref nPoints);
 		}
 
 		/// <summary>Clips the line ln to the horizontal edge y and adds the crossing point.</summary>
-		internal void MQ(ref RECT ln, ref RECT lnEx, ref IntPoint[] pts, ref int nPoints, int y)
+		internal void ClipToHorizontalEdge(ref RECT ln, ref RECT lnEx, ref IntPoint[] pts, ref int nPoints, int y)
 		{
 			AddCrossing(ln.left, ln.top, ln.right, ln.bottom, y, false, ref pts, ref nPoints);
 		}

@@ -39,7 +39,7 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>The rectangle of the pane.</summary>
-		internal Rectangle O3()
+		internal Rectangle GetBounds()
 		{
 			return Bounds;
 		}

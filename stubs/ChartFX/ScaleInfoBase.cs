@@ -48,7 +48,7 @@ namespace SysaVo.ChartFX
 
 		/// <summary>Sets the control and chart rectangles from the bounds; with bInner the chart
 		/// rectangle is the bounds less the 3D depth.</summary>
-		internal void OD(IGraphicsEx gx, ref Rectangle bounds, bool bInner)
+		internal void SetRectangles(IGraphicsEx gx, ref Rectangle bounds, bool bInner)
 		{
 			m_rcControl = new RECT(bounds.Left, bounds.Top, bounds.Right, bounds.Bottom);
 			if (!bInner)

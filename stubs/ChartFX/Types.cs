@@ -233,7 +233,7 @@ namespace SysaVo.ChartFX
 			aro = auto;
 		}
 
-		internal static LabelList MF()
+		internal static LabelList CreateEmpty()
 		{
 			return new LabelList(null, false);
 		}
