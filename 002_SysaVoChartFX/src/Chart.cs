@@ -527,10 +527,10 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
   /// </summary>
   protected override void OnHandleCreated(System.EventArgs e)
   {
-    // When the XQ frame state flag is clear, a resize pass runs as soon as the window handle
+    // When the LayoutReady frame state flag is clear, a resize pass runs as soon as the window handle
     // exists, before the base handler raises HandleCreated. Sizing then works from the real window
     // rather than the state it had before the handle existed.
-    if ((chartContext.FrameStateFlags & FrameState.XQ) == 0)
+    if ((chartContext.FrameStateFlags & FrameState.LayoutReady) == 0)
       OnResize(e);
     base.OnHandleCreated(e);
   }

@@ -54,7 +54,7 @@ namespace SysaVo.ChartFX
         }
 
         /// <summary>
-        /// Setting the front adornment attaches it to the host, updates the XO covering flag from
+        /// Setting the front adornment attaches it to the host, updates the AdornmentCovers covering flag from
         /// the new value (a null clears it) and asks the host for a full relayout.
         /// </summary>
         public IAdornment Adornment
@@ -92,7 +92,7 @@ namespace SysaVo.ChartFX
         }
 
         IFrameAmbient IFrame.Ambient { get { return FrameClient; } }
-        bool IFrame.FullBorder { get { return ((FrameStateFlags & FrameState.XP) != 0); } }
+        bool IFrame.FullBorder { get { return ((FrameStateFlags & FrameState.FullBorder) != 0); } }
 
         /// <summary>
         /// While this counter is nonzero LayoutFrame returns at once, so every increment needs a
@@ -137,13 +137,13 @@ namespace SysaVo.ChartFX
 
             IAdornment adornment = adornmentItem;
 
-            // Until XQ is set, layout is skipped; an adornment request is only remembered in XR so
+            // Until LayoutReady is set, layout is skipped; an adornment request is only remembered in AdornmentPending so
             // the next real pass still refreshes the covering flag.
-            if ((FrameStateFlags & FrameState.XQ) == 0)
+            if ((FrameStateFlags & FrameState.LayoutReady) == 0)
             {
                 if (((int)flags & (int)LayoutFlag.Adornment) != 0)
                 {
-                    FrameStateFlags |= FrameState.XR;
+                    FrameStateFlags |= FrameState.AdornmentPending;
                 }
 
                 return;
@@ -164,10 +164,10 @@ namespace SysaVo.ChartFX
                 flags |= LayoutFlag.Adornment;
             }
 
-            // XR is cleared here because the request it held is satisfied now.
-            if (((int)flags & (int)LayoutFlag.Adornment) != 0 || ((int)(FrameStateFlags & FrameState.XR)) != 0)
+            // AdornmentPending is cleared here because the request it held is satisfied now.
+            if (((int)flags & (int)LayoutFlag.Adornment) != 0 || ((int)(FrameStateFlags & FrameState.AdornmentPending)) != 0)
             {
-                FrameStateFlags &= ~FrameState.XR;
+                FrameStateFlags &= ~FrameState.AdornmentPending;
                 UpdateFullBorderFlag(adornment);
             }
 
@@ -176,8 +176,8 @@ namespace SysaVo.ChartFX
 
             bool adornmentCovers;
             // fullBorder starts out as the covering flag; the first bar that turns off m_bCalcDraw
-            // also sets it, and at the end it becomes the XP flag.
-            bool fullBorder = adornmentCovers = ((FrameStateFlags & FrameState.XO) != 0);
+            // also sets it, and at the end it becomes the FullBorder flag.
+            bool fullBorder = adornmentCovers = ((FrameStateFlags & FrameState.AdornmentCovers) != 0);
 
             BodyRect = rect;
             BackRect = rect;
@@ -262,11 +262,11 @@ namespace SysaVo.ChartFX
 
             if (fullBorder)
             {
-                FrameStateFlags |= FrameState.XP;
+                FrameStateFlags |= FrameState.FullBorder;
             }
             else
             {
-                FrameStateFlags &= ~FrameState.XP;
+                FrameStateFlags &= ~FrameState.FullBorder;
             }
 
             // The background rectangle is taken after the bars have run, because bars may change
@@ -383,7 +383,7 @@ namespace SysaVo.ChartFX
                 null,
                 ObjFlags.Interface | ObjFlags.Object);
 
-            // A loaded adornment has not been through the Adornment setter, so the host and the XO
+            // A loaded adornment has not been through the Adornment setter, so the host and the AdornmentCovers
             // flag are set here by hand.
             if (!save)
             {
@@ -423,7 +423,7 @@ namespace SysaVo.ChartFX
         }
 
         /// <summary>
-        /// Draws the front adornment only when no full border is in effect (XP clear); otherwise
+        /// Draws the front adornment only when no full border is in effect (FullBorder clear); otherwise
         /// PaintFrame draws it. paintBar comes back unchanged.
         /// </summary>
         internal PaintBar PaintFrontAdornment(
@@ -431,7 +431,7 @@ namespace SysaVo.ChartFX
             ref System.Drawing.Rectangle rect, 
             PaintBar paintBar)
         {
-            if ((FrameStateFlags & FrameState.XP) == 0 && adornmentItem != null)
+            if ((FrameStateFlags & FrameState.FullBorder) == 0 && adornmentItem != null)
             {
                 PaintInfo info;
                 info = default(PaintInfo);
@@ -466,7 +466,7 @@ namespace SysaVo.ChartFX
             info.gx = gx;
             info.rMain = ClientRect;
 
-            bool fullBorder = ((FrameStateFlags & FrameState.XO) != 0);
+            bool fullBorder = ((FrameStateFlags & FrameState.AdornmentCovers) != 0);
             IAdornment adornment = adornmentItem;
 
             // The same swap as in LayoutFrame: on screen-less print or layout output an adornment
@@ -549,7 +549,7 @@ namespace SysaVo.ChartFX
             }
             // The border is drawn when a full border is in effect or when the caller asks for
             // Border; it is always drawn over BodyRect.
-            if (((FrameStateFlags & FrameState.XP) != 0) || (int)(paintBar & PaintBar.Border) != 0)
+            if (((FrameStateFlags & FrameState.FullBorder) != 0) || (int)(paintBar & PaintBar.Border) != 0)
             {
                 info.adornmentInfo.clrBack = backColor;
                 // With a full border the background was already painted above, so the adornment
@@ -645,15 +645,15 @@ namespace SysaVo.ChartFX
 
         protected void UpdateFullBorderFlag(IAdornment adornment)
         {
-            // XO is set only when there is an adornment and it has the Covering flag; a null
+            // AdornmentCovers is set only when there is an adornment and it has the Covering flag; a null
             // adornment always clears it.
             if ((adornment != null) && (((int)(adornment.Flags & AdornmentFlag.Covering)) != 0))
             {
-                FrameStateFlags |= FrameState.XO;
+                FrameStateFlags |= FrameState.AdornmentCovers;
             }
             else
             {
-                FrameStateFlags &= ~FrameState.XO;
+                FrameStateFlags &= ~FrameState.AdornmentCovers;
             }
         }
 

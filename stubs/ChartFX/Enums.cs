@@ -362,10 +362,10 @@ namespace SysaVo.ChartFX
 	[Flags]
 	public enum FrameState
 	{
-		XO = 1 << 0,
-		XP = 1 << 1,
-		XQ = 1 << 2,
-		XR = 1 << 3
+		AdornmentCovers = 1 << 0,
+		FullBorder = 1 << 1,
+		LayoutReady = 1 << 2,
+		AdornmentPending = 1 << 3
 	}
 
 	public enum Gallery
