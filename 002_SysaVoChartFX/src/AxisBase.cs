@@ -647,7 +647,7 @@ namespace SysaVo.ChartFX
 		{
 			get
 			{
-				return (this.FontOverride != null) ? this.FontOverride : this.adz.ChartOwner.aag;
+				return (this.FontOverride != null) ? this.FontOverride : this.adz.ChartOwner.displayFont;
 			}
 		}
 
@@ -764,7 +764,7 @@ namespace SysaVo.ChartFX
 			else
 				this.PendingFlags = bHoriz ? SetPropFlag.Bottom : SetPropFlag.Left;
 
-			if (bRelease) this.adz.ChartOwner.zr.JG();
+			if (bRelease) this.adz.ChartOwner.axes.JG();
 		}
 
 
@@ -1097,7 +1097,7 @@ namespace SysaVo.ChartFX
 		{
 			bool r = (this.AxisSide == AxisPosition.Secondary);
 
-			AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.zq : this.adz.ChartOwner.zp;
+			AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.axisX : this.adz.ChartOwner.axisY;
 			if ((this.StyleFlags & AxisStyle.Hidden) == 0)
 			{
 				if (_y.HasDataRange())
@@ -1271,9 +1271,9 @@ namespace SysaVo.ChartFX
 				}
 
 				if (this.adz.ChartOwner.IsDesignMode)
-					this.adz.ChartOwner.yd.OnDesignChange(DesignChangeKind.Scale);
+					this.adz.ChartOwner.dataSet.OnDesignChange(DesignChangeKind.Scale);
 
-				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.zq : this.adz.ChartOwner.zp;
+				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.axisX : this.adz.ChartOwner.axisY;
 				_y.UpdateSetProp(true);
 				this.adz.NotifyChartProp(this.PendingFlags | _y.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
 			}
@@ -1309,9 +1309,9 @@ namespace SysaVo.ChartFX
 				}
 
 				if (this.adz.ChartOwner.IsDesignMode)
-					this.adz.ChartOwner.yd.OnDesignChange(DesignChangeKind.Scale);
+					this.adz.ChartOwner.dataSet.OnDesignChange(DesignChangeKind.Scale);
 
-				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.zq : this.adz.ChartOwner.zp;
+				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.axisX : this.adz.ChartOwner.axisY;
 				_y.UpdateSetProp(true);
 				this.adz.NotifyChartProp(this.PendingFlags | _y.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
 			}
@@ -1676,7 +1676,7 @@ namespace SysaVo.ChartFX
 					else
 						return this.adz.ChartOwner.GetString(this.IsYAxis ? "YAxis" : "XAxis");
 				case UIString.Object:
-					return string.Format(this.adz.ChartOwner.zg, "Axis{0}", this.PosIndex);
+					return string.Format(this.adz.ChartOwner.culture, "Axis{0}", this.PosIndex);
 			}
 			
 			return null;

@@ -59,14 +59,14 @@ namespace SysaVo.ChartFX
 		}
 
 		/// <summary>
-		/// Sets the scale range of the zq axis. With X values present and reversed Z values, the
+		/// Sets the scale range of axisX. With X values present and reversed Z values, the
 		/// data range is used directly. Otherwise the axis is category based: each point owns one
 		/// unit centred on its index.
 		/// </summary>
 		internal void ComputeAxisRange()
 		{
-			Axis axis = ChartOwner.zq;
-			bool b = ChartOwner.yd.amp.HasData && ( ChartOwner.zs.m_dwTypeProp & MultiFlag.ReversedZValues ) != 0;
+			Axis axis = ChartOwner.axisX;
+			bool b = ChartOwner.dataSet.amp.HasData && ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.ReversedZValues ) != 0;
 			if( !b )
 			{
 				if( ( axis.StyleFlags & AxisFlag.StartFromOne ) != 0 )
@@ -80,7 +80,7 @@ namespace SysaVo.ChartFX
 				// Half a unit of padding puts point centres between ticks. Example: StartFromOne
 				// with 5 points gives ScaleMin 0.5 and ScaleMax 5.5.
 				axis.ScaleMin -= 0.5;
-				axis.ScaleMax = axis.ScaleMin + ChartOwner.yd.amh;
+				axis.ScaleMax = axis.ScaleMin + ChartOwner.dataSet.amh;
 				// Reversal swaps the ends after padding, so the padded span stays the same width.
 				if( ( axis.StyleFlags & AxisFlag.ReverseValues ) != 0 )
 				{
@@ -100,7 +100,7 @@ namespace SysaVo.ChartFX
 		{
 			// A side-by-side bar layout counts as horizontal only when the chart does not mix
 			// gallery types across Z series.
-			m_bHorizontal = ChartOwner.zs.IsType( ChartType.Bar ) || ( ( ChartOwner.zs.m_dwTypeProp & MultiFlag.BarSideBySide ) != 0 && !ChartOwner.SeriesDiffer( null, MultiFlag._Z_Series ) );
+			m_bHorizontal = ChartOwner.chartAttributes.IsType( ChartType.Bar ) || ( ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.BarSideBySide ) != 0 && !ChartOwner.SeriesDiffer( null, MultiFlag._Z_Series ) );
 		}
 
 		internal void DrawWatermark( IGraphicsEx graphics, float opacity )
@@ -116,11 +116,11 @@ namespace SysaVo.ChartFX
 				BarHelper.DrawImage( graphics, ref rectangle, image, ImageMode.Center, ChartOwner.InsideColor, opacity );
 				// Text from GetWatermarkText takes precedence; the assembly version is used only when it returns
 				// null.
-				string s = BarHelper.GetWatermarkText( this, ChartOwner.zg );
+				string s = BarHelper.GetWatermarkText( this, ChartOwner.culture );
 				if( s == null )
 				{
 					AssemblyName name = GetType().Assembly.GetName( false );
-					s = string.Format( ChartOwner.zg, "Version {0}.{1}.{2}.{3}", name.Version.Major, name.Version.Minor, name.Version.Build, name.Version.Revision );
+					s = string.Format( ChartOwner.culture, "Version {0}.{1}.{2}.{3}", name.Version.Major, name.Version.Minor, name.Version.Build, name.Version.Revision );
 				}
 				rectangle = m_rcControl;
 				// Text alpha follows opacity on a 0-255 scale, so 0.5 gives 127; colour channels
@@ -152,10 +152,10 @@ namespace SysaVo.ChartFX
 			}
 			if( ( flags & SysaVo.ChartFX.Base.LicenseFlags.Invalid ) != 0 )
 			{
-				code = string.Format( ChartOwner.zg, "{0:X}", flags );
+				code = string.Format( ChartOwner.culture, "{0:X}", flags );
 				return "LicInvalid";
 			}
-			code = string.Format( ChartOwner.zg, "{0:X}", flags );
+			code = string.Format( ChartOwner.culture, "{0:X}", flags );
 			return "LicError";
 		}
 
@@ -169,7 +169,7 @@ namespace SysaVo.ChartFX
 
 		/// <summary>
 		/// Fills the margins for each side still pending. Each side takes, in order: the explicit
-		/// value in yf, else the docked-bounds value plus the space axes and panels need, else a
+		/// value in fixedMargins, else the docked-bounds value plus the space axes and panels need, else a
 		/// fixed default. The result is never smaller than the space needed.
 		/// </summary>
 		private void ComputeMargins( IGraphicsEx graphics )
@@ -183,10 +183,10 @@ namespace SysaVo.ChartFX
 				flag = true;
 			}
 			Rectangle rectangle = new Rectangle( 0, 0, 0, 0 );
-			bool flag2 = ( ChartOwner.zs.m_dwTypeProp & MultiFlag.LockYAxisAutoScaleMax ) != 0;
+			bool flag2 = ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.LockYAxisAutoScaleMax ) != 0;
 			if( flag2 )
 			{
-				ChartOwner.zr.JJ( pendingProps, ref rectangle, graphics );
+				ChartOwner.axes.JJ( pendingProps, ref rectangle, graphics );
 				if( ChartOwner.Chart3D )
 				{
 					// The 3D depth widens the left and bottom space. Scrollable charts keep at
@@ -216,7 +216,7 @@ namespace SysaVo.ChartFX
 			{
 				ChartOwner.zy.Q0( pendingProps, ref rectangle, graphics );
 			}
-			RECT rect = ChartOwner.aan.DockedBounds;
+			RECT rect = ChartOwner.dockedElement.DockedBounds;
 			RECT rect2;
 			if( flag2 )
 				rect2 = new RECT( 50, 0x1e, 0x1e, 0x1e );
@@ -224,7 +224,7 @@ namespace SysaVo.ChartFX
 				rect2 = new RECT( 30, 0x1e, 0x1e, 0x1e );
 			if( ( pendingProps & SetPropFlag._MarginLeft ) != 0 )
 			{
-				int num3 = ChartOwner.yf.left;
+				int num3 = ChartOwner.fixedMargins.left;
 				if( num3 == 0 )
 				{
 					num3 = rect.left;
@@ -243,7 +243,7 @@ namespace SysaVo.ChartFX
 			}
 			if( ( pendingProps & SetPropFlag._MarginTop ) != 0 )
 			{
-				int num4 = ChartOwner.yf.top;
+				int num4 = ChartOwner.fixedMargins.top;
 				if( num4 == 0 )
 				{
 					num4 = rect.top;
@@ -260,7 +260,7 @@ namespace SysaVo.ChartFX
 			}
 			if( ( pendingProps & SetPropFlag._MarginRight ) != 0 )
 			{
-				int num5 = ChartOwner.yf.right;
+				int num5 = ChartOwner.fixedMargins.right;
 				if( num5 == 0 )
 				{
 					num5 = rect.right;
@@ -281,7 +281,7 @@ namespace SysaVo.ChartFX
 				{
 					rectangle.Height += 15;
 				}
-				int num6 = ChartOwner.yf.bottom;
+				int num6 = ChartOwner.fixedMargins.bottom;
 				if( num6 == 0 )
 				{
 					num6 = rect.bottom;
@@ -307,7 +307,7 @@ namespace SysaVo.ChartFX
 
 		internal bool HasChartType( ChartType type )
 		{
-			return ChartOwner.zs.IsType( type );
+			return ChartOwner.chartAttributes.IsType( type );
 		}
 
 		internal void NotifyChartProp( SetPropFlag prop )
@@ -363,7 +363,7 @@ namespace SysaVo.ChartFX
 				m_nLastSer = lastSeries;
 			}
 			// A reversed category axis flips the point direction after the view-based choice.
-			if( ( ChartOwner.zq.StyleFlags & AxisFlag.ReverseValues ) != 0 )
+			if( ( ChartOwner.axisX.StyleFlags & AxisFlag.ReverseValues ) != 0 )
 			{
 				m_xyIncre = (short)( -m_xyIncre );
 			}
@@ -413,13 +413,13 @@ namespace SysaVo.ChartFX
 			SeriesAttributes seriesAttributes = ChartOwner.GetSeriesAttributes( pms, index, MultiFlag._Z_Series );
 			Gallery gallery = seriesAttributes.Gallery;
 			GalleryProp bab = seriesAttributes.bab;
-			ChartDataSet data = ChartOwner.yd;
+			ChartDataSet data = ChartOwner.dataSet;
 			int amh = data.amh;
 			bool hasIniValues = data.amo.HasData && ( bab & GalleryProp.IniValues ) != 0;
 			groupStart = -1;
 			bool multiType = ChartOwner.SeriesDiffer( pms, MultiFlag._Z_Series );
-			string format = "N" + valueFormat.aqu.ToString( ChartOwner.zg );
-			bool hasXValues = ChartOwner.yd.amp.HasData;
+			string format = "N" + valueFormat.aqu.ToString( ChartOwner.culture );
+			bool hasXValues = ChartOwner.dataSet.amp.HasData;
 			if( mask == null )
 			{
 				if( ( bab & GalleryProp.InfoMask ) != 0 )
@@ -528,12 +528,12 @@ namespace SysaVo.ChartFX
 					switch( c )
 					{
 						case 's':
-							if( ChartOwner.aah == null )
+							if( ChartOwner.seriesTexts == null )
 							{
 								skip = true;
 								break;
 							}
-							text = ChartOwner.aah[ ( digit >= 0 ) ? ( groupStart + digit ) : index ];
+							text = ChartOwner.seriesTexts[ ( digit >= 0 ) ? ( groupStart + digit ) : index ];
 							if( text != null && text.Length != 0 )
 							{
 								builder.Append( text );
@@ -544,11 +544,11 @@ namespace SysaVo.ChartFX
 							}
 							break;
 						case 'l':
-							if( ChartOwner.zq.Labels != null )
+							if( ChartOwner.axisX.Labels != null )
 							{
 								// Each repeat of the same token moves to the next point, wrapping
 								// at amh. Example: point 4 of 5 then gives 4, 0.
-								text = ChartOwner.zq.Labels[ ( point + labelCount ) % amh ];
+								text = ChartOwner.axisX.Labels[ ( point + labelCount ) % amh ];
 								if( text != null && text.Length != 0 )
 								{
 									builder.Append( text );
@@ -565,9 +565,9 @@ namespace SysaVo.ChartFX
 							labelCount++;
 							break;
 						case 'k':
-							if( ChartOwner.zq.KeyLabels != null )
+							if( ChartOwner.axisX.KeyLabels != null )
 							{
-								text = ChartOwner.zq.KeyLabels[ ( point + keyCount ) % amh ];
+								text = ChartOwner.axisX.KeyLabels[ ( point + keyCount ) % amh ];
 								if( text != null && text.Length != 0 )
 								{
 									builder.Append( text );
@@ -584,7 +584,7 @@ namespace SysaVo.ChartFX
 							{
 								break;
 							}
-							builder.Append( ChartOwner.zq.GetFormat( true ).FormatNumber( ( (IDataArray)data.amp )[ index, ( point + xCount ) % amh ] ) );
+							builder.Append( ChartOwner.axisX.GetFormat( true ).FormatNumber( ( (IDataArray)data.amp )[ index, ( point + xCount ) % amh ] ) );
 							xCount++;
 							break;
 						case 'i':
@@ -626,7 +626,7 @@ namespace SysaVo.ChartFX
 							{
 								percent = 0;
 							}
-							builder.Append( percent.ToString( format, ChartOwner.zg ) );
+							builder.Append( percent.ToString( format, ChartOwner.culture ) );
 							break;
 						case 'P':
 						case 'T':
@@ -647,7 +647,7 @@ namespace SysaVo.ChartFX
 							{
 								percent = 0;
 							}
-							builder.Append( percent.ToString( format, ChartOwner.zg ) );
+							builder.Append( percent.ToString( format, ChartOwner.culture ) );
 							break;
 						case 'S':
 							builder.Append( nSeriesInfo );
@@ -667,21 +667,21 @@ namespace SysaVo.ChartFX
 								// The tag comes from the caller first, then from point attributes
 								// (series-specific, then for all series), then from series
 								// attributes.
-								if( ChartOwner.zv != null )
+								if( ChartOwner.pointAttributes != null )
 								{
-									pointAttributes = ChartOwner.zv.Find( index, point );
+									pointAttributes = ChartOwner.pointAttributes.Find( index, point );
 									if( pointAttributes == null )
 									{
-										pointAttributes = ChartOwner.zv.Find( -1, point );
+										pointAttributes = ChartOwner.pointAttributes.Find( -1, point );
 									}
 									if( pointAttributes != null )
 									{
 										tag2 = pointAttributes.Tag;
 									}
 								}
-								if( tag2 == null && ( ChartOwner.zu != null ) )
+								if( tag2 == null && ( ChartOwner.seriesAttributes != null ) )
 								{
-									attributes = ChartOwner.zu.GetSeries( index );
+									attributes = ChartOwner.seriesAttributes.GetSeries( index );
 									if( attributes != null )
 									{
 										tag2 = attributes.Tag;
@@ -719,14 +719,14 @@ namespace SysaVo.ChartFX
 
 		public override Color GetSeriesColor( int series )
 		{
-			return ChartOwner.yr.GetSeriesColor( series );
+			return ChartOwner.chartData.GetSeriesColor( series );
 		}
 
 		Font IDisplayInfo.Font
 		{
 			get
 			{
-				return ChartOwner.aag;
+				return ChartOwner.displayFont;
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace SysaVo.ChartFX
 			if( ( pendingProps & ( SetPropFlag._MarginLeft | SetPropFlag._MarginTop | SetPropFlag._MarginRight | SetPropFlag._MarginBottom ) ) != 0 )
 			{
 				ComputeAxisRange();
-				ChartOwner.zr.JI();
+				ChartOwner.axes.JI();
 				ComputeMargins( null );
 			}
 			topLeft.Width = this.margins.left;
@@ -761,7 +761,7 @@ namespace SysaVo.ChartFX
 
 		public override Color GetElementColor( ElementColor elem, Color color )
 		{
-			color = ChartOwner.yr.GetElementColor( elem, color );
+			color = ChartOwner.chartData.GetElementColor( elem, color );
 			if( ChartOwner.HasTypeEx( ChartTypeEx.YValues ) )
 			{
 				if( BarHelper.GetBrightness( color ) <= 0.75 )
@@ -793,9 +793,9 @@ namespace SysaVo.ChartFX
 			{
 				position = -position;
 			}
-			if( ChartOwner.aam != null && ChartOwner.aam.azo )
+			if( ChartOwner.scrollState != null && ChartOwner.scrollState.azo )
 			{
-				ChartOwner.aam.ScrollPosition = position;
+				ChartOwner.scrollState.ScrollPosition = position;
 			}
 			if( ChartOwner.aaj != null )
 			{

@@ -39,17 +39,17 @@ namespace SysaVo.ChartFX {
 		internal MarkerPainter(ChartCore chart, bool bIsDetecting, bool bPrepare3D) {
 			PaintBarMode = PaintBar.Series;
 			Chart = chart;
-			m_scaleInfo = chart.zm;
-			m_chartData = chart.yr;
+			m_scaleInfo = chart.ScaleInfo;
+			m_chartData = chart.chartData;
 			m_bDetecting = bIsDetecting;
-			m_px3D = chart.yn;
+			m_px3D = chart.view3D;
 
 			if( m_scaleInfo.m_bUseXData )
 				m_flags |= PaintMarkFlags.UseXData;
 
-			m_cultureInfo = chart.zg;
+			m_cultureInfo = chart.culture;
 
-			m_panes = (Chart.zm.aue);
+			m_panes = (Chart.ScaleInfo.aue);
 			m_paneCount = (m_panes == null) ? 0 : m_panes.Count;
 
 			m_nDepth = m_scaleInfo.m_nDepth;
@@ -73,16 +73,16 @@ namespace SysaVo.ChartFX {
 			if (m_nValidated > 1)
 				return;
 
-			m_nStackedVal = Chart.zs.m_nStacked;
-			m_nDepthVal = Chart.yg;
+			m_nStackedVal = Chart.chartAttributes.m_nStacked;
+			m_nDepthVal = Chart.chartDepth;
 			m_b3DViewVal = m_px3D.Show3DView;
-			m_dwTypeExVal = Chart.yh;
+			m_dwTypeExVal = Chart.chartTypeEx;
 
-			m_multiFlags = Chart.zs.aqz;
+			m_multiFlags = Chart.chartAttributes.aqz;
 
 			// BaseStyle is a clone, so the per-series and per-point changes below never touch the
 			// chart's own attributes.
-			BaseStyle = Chart.zs.GetClone();
+			BaseStyle = Chart.chartAttributes.GetClone();
 
 			// With highlighting on, the base, point and current styles are three separate clones,
 			// so dimming or highlighting one point cannot leak into the others. With highlighting
@@ -100,16 +100,16 @@ namespace SysaVo.ChartFX {
 
 			m_attributesThis.m_nMarkerSize = (short) XScrToPrn(m_attributesThis.m_nMarkerSize);
 
-			ChartDataSet data = Chart.yd;
+			ChartDataSet data = Chart.dataSet;
 			m_data = data;
 			m_axis = m_attributesThis.m_axis;
-			m_axisX = Chart.zq;
+			m_axisX = Chart.axisX;
 
 			m_nSerie = data.ami;
 			m_nPoint = data.amh;
-			SavedAxisStyle = Chart.zp.StyleFlags;
+			SavedAxisStyle = Chart.axisY.StyleFlags;
 
-			SetGalleryProp(Chart.zs.m_dwTypeProp);
+			SetGalleryProp(Chart.chartAttributes.m_dwTypeProp);
 
 			if(0 == (m_dwTypeProp & GalleryProp.PointLabels)) {
 				BaseStyle.m_dwTypeMask &= ~ChartType.Marker;
@@ -144,7 +144,7 @@ namespace SysaVo.ChartFX {
 				// BoxX forces a head-on 3D view: angle X 90, angle Y 0, no perspective. It also
 				// turns ZeroAtBottom on in the shared axis flags, which Restore puts back from
 				// SavedAxisStyle.
-				if (Chart.zs.m_nGallery == Gallery.BoxX) {
+				if (Chart.chartAttributes.m_nGallery == Gallery.BoxX) {
 					m_px3D = m_px3D.Clone();
 					m_px3D.Show3D = true;
 					m_px3D.AngleX = 90;
@@ -158,7 +158,7 @@ namespace SysaVo.ChartFX {
 					if (m_scaleInfo.m_rcControl.Height != 0)
 						m_nDepthVal = BarHelper.MulDiv(100, m_scaleInfo.m_rcControl.Width, m_scaleInfo.m_rcControl.Height);
 
-					Chart.zp.StyleFlags |= AxisStyle.ZeroAtBottom;
+					Chart.axisY.StyleFlags |= AxisStyle.ZeroAtBottom;
 				}
 			}
 
@@ -192,7 +192,7 @@ namespace SysaVo.ChartFX {
 		/// finished.
 		/// </summary>
 		public override void Restore() {
-			Chart.zp.StyleFlags = SavedAxisStyle;
+			Chart.axisY.StyleFlags = SavedAxisStyle;
 		}
 		
 		/// <summary>
@@ -237,14 +237,14 @@ namespace SysaVo.ChartFX {
 
 			// Clamps the mark count to the points left after the scroll position, so the last page
 			// does not index past the data.
-			int nNumMark = Math.Min(m_scaleInfo.m_nNumMark, Chart.yd.amh - m_scaleInfo.m_nScrollPos);
+			int nNumMark = Math.Min(m_scaleInfo.m_nNumMark, Chart.dataSet.amh - m_scaleInfo.m_nScrollPos);
 			m_nFirstSer = m_scaleInfo.m_nFirstSer;
 			m_nLastSer = m_scaleInfo.m_nLastSer;
 			m_nFirstVal = Math.Min(m_scaleInfo.m_nFirstVal, nNumMark - 1) + m_scaleInfo.m_nScrollPos;
 			m_nLastVal = Math.Min(m_scaleInfo.m_nLastVal, nNumMark - 1) + m_scaleInfo.m_nScrollPos;
 			// An inverted X axis moves the range to the far end of the data by the difference
 			// between all points and the visible ones.
-			if (Chart.zq.Inverted) {
+			if (Chart.axisX.Inverted) {
 				m_nFirstVal += m_nPoint - nNumMark;
 				m_nLastVal += m_nPoint - nNumMark;
 			}
@@ -288,7 +288,7 @@ namespace SysaVo.ChartFX {
 			// takes one off each pass, and PaintAllMarkers stops at zero.
 			m_nValues = nNumMark * m_scaleInfo.m_nVisibleSeries;
 
-			Chart.zq.GetFullRange(out m_dxMin, out m_dxMax);
+			Chart.axisX.GetFullRange(out m_dxMin, out m_dxMax);
 
 			// Clearing the cached colours and pattern makes the first SelectObjects call build the
 			// brush and pens.
@@ -380,7 +380,7 @@ namespace SysaVo.ChartFX {
 		/// white.
 		/// </summary>
 		public override Color DimmedColor(Color clr) {
-			GalleryProp prop = Chart.zs.m_dwTypeProp;
+			GalleryProp prop = Chart.chartAttributes.m_dwTypeProp;
 			Color c = BarHelper.ApplyAlpha( (0 != (prop & GalleryProp.Accumulate)) ? 96 : 32, clr);
 			if((prop & GalleryProp.NoCorners) != 0) {
 				// This reuses m_bitmapDetect and m_gxUtil, which are also the detection surface,
@@ -409,8 +409,8 @@ namespace SysaVo.ChartFX {
 		internal void SolveHighlightRange() {
 			if(HighlightSeriesCount != 0)
 				return;
-			if((m_multiFlags & MultiFlag.ClusterWrap) == 0 || Chart.zu == null) {
-				HighlightSeriesCount = Chart.zs.MaxHighlightedSeries();
+			if((m_multiFlags & MultiFlag.ClusterWrap) == 0 || Chart.seriesAttributes == null) {
+				HighlightSeriesCount = Chart.chartAttributes.MaxHighlightedSeries();
 				if (HighlightSeriesCount == 1) {
 					HighlightFirstSeries = m_nHighlightSeries;
 				} else {
@@ -423,8 +423,8 @@ namespace SysaVo.ChartFX {
 				int nSeries = 0;
 				HighlightSeriesCount = 1;
 				HighlightFirstSeries = -1;
-				while (nSeries < Chart.yd.ami) {
-					SeriesAttributes attr = Chart.zu[nSeries];
+				while (nSeries < Chart.dataSet.ami) {
+					SeriesAttributes attr = Chart.seriesAttributes[nSeries];
 					IGalleryType gallery = attr.GalleryType;
 					int nIndex = attr.bad;
 					// A gallery may report its series count through UserIds as an int. Otherwise
@@ -504,7 +504,7 @@ namespace SysaVo.ChartFX {
 					InitSeriesScale(nSeriesOld);
 					if((m_nAccumulate & ACCUMFLAG.PerSeries) != 0) {
 						m_dAcumMin = m_dAcumMax = 0.0;
-						m_dTotalSeries = Chart.yd.SeriesTotal(m_nCurSer);
+						m_dTotalSeries = Chart.dataSet.SeriesTotal(m_nCurSer);
 					}
 				}
 
@@ -512,7 +512,7 @@ namespace SysaVo.ChartFX {
 				if( m_nCurSer != m_nOldSer) {
 					m_dAcumMin = m_dAcumMax = 0.0;
 					if((m_nAccumulate & ACCUMFLAG.PerSeries) != 0)
-						m_dTotalSeries = Chart.yd.SeriesTotal(m_nCurSer);
+						m_dTotalSeries = Chart.dataSet.SeriesTotal(m_nCurSer);
 				}
 				
 			}
@@ -526,7 +526,7 @@ namespace SysaVo.ChartFX {
 			if((m_modeHighlight & HighlightModes.On) != 0)
 				SelectPoint(nSeriesOld, m_nCurVal, true);
 
-			m_nIndex = Chart.yd.GetDataIndex(m_nCurSer, m_nCurVal);
+			m_nIndex = Chart.dataSet.GetDataIndex(m_nCurSer, m_nCurVal);
 
 			m_bPaint = true;
 
@@ -538,7 +538,7 @@ namespace SysaVo.ChartFX {
 			m_xyDist = m_scaleInfo.m_xyDist;
 			// When the axis pixel width does not divide evenly by the points, this point gets one
 			// extra pixel wherever rounding gives it one, so the bars fill the whole axis.
-			if( m_scaleInfo.m_nRemainder != 0 && (int)(m_nCurVal * Chart.zq.PixelFactor) + m_scaleInfo.m_xyDist != (int)((m_nCurVal + 1) * Chart.zq.PixelFactor + 0.5) )
+			if( m_scaleInfo.m_nRemainder != 0 && (int)(m_nCurVal * Chart.axisX.PixelFactor) + m_scaleInfo.m_xyDist != (int)((m_nCurVal + 1) * Chart.axisX.PixelFactor + 0.5) )
 				m_xyDist++;
 
 			// The bar width is a percentage of the point slot. Example: a slot of 40 with volume
@@ -550,8 +550,8 @@ namespace SysaVo.ChartFX {
 			if(m_nCurVal != m_nOldVal) {
 				m_dAcumMin = m_dAcumMax = 0.0;
 				if((m_nAccumulate & ACCUMFLAG.Total) != 0) {
-					m_dTotalValue = Chart.yd.PointTotal(m_nCurVal);
-					if (!Chart.zp.LabelsFormat.bap)
+					m_dTotalValue = Chart.dataSet.PointTotal(m_nCurVal);
+					if (!Chart.axisY.LabelsFormat.bap)
 						m_dTotalValue /= 100.0;
 				}
 			}
@@ -562,10 +562,10 @@ namespace SysaVo.ChartFX {
 			// The bar base is an explicit baseline value when one exists. Otherwise it is the
 			// running top of the positive or negative stack before this value is added, and the
 			// zero line when the stack is still empty.
-			if( Chart.yd.amo.HasData && (m_dwTypeProp & GalleryProp.BaseLine) != 0)
-				dValue = Chart.yd.amo[m_nIndex];
+			if( Chart.dataSet.amo.HasData && (m_dwTypeProp & GalleryProp.BaseLine) != 0)
+				dValue = Chart.dataSet.amo[m_nIndex];
 			else
-			if(Chart.yd.amn[m_nIndex] >= 0) {
+			if(Chart.dataSet.amn[m_nIndex] >= 0) {
 				dValue = m_dAcumMax;
 				if(dValue == 0.0)
 					dValue += m_fZero;
@@ -596,7 +596,7 @@ namespace SysaVo.ChartFX {
 
 			// A value for which KR is true is drawn at m_xyMin and hidden. On connected galleries
 			// the hidden count becomes 2, so both segments that touch the gap are left out.
-			if(Chart.yd.KR(m_nIndex)) {
+			if(Chart.dataSet.KR(m_nIndex)) {
 				m_xyValue = m_xyMin;
 				if(m_bConnected && m_nHidden == 0)
 					m_nHidden = 2;
@@ -821,7 +821,7 @@ namespace SysaVo.ChartFX {
 					m_attributesThis.m_nMarkerShape = MarkerShape.None;
 			}
 
-			bool bIsNull = Chart.yd.KR(m_nIndex);
+			bool bIsNull = Chart.dataSet.KR(m_nIndex);
 			RECT rc;
 			double ptEvent;
 			int nPoints = 0;
@@ -845,13 +845,13 @@ namespace SysaVo.ChartFX {
                         ? Outside.Min : Outside.Max;
                 }
                 if (m_scaleInfo.m_bUseXData) {
-                    ptEvent = Chart.yd.amp[m_nIndex];
+                    ptEvent = Chart.dataSet.amp[m_nIndex];
                     if (ptEvent < m_dxMin)
-                        dwClipped |= (Chart.zq.PixelFactor < 0) ? Outside.XMax
+                        dwClipped |= (Chart.axisX.PixelFactor < 0) ? Outside.XMax
                             : Outside.XMin;
 
                     if (ptEvent > m_dxMax)
-                        dwClipped |= (Chart.zq.PixelFactor < 0) ? Outside.XMin
+                        dwClipped |= (Chart.axisX.PixelFactor < 0) ? Outside.XMin
                             : Outside.XMax;
                 }
 
@@ -997,10 +997,10 @@ namespace SysaVo.ChartFX {
 			if( !bDelayedLabel)
 				nIndex = m_nIndex;
 			else {
-				nIndex = Chart.yd.GetDataIndex(m_nCurSer, m_nOldVal);
+				nIndex = Chart.dataSet.GetDataIndex(m_nCurSer, m_nOldVal);
 				m_nCurVal = m_nOldVal;
 			}
-			dLabel = Chart.yd.amn[nIndex];
+			dLabel = Chart.dataSet.amn[nIndex];
 
 			// Values equal to 1.0E108 get no label. m_nCurVal is restored before returning.
 			if( dLabel == 1.0E108) {
@@ -1060,9 +1060,9 @@ namespace SysaVo.ChartFX {
 		/// </summary>
 		public override int GetMarkerPos(int dataIndex, int series, int point,
 				out double dataValue) {
-			Axis axis = Chart.zq;
+			Axis axis = Chart.axisX;
 			if(0 != (m_flags & PaintMarkFlags.UseXData))
-				dataValue = Chart.yd.amp[dataIndex];
+				dataValue = Chart.dataSet.amp[dataIndex];
 			else
 			if( 0 != (axis.StyleFlags & AxisStyle.Inverted) ) {
 				dataValue = axis.ScaleMax + point + 1.0;
@@ -1170,11 +1170,11 @@ namespace SysaVo.ChartFX {
 		/// </summary>
 		private void AccumulateValue() {
 			if(m_nAccumulate == 0) {
-				m_dValue = Chart.yd.amn[m_nIndex];
+				m_dValue = Chart.dataSet.amn[m_nIndex];
 				return;
 			}
 
-			m_dMarkerValue = Chart.yd.NoHiddenValue(m_nIndex);
+			m_dMarkerValue = Chart.dataSet.NoHiddenValue(m_nIndex);
 			
 			if(0 != (m_dwTypeProp & GalleryProp.AbsVert))
 				m_dMarkerValue = Math.Abs(m_dMarkerValue);
@@ -1199,7 +1199,7 @@ namespace SysaVo.ChartFX {
 		/// </summary>
 		internal void EnterFlatMode() {
 			m_saved3D = null;
-			if(Chart.yd.amp.HasData && 0 != (m_dwTypeProp & GalleryProp.UseXData))
+			if(Chart.dataSet.amp.HasData && 0 != (m_dwTypeProp & GalleryProp.UseXData))
 				m_flags |= PaintMarkFlags.UseXData;
 			else
 				m_flags &= ~PaintMarkFlags.UseXData;
@@ -1351,7 +1351,7 @@ namespace SysaVo.ChartFX {
 
 			percLabel.m_sFormat = "f" + m_axis.GetValueFormat(true).Decimals;
 
-			IAxisBase axisX = Chart.zq;
+			IAxisBase axisX = Chart.axisX;
 
 			percLabel.m_pLabel = axisX.GetILabelList( out percLabel.m_nLabelCount);
 			
@@ -1403,16 +1403,16 @@ namespace SysaVo.ChartFX {
 		}
 
 		internal void ApplySeriesStyle(int b) {
-			if( Chart.zu != null) {
+			if( Chart.seriesAttributes != null) {
 				PointStyle = BaseStyle.GetClone();
-				if(Chart.zu.CopySeriesAttributes(b, PointStyle)) {
+				if(Chart.seriesAttributes.CopySeriesAttributes(b, PointStyle)) {
 					m_attributesThis = PointStyle;
 					SetGalleryProp(m_attributesThis.m_dwTypeProp);
 				}
 			}
 			if((m_nAccumulate & ACCUMFLAG.PerSeries) != 0) {
 				m_dAcumMin = m_dAcumMax = 0.0;
-				m_dTotalSeries = Chart.yd.SeriesTotal(m_nCurSer);
+				m_dTotalSeries = Chart.dataSet.SeriesTotal(m_nCurSer);
 			}
 		}
 
@@ -1428,11 +1428,11 @@ namespace SysaVo.ChartFX {
 			if(( m_modeHighlight & HighlightModes.Series) != 0 )
 				bChanges = IsHighlighted(nSerie, m_nCurVal, false);
 
-			if( Chart.zu != null) {
+			if( Chart.seriesAttributes != null) {
 				PointStyle = BaseStyle.GetClone();
 				if(bStacks)
 					ApplyPatternColors(PointStyle, nSerie);
-				Chart.zu.CopySeriesAttributes(nSerie, PointStyle);
+				Chart.seriesAttributes.CopySeriesAttributes(nSerie, PointStyle);
 				PointStyle.m_nMarkerSize = (short)XScrToPrn(PointStyle.m_nMarkerSize);
 				if(0 == (PointStyle.m_dwTypeProp & GalleryProp.Stacked))
 					PointStyle.m_nStacked = Stacked.None;
@@ -1491,10 +1491,10 @@ namespace SysaVo.ChartFX {
 		internal void SelectSeriesObject(int nSerie) {
             object saveObject;
 			SeriesAttributes saveAttr;
-			if(Chart.zu == null)
+			if(Chart.seriesAttributes == null)
 				saveAttr = null;
 			else {
-				saveAttr = Chart.zu.GetSeries(nSerie);
+				saveAttr = Chart.seriesAttributes.GetSeries(nSerie);
             }
             saveObject = saveAttr;
 
@@ -1506,7 +1506,7 @@ namespace SysaVo.ChartFX {
         }
 		
 		internal void SelectPointObject(int nSerie) {
-			object obj = Chart.zv != null? Chart.zv.Find(-1, nSerie): null;
+			object obj = Chart.pointAttributes != null? Chart.pointAttributes.Find(-1, nSerie): null;
 
 			if( obj == null) {
 				m_px3D.SelectMarker(m_gx, -3, nSerie);
@@ -1533,7 +1533,7 @@ namespace SysaVo.ChartFX {
 				m_attributesThis.m_nMarkerShape = MarkerShape.None;
 			else
 			if( !IsMulti(MultiFlag.Marker))
-				m_attributesThis.m_nMarkerShape = Chart.zs.m_nMarkerShape;
+				m_attributesThis.m_nMarkerShape = Chart.chartAttributes.m_nMarkerShape;
 
 			if( IsMulti(MultiFlag.ClusterWrap))
 				m_bFirst = true;
@@ -1547,7 +1547,7 @@ namespace SysaVo.ChartFX {
 			else
 				m_zWidth = m_zDist;
 
-			if( Chart.zv == null)
+			if( Chart.pointAttributes == null)
 				InitLabelFont(false);
 		}
 
@@ -1576,17 +1576,17 @@ namespace SysaVo.ChartFX {
 
 			if( bStacks) { 
 				attrUsed = this.PointStyle;
-				if(Chart.zv == null && (m_modeHighlight & (HighlightModes.Point | HighlightModes.Bar)) != 0 && !bBarHighlighted)
+				if(Chart.pointAttributes == null && (m_modeHighlight & (HighlightModes.Point | HighlightModes.Bar)) != 0 && !bBarHighlighted)
 					attrUsed = m_attributesThis;
 				ApplyPatternColors(attrUsed, m_nCurVal);
 				m_dwMultiMask |= MultiFlag.Pattern | MultiFlag.ForeColor | MultiFlag.MarkerColors;
 			}
 			
 			bool bChanges = false;
-			if( Chart.zv != null ) {
+			if( Chart.pointAttributes != null ) {
 				m_attributesThis = PointStyle.GetClone();
 				// Per-point attributes that change borders or the bar type force new marker pens.
-				if(Chart.zv.ApplyPointAttributes(nSeries, nPoint, m_attributesThis) &&
+				if(Chart.pointAttributes.ApplyPointAttributes(nSeries, nPoint, m_attributesThis) &&
 					0 != ((m_attributesThis.m_dwTypeMask ^ PointStyle.m_dwTypeMask) & (ChartType.NoBorders | ChartType.Bar)) )
 					m_dwMultiMask |= MultiFlag.MarkerColors;
 
@@ -1703,11 +1703,11 @@ namespace SysaVo.ChartFX {
 					}
 
 					if(m_scaleInfo.m_bHorizontal) {
-						m_xLabelUserOffset = Chart.ze;
-						m_yLabelUserOffset = -Chart.zd;
+						m_xLabelUserOffset = Chart.labelOffsetY;
+						m_yLabelUserOffset = -Chart.labelOffsetX;
 					} else {
-						m_xLabelUserOffset = Chart.zd;
-						m_yLabelUserOffset = -Chart.ze;
+						m_xLabelUserOffset = Chart.labelOffsetX;
+						m_yLabelUserOffset = -Chart.labelOffsetY;
 					}
 
 					m_udtLabels = DrawText.FromDT( m_attributesThis.m_clrLabel,
@@ -1777,12 +1777,12 @@ namespace SysaVo.ChartFX {
 				if( IsMulti(MultiFlag.MarkerSize) || m_fontPoint == null) {
 					string font;
 					FontStyle fontstyle;
-					if( Chart.ym == null) {
+					if( Chart.pointFont == null) {
 						font = "Wingdings";
 						fontstyle = FontStyle.Regular;
 					} else {
-						font = Chart.ym.Name;
-						fontstyle = Chart.ym.Style;
+						font = Chart.pointFont.Name;
+						fontstyle = Chart.pointFont.Style;
 					}
 					if( m_fontPoint != null)
 						m_fontPoint.Dispose();
@@ -2214,14 +2214,14 @@ namespace SysaVo.ChartFX {
 
 		// Draws the guide lines
 		internal void DrawGridLines(bool b, bool d) {
-			Axis axis = Chart.zp;
+			Axis axis = Chart.axisY;
 			if(b || (!d && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || (d && 0 == (axis.StyleFlags & AxisStyle.InverseXY)))
 				if(axis.CrossesZero())
 					DrawGridLine(d, 0, axis, m_scaleInfo.m_bHorizontal, axis.aec,
 						ElementColor.Border, true, -2, -2);
 			
 			if( m_scaleInfo.m_bUseXData) {
-				axis = Chart.zq;
+				axis = Chart.axisX;
 				if(b || (!d && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || 
 					(d &&  0 == (axis.StyleFlags & AxisStyle.InverseXY)))
 					if(axis.CrossesZero() )
@@ -2456,7 +2456,7 @@ namespace SysaVo.ChartFX {
 					Color colorB = this.Chart.BackColor;
 					Color colorF = this.Chart.InsideColor;
 					
-					IAdornment adk = this.Chart.zo;
+					IAdornment adk = this.Chart.backgroundAdornment;
 					if(varAxe != null) {
 						if(varAxe.atc != Color.Empty)
 							colorF = varAxe.atc;
@@ -2518,28 +2518,28 @@ namespace SysaVo.ChartFX {
 							} else
 								bLeft = bRight = aLeft = aRight = true;
 
-							pen = CreateAxisPen(Chart.zp.AxisLine, ElementColor.Border);
+							pen = CreateAxisPen(Chart.axisY.AxisLine, ElementColor.Border);
 							if(bLeft)
-								if((Chart.zp.StyleFlags & AxisStyle.Inverted) != 0)
+								if((Chart.axisY.StyleFlags & AxisStyle.Inverted) != 0)
 									m_gx.DrawLine(pen, rc.Left, rc.Top, rc.Left, rc.Bottom);
 								else
 									m_gx.DrawLine(pen, rc.Left, rc.Bottom, rc.Left, rc.Top);
 
 							if(bRight)
-								if((Chart.zp.StyleFlags & AxisStyle.Inverted) != 0)
+								if((Chart.axisY.StyleFlags & AxisStyle.Inverted) != 0)
 									m_gx.DrawLine(pen, rc.Right, rc.Top, rc.Right, rc.Bottom);
 								else
 									m_gx.DrawLine(pen, rc.Right, rc.Bottom, rc.Right, rc.Top);
 							pen.Dispose();
-							pen = CreateAxisPen(Chart.zq.AxisLine, ElementColor.Border);
+							pen = CreateAxisPen(Chart.axisX.AxisLine, ElementColor.Border);
 							if(aLeft)
-								if((Chart.zq.StyleFlags & AxisStyle.Inverted) != 0)
+								if((Chart.axisX.StyleFlags & AxisStyle.Inverted) != 0)
 									m_gx.DrawLine(pen, rc.Right, rc.Top, rc.Left, rc.Top);
 								else
 									m_gx.DrawLine(pen, rc.Left, rc.Top, rc.Right, rc.Top);
 
 							if(aRight)
-								if((Chart.zq.StyleFlags & AxisStyle.Inverted) != 0)
+								if((Chart.axisX.StyleFlags & AxisStyle.Inverted) != 0)
 									m_gx.DrawLine(pen, rc.Right, rc.Bottom, rc.Left, rc.Bottom);
 								else
 									m_gx.DrawLine(pen, rc.Left, rc.Bottom, rc.Right, rc.Bottom);
@@ -2625,11 +2625,11 @@ namespace SysaVo.ChartFX {
 						break;
 					}
 				case AxesStyle.AxisX:
-					pen = CreateAxisPen(Chart.zq.AxisLine, ElementColor.Border);
+					pen = CreateAxisPen(Chart.axisX.AxisLine, ElementColor.Border);
 					m_px3D.DrawLine(m_gx, pen, m_scaleInfo.m_xWall, rc.Y - 1, 0, m_scaleInfo.m_xWall, rc.Bottom, 0);
 					pen.Dispose();
 					
-					pen = CreateAxisPen(Chart.zp.AxisLine, ElementColor.Border);
+					pen = CreateAxisPen(Chart.axisY.AxisLine, ElementColor.Border);
 					m_px3D.DrawLine(m_gx, pen, rc.Left, rc.Bottom ,0, rc.Right + 1, rc.Bottom, 0);
 					m_px3D.DrawLine(m_gx, pen, m_scaleInfo.m_xWall, rc.Bottom, 0, m_scaleInfo.m_xWall, rc.Bottom, (int) m_scaleInfo.m_zMax);
 					pen.Dispose();
@@ -2666,12 +2666,12 @@ namespace SysaVo.ChartFX {
 					nIndex - m_scaleInfo.m_nScrollPos < m_scaleInfo.m_nNumMark) {
 					m_nCurVal = nIndex;
 					m_nCurSer = 0;
-					m_nIndex = Chart.yd.GetDataIndex(m_nCurSer, m_nCurVal);
+					m_nIndex = Chart.dataSet.GetDataIndex(m_nCurSer, m_nCurVal);
 					m_xyIndex = GetMarkerPos(m_nIndex, m_nCurSer, m_nCurVal, out m_dXValue);
 					if ((m_scaleInfo.m_dwTypeProp & GalleryProp.XValues) == 0)
 						m_xyIndex += m_scaleInfo.m_iXsig * m_scaleInfo.m_xyDist / 2;
 
-					Pen pen = CreateAxisPen(Chart.yt, ElementColor.HistoryLine);
+					Pen pen = CreateAxisPen(Chart.historyLine, ElementColor.HistoryLine);
 					if (m_scaleInfo.m_bHorizontal)
 						DrawHorizontalGrid(pen, m_xyIndex, false);
 					else

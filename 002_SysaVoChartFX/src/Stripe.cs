@@ -75,7 +75,7 @@ namespace SysaVo.ChartFX
 
 			// The axis is resolved from the stored index only when display info is attached.
 			// ActiveAxis stays unset before that.
-			ActiveAxis = Chart.ChartOwner.zr[ AxisIndex ];
+			ActiveAxis = Chart.ChartOwner.axes[ AxisIndex ];
 		}
 
 
@@ -132,7 +132,7 @@ namespace SysaVo.ChartFX
 				case SysaVo.ChartFX.Base.UIString.Text:
 
 					
-					return string.Format( Chart.ChartOwner.zg, "Stripe{0}", position );
+					return string.Format( Chart.ChartOwner.culture, "Stripe{0}", position );
 				default:
 					return null;
 			}
@@ -158,7 +158,7 @@ namespace SysaVo.ChartFX
 					
 					// Keeps the current alpha and takes the RGB from the palette entry chosen by
 					// nID2.
-					Color = Color.FromArgb( Color.A, Chart.ChartOwner.yr.bav[ e.nID2 ] );
+					Color = Color.FromArgb( Color.A, Chart.ChartOwner.chartData.bav[ e.nID2 ] );
 					break;
 				default:
 					e.bContinue = true;
@@ -349,7 +349,7 @@ namespace SysaVo.ChartFX
 					return;
 				// AxisIndex is updated even when no axis exists for the value. In that case
 				// ActiveAxis keeps the previous axis and no change is raised.
-				AxisBase ax = Chart.ChartOwner.zr.GetAxis( (int)value );
+				AxisBase ax = Chart.ChartOwner.axes.GetAxis( (int)value );
 				if ( ax != null ) {
 					ActiveAxis = ax;
 					NotifyChanged();

@@ -487,43 +487,43 @@ namespace SysaVo.ChartFX
 	public abstract class ChartCore : UserControl, IFrameClient
 	{
 		#region Fields
-		internal ChartDataSet yd = new ChartDataSet();
-		internal ChartData yr = new ChartData();
-		internal SeriesAttributesCollection zu;
-		internal PointAttributesTable zv = new PointAttributesTable();
-		internal AttributesBase zs = new AttributesBase();
-		internal Axis zp;
-		internal Axis zq;
-		internal AxisSet zr = new AxisSet();
+		internal ChartDataSet dataSet = new ChartDataSet();
+		internal ChartData chartData = new ChartData();
+		internal SeriesAttributesCollection seriesAttributes;
+		internal PointAttributesTable pointAttributes = new PointAttributesTable();
+		internal AttributesBase chartAttributes = new AttributesBase();
+		internal Axis axisY;
+		internal Axis axisX;
+		internal AxisSet axes = new AxisSet();
 		internal AxisSet yAxisSet = new AxisSet();
 		internal ChartDisplayInfo chartLayout;
 		internal ContainerFrame chartContext;
 		internal ChartLicense license;
 		internal HighlightHost highlightHost = new HighlightHost();
-		internal CultureInfo zg = CultureInfo.CurrentCulture;
+		internal CultureInfo culture = CultureInfo.CurrentCulture;
 		internal CultureInfo m_cultureInvariant = CultureInfo.InvariantCulture;
-		internal I3DView yn;
-		internal IAdornment zo;
-		internal RECT yf;
-		internal Font aag;
-		internal Font ym;
-		internal string[] aah;
+		internal I3DView view3D;
+		internal IAdornment backgroundAdornment;
+		internal RECT fixedMargins;
+		internal Font displayFont;
+		internal Font pointFont;
+		internal string[] seriesTexts;
 		internal BarControl aaj;
-		internal ScrollState aam;
-		internal DockedElement aan = new DockedElement();
+		internal ScrollState scrollState;
+		internal DockedElement dockedElement = new DockedElement();
 		internal object aaw;
 		internal object bae;
-		internal int yg;
-		internal ChartTypeEx yh;
+		internal int chartDepth;
+		internal ChartTypeEx chartTypeEx;
 		internal BehaviorOptions yi;
 		internal BehaviorOptions yj;
 		internal int yl;
-		internal Color yo;
-		internal Color yp;
-		internal Line yt;
+		internal Color backColor;
+		internal Color insideColor;
+		internal Line historyLine;
 		internal string yu;
-		internal int zd;
-		internal int ze;
+		internal int labelOffsetX;
+		internal int labelOffsetY;
 		internal AreaDecoration zx;
 		internal AreaDecoration zy;
 		internal ElementHitTester m_Animation;
@@ -589,21 +589,21 @@ namespace SysaVo.ChartFX
 		/// <summary>Sets up the data and objects of a chart; touches no licence state.</summary>
 		internal ChartCore()
 		{
-			zu = new SeriesAttributesCollection(this);
-			m_Data = new ChartDataCounts(yd);
+			seriesAttributes = new SeriesAttributesCollection(this);
+			m_Data = new ChartDataCounts(dataSet);
 			m_Values = new ValueAttributes(this);
-			colorStyle = m_crgb = new ColorStyle(yr);
+			colorStyle = m_crgb = new ColorStyle(chartData);
 			Extender = new ChartExtender(this);
 			galleryLinker = new GalleryLinker(this);
 			PointAccess = new PointAttributesAccess(this);
-			aag = ym = Control.DefaultFont;
+			displayFont = pointFont = Control.DefaultFont;
 			// A resized chart is drawn whole again: its axes and plot scale with its size.
 			SetStyle(ControlStyles.ResizeRedraw, true);
 		}
 
 		#region Internal services
-		internal PointAttributesTable PointTable { get { return zv; } }
-		internal ChartDisplayInfo zm { get { return chartLayout; } }
+		internal PointAttributesTable PointTable { get { return pointAttributes; } }
+		internal ChartDisplayInfo ScaleInfo { get { return chartLayout; } }
 		internal ChartDisplayInfo m_Area { get { return chartLayout; } }
 		internal ContainerFrame m_Legend { get { return chartContext; } }
 		internal IHighlightManager Highlight { get { return highlightHost; } }
@@ -617,17 +617,17 @@ namespace SysaVo.ChartFX
 		/// <summary>Sets up the defaults of a new chart: axes, layout link and data size.</summary>
 		internal void InitializeDefaults()
 		{
-			if (zq == null)
-				zq = new Axis(false);
-			if (zp == null)
-				zp = new Axis();
-			BarHelper.SetupClient(zq, chartLayout);
-			BarHelper.SetupClient(zp, chartLayout);
+			if (axisX == null)
+				axisX = new Axis(false);
+			if (axisY == null)
+				axisY = new Axis();
+			BarHelper.SetupClient(axisX, chartLayout);
+			BarHelper.SetupClient(axisY, chartLayout);
 			BarHelper.SetupClient(_Titles, chartLayout);
-			zr.Add(zp);
-			zr.Add(zq);
-			yAxisSet.Add(zp);
-			yd.SetSize(1, 5);
+			axes.Add(axisY);
+			axes.Add(axisX);
+			yAxisSet.Add(axisY);
+			dataSet.SetSize(1, 5);
 			EnsureDefaultBackground();
 		}
 
@@ -640,7 +640,7 @@ namespace SysaVo.ChartFX
 		{
 			if (chartContext != null)
 				chartContext.backAdornmentItem = background;
-			zo = background;
+			backgroundAdornment = background;
 			if (repaint)
 				Invalidate();
 		}
@@ -657,7 +657,7 @@ namespace SysaVo.ChartFX
 
 		internal bool HasTypeEx(ChartTypeEx type)
 		{
-			return (yh & type) != 0;
+			return (chartTypeEx & type) != 0;
 		}
 
 		/// <summary>True when the gallery offers the style (every gallery here offers them all).</summary>
@@ -669,13 +669,13 @@ namespace SysaVo.ChartFX
 		/// <summary>True when the series differ in the attribute.</summary>
 		internal bool SeriesDiffer(PaintMarkBase painter, MultiFlag flag)
 		{
-			return (zs.aqz & flag) != 0;
+			return (chartAttributes.aqz & flag) != 0;
 		}
 
 		/// <summary>The attributes of a series.</summary>
 		internal SeriesAttributes GetSeriesAttributes(PaintMarkBase painter, int series, MultiFlag flag)
 		{
-			return zu[series < 0 ? 0 : series];
+			return seriesAttributes[series < 0 ? 0 : series];
 		}
 
 		internal SeriesAttributes SeriesAttributes(PaintMarkBase painter, int series, MultiFlag flag)
@@ -686,7 +686,7 @@ namespace SysaVo.ChartFX
 		/// <summary>The Y axis of a series.</summary>
 		internal Axis GetSeriesAxis(PaintMarkBase painter, int series)
 		{
-			return zp;
+			return axisY;
 		}
 
 		/// <summary>A string resource (its key when none is stored).</summary>
@@ -735,7 +735,7 @@ namespace SysaVo.ChartFX
 			if (series < 0)
 				Gallery = (Gallery)gallery;
 			else
-				zu[series].Gallery = (Gallery)gallery;
+				seriesAttributes[series].Gallery = (Gallery)gallery;
 		}
 
 		internal void OnSetProp(SetPropFlag flag)
@@ -756,8 +756,8 @@ namespace SysaVo.ChartFX
 				return;
 			using (SolidBrush inside = new SolidBrush(_InsideColor))
 				g.FillRectangle(inside, plot);
-			DrawAxis(g, zq, plot);
-			DrawAxis(g, zp, plot);
+			DrawAxis(g, axisX, plot);
+			DrawAxis(g, axisY, plot);
 			Region clip = g.Clip;
 			g.SetClip(plot);
 			DrawSeries(g);
@@ -816,13 +816,13 @@ namespace SysaVo.ChartFX
 				}
 				TitleAreas.Add(area);
 			}
-			ScaleAxis(zq);
-			ScaleAxis(zp);
+			ScaleAxis(axisX);
+			ScaleAxis(axisY);
 			int textHeight = Font.Height;
-			int labelWidth = (int)Math.Ceiling(Math.Max(g.MeasureString(zp.LabelsFormat.FormatNumber(zp.ScaleMin), Font).Width,
-				g.MeasureString(zp.LabelsFormat.FormatNumber(zp.ScaleMax), Font).Width));
-			int left = rect.Left + 8 + labelWidth + 6 + (HasTitle(zp) ? textHeight + 4 : 0);
-			int bottom = rect.Bottom - 8 - textHeight - 6 - (HasTitle(zq) ? textHeight + 4 : 0);
+			int labelWidth = (int)Math.Ceiling(Math.Max(g.MeasureString(axisY.LabelsFormat.FormatNumber(axisY.ScaleMin), Font).Width,
+				g.MeasureString(axisY.LabelsFormat.FormatNumber(axisY.ScaleMax), Font).Width));
+			int left = rect.Left + 8 + labelWidth + 6 + (HasTitle(axisY) ? textHeight + 4 : 0);
+			int bottom = rect.Bottom - 8 - textHeight - 6 - (HasTitle(axisX) ? textHeight + 4 : 0);
 			int right = rect.Right - 16;
 			LegendArea = Rectangle.Empty;
 			if (_SerLegBox.Visible)
@@ -834,15 +834,15 @@ namespace SysaVo.ChartFX
 			Rectangle plot = new Rectangle(left, top, Math.Max(right - left, 0), Math.Max(bottom - top, 0));
 			chartLayout.m_rcControl = new RECT(rect.Left, rect.Top, rect.Right, rect.Bottom);
 			chartLayout.m_rcChart = new RECT(plot.Left, plot.Top, plot.Right, plot.Bottom);
-			chartLayout.m_bUseXData = yd.amp.HasData;
+			chartLayout.m_bUseXData = dataSet.amp.HasData;
 			chartLayout.m_xyXMin = plot.Left;
 			chartLayout.m_xyXMax = plot.Right;
 			chartLayout.m_iXsig = 1;
 			chartLayout.m_xyMin = plot.Bottom;
 			chartLayout.m_xyMax = plot.Top;
 			chartLayout.m_iSig = -1;
-			zq.SetPixelFactor(plot.Width);
-			zp.SetPixelFactor(plot.Height);
+			axisX.SetPixelFactor(plot.Width);
+			axisY.SetPixelFactor(plot.Height);
 			return plot;
 		}
 
@@ -859,13 +859,13 @@ namespace SysaVo.ChartFX
 			if (min == double.MaxValue || max == double.MinValue)
 			{
 				double low = double.MaxValue, high = double.MinValue;
-				for (int s = 0; s < yd.ami; s++)
+				for (int s = 0; s < dataSet.ami; s++)
 				{
-					if (!zu[s].Visible)
+					if (!seriesAttributes[s].Visible)
 						continue;
-					for (int p = 0; p < yd.amh; p++)
+					for (int p = 0; p < dataSet.amh; p++)
 					{
-						double v = axis.IsYAxis ? yd.amn[s, p] : (yd.amp.HasData ? yd.amp[s, p] : p);
+						double v = axis.IsYAxis ? dataSet.amn[s, p] : (dataSet.amp.HasData ? dataSet.amp[s, p] : p);
 						if (ChartDataSet.IsHidden(v))
 							continue;
 						low = Math.Min(low, v);
@@ -975,35 +975,35 @@ namespace SysaVo.ChartFX
 		/// <summary>The pixel of a point of a series.</summary>
 		internal System.Drawing.Point PointPixel(int series, int point)
 		{
-			return new System.Drawing.Point(zq.ValueToPixel(yd.amp.HasData ? yd.amp[series, point] : point), zp.ValueToPixel(yd.amn[series, point]));
+			return new System.Drawing.Point(axisX.ValueToPixel(dataSet.amp.HasData ? dataSet.amp[series, point] : point), axisY.ValueToPixel(dataSet.amn[series, point]));
 		}
 
 		/// <summary>The colour of a point: its own, else its series', else the palette's; transparent for a
 		/// hidden value.</summary>
 		private Color PointColor(int series, int point)
 		{
-			if (ChartDataSet.IsHidden(yd.amn[series, point]))
+			if (ChartDataSet.IsHidden(dataSet.amn[series, point]))
 				return Color.Transparent;
-			PointAttributes own = zv.Find(series, point);
+			PointAttributes own = pointAttributes.Find(series, point);
 			if (own != null && !own.Color.IsEmpty)
 				return own.Color;
-			Color color = zu[series].Color;
-			return color.IsEmpty ? yr.GetSeriesColor(series) : color;
+			Color color = seriesAttributes[series].Color;
+			return color.IsEmpty ? chartData.GetSeriesColor(series) : color;
 		}
 
 		/// <summary>Draws each visible series as a line from point to point; a line to a transparent
 		/// or hidden point is left out.</summary>
 		private void DrawSeries(Graphics g)
 		{
-			for (int s = 0; s < yd.ami; s++)
+			for (int s = 0; s < dataSet.ami; s++)
 			{
-				if (!zu[s].Visible)
+				if (!seriesAttributes[s].Visible)
 					continue;
-				int width = Math.Max(1, (int)zu[s].LineWidth);
+				int width = Math.Max(1, (int)seriesAttributes[s].LineWidth);
 				Pen pen = null;
 				System.Drawing.Point last = System.Drawing.Point.Empty;
 				bool drawn = false;
-				for (int p = 0; p < yd.amh; p++)
+				for (int p = 0; p < dataSet.amh; p++)
 				{
 					Color color = PointColor(s, p);
 					if (color.A == 0)
@@ -1042,12 +1042,12 @@ namespace SysaVo.ChartFX
 				{
 					if (line.Axis == AxisItem.X || line.Axis == AxisItem.AxisX)
 					{
-						int px = zq.ValueToPixel(line.Value);
+						int px = axisX.ValueToPixel(line.Value);
 						g.DrawLine(pen, px, plot.Top, px, plot.Bottom);
 					}
 					else
 					{
-						int py = zp.ValueToPixel(line.Value);
+						int py = axisY.ValueToPixel(line.Value);
 						g.DrawLine(pen, plot.Left, py, plot.Right, py);
 					}
 				}
@@ -1076,8 +1076,8 @@ namespace SysaVo.ChartFX
 		private ArrayList LegendSeries()
 		{
 			ArrayList list = new ArrayList();
-			for (int s = 0; s < Math.Min(yd.ami, _SerLeg.Count); s++)
-				if (!string.IsNullOrEmpty(_SerLeg[s]) && zu[s].Visible)
+			for (int s = 0; s < Math.Min(dataSet.ami, _SerLeg.Count); s++)
+				if (!string.IsNullOrEmpty(_SerLeg[s]) && seriesAttributes[s].Visible)
 					list.Add(s);
 			return list;
 		}
@@ -1094,7 +1094,7 @@ namespace SysaVo.ChartFX
 				int y = LegendArea.Top + 2;
 				foreach (int s in LegendSeries())
 				{
-					Color color = zu[s].Color.IsEmpty ? yr.GetSeriesColor(s) : zu[s].Color;
+					Color color = seriesAttributes[s].Color.IsEmpty ? chartData.GetSeriesColor(s) : seriesAttributes[s].Color;
 					using (Pen pen = new Pen(color, 2))
 						g.DrawLine(pen, LegendArea.Left + 4, y + Font.Height / 2, LegendArea.Left + 16, y + Font.Height / 2);
 					g.DrawString(_SerLeg[s], Font, text, LegendArea.Left + 20, y);
@@ -1154,12 +1154,12 @@ namespace SysaVo.ChartFX
 		#endregion
 
 		#region Public chart settings
-		public Axis AxisX { get { return zq; } }
-		public Axis AxisY { get { return zp; } }
+		public Axis AxisX { get { return axisX; } }
+		public Axis AxisY { get { return axisY; } }
 		public TitleCollection Titles { get { return _Titles; } }
-		public SeriesAttributesCollection Series { get { return zu; } }
-		public DataArray Value { get { return yd.amn; } }
-		public DataArray XValue { get { return yd.amp; } }
+		public SeriesAttributesCollection Series { get { return seriesAttributes; } }
+		public DataArray Value { get { return dataSet.amn; } }
+		public DataArray XValue { get { return dataSet.amp; } }
 		public PointAttributesAccess Point { get { return PointAccess; } }
 		public ConstantLineCollection ConstantLines { get { return _ConstantLines; } }
 		public SeriesLegend SerLeg { get { return _SerLeg; } }
@@ -1170,12 +1170,12 @@ namespace SysaVo.ChartFX
 		public bool ToolBar { get { return _ToolBarVisible; } set { _ToolBarVisible = value; Invalidate(); } }
 		public ChartPrinter Printer { get { return _Printer ?? (_Printer = new ChartPrinter(this)); } }
 
-		public int NSeries { get { return yd.ami; } set { yd.SetSize(value, -1); } }
-		public int NValues { get { return yd.amh; } set { yd.SetSize(-1, value); } }
+		public int NSeries { get { return dataSet.ami; } set { dataSet.SetSize(value, -1); } }
+		public int NValues { get { return dataSet.amh; } set { dataSet.SetSize(-1, value); } }
 
 		public Gallery Gallery { get { return _Gallery; } set { _Gallery = value; Invalidate(); } }
-		public MarkerShape MarkerShape { get { return _MarkerShape; } set { _MarkerShape = value; zs.m_nMarkerShape = value; Invalidate(); } }
-		public short MarkerSize { get { return _MarkerSize; } set { _MarkerSize = value; zs.m_nMarkerSize = value; Invalidate(); } }
+		public MarkerShape MarkerShape { get { return _MarkerShape; } set { _MarkerShape = value; chartAttributes.m_nMarkerShape = value; Invalidate(); } }
+		public short MarkerSize { get { return _MarkerSize; } set { _MarkerSize = value; chartAttributes.m_nMarkerSize = value; Invalidate(); } }
 		public string Palette { get { return _Palette; } set { _Palette = value; Invalidate(); } }
 		public Color BorderColor { get { return _BorderColor; } set { _BorderColor = value; Invalidate(); } }
 		public BorderEffect BorderEffect { get { return _BorderEffect; } set { _BorderEffect = value; Invalidate(); } }
@@ -1197,18 +1197,18 @@ namespace SysaVo.ChartFX
 		/// <summary>Starts filling data; the counts size the data when not negative.</summary>
 		public void OpenData(COD what, int series, int points)
 		{
-			yd.Open(what, series, points);
+			dataSet.Open(what, series, points);
 		}
 
 		public void CloseData(COD what)
 		{
-			yd.Close(what);
+			dataSet.Close(what);
 			Invalidate();
 		}
 
 		public void ClearData(ClearDataFlag flags)
 		{
-			yd.Clear(flags);
+			dataSet.Clear(flags);
 			Invalidate();
 		}
 
@@ -1217,19 +1217,19 @@ namespace SysaVo.ChartFX
 		public void PerformAutoScale()
 		{
 			double min = double.MaxValue, max = double.MinValue;
-			for (int s = 0; s < yd.ami; s++)
-				for (int p = 0; p < yd.amh; p++)
+			for (int s = 0; s < dataSet.ami; s++)
+				for (int p = 0; p < dataSet.amh; p++)
 				{
-					double v = yd.amn[s, p];
+					double v = dataSet.amn[s, p];
 					if (ChartDataSet.IsHidden(v))
 						continue;
 					min = Math.Min(min, v);
 					max = Math.Max(max, v);
 				}
-			if (min <= max && zp != null && (zp.StyleFlags & AxisStyle.AutoScale) != 0)
+			if (min <= max && axisY != null && (axisY.StyleFlags & AxisStyle.AutoScale) != 0)
 			{
-				zp.Min = min;
-				zp.Max = max;
+				axisY.Min = min;
+				axisY.Max = max;
 			}
 			Invalidate();
 		}
@@ -1247,13 +1247,13 @@ namespace SysaVo.ChartFX
 				return;
 			}
 			BinaryWriter writer = new BinaryWriter(stream);
-			writer.Write(yd.ami);
-			writer.Write(yd.amh);
-			for (int s = 0; s < yd.ami; s++)
-				for (int p = 0; p < yd.amh; p++)
+			writer.Write(dataSet.ami);
+			writer.Write(dataSet.amh);
+			for (int s = 0; s < dataSet.ami; s++)
+				for (int p = 0; p < dataSet.amh; p++)
 				{
-					writer.Write(yd.amn[s, p]);
-					writer.Write(yd.amp[s, p]);
+					writer.Write(dataSet.amn[s, p]);
+					writer.Write(dataSet.amp[s, p]);
 				}
 			writer.Flush();
 		}
@@ -1270,12 +1270,12 @@ namespace SysaVo.ChartFX
 			BinaryReader reader = new BinaryReader(stream);
 			int series = reader.ReadInt32();
 			int points = reader.ReadInt32();
-			yd.SetSize(series, points);
+			dataSet.SetSize(series, points);
 			for (int s = 0; s < series; s++)
 				for (int p = 0; p < points; p++)
 				{
-					yd.amn[s, p] = reader.ReadDouble();
-					yd.amp[s, p] = reader.ReadDouble();
+					dataSet.amn[s, p] = reader.ReadDouble();
+					dataSet.amp[s, p] = reader.ReadDouble();
 				}
 			Invalidate();
 		}
@@ -1322,11 +1322,11 @@ namespace SysaVo.ChartFX
 			if (rc.Contains(pt))
 			{
 				int best = 5 * 5;
-				for (int s = 0; s < yd.ami; s++)
+				for (int s = 0; s < dataSet.ami; s++)
 				{
 					if (!Series[s].Visible)
 						continue;
-					for (int p = 0; p < yd.amh; p++)
+					for (int p = 0; p < dataSet.amh; p++)
 					{
 						System.Drawing.Point at = PointPixel(s, p);
 						int d = (at.X - x) * (at.X - x) + (at.Y - y) * (at.Y - y);

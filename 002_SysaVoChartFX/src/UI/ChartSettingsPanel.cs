@@ -141,7 +141,7 @@ namespace SysaVo.ChartFX.UI
 
         public override void ApplyToChart()
         {
-            this.chartData = this.chart.yr;
+            this.chartData = this.chart.chartData;
             bool check = this.check3D.Checked;
             this.chart.Chart3D = check;
             this.chart.Cluster = this.checkCluster.Checked;
@@ -171,14 +171,14 @@ namespace SysaVo.ChartFX.UI
             index = this.pickerBackColor.azf;
             if (index != -1)
             {
-                this.chart.yo = this.chart.yr.bav[index];
+                this.chart.backColor = this.chart.chartData.bav[index];
             }
             index = this.pickerInsideColor.azf;
             if (index != -1)
             {
                 // Only the RGB comes from the picked entry; the chart's existing inside-color
                 // alpha is kept.
-                this.chart.yp = Color.FromArgb(this.chart.InsideColor.A, this.chart.yr.bav[index]);
+                this.chart.insideColor = Color.FromArgb(this.chart.InsideColor.A, this.chart.chartData.bav[index]);
             }
             // A single notification covers all the axes, style and palette changes made above.
             this.chart.OnSetProp(SetPropFlag.Axes | SetPropFlag.Styles | SetPropFlag.Palette);
@@ -187,7 +187,7 @@ namespace SysaVo.ChartFX.UI
         private void LoadFromChart()
         {
             // Clustering is unavailable for bubble, bubble-line, radar and paired chart types.
-            this.checkCluster.Enabled = (this.chart.zs.m_dwTypeProp & (ChartTypeIndex.Bubble | ChartTypeIndex.BubbleLine | ChartTypeIndex.Radar | ChartTypeIndex.Paired)) == ChartTypeIndex.NULL;
+            this.checkCluster.Enabled = (this.chart.chartAttributes.m_dwTypeProp & (ChartTypeIndex.Bubble | ChartTypeIndex.BubbleLine | ChartTypeIndex.Radar | ChartTypeIndex.Paired)) == ChartTypeIndex.NULL;
             this.check3D.Checked = this.chart.Chart3D;
             this.checkCluster.Checked = this.chart.Cluster;
             this.checkRotated.Checked = this.chart.View3D;
@@ -254,8 +254,8 @@ namespace SysaVo.ChartFX.UI
             // enabled only when 3D is on, rotation is allowed for the chart type, and Rotated is
             // checked.
             bool chart3D = this.check3D.Checked;
-            this.check3D.Enabled = this.chart.GalleryOffersStyle(ChartStyle.Styles3d) && ((this.chart.zs.m_dwTypeProp & ChartTypeIndex.Financial) == ChartTypeIndex.NULL);
-            bool flag3 = this.chart.GalleryOffersStyle(ChartStyle.Rotated) && ((this.chart.zs.m_dwTypeProp & (ChartTypeIndex.Financial | ChartTypeIndex.Mathematical)) == ChartTypeIndex.NULL);
+            this.check3D.Enabled = this.chart.GalleryOffersStyle(ChartStyle.Styles3d) && ((this.chart.chartAttributes.m_dwTypeProp & ChartTypeIndex.Financial) == ChartTypeIndex.NULL);
+            bool flag3 = this.chart.GalleryOffersStyle(ChartStyle.Rotated) && ((this.chart.chartAttributes.m_dwTypeProp & (ChartTypeIndex.Financial | ChartTypeIndex.Mathematical)) == ChartTypeIndex.NULL);
             this.checkRotated.Enabled = chart3D && flag3;
             bool flag = (chart3D && flag3) && this.checkRotated.Checked;
             this.pictureRotate.Enabled = flag;
