@@ -66,7 +66,7 @@ namespace SysaVo.ChartFX
 		internal void ComputeAxisRange()
 		{
 			Axis axis = ChartOwner.axisX;
-			bool b = ChartOwner.dataSet.amp.HasData && ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.ReversedZValues ) != 0;
+			bool b = ChartOwner.dataSet.xValues.HasData && ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.ReversedZValues ) != 0;
 			if( !b )
 			{
 				if( ( axis.StyleFlags & AxisFlag.StartFromOne ) != 0 )
@@ -80,7 +80,7 @@ namespace SysaVo.ChartFX
 				// Half a unit of padding puts point centres between ticks. Example: StartFromOne
 				// with 5 points gives ScaleMin 0.5 and ScaleMax 5.5.
 				axis.ScaleMin -= 0.5;
-				axis.ScaleMax = axis.ScaleMin + ChartOwner.dataSet.amh;
+				axis.ScaleMax = axis.ScaleMin + ChartOwner.dataSet.pointCount;
 				// Reversal swaps the ends after padding, so the padded span stays the same width.
 				if( ( axis.StyleFlags & AxisFlag.ReverseValues ) != 0 )
 				{
@@ -414,12 +414,12 @@ namespace SysaVo.ChartFX
 			Gallery gallery = seriesAttributes.Gallery;
 			GalleryProp bab = seriesAttributes.bab;
 			ChartDataSet data = ChartOwner.dataSet;
-			int amh = data.amh;
-			bool hasIniValues = data.amo.HasData && ( bab & GalleryProp.IniValues ) != 0;
+			int pointCount = data.pointCount;
+			bool hasIniValues = data.iniValues.HasData && ( bab & GalleryProp.IniValues ) != 0;
 			groupStart = -1;
 			bool multiType = ChartOwner.SeriesDiffer( pms, MultiFlag._Z_Series );
 			string format = "N" + valueFormat.aqu.ToString( ChartOwner.culture );
-			bool hasXValues = ChartOwner.dataSet.amp.HasData;
+			bool hasXValues = ChartOwner.dataSet.xValues.HasData;
 			if( mask == null )
 			{
 				if( ( bab & GalleryProp.InfoMask ) != 0 )
@@ -547,8 +547,8 @@ namespace SysaVo.ChartFX
 							if( ChartOwner.axisX.Labels != null )
 							{
 								// Each repeat of the same token moves to the next point, wrapping
-								// at amh. Example: point 4 of 5 then gives 4, 0.
-								text = ChartOwner.axisX.Labels[ ( point + labelCount ) % amh ];
+								// at pointCount. Example: point 4 of 5 then gives 4, 0.
+								text = ChartOwner.axisX.Labels[ ( point + labelCount ) % pointCount ];
 								if( text != null && text.Length != 0 )
 								{
 									builder.Append( text );
@@ -567,7 +567,7 @@ namespace SysaVo.ChartFX
 						case 'k':
 							if( ChartOwner.axisX.KeyLabels != null )
 							{
-								text = ChartOwner.axisX.KeyLabels[ ( point + keyCount ) % amh ];
+								text = ChartOwner.axisX.KeyLabels[ ( point + keyCount ) % pointCount ];
 								if( text != null && text.Length != 0 )
 								{
 									builder.Append( text );
@@ -584,7 +584,7 @@ namespace SysaVo.ChartFX
 							{
 								break;
 							}
-							builder.Append( ChartOwner.axisX.GetFormat( true ).FormatNumber( ( (IDataArray)data.amp )[ index, ( point + xCount ) % amh ] ) );
+							builder.Append( ChartOwner.axisX.GetFormat( true ).FormatNumber( ( (IDataArray)data.xValues )[ index, ( point + xCount ) % pointCount ] ) );
 							xCount++;
 							break;
 						case 'i':
@@ -592,17 +592,17 @@ namespace SysaVo.ChartFX
 							{
 								break;
 							}
-							builder.Append( valueFormat.FormatNumber( ( (IDataArray)data.amo )[ index, ( point + iniCount ) % amh ] ) );
+							builder.Append( valueFormat.FormatNumber( ( (IDataArray)data.iniValues )[ index, ( point + iniCount ) % pointCount ] ) );
 							iniCount++;
 							break;
 						case 'v':
 							if( digit >= 0 )
 							{
-								builder.Append( valueFormat.FormatNumber( ( (IDataArray)data.amn )[ groupStart + digit, point ] ) );
+								builder.Append( valueFormat.FormatNumber( ( (IDataArray)data.values )[ groupStart + digit, point ] ) );
 							}
 							else
 							{
-								builder.Append( valueFormat.FormatNumber( ( (IDataArray)data.amn )[ index, ( point + valueCount ) % amh ] ) );
+								builder.Append( valueFormat.FormatNumber( ( (IDataArray)data.values )[ index, ( point + valueCount ) % pointCount ] ) );
 								valueCount++;
 							}
 							break;
@@ -620,7 +620,7 @@ namespace SysaVo.ChartFX
 							// A zero total gives 0 percent instead of a division by zero.
 							if( seriesTotal != 0 )
 							{
-								percent = ( (IDataArray)data.amn )[ ( digit >= 0 ) ? ( groupStart + digit ) : index, point ] / seriesTotal * 100;
+								percent = ( (IDataArray)data.values )[ ( digit >= 0 ) ? ( groupStart + digit ) : index, point ] / seriesTotal * 100;
 							}
 							else
 							{
@@ -641,7 +641,7 @@ namespace SysaVo.ChartFX
 							}
 							if( pointTotal != 0 )
 							{
-								percent = ( (IDataArray)data.amn )[ ( digit >= 0 ) ? ( groupStart + digit ) : index, point ] / pointTotal * 100;
+								percent = ( (IDataArray)data.values )[ ( digit >= 0 ) ? ( groupStart + digit ) : index, point ] / pointTotal * 100;
 							}
 							else
 							{

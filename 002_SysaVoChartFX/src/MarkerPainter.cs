@@ -105,8 +105,8 @@ namespace SysaVo.ChartFX {
 			m_axis = m_attributesThis.m_axis;
 			m_axisX = Chart.axisX;
 
-			m_nSerie = data.ami;
-			m_nPoint = data.amh;
+			m_nSerie = data.seriesCount;
+			m_nPoint = data.pointCount;
 			SavedAxisStyle = Chart.axisY.StyleFlags;
 
 			SetGalleryProp(Chart.chartAttributes.m_dwTypeProp);
@@ -237,7 +237,7 @@ namespace SysaVo.ChartFX {
 
 			// Clamps the mark count to the points left after the scroll position, so the last page
 			// does not index past the data.
-			int nNumMark = Math.Min(m_scaleInfo.m_nNumMark, Chart.dataSet.amh - m_scaleInfo.m_nScrollPos);
+			int nNumMark = Math.Min(m_scaleInfo.m_nNumMark, Chart.dataSet.pointCount - m_scaleInfo.m_nScrollPos);
 			m_nFirstSer = m_scaleInfo.m_nFirstSer;
 			m_nLastSer = m_scaleInfo.m_nLastSer;
 			m_nFirstVal = Math.Min(m_scaleInfo.m_nFirstVal, nNumMark - 1) + m_scaleInfo.m_nScrollPos;
@@ -423,7 +423,7 @@ namespace SysaVo.ChartFX {
 				int nSeries = 0;
 				HighlightSeriesCount = 1;
 				HighlightFirstSeries = -1;
-				while (nSeries < Chart.dataSet.ami) {
+				while (nSeries < Chart.dataSet.seriesCount) {
 					SeriesAttributes attr = Chart.seriesAttributes[nSeries];
 					IGalleryType gallery = attr.GalleryType;
 					int nIndex = attr.bad;
@@ -562,10 +562,10 @@ namespace SysaVo.ChartFX {
 			// The bar base is an explicit baseline value when one exists. Otherwise it is the
 			// running top of the positive or negative stack before this value is added, and the
 			// zero line when the stack is still empty.
-			if( Chart.dataSet.amo.HasData && (m_dwTypeProp & GalleryProp.BaseLine) != 0)
-				dValue = Chart.dataSet.amo[m_nIndex];
+			if( Chart.dataSet.iniValues.HasData && (m_dwTypeProp & GalleryProp.BaseLine) != 0)
+				dValue = Chart.dataSet.iniValues[m_nIndex];
 			else
-			if(Chart.dataSet.amn[m_nIndex] >= 0) {
+			if(Chart.dataSet.values[m_nIndex] >= 0) {
 				dValue = m_dAcumMax;
 				if(dValue == 0.0)
 					dValue += m_fZero;
@@ -845,7 +845,7 @@ namespace SysaVo.ChartFX {
                         ? Outside.Min : Outside.Max;
                 }
                 if (m_scaleInfo.m_bUseXData) {
-                    ptEvent = Chart.dataSet.amp[m_nIndex];
+                    ptEvent = Chart.dataSet.xValues[m_nIndex];
                     if (ptEvent < m_dxMin)
                         dwClipped |= (Chart.axisX.PixelFactor < 0) ? Outside.XMax
                             : Outside.XMin;
@@ -1000,7 +1000,7 @@ namespace SysaVo.ChartFX {
 				nIndex = Chart.dataSet.GetDataIndex(m_nCurSer, m_nOldVal);
 				m_nCurVal = m_nOldVal;
 			}
-			dLabel = Chart.dataSet.amn[nIndex];
+			dLabel = Chart.dataSet.values[nIndex];
 
 			// Values equal to 1.0E108 get no label. m_nCurVal is restored before returning.
 			if( dLabel == 1.0E108) {
@@ -1062,7 +1062,7 @@ namespace SysaVo.ChartFX {
 				out double dataValue) {
 			Axis axis = Chart.axisX;
 			if(0 != (m_flags & PaintMarkFlags.UseXData))
-				dataValue = Chart.dataSet.amp[dataIndex];
+				dataValue = Chart.dataSet.xValues[dataIndex];
 			else
 			if( 0 != (axis.StyleFlags & AxisStyle.Inverted) ) {
 				dataValue = axis.ScaleMax + point + 1.0;
@@ -1170,7 +1170,7 @@ namespace SysaVo.ChartFX {
 		/// </summary>
 		private void AccumulateValue() {
 			if(m_nAccumulate == 0) {
-				m_dValue = Chart.dataSet.amn[m_nIndex];
+				m_dValue = Chart.dataSet.values[m_nIndex];
 				return;
 			}
 
@@ -1199,7 +1199,7 @@ namespace SysaVo.ChartFX {
 		/// </summary>
 		internal void EnterFlatMode() {
 			m_saved3D = null;
-			if(Chart.dataSet.amp.HasData && 0 != (m_dwTypeProp & GalleryProp.UseXData))
+			if(Chart.dataSet.xValues.HasData && 0 != (m_dwTypeProp & GalleryProp.UseXData))
 				m_flags |= PaintMarkFlags.UseXData;
 			else
 				m_flags &= ~PaintMarkFlags.UseXData;
@@ -2660,7 +2660,7 @@ namespace SysaVo.ChartFX {
 				if (b.amy != 0)
 					nIndex = b.amy - 1;
 				else
-					nIndex = b.amh - 1;
+					nIndex = b.pointCount - 1;
 				
 				if (nIndex >= m_scaleInfo.m_nScrollPos &&
 					nIndex - m_scaleInfo.m_nScrollPos < m_scaleInfo.m_nNumMark) {

@@ -310,7 +310,7 @@ namespace SysaVo.ChartFX
 			_Data = data;
 		}
 
-		internal int m_nSeries { get { return _Data.ami; } }
+		internal int m_nSeries { get { return _Data.seriesCount; } }
 	}
 
 	/// <summary>Licence display flags of the chart (what the designer shows; no licence checking).</summary>
@@ -834,7 +834,7 @@ namespace SysaVo.ChartFX
 			Rectangle plot = new Rectangle(left, top, Math.Max(right - left, 0), Math.Max(bottom - top, 0));
 			chartLayout.m_rcControl = new RECT(rect.Left, rect.Top, rect.Right, rect.Bottom);
 			chartLayout.m_rcChart = new RECT(plot.Left, plot.Top, plot.Right, plot.Bottom);
-			chartLayout.m_bUseXData = dataSet.amp.HasData;
+			chartLayout.m_bUseXData = dataSet.xValues.HasData;
 			chartLayout.m_xyXMin = plot.Left;
 			chartLayout.m_xyXMax = plot.Right;
 			chartLayout.m_iXsig = 1;
@@ -859,13 +859,13 @@ namespace SysaVo.ChartFX
 			if (min == double.MaxValue || max == double.MinValue)
 			{
 				double low = double.MaxValue, high = double.MinValue;
-				for (int s = 0; s < dataSet.ami; s++)
+				for (int s = 0; s < dataSet.seriesCount; s++)
 				{
 					if (!seriesAttributes[s].Visible)
 						continue;
-					for (int p = 0; p < dataSet.amh; p++)
+					for (int p = 0; p < dataSet.pointCount; p++)
 					{
-						double v = axis.IsYAxis ? dataSet.amn[s, p] : (dataSet.amp.HasData ? dataSet.amp[s, p] : p);
+						double v = axis.IsYAxis ? dataSet.values[s, p] : (dataSet.xValues.HasData ? dataSet.xValues[s, p] : p);
 						if (ChartDataSet.IsHidden(v))
 							continue;
 						low = Math.Min(low, v);
@@ -975,14 +975,14 @@ namespace SysaVo.ChartFX
 		/// <summary>The pixel of a point of a series.</summary>
 		internal System.Drawing.Point PointPixel(int series, int point)
 		{
-			return new System.Drawing.Point(axisX.ValueToPixel(dataSet.amp.HasData ? dataSet.amp[series, point] : point), axisY.ValueToPixel(dataSet.amn[series, point]));
+			return new System.Drawing.Point(axisX.ValueToPixel(dataSet.xValues.HasData ? dataSet.xValues[series, point] : point), axisY.ValueToPixel(dataSet.values[series, point]));
 		}
 
 		/// <summary>The colour of a point: its own, else its series', else the palette's; transparent for a
 		/// hidden value.</summary>
 		private Color PointColor(int series, int point)
 		{
-			if (ChartDataSet.IsHidden(dataSet.amn[series, point]))
+			if (ChartDataSet.IsHidden(dataSet.values[series, point]))
 				return Color.Transparent;
 			PointAttributes own = pointAttributes.Find(series, point);
 			if (own != null && !own.Color.IsEmpty)
@@ -995,7 +995,7 @@ namespace SysaVo.ChartFX
 		/// or hidden point is left out.</summary>
 		private void DrawSeries(Graphics g)
 		{
-			for (int s = 0; s < dataSet.ami; s++)
+			for (int s = 0; s < dataSet.seriesCount; s++)
 			{
 				if (!seriesAttributes[s].Visible)
 					continue;
@@ -1003,7 +1003,7 @@ namespace SysaVo.ChartFX
 				Pen pen = null;
 				System.Drawing.Point last = System.Drawing.Point.Empty;
 				bool drawn = false;
-				for (int p = 0; p < dataSet.amh; p++)
+				for (int p = 0; p < dataSet.pointCount; p++)
 				{
 					Color color = PointColor(s, p);
 					if (color.A == 0)
@@ -1076,7 +1076,7 @@ namespace SysaVo.ChartFX
 		private ArrayList LegendSeries()
 		{
 			ArrayList list = new ArrayList();
-			for (int s = 0; s < Math.Min(dataSet.ami, _SerLeg.Count); s++)
+			for (int s = 0; s < Math.Min(dataSet.seriesCount, _SerLeg.Count); s++)
 				if (!string.IsNullOrEmpty(_SerLeg[s]) && seriesAttributes[s].Visible)
 					list.Add(s);
 			return list;
@@ -1158,8 +1158,8 @@ namespace SysaVo.ChartFX
 		public Axis AxisY { get { return axisY; } }
 		public TitleCollection Titles { get { return _Titles; } }
 		public SeriesAttributesCollection Series { get { return seriesAttributes; } }
-		public DataArray Value { get { return dataSet.amn; } }
-		public DataArray XValue { get { return dataSet.amp; } }
+		public DataArray Value { get { return dataSet.values; } }
+		public DataArray XValue { get { return dataSet.xValues; } }
 		public PointAttributesAccess Point { get { return PointAccess; } }
 		public ConstantLineCollection ConstantLines { get { return _ConstantLines; } }
 		public SeriesLegend SerLeg { get { return _SerLeg; } }
@@ -1170,8 +1170,8 @@ namespace SysaVo.ChartFX
 		public bool ToolBar { get { return _ToolBarVisible; } set { _ToolBarVisible = value; Invalidate(); } }
 		public ChartPrinter Printer { get { return _Printer ?? (_Printer = new ChartPrinter(this)); } }
 
-		public int NSeries { get { return dataSet.ami; } set { dataSet.SetSize(value, -1); } }
-		public int NValues { get { return dataSet.amh; } set { dataSet.SetSize(-1, value); } }
+		public int NSeries { get { return dataSet.seriesCount; } set { dataSet.SetSize(value, -1); } }
+		public int NValues { get { return dataSet.pointCount; } set { dataSet.SetSize(-1, value); } }
 
 		public Gallery Gallery { get { return _Gallery; } set { _Gallery = value; Invalidate(); } }
 		public MarkerShape MarkerShape { get { return _MarkerShape; } set { _MarkerShape = value; chartAttributes.m_nMarkerShape = value; Invalidate(); } }
@@ -1217,10 +1217,10 @@ namespace SysaVo.ChartFX
 		public void PerformAutoScale()
 		{
 			double min = double.MaxValue, max = double.MinValue;
-			for (int s = 0; s < dataSet.ami; s++)
-				for (int p = 0; p < dataSet.amh; p++)
+			for (int s = 0; s < dataSet.seriesCount; s++)
+				for (int p = 0; p < dataSet.pointCount; p++)
 				{
-					double v = dataSet.amn[s, p];
+					double v = dataSet.values[s, p];
 					if (ChartDataSet.IsHidden(v))
 						continue;
 					min = Math.Min(min, v);
@@ -1247,13 +1247,13 @@ namespace SysaVo.ChartFX
 				return;
 			}
 			BinaryWriter writer = new BinaryWriter(stream);
-			writer.Write(dataSet.ami);
-			writer.Write(dataSet.amh);
-			for (int s = 0; s < dataSet.ami; s++)
-				for (int p = 0; p < dataSet.amh; p++)
+			writer.Write(dataSet.seriesCount);
+			writer.Write(dataSet.pointCount);
+			for (int s = 0; s < dataSet.seriesCount; s++)
+				for (int p = 0; p < dataSet.pointCount; p++)
 				{
-					writer.Write(dataSet.amn[s, p]);
-					writer.Write(dataSet.amp[s, p]);
+					writer.Write(dataSet.values[s, p]);
+					writer.Write(dataSet.xValues[s, p]);
 				}
 			writer.Flush();
 		}
@@ -1274,8 +1274,8 @@ namespace SysaVo.ChartFX
 			for (int s = 0; s < series; s++)
 				for (int p = 0; p < points; p++)
 				{
-					dataSet.amn[s, p] = reader.ReadDouble();
-					dataSet.amp[s, p] = reader.ReadDouble();
+					dataSet.values[s, p] = reader.ReadDouble();
+					dataSet.xValues[s, p] = reader.ReadDouble();
 				}
 			Invalidate();
 		}
@@ -1322,11 +1322,11 @@ namespace SysaVo.ChartFX
 			if (rc.Contains(pt))
 			{
 				int best = 5 * 5;
-				for (int s = 0; s < dataSet.ami; s++)
+				for (int s = 0; s < dataSet.seriesCount; s++)
 				{
 					if (!Series[s].Visible)
 						continue;
-					for (int p = 0; p < dataSet.amh; p++)
+					for (int p = 0; p < dataSet.pointCount; p++)
 					{
 						System.Drawing.Point at = PointPixel(s, p);
 						int d = (at.X - x) * (at.X - x) + (at.Y - y) * (at.Y - y);

@@ -66,20 +66,20 @@ namespace SysaVo.ChartFX
 		/// <summary>The value that marks a hidden point.</summary>
 		internal const double Hidden = double.NaN;
 
-		internal DataArray amn;
-		internal DataArray amo;
-		internal DataArray amp;
-		internal int amh;
-		internal int ami;
+		internal DataArray values;
+		internal DataArray iniValues;
+		internal DataArray xValues;
+		internal int pointCount;
+		internal int seriesCount;
 		internal int amy;
 		internal int anb;
 		private int _Opened;
 
 		internal ChartDataSet()
 		{
-			amn = new DataArray(this);
-			amo = new DataArray(this);
-			amp = new DataArray(this);
+			values = new DataArray(this);
+			iniValues = new DataArray(this);
+			xValues = new DataArray(this);
 		}
 
 		/// <summary>True for the value that marks a hidden point.</summary>
@@ -90,27 +90,27 @@ namespace SysaVo.ChartFX
 
 		public int GetDataIndex(int series, int point)
 		{
-			return series * amh + point;
+			return series * pointCount + point;
 		}
 
-		IDataArrayEx IData.Values { get { return amn; } }
+		IDataArrayEx IData.Values { get { return values; } }
 
 		/// <summary>Grows the arrays to hold the series and point.</summary>
 		internal void Ensure(int series, int point)
 		{
-			if (series >= ami || point >= amh)
-				SetSize(Math.Max(ami, series + 1), Math.Max(amh, point + 1));
+			if (series >= seriesCount || point >= pointCount)
+				SetSize(Math.Max(seriesCount, series + 1), Math.Max(pointCount, point + 1));
 		}
 
 		internal void SetSize(int series, int points)
 		{
-			if (series < 0) series = ami;
-			if (points < 0) points = amh;
-			amn.Resize(ami, amh, series, points);
-			amo.Resize(ami, amh, series, points);
-			amp.Resize(ami, amh, series, points);
-			ami = series;
-			amh = points;
+			if (series < 0) series = seriesCount;
+			if (points < 0) points = pointCount;
+			values.Resize(seriesCount, pointCount, series, points);
+			iniValues.Resize(seriesCount, pointCount, series, points);
+			xValues.Resize(seriesCount, pointCount, series, points);
+			seriesCount = series;
+			pointCount = points;
 		}
 
 		/// <summary>Starts filling data; sizes the arrays when counts are given.</summary>
@@ -130,11 +130,11 @@ namespace SysaVo.ChartFX
 		internal void Clear(ClearDataFlag flags)
 		{
 			if ((flags & (ClearDataFlag.Values | ClearDataFlag.AllData)) != 0)
-				amn.Clear();
+				values.Clear();
 			if ((flags & (ClearDataFlag.XValues | ClearDataFlag.AllData)) != 0)
-				amp.Clear();
+				xValues.Clear();
 			if ((flags & (ClearDataFlag.IniValues | ClearDataFlag.AllData)) != 0)
-				amo.Clear();
+				iniValues.Clear();
 			if ((flags & ClearDataFlag.AllData) != 0)
 				SetSize(0, 0);
 		}
@@ -143,9 +143,9 @@ namespace SysaVo.ChartFX
 		internal double PointTotal(int point)
 		{
 			double sum = 0;
-			for (int s = 0; s < ami; s++)
+			for (int s = 0; s < seriesCount; s++)
 			{
-				double v = amn[s, point];
+				double v = values[s, point];
 				if (!IsHidden(v))
 					sum += Math.Abs(v);
 			}
@@ -156,9 +156,9 @@ namespace SysaVo.ChartFX
 		internal double SeriesTotal(int series)
 		{
 			double sum = 0;
-			for (int p = 0; p < amh; p++)
+			for (int p = 0; p < pointCount; p++)
 			{
-				double v = amn[series, p];
+				double v = values[series, p];
 				if (!IsHidden(v))
 					sum += Math.Abs(v);
 			}
@@ -168,13 +168,13 @@ namespace SysaVo.ChartFX
 		/// <summary>True when the value at a data index is shown.</summary>
 		internal bool KR(int index)
 		{
-			return !IsHidden(amn[index]);
+			return !IsHidden(values[index]);
 		}
 
 		/// <summary>The value at a data index, 0 for a hidden one.</summary>
 		internal double NoHiddenValue(int index)
 		{
-			double v = amn[index];
+			double v = values[index];
 			return IsHidden(v) ? 0 : v;
 		}
 
