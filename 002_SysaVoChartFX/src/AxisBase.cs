@@ -132,9 +132,9 @@ namespace SysaVo.ChartFX
 				dll.Serialize("Separation", ref this.SeparationPx, 4);
                 if (dll.FileVersion >= 15)
                 {
-                    col = this.aeb;
+                    col = this.alternateColor;
                     dll.Serialize("AlternateColor", ref col, Color.Empty);
-                    if (!bReading) this.aeb = col;
+                    if (!bReading) this.alternateColor = col;
                 }
 			}
 
@@ -155,9 +155,9 @@ namespace SysaVo.ChartFX
 				this.FontOverride = (Font) dll.SerializeAsFont("Font", this.FontOverride, ObjFlags.none);
                 if (dll.FileVersion < 20)
                 {
-                    col = this.aea;
+                    col = this.oldTextColor;
                     dll.Serialize("TextColor", ref col, Color.Empty);
-                    this.aea = col;
+                    this.oldTextColor = col;
                 }
 			}
 
@@ -228,8 +228,8 @@ namespace SysaVo.ChartFX
 		void IDisposable.Dispose()
 		{
 			this.ClearLabels();
-			this.aec = null;
-			this.aed = null;
+			this.gridLine = null;
+			this.minorGridLine = null;
 			BarHelper.ReleaseFont(ref this.FontOverride,false);
 		}
 
@@ -238,19 +238,19 @@ namespace SysaVo.ChartFX
 		{
 			this.AttachDisplayInfo(di);
 
-			BarHelper.SetupClient(this.Labels, this.adz);
-			BarHelper.SetupClient(this.KeyLabels, this.adz);
-			BarHelper.SetupClient(this.TitleObject, this.adz);
-			BarHelper.SetupClient(this.AxisLine, this.adz);
-			BarHelper.SetupClient(this.Sections2, this.adz);
+			BarHelper.SetupClient(this.Labels, this.chartDisplay);
+			BarHelper.SetupClient(this.KeyLabels, this.chartDisplay);
+			BarHelper.SetupClient(this.TitleObject, this.chartDisplay);
+			BarHelper.SetupClient(this.AxisLine, this.chartDisplay);
+			BarHelper.SetupClient(this.Sections2, this.chartDisplay);
 
-			if (this.AxisLine != null) this.AxisLine.ale = ElementColor.Lines;
+			if (this.AxisLine != null) this.AxisLine.elementColor = ElementColor.Lines;
 			this.UpdateSetProp(false);
 		}
 
 		void IUIObjPaint.GetPaintLocation(out object obj, out Rectangle rc)
 		{
-			obj = this.adz.ChartOwner.aaw;
+			obj = this.chartDisplay.ChartOwner.aaw;
 			rc = this.PaintRect;
 		}
 
@@ -262,11 +262,11 @@ namespace SysaVo.ChartFX
 		{
 			get
 			{
-				if (this.aec == null)
+				if (this.gridLine == null)
 				{
-					this.aec = this.CreateLine();
+					this.gridLine = this.CreateLine();
 				}
-				return this.ToLineInfo(this.aec);
+				return this.ToLineInfo(this.gridLine);
 			}
 		}
 
@@ -286,11 +286,11 @@ namespace SysaVo.ChartFX
 		{
 			get
 			{
-				if (this.aed == null)
+				if (this.minorGridLine == null)
 				{
-					this.aed = this.CreateLine();
+					this.minorGridLine = this.CreateLine();
 				}
-				return this.ToLineInfo(this.aed);
+				return this.ToLineInfo(this.minorGridLine);
 			}
 		}
 
@@ -405,7 +405,7 @@ namespace SysaVo.ChartFX
 
 		internal LineInfo ToLineInfo(Line line)
 		{
-			LineInfo r = line.alf;
+			LineInfo r = line.lineInfo;
 			r.Color = line.Color;
 			return r;
 		}
@@ -427,7 +427,7 @@ namespace SysaVo.ChartFX
 			{
 				this.StyleFlags &= ~flag;
 			}
-			if (bDraw) this.adz.NotifyChartProp(SetPropFlag.Invalidate);
+			if (bDraw) this.chartDisplay.NotifyChartProp(SetPropFlag.Invalidate);
 		}
 
 
@@ -565,13 +565,13 @@ namespace SysaVo.ChartFX
 				if (x < this.DataMin)
 				{
 					this.DataMin = this.ScaleMin = this.RangeMin = x;
-					this.adz.m_dwFlags |= ScaleFlags.MinMaxChanged;
+					this.chartDisplay.m_dwFlags |= ScaleFlags.MinMaxChanged;
 				}
 
 				if (x > this.DataMax)
 				{
 					this.DataMax = this.ScaleMax = this.RangeMax = x;
-					this.adz.m_dwFlags |= ScaleFlags.MinMaxChanged;
+					this.chartDisplay.m_dwFlags |= ScaleFlags.MinMaxChanged;
 				}
 			}
 			else
@@ -581,13 +581,13 @@ namespace SysaVo.ChartFX
 				if (x < this.DataMax)
 				{
 					this.DataMax = this.ScaleMax = this.RangeMax = x;
-					this.adz.m_dwFlags |= ScaleFlags.MinMaxChanged;
+					this.chartDisplay.m_dwFlags |= ScaleFlags.MinMaxChanged;
 				}
 
 				if (x > this.DataMin)
 				{
 					this.DataMin = this.ScaleMin = this.RangeMin = x;
-					this.adz.m_dwFlags |= ScaleFlags.MinMaxChanged;
+					this.chartDisplay.m_dwFlags |= ScaleFlags.MinMaxChanged;
 				}
 			}
 		}
@@ -647,7 +647,7 @@ namespace SysaVo.ChartFX
 		{
 			get
 			{
-				return (this.FontOverride != null) ? this.FontOverride : this.adz.ChartOwner.displayFont;
+				return (this.FontOverride != null) ? this.FontOverride : this.chartDisplay.ChartOwner.displayFont;
 			}
 		}
 
@@ -674,8 +674,8 @@ namespace SysaVo.ChartFX
 		{
 			string s;
 
-			if (this.adz.ChartOwner.yu != null)
-				s = this.adz.GetInfoString(pm, this.adz.ChartOwner.yu, HitType.YValue, pm.m_nCurSer, pm.m_nCurVal, GetInfoStringFlag.none, null);
+			if (this.chartDisplay.ChartOwner.yu != null)
+				s = this.chartDisplay.GetInfoString(pm, this.chartDisplay.ChartOwner.yu, HitType.YValue, pm.m_nCurSer, pm.m_nCurVal, GetInfoStringFlag.none, null);
 			else
 				s = GetFormat(true).FormatNumber(dHeight / UnitSize);
 
@@ -721,9 +721,9 @@ namespace SysaVo.ChartFX
 			c1 += this.StartPadding;
 			
 			if (this.IsYAxis) 
-				return this.adz.m_xyMin + this.adz.m_iSig * (int) c1;
+				return this.chartDisplay.m_xyMin + this.chartDisplay.m_iSig * (int) c1;
 			else 		  
-				return this.adz.m_xyXMin + this.adz.m_iXsig * (int) c1;
+				return this.chartDisplay.m_xyXMin + this.chartDisplay.m_iXsig * (int) c1;
 		}
 
 
@@ -736,9 +736,9 @@ namespace SysaVo.ChartFX
         {
             double dResult;
             if (this.IsYAxis) 
-                dResult = (xyPixel - this.adz.m_xyMin - this.adz.m_iSig * StartPadding) / (this.PixelFactor * this.adz.m_iSig) + this.ScrollMin;
+                dResult = (xyPixel - this.chartDisplay.m_xyMin - this.chartDisplay.m_iSig * StartPadding) / (this.PixelFactor * this.chartDisplay.m_iSig) + this.ScrollMin;
             else 
-                dResult = (xyPixel - this.adz.m_xyXMin + this.adz.m_iSig * StartPadding) / (this.PixelFactor * this.adz.m_iXsig) + this.ScrollMin;
+                dResult = (xyPixel - this.chartDisplay.m_xyXMin + this.chartDisplay.m_iSig * StartPadding) / (this.PixelFactor * this.chartDisplay.m_iXsig) + this.ScrollMin;
 
             return this.UnscaleValue(dResult);
         }
@@ -764,7 +764,7 @@ namespace SysaVo.ChartFX
 			else
 				this.PendingFlags = bHoriz ? SetPropFlag.Bottom : SetPropFlag.Left;
 
-			if (bRelease) this.adz.ChartOwner.axes.JG();
+			if (bRelease) this.chartDisplay.ChartOwner.axes.JG();
 		}
 
 
@@ -777,13 +777,13 @@ namespace SysaVo.ChartFX
 
 		internal void NotifyChanged(bool invalidate, bool repaint)
 		{
-			if (invalidate && this.adz != null)
+			if (invalidate && this.chartDisplay != null)
 			{
 				SetPropFlag uFlags = this.PendingFlags | SetPropFlag.Invalidate | SetPropFlag.Layout;
 				if (repaint)
 					uFlags |= SetPropFlag.Redraw;
 
-				this.adz.NotifyChartProp(uFlags);
+				this.chartDisplay.NotifyChartProp(uFlags);
 			}
 		}
 
@@ -843,14 +843,14 @@ namespace SysaVo.ChartFX
 
 		internal int MeasureLabelSpace(IGraphicsEx gr, SetPropFlag uFlags)
 		{
-			if (!this.HasValidRange() || (this.adz.ChartOwner.yj & BehaviorOptions.VariableThickness) != BehaviorOptions.none)
+			if (!this.HasValidRange() || (this.chartDisplay.ChartOwner.yj & BehaviorOptions.VariableThickness) != BehaviorOptions.none)
 				return 0;
 			
 			Size  sz;
 			int   nElements;
 			this.MeasureRotatedLabels(gr, false, out sz, out nElements);
-			Rectangle[] mySpace = this.adz.ComputeLayoutRectangles();
-			bool mask = this.adz.HasChartType(ChartType.Gantt);
+			Rectangle[] mySpace = this.chartDisplay.ComputeLayoutRectangles();
+			bool mask = this.chartDisplay.HasChartType(ChartType.Gantt);
 
 			LabelLayout bMargins;
 			this.LayoutLabels(gr, mask, mySpace, uFlags, out bMargins);
@@ -891,7 +891,7 @@ namespace SysaVo.ChartFX
 				int ln = (lList != null) ? lList.Count : 0;
 				bool bX = this.IsXAxisAuto();
 
-				if (ln == 0 && ((bX && (!this.adz.HasChartType(ChartType.XY) || this.adz.HasChartType(ChartType.Pyramid))) || !bX) )
+				if (ln == 0 && ((bX && (!this.chartDisplay.HasChartType(ChartType.XY) || this.chartDisplay.HasChartType(ChartType.Pyramid))) || !bX) )
 					lList = this.Labels;
 			}
 			
@@ -943,16 +943,16 @@ namespace SysaVo.ChartFX
 
 		internal bool IsHorizontalAxis()
 		{
-			if (this.adz == null)
+			if (this.chartDisplay == null)
 				return false;
 
-			return ((this.adz.m_bHorizontal && this.IsYAxis) || (!this.adz.m_bHorizontal && !this.IsYAxis));
+			return ((this.chartDisplay.m_bHorizontal && this.IsYAxis) || (!this.chartDisplay.m_bHorizontal && !this.IsYAxis));
 		}
 
 
 		internal bool UsesXDataLabels(MarkerPainter paint)
 		{
-			return (this.IsXAxisAuto() && !this.adz.m_bUseXData);
+			return (this.IsXAxisAuto() && !this.chartDisplay.m_bUseXData);
 		}
 
 
@@ -1038,7 +1038,7 @@ namespace SysaVo.ChartFX
 
 
 			if ((this.ScrollRange != 0 && nPrevTotal == 0) || (this.ScrollRange == 0 && nPrevTotal != 0))
-				this.adz.NotifyChartProp(this.PendingFlags);	// Force recalculation
+				this.chartDisplay.NotifyChartProp(this.PendingFlags);	// Force recalculation
 		}
 
 
@@ -1065,7 +1065,7 @@ namespace SysaVo.ChartFX
 				this.ScrollMax = this.ScaleValue(this.ScaleMax);
 
 			if (this.IsXAxisAuto())
-				this.adz.SetScrollPosition((int) (this.ScrollMin - this.ScaleMin));
+				this.chartDisplay.SetScrollPosition((int) (this.ScrollMin - this.ScaleMin));
 		}
 
 
@@ -1083,7 +1083,7 @@ namespace SysaVo.ChartFX
 		{
 			this.StyleFlags |= AxisStyle.AutoScale;
 			this.ApplyLogScale();
-			this.adz.NotifyChartProp(this.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
+			this.chartDisplay.NotifyChartProp(this.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
 		}
 
 
@@ -1097,7 +1097,7 @@ namespace SysaVo.ChartFX
 		{
 			bool r = (this.AxisSide == AxisPosition.Secondary);
 
-			AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.axisX : this.adz.ChartOwner.axisY;
+			AxisBase _y = this.IsYAxis ? this.chartDisplay.ChartOwner.axisX : this.chartDisplay.ChartOwner.axisY;
 			if ((this.StyleFlags & AxisStyle.Hidden) == 0)
 			{
 				if (_y.HasDataRange())
@@ -1117,19 +1117,19 @@ namespace SysaVo.ChartFX
 
 			if (this.IsReversedSide())
 			{
-				paint.m_px3D.DrawLine(paint.m_gx, pen, bMargins.agh-1,ct,this.adz.m_zWall,bMargins.agh-1,ct,this.adz.m_zWall + this.adz.m_zSig*bMargins.agf);
+				paint.m_px3D.DrawLine(paint.m_gx, pen, bMargins.agh-1,ct,this.chartDisplay.m_zWall,bMargins.agh-1,ct,this.chartDisplay.m_zWall + this.chartDisplay.m_zSig*bMargins.agf);
 			}
 			else 
 			{
-				int zOtherSig = (this.adz.m_zSig > 0) ? 0 : this.adz.m_zMax;
-				paint.m_px3D.DrawLine(paint.m_gx, pen, bMargins.agh,ct,zOtherSig,bMargins.agh + this.adz.m_x3DSig*(bMargins.agf-1),ct,zOtherSig);
+				int zOtherSig = (this.chartDisplay.m_zSig > 0) ? 0 : this.chartDisplay.m_zMax;
+				paint.m_px3D.DrawLine(paint.m_gx, pen, bMargins.agh,ct,zOtherSig,bMargins.agh + this.chartDisplay.m_x3DSig*(bMargins.agf-1),ct,zOtherSig);
 			}
 		}
 
 
 		private void DrawYTickLine(MarkerPainter paint, Pen pen, int lt, bool bY, LabelLayout bMargins)
 		{
-			if ((this.adz.m_dwFlags & ScaleFlags.View3D) != 0)
+			if ((this.chartDisplay.m_dwFlags & ScaleFlags.View3D) != 0)
 			{
 				if (bY)
 				{
@@ -1138,17 +1138,17 @@ namespace SysaVo.ChartFX
 
 				if (this.IsReversedSide())
 				{
-					paint.m_px3D.DrawLine(paint.m_gx, pen, lt,bMargins.agh+1,this.adz.m_zWall,lt,bMargins.agh+1,this.adz.m_zWall + this.adz.m_zSig*bMargins.agf);
+					paint.m_px3D.DrawLine(paint.m_gx, pen, lt,bMargins.agh+1,this.chartDisplay.m_zWall,lt,bMargins.agh+1,this.chartDisplay.m_zWall + this.chartDisplay.m_zSig*bMargins.agf);
 				}
 				else
 				{
-					int zOtherSig = (this.adz.m_zSig > 0) ? 0 : this.adz.m_zMax;
+					int zOtherSig = (this.chartDisplay.m_zSig > 0) ? 0 : this.chartDisplay.m_zMax;
 					paint.m_px3D.DrawLine(paint.m_gx, pen, lt,bMargins.agh,zOtherSig,lt,bMargins.agh + bMargins.agf-1,zOtherSig);
 				}
 			}
 			else if (bY)
 			{
-				paint.m_px3D.DrawLine(paint.m_gx, pen, lt, this.adz.m_rcChart.bottom,this.adz.m_zWall,lt,this.adz.m_rcChart.top - 1,this.adz.m_zWall);
+				paint.m_px3D.DrawLine(paint.m_gx, pen, lt, this.chartDisplay.m_rcChart.bottom,this.chartDisplay.m_zWall,lt,this.chartDisplay.m_rcChart.top - 1,this.chartDisplay.m_zWall);
 			}
 		}
 
@@ -1160,12 +1160,12 @@ namespace SysaVo.ChartFX
 
 			if (bMargins.agj)
 			{
-				rc.Offset(this.adz.m_zDesp,-this.adz.m_zDesp);
+				rc.Offset(this.chartDisplay.m_zDesp,-this.chartDisplay.m_zDesp);
 			}
 
 			if (bMargins.ago)
 			{
-				int nSep = this.adz.XScrToPrn(this.TitleObject.LineGap) / 2 + bMargins.agm;
+				int nSep = this.chartDisplay.XScrToPrn(this.TitleObject.LineGap) / 2 + bMargins.agm;
 				
 				if (! bMargins.agj)
 					rc.Y = rc.Bottom - bMargins.agl.Height - nSep + 1;
@@ -1176,7 +1176,7 @@ namespace SysaVo.ChartFX
 			}
 			else
 			{
-				int nSep = this.adz.XScrToPrn(this.TitleObject.Gap) / 2 + bMargins.agm;
+				int nSep = this.chartDisplay.XScrToPrn(this.TitleObject.Gap) / 2 + bMargins.agm;
 				
 				if (bMargins.agj)
 					rc.X = rc.Right - bMargins.agl.Width - nSep + 1;
@@ -1227,16 +1227,16 @@ namespace SysaVo.ChartFX
 				this.KeyLabels = null;
 			}
 
-			if (this.adz != null)
+			if (this.chartDisplay != null)
 			{
 				SetPropFlag mask = SetPropFlag.Invalidate;
-				if (IsXAxisAuto() && this.adz.ChartOwner.aaj != null)
+				if (IsXAxisAuto() && this.chartDisplay.ChartOwner.aaj != null)
 				{
 					mask |= SetPropFlag.Bars;
-					((IBarClient) this.adz.ChartOwner.aaj).BarEvent(BarEvent.Notification, 1);
+					((IBarClient) this.chartDisplay.ChartOwner.aaj).BarEvent(BarEvent.Notification, 1);
 				}
 
-				this.adz.NotifyChartProp(mask);	// Refresh Title
+				this.chartDisplay.NotifyChartProp(mask);	// Refresh Title
 			}
 		}
 
@@ -1270,12 +1270,12 @@ namespace SysaVo.ChartFX
 					this.StyleFlags |= AxisStyle.AutoScale;
 				}
 
-				if (this.adz.ChartOwner.IsDesignMode)
-					this.adz.ChartOwner.dataSet.OnDesignChange(DesignChangeKind.Scale);
+				if (this.chartDisplay.ChartOwner.IsDesignMode)
+					this.chartDisplay.ChartOwner.dataSet.OnDesignChange(DesignChangeKind.Scale);
 
-				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.axisX : this.adz.ChartOwner.axisY;
+				AxisBase _y = this.IsYAxis ? this.chartDisplay.ChartOwner.axisX : this.chartDisplay.ChartOwner.axisY;
 				_y.UpdateSetProp(true);
-				this.adz.NotifyChartProp(this.PendingFlags | _y.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(this.PendingFlags | _y.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
 			}
 		}
 
@@ -1308,12 +1308,12 @@ namespace SysaVo.ChartFX
 					this.StyleFlags |= AxisStyle.AutoScale;
 				}
 
-				if (this.adz.ChartOwner.IsDesignMode)
-					this.adz.ChartOwner.dataSet.OnDesignChange(DesignChangeKind.Scale);
+				if (this.chartDisplay.ChartOwner.IsDesignMode)
+					this.chartDisplay.ChartOwner.dataSet.OnDesignChange(DesignChangeKind.Scale);
 
-				AxisBase _y = this.IsYAxis ? this.adz.ChartOwner.axisX : this.adz.ChartOwner.axisY;
+				AxisBase _y = this.IsYAxis ? this.chartDisplay.ChartOwner.axisX : this.chartDisplay.ChartOwner.axisY;
 				_y.UpdateSetProp(true);
-				this.adz.NotifyChartProp(this.PendingFlags | _y.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(this.PendingFlags | _y.PendingFlags | SetPropFlag.Scale | SetPropFlag.Invalidate);
 			}
 		}
 
@@ -1335,7 +1335,7 @@ namespace SysaVo.ChartFX
 				else
 					this.StyleFlags &= ~AxisStyle.Hidden;
 
-				this.adz.NotifyChartProp(this.PendingFlags | SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(this.PendingFlags | SetPropFlag.Invalidate);
 			}
 		}
 
@@ -1370,7 +1370,7 @@ namespace SysaVo.ChartFX
 				if (null == this.TitleObject)
 				{
 					this.TitleObject = new Title();
-					BarHelper.SetupClient(this.TitleObject, this.adz);
+					BarHelper.SetupClient(this.TitleObject, this.chartDisplay);
 					this.TitleObject.DefaultLineAlignment = this.TitleObject.LineAlignmentValue = StringAlignment.Near;
 					this.UpdateTitleLayout();
 				}
@@ -1381,7 +1381,7 @@ namespace SysaVo.ChartFX
 			{
 				this.TitleObject = value;
 
-				this.adz.NotifyChartProp(SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(SetPropFlag.Invalidate);
 			}
 		}
 
@@ -1419,7 +1419,7 @@ namespace SysaVo.ChartFX
 				}
 
 				this.UpdateSetProp(true);
-				this.adz.NotifyChartProp(uFlags | this.PendingFlags | SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(uFlags | this.PendingFlags | SetPropFlag.Invalidate);
 			}
 		}
 		
@@ -1441,7 +1441,7 @@ namespace SysaVo.ChartFX
 					this.UpdateTitleLayout();					// Y<->X Fix position again
 				}
 				this.UpdateSetProp(true);
-				this.adz.NotifyChartProp(SetPropFlag.Left | SetPropFlag.Top | SetPropFlag.Right | SetPropFlag.Bottom | SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(SetPropFlag.Left | SetPropFlag.Top | SetPropFlag.Right | SetPropFlag.Bottom | SetPropFlag.Invalidate);
 			}
 		}
 
@@ -1475,7 +1475,7 @@ namespace SysaVo.ChartFX
 
 		private double LimitByPixelsPerUnit(double dMinVal,int nSpace)
 		{
-			if ((this.adz.ChartOwner.yi & BehaviorOptions.ScrollAxis) != 0 
+			if ((this.chartDisplay.ChartOwner.yi & BehaviorOptions.ScrollAxis) != 0 
 				|| this.AllowScaleStep) 
 			{
 				if (this.PixelsPerUnit != 0) 
@@ -1483,8 +1483,8 @@ namespace SysaVo.ChartFX
 					double dMinVal2;
 
 					double dPixPerUnit = this.PixelsPerUnit;
-					if ((this.adz.m_dwFlags & ScaleFlags.logX) != 0 && this.adz.m_nLogX != 0)
-						dPixPerUnit = dPixPerUnit * this.adz.m_nLogX / ChartDisplayInfo.licenseState;
+					if ((this.chartDisplay.m_dwFlags & ScaleFlags.logX) != 0 && this.chartDisplay.m_nLogX != 0)
+						dPixPerUnit = dPixPerUnit * this.chartDisplay.m_nLogX / ChartDisplayInfo.licenseState;
 
 					dMinVal2 = nSpace / dPixPerUnit;
 					if (dMinVal2 < dMinVal) dMinVal = dMinVal2;
@@ -1499,17 +1499,17 @@ namespace SysaVo.ChartFX
 		{
 			int nTotal = 0;
 
-			if ((this.adz.ChartOwner.yi & BehaviorOptions.ScrollAxis) != 0 || this.AllowScaleStep)
+			if ((this.chartDisplay.ChartOwner.yi & BehaviorOptions.ScrollAxis) != 0 || this.AllowScaleStep)
 			{
-				if (this.PixelsPerUnit != 0 && (this.adz.m_dwTypeProp & TypeProp.Bar) != 0)
+				if (this.PixelsPerUnit != 0 && (this.chartDisplay.m_dwTypeProp & TypeProp.Bar) != 0)
 				{
 					double dFromEnd = Math.Abs(this.ScaleValue(this.ScaleMax) - this.ScaleValue(this.ScaleMin)); 
 
 					if (dVal != 0)
 					{
 						double dPixPerUnit = this.PixelsPerUnit;
-						if ((this.adz.m_dwFlags & ScaleFlags.logX) != 0 && this.adz.m_nLogX != 0)
-							dPixPerUnit = dPixPerUnit * this.adz.m_nLogX / ChartDisplayInfo.licenseState;
+						if ((this.chartDisplay.m_dwFlags & ScaleFlags.logX) != 0 && this.chartDisplay.m_nLogX != 0)
+							dPixPerUnit = dPixPerUnit * this.chartDisplay.m_nLogX / ChartDisplayInfo.licenseState;
 
 						nTotal = (int) BarHelper.Round((dFromEnd - nSpace/dPixPerUnit)/dVal);
 						nTotal = Math.Max(nTotal,0);
@@ -1524,14 +1524,14 @@ namespace SysaVo.ChartFX
 		{
 			get
 			{
-				return ((this.adz.m_dwFlags & ScaleFlags.logX) == 0 && (this.adz.ChartOwner.yi & BehaviorOptions.Implode) != 0 && this.ScrollRange != 0);
+				return ((this.chartDisplay.m_dwFlags & ScaleFlags.logX) == 0 && (this.chartDisplay.ChartOwner.yi & BehaviorOptions.Implode) != 0 && this.ScrollRange != 0);
 			}
 		}
 
 				
 		private void DrawScrollBar(MarkerPainter paint, Rectangle rc, ref LabelLayout bMargins)
 		{
-			if (this.adz.m_bHorizontal) 
+			if (this.chartDisplay.m_bHorizontal) 
 			{
 				rc.X += this.StartPadding;
 				rc.Width -= this.StartPadding + this.EndPadding;
@@ -1550,11 +1550,11 @@ namespace SysaVo.ChartFX
 			bool bReversed = this.IsReversedSide();
 			if (bReversed) 
 			{
-				rc.Offset(this.adz.m_zDesp,-this.adz.m_zDesp);
+				rc.Offset(this.chartDisplay.m_zDesp,-this.chartDisplay.m_zDesp);
 				if (bMargins.ago) 
-					rLab -= this.adz.m_zDesp;
+					rLab -= this.chartDisplay.m_zDesp;
 				else
-					rLab += this.adz.m_zDesp;
+					rLab += this.chartDisplay.m_zDesp;
 			}
 
 			Rectangle sb_rc;
@@ -1577,14 +1577,14 @@ namespace SysaVo.ChartFX
 			if (this.TrackPainter == null)
 				this.TrackPainter = new SliderTracker();
 
-			Color cl = bMargins.agn ? BarHelper.GetBorderEffectColor(BorderEffect.Dark, this.adz.ChartOwner.InsideColor) : (this.AxisLine == null ? this.adz.GetElementColor(ElementColor.Lines,Color.Empty) : this.AxisLine.Color);
+			Color cl = bMargins.agn ? BarHelper.GetBorderEffectColor(BorderEffect.Dark, this.chartDisplay.ChartOwner.InsideColor) : (this.AxisLine == null ? this.chartDisplay.GetElementColor(ElementColor.Lines,Color.Empty) : this.AxisLine.Color);
 			SliderTracker.SliderFlags aCol = 0;
 			if (this.IsHorizontalAxis())
 				aCol |= SliderTracker.SliderFlags.Horizontal;
 			if (!paint.m_bDetecting)
 				aCol |= SliderTracker.SliderFlags.Draw;
 
-			this.TrackPainter.DrawSlider(paint.m_gx, aCol, this.adz.ChartOwner.InsideColor, cl,ref sb_rc,((this.ScrollMax-this.ScrollMin)/(this.ScaleMax-this.ScaleMin)),this.ScrollPos,this.ScrollRange);
+			this.TrackPainter.DrawSlider(paint.m_gx, aCol, this.chartDisplay.ChartOwner.InsideColor, cl,ref sb_rc,((this.ScrollMax-this.ScrollMin)/(this.ScaleMax-this.ScaleMin)),this.ScrollPos,this.ScrollRange);
 		}
 
 
@@ -1674,9 +1674,9 @@ namespace SysaVo.ChartFX
 					if (this.TitleObject != null)
 						return this.TitleObject.TextValue;
 					else
-						return this.adz.ChartOwner.GetString(this.IsYAxis ? "YAxis" : "XAxis");
+						return this.chartDisplay.ChartOwner.GetString(this.IsYAxis ? "YAxis" : "XAxis");
 				case UIString.Object:
-					return string.Format(this.adz.ChartOwner.culture, "Axis{0}", this.PosIndex);
+					return string.Format(this.chartDisplay.ChartOwner.culture, "Axis{0}", this.PosIndex);
 			}
 			
 			return null;
@@ -1688,10 +1688,10 @@ namespace SysaVo.ChartFX
 			switch (uValue)
 			{
 				case UIValue.Name:
-					if (this.aei == null && this.TitleObject != null)
+					if (this.uiName == null && this.TitleObject != null)
 						return this.TitleObject.LinkValue;
 					else
-						return this.aei;
+						return this.uiName;
 			
 				case UIValue.TextColour:
 					return this.TextColor;
@@ -1759,7 +1759,7 @@ namespace SysaVo.ChartFX
 
 				this.SendScrollEvent();
 
-				this.adz.NotifyChartProp(SetPropFlag.Invalidate);
+				this.chartDisplay.NotifyChartProp(SetPropFlag.Invalidate);
 			}
 		}
 	} // AxisBase

@@ -2217,7 +2217,7 @@ namespace SysaVo.ChartFX {
 			Axis axis = Chart.axisY;
 			if(b || (!d && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || (d && 0 == (axis.StyleFlags & AxisStyle.InverseXY)))
 				if(axis.CrossesZero())
-					DrawGridLine(d, 0, axis, m_scaleInfo.m_bHorizontal, axis.aec,
+					DrawGridLine(d, 0, axis, m_scaleInfo.m_bHorizontal, axis.gridLine,
 						ElementColor.Border, true, -2, -2);
 			
 			if( m_scaleInfo.m_bUseXData) {
@@ -2225,7 +2225,7 @@ namespace SysaVo.ChartFX {
 				if(b || (!d && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || 
 					(d &&  0 == (axis.StyleFlags & AxisStyle.InverseXY)))
 					if(axis.CrossesZero() )
-						DrawGridLine(d, 0, axis, !m_scaleInfo.m_bHorizontal, axis.aec, ElementColor.Border,
+						DrawGridLine(d, 0, axis, !m_scaleInfo.m_bHorizontal, axis.gridLine, ElementColor.Border,
 							true, -2, -2);
 			}
 		}

@@ -42,15 +42,15 @@ namespace SysaVo.ChartFX
 		#endregion
 
 		#region Axis state (the axis's own pieces)
-		internal ChartDisplayInfo adz;
+		internal ChartDisplayInfo chartDisplay;
 		internal AxisManager m_axisManager;
-		internal Color aea = Color.Empty;
-		internal Color aeb = Color.Empty;
-		internal Line aec;
-		internal Line aed;
+		internal Color oldTextColor = Color.Empty;
+		internal Color alternateColor = Color.Empty;
+		internal Line gridLine;
+		internal Line minorGridLine;
 		internal TickMark aee = TickMark.Outside;
 		internal TickMark aef = TickMark.None;
-		internal object aei;
+		internal object uiName;
 		#endregion
 
 		internal AxisSectionBase()
@@ -96,7 +96,7 @@ namespace SysaVo.ChartFX
 		#region Helpers
 		private void Notify(SetPropFlag flag)
 		{
-			ChartDisplayInfo info = m_info ?? adz;
+			ChartDisplayInfo info = m_info ?? chartDisplay;
 			if (info != null)
 				info.NotifyChartProp(flag);
 		}
@@ -105,8 +105,8 @@ namespace SysaVo.ChartFX
 		internal Line _createLine()
 		{
 			Line line = new Line();
-			line.ale = ElementColor.Lines;
-			line.alf.Width = 1;
+			line.elementColor = ElementColor.Lines;
+			line.lineInfo.Width = 1;
 			return line;
 		}
 
@@ -119,8 +119,8 @@ namespace SysaVo.ChartFX
 		/// <summary>Hands the display info to the axis.</summary>
 		internal void AttachDisplayInfo(IDisplayInfo display)
 		{
-			adz = display as ChartDisplayInfo;
-			m_info = adz;
+			chartDisplay = display as ChartDisplayInfo;
+			m_info = chartDisplay;
 		}
 
 		/// <summary>Reads or writes the section settings.</summary>

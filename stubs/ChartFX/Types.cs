@@ -116,16 +116,16 @@ namespace SysaVo.ChartFX
 	/// <summary>A line of the chart (axis line, gridline) with its settings.</summary>
 	public class Line
 	{
-		internal ElementColor ale;
-		internal LineInfo alf;
+		internal ElementColor elementColor;
+		internal LineInfo lineInfo;
 
-		public Color Color { get { return alf.Color; } set { alf.Color = value; } }
-		public int Width { get { return alf.Width; } set { alf.Width = value; } }
-		public DashStyle Style { get { return alf.Style; } set { alf.Style = value; } }
+		public Color Color { get { return lineInfo.Color; } set { lineInfo.Color = value; } }
+		public int Width { get { return lineInfo.Width; } set { lineInfo.Width = value; } }
+		public DashStyle Style { get { return lineInfo.Style; } set { lineInfo.Style = value; } }
 
 		internal Pen CreatePen(Color defaultColor)
 		{
-			return alf.CreatePen(defaultColor);
+			return lineInfo.CreatePen(defaultColor);
 		}
 	}
 
