@@ -120,8 +120,8 @@ namespace SysaVo.ChartFX
 
 				if (!bReading)
 				{
-					if (this.LabelFormat != null) this.LabelFormat.aqv = this;
-					if (this.DataFormat2 != null) this.DataFormat2.aqv = this;
+					if (this.LabelFormat != null) this.LabelFormat.ownerAxis = this;
+					if (this.DataFormat2 != null) this.DataFormat2.ownerAxis = this;
 				}
 				dll.Serialize("LogBase", ref this.LogBase2, 0.0);
 				dll.Serialize("LabelAngle", ref this.LabelAngle2, (short) 0);
@@ -145,8 +145,8 @@ namespace SysaVo.ChartFX
 
 				if (!bReading)
 				{
-					if (this.Labels != null) this.Labels.aro = this.IsXAxisAuto();
-					if (this.KeyLabels != null) this.KeyLabels.aro = this.IsXAxisAuto();
+					if (this.Labels != null) this.Labels.isAuto = this.IsXAxisAuto();
+					if (this.KeyLabels != null) this.KeyLabels.isAuto = this.IsXAxisAuto();
 				}
 			}
 
@@ -975,7 +975,7 @@ namespace SysaVo.ChartFX
 			if (this.LogBase2 != 0)
 			{
 				if (d <= 0)
-					return -this.LabelFormat.aqu;
+					return -this.LabelFormat.decimals;
 
 				if (this.LogBase2 == 10)
 					return Math.Log10(d);
@@ -1610,7 +1610,7 @@ namespace SysaVo.ChartFX
 			Size  sz = MeasureValueText(gr, font, BarHelper.ToOADate(dtTime), 0, vFormat);
 
 			System.Globalization.CultureInfo cIp = new System.Globalization.CultureInfo("en-US");
-			string sF = dtTime.ToString(vFormat.aqt, cIp);
+			string sF = dtTime.ToString(vFormat.customFormat, cIp);
 
             bool month = false;
 			if (sF.IndexOf('M') != -1)

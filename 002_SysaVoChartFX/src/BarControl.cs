@@ -186,7 +186,7 @@ namespace SysaVo.ChartFX
 					Ambient.OnMouseDown(mouseArgs);
 					// The ambient handler can consume the click before the client or the splitter
 					// sees it.
-					if (mouseArgs.aox)
+					if (mouseArgs.handled)
 						return;
 				}
 				if ((object)MouseClient != null && MouseClient.OnMouseDown(e))
@@ -215,7 +215,7 @@ namespace SysaVo.ChartFX
 				if (Ambient != null && mouseArgs != null)
 				{
 					Ambient.OnMouseUp(mouseArgs);
-					if (mouseArgs.aox)
+					if (mouseArgs.handled)
 						return;
 				}
 				bool handled = false;

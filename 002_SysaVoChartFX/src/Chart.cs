@@ -422,14 +422,14 @@ public class Chart : SysaVo.ChartFX.ChartWinForms, System.Runtime.Serialization.
   public event SysaVo.ChartFX.Base.HighlightEventHandler Highlighted
   {
     // Handlers for this event are stored on highlightHost instead of in a field of this class, so
-    // subscribing and unsubscribing take effect directly in highlightHost.azq.
+    // subscribing and unsubscribing take effect directly in highlightHost.highlightHandler.
     add
     {
-      highlightHost.azq += value;
+      highlightHost.highlightHandler += value;
     }
     remove
     {
-      highlightHost.azq -= value;
+      highlightHost.highlightHandler -= value;
     }
   }
     

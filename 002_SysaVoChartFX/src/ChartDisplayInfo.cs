@@ -412,17 +412,17 @@ namespace SysaVo.ChartFX
 			ValueFormat valueFormat = axis.GetFormat( true );
 			SeriesAttributes seriesAttributes = ChartOwner.GetSeriesAttributes( pms, index, MultiFlag._Z_Series );
 			Gallery gallery = seriesAttributes.Gallery;
-			GalleryProp bab = seriesAttributes.bab;
+			GalleryProp galleryProps = seriesAttributes.GalleryProps;
 			ChartDataSet data = ChartOwner.dataSet;
 			int pointCount = data.pointCount;
-			bool hasIniValues = data.iniValues.HasData && ( bab & GalleryProp.IniValues ) != 0;
+			bool hasIniValues = data.iniValues.HasData && ( galleryProps & GalleryProp.IniValues ) != 0;
 			groupStart = -1;
 			bool multiType = ChartOwner.SeriesDiffer( pms, MultiFlag._Z_Series );
-			string format = "N" + valueFormat.aqu.ToString( ChartOwner.culture );
+			string format = "N" + valueFormat.decimals.ToString( ChartOwner.culture );
 			bool hasXValues = ChartOwner.dataSet.xValues.HasData;
 			if( mask == null )
 			{
-				if( ( bab & GalleryProp.InfoMask ) != 0 )
+				if( ( galleryProps & GalleryProp.InfoMask ) != 0 )
 				{
 					GalleryAttrFlag attrFlags = (GalleryAttrFlag)hitType;
 					if( hasXValues )
@@ -437,7 +437,7 @@ namespace SysaVo.ChartFX
 				}
 				else
 				{
-					if( ( bab & GalleryProp.Percentage ) != 0 )
+					if( ( galleryProps & GalleryProp.Percentage ) != 0 )
 					{
 						maskKey = "Mask.Percentage";
 					}

@@ -49,7 +49,7 @@ namespace SysaVo.ChartFX {
 
 			m_cultureInfo = chart.culture;
 
-			m_panes = (Chart.ScaleInfo.aue);
+			m_panes = (Chart.ScaleInfo.ChartPanes);
 			m_paneCount = (m_panes == null) ? 0 : m_panes.Count;
 
 			m_nDepth = m_scaleInfo.m_nDepth;
@@ -78,7 +78,7 @@ namespace SysaVo.ChartFX {
 			m_b3DViewVal = m_px3D.Show3DView;
 			m_dwTypeExVal = Chart.chartTypeEx;
 
-			m_multiFlags = Chart.chartAttributes.aqz;
+			m_multiFlags = Chart.chartAttributes.multiFlags;
 
 			// BaseStyle is a clone, so the per-series and per-point changes below never touch the
 			// chart's own attributes.
@@ -274,8 +274,8 @@ namespace SysaVo.ChartFX {
 			// the traversal direction.
 			if( m_panes != null)
 				foreach( Pane pane in m_panes ) {
-					pane.ati = (m_zIncre > 0) ? 0 : pane.atf - 1;
-					pane.ath = (m_zIncre > 0) ? 0 : pane.atg - 1;
+					pane.cluster = (m_zIncre > 0) ? 0 : pane.depthCount - 1;
+					pane.side = (m_zIncre > 0) ? 0 : pane.sideCount - 1;
 				}
 
 			m_nCurSer = m_nFirstSer;
@@ -426,7 +426,7 @@ namespace SysaVo.ChartFX {
 				while (nSeries < Chart.dataSet.seriesCount) {
 					SeriesAttributes attr = Chart.seriesAttributes[nSeries];
 					IGalleryType gallery = attr.GalleryType;
-					int nIndex = attr.bad;
+					int nIndex = attr.GalleryIndex;
 					// A gallery may report its series count through UserIds as an int. Otherwise
 					// GetNumSeries is asked.
 					object obj = gallery.GetAttr(nIndex,
@@ -708,11 +708,11 @@ namespace SysaVo.ChartFX {
 		
       		SeriesAttributes attr = Chart.GetSeriesAttributes(this, nPrevSer, MultiFlag.ClusterWrap);
 			gallery2 = attr.Gallery;
-			GalleryProp dwProp2 =  attr.bab;
+			GalleryProp dwProp2 =  attr.GalleryProps;
 
  			SeriesAttributes t = Chart.GetSeriesAttributes(this, m_nCurSer, MultiFlag.ClusterWrap);
 			gallery1 = t.Gallery;
-			GalleryProp dwProp1 = t.bab;
+			GalleryProp dwProp1 = t.GalleryProps;
 
 			// With mixed stacking, a new cluster starts when either series is unstacked or the
 			// galleries differ. The series checked first depends on the traversal direction.
@@ -916,14 +916,14 @@ namespace SysaVo.ChartFX {
 				
 			m_nClipped = dwClipped;
 			// The pre-paint and paint marker events fire only for Event charts, and never for null
-			// points or during detection. A handler setting aqe cancels the paint but still gets
+			// points or during detection. A handler setting handled cancels the paint but still gets
 			// the post-paint call.
 			bool bRise = IsType(ChartType.Event) && !m_bDetecting && !bIsNull;
 			
 			if( bRise) {
 				PaintMarkerEventArgs pmp = new PaintMarkerEventArgs(m_gx.Graphics, m_nCurSer, m_nCurVal, new Point(0, 0));
 				Chart.OnPrePaintMarker(pmp);
-				if( pmp.aqe)
+				if( pmp.handled)
 					m_bPaint = false;
 			}
 
@@ -1468,22 +1468,22 @@ namespace SysaVo.ChartFX {
 			// count is treated as 1.
 			if( m_panes != null) {
 				if( m_currentPane != null) {
-					m_currentPane.ath = m_nSide;
-					m_currentPane.ati = m_nCluster;
+					m_currentPane.side = m_nSide;
+					m_currentPane.cluster = m_nCluster;
 				}
 
 				m_currentPane = m_panes[m_axis.Pane % m_paneCount];
 
-				m_nDepth = Math.Max(m_currentPane.atf, 1);
-				m_nSideBySide = Math.Max(m_currentPane.atg, 1);
+				m_nDepth = Math.Max(m_currentPane.depthCount, 1);
+				m_nSideBySide = Math.Max(m_currentPane.sideCount, 1);
 				
 				if( m_currentPane != null) {
-					m_nSide = m_currentPane.ath;
-					m_nCluster = m_currentPane.ati;
+					m_nSide = m_currentPane.side;
+					m_nCluster = m_currentPane.cluster;
 
 					// Pane margins shrink the value range in the direction of the axis sign.
-					m_xyMin = m_scaleInfo.m_xyMin + m_scaleInfo.m_iSig * m_currentPane.asw;
-					m_xyMax = m_scaleInfo.m_xyMax - m_scaleInfo.m_iSig * m_currentPane.asx;
+					m_xyMin = m_scaleInfo.m_xyMin + m_scaleInfo.m_iSig * m_currentPane.minOffset;
+					m_xyMax = m_scaleInfo.m_xyMax - m_scaleInfo.m_iSig * m_currentPane.maxOffset;
 				}
 			}
 		}
@@ -2458,11 +2458,11 @@ namespace SysaVo.ChartFX {
 					
 					IAdornment adk = this.Chart.backgroundAdornment;
 					if(varAxe != null) {
-						if(varAxe.atc != Color.Empty)
-							colorF = varAxe.atc;
+						if(varAxe.backColor != Color.Empty)
+							colorF = varAxe.backColor;
 						
-						if(varAxe.atd != null)
-							adk = varAxe.atd;
+						if(varAxe.background != null)
+							adk = varAxe.background;
 					}
 					// A pane fill is needed when its colour differs from the background or an
 					// adornment is set.
@@ -2570,8 +2570,8 @@ namespace SysaVo.ChartFX {
 				
 				Pane varAxe = iterator.CurrentPane;
 				Color clr = Chart.InsideColor;
-				if(varAxe != null && varAxe.atc != Color.Empty)
-					clr = varAxe.atc;
+				if(varAxe != null && varAxe.backColor != Color.Empty)
+					clr = varAxe.backColor;
 
 				switch (b) {
 				case AxesStyle.Box:

@@ -158,7 +158,7 @@ namespace SysaVo.ChartFX
 					
 					// Keeps the current alpha and takes the RGB from the palette entry chosen by
 					// nID2.
-					Color = Color.FromArgb( Color.A, Chart.ChartOwner.chartData.bav[ e.nID2 ] );
+					Color = Color.FromArgb( Color.A, Chart.ChartOwner.chartData.palette[ e.nID2 ] );
 					break;
 				default:
 					e.bContinue = true;

@@ -37,7 +37,7 @@ namespace SysaVo.ChartFX
 		internal IGalleryType m_pGalleryType;
 		internal object m_source;
 		internal DT m_wLabelAlign = DT.Center | DT.Bottom;
-		internal MultiFlag aqz;
+		internal MultiFlag multiFlags;
 		internal object Tag;
 
 		internal AttributesBase GetClone()
@@ -117,8 +117,8 @@ namespace SysaVo.ChartFX
 		}
 
 		internal IGalleryType GalleryType { get { return m_pGalleryType; } }
-		internal GalleryProp bab { get { return m_dwTypeProp; } }
-		internal int bad { get { return m_nGalleryIndex; } }
+		internal GalleryProp GalleryProps { get { return m_dwTypeProp; } }
+		internal int GalleryIndex { get { return m_nGalleryIndex; } }
 
 		/// <summary>The cluster this series is drawn in.</summary>
 		internal int GetCluster()

@@ -103,15 +103,15 @@ namespace SysaVo.ChartFX
 	/// <summary>The highlight state of a chart.</summary>
 	internal sealed class HighlightHost : IHighlightManager
 	{
-		internal HighlightEventHandler azq;
+		internal HighlightEventHandler highlightHandler;
 		private HighlightEventArgs _Current = new HighlightEventArgs();
 		private IHighlightSource _Ignore;
 		private int _Lock;
 
 		event HighlightEventHandler IHighlightManager.Highlighted
 		{
-			add { azq += value; }
-			remove { azq -= value; }
+			add { highlightHandler += value; }
+			remove { highlightHandler -= value; }
 		}
 
 		public HighlightModes Mode { get { return _Current.Mode; } }
@@ -122,8 +122,8 @@ namespace SysaVo.ChartFX
 		public void ClearHighlight(object source)
 		{
 			_Current = new HighlightEventArgs();
-			if (azq != null)
-				azq(source, _Current);
+			if (highlightHandler != null)
+				highlightHandler(source, _Current);
 		}
 
 		public void IgnoreNext(IHighlightSource source)
@@ -155,8 +155,8 @@ namespace SysaVo.ChartFX
 			if (hs.IsHighlight(new Point(x, y), e) && (e.Series != _Current.Series || e.Point != _Current.Point || e.Mode != _Current.Mode))
 			{
 				_Current = e;
-				if (azq != null)
-					azq(source, e);
+				if (highlightHandler != null)
+					highlightHandler(source, e);
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace SysaVo.ChartFX
 
 		internal ColorStyle(ChartData data)
 		{
-			Palette = p_colors = data.bav;
+			Palette = p_colors = data.palette;
 		}
 	}
 
@@ -669,7 +669,7 @@ namespace SysaVo.ChartFX
 		/// <summary>True when the series differ in the attribute.</summary>
 		internal bool SeriesDiffer(PaintMarkBase painter, MultiFlag flag)
 		{
-			return (chartAttributes.aqz & flag) != 0;
+			return (chartAttributes.multiFlags & flag) != 0;
 		}
 
 		/// <summary>The attributes of a series.</summary>

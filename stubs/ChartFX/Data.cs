@@ -187,7 +187,7 @@ namespace SysaVo.ChartFX
 	/// <summary>The colours of a chart: palette and element colours.</summary>
 	internal sealed class ChartData
 	{
-		internal Color[] bav = new Color[] {
+		internal Color[] palette = new Color[] {
 			Color.FromArgb(0, 0, 255), Color.FromArgb(255, 0, 0), Color.FromArgb(0, 128, 0), Color.FromArgb(255, 165, 0),
 			Color.FromArgb(128, 0, 128), Color.FromArgb(0, 128, 128), Color.FromArgb(128, 128, 0), Color.FromArgb(255, 0, 255),
 			Color.FromArgb(0, 255, 255), Color.FromArgb(128, 0, 0), Color.FromArgb(0, 0, 128), Color.FromArgb(128, 128, 128),
@@ -204,7 +204,7 @@ namespace SysaVo.ChartFX
 		/// <summary>The palette colour of a series.</summary>
 		internal Color GetSeriesColor(int series)
 		{
-			return bav[(series < 0 ? 0 : series) % bav.Length];
+			return palette[(series < 0 ? 0 : series) % palette.Length];
 		}
 	}
 }

@@ -132,7 +132,7 @@ namespace SysaVo.ChartFX
 		private int _Series;
 		private int _Point;
 		private Point _Position;
-		internal bool aqe;
+		internal bool handled;
 
 		public PaintMarkerEventArgs(Graphics graphics, int series, int point, Point position)
 		{
@@ -147,7 +147,7 @@ namespace SysaVo.ChartFX
 		public int Point { get { return _Point; } }
 		public Point Position { get { return _Position; } }
 		/// <summary>Set by a handler that painted the marker, so the chart paints none.</summary>
-		public bool Handled { get { return aqe; } set { aqe = value; } }
+		public bool Handled { get { return handled; } set { handled = value; } }
 	}
 	public delegate void PaintMarkerEventHandler(object sender, PaintMarkerEventArgs e);
 
@@ -172,7 +172,7 @@ namespace SysaVo.ChartFX
 		private object _Extra;
 		private HitType _HitType;
 		internal bool m_bCancel;
-		internal bool aox;
+		internal bool handled;
 
 		public MouseEventArgsX(MouseEventArgs e, IUIObject obj, object extra)
 			: this(e, obj, extra, obj != null ? obj.HitType : HitType.None)
@@ -191,7 +191,7 @@ namespace SysaVo.ChartFX
 		public object Extra { get { return _Extra; } }
 		public HitType HitType { get { return _HitType; } }
 		public bool Cancel { get { return m_bCancel; } set { m_bCancel = value; } }
-		public bool Handled { get { return aox; } set { aox = value; } }
+		public bool Handled { get { return handled; } set { handled = value; } }
 	}
 	public delegate void MouseEventHandlerX(object sender, MouseEventArgsX e);
 

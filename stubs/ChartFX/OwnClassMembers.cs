@@ -59,7 +59,7 @@ namespace SysaVo.ChartFX
 	internal sealed partial class ChartDisplayInfo
 	{
 		/// <summary>The panes of the chart.</summary>
-		internal PaneCollection aue { get { return ChartOwner.m_panes; } }
+		internal PaneCollection ChartPanes { get { return ChartOwner.m_panes; } }
 	}
 
 	/// <summary>A point of the chart as a UI object.</summary>

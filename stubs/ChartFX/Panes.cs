@@ -14,14 +14,14 @@ namespace SysaVo.ChartFX
 		internal int m_nInUse;
 		internal int m_nSeparationMargin;
 		internal int m_nSeparationPercent;
-		internal int asw;
-		internal int asx;
-		internal Color atc = Color.Empty;
-		internal IAdornment atd;
-		internal int atf = 1;
-		internal int atg = 1;
-		internal int ath;
-		internal int ati;
+		internal int minOffset;
+		internal int maxOffset;
+		internal Color backColor = Color.Empty;
+		internal IAdornment background;
+		internal int depthCount = 1;
+		internal int sideCount = 1;
+		internal int side;
+		internal int cluster;
 		internal Rectangle Bounds;
 
 		/// <summary>Adds an axis to the pane.</summary>

@@ -194,28 +194,28 @@ namespace SysaVo.ChartFX
 	/// <summary>How axis values are formatted.</summary>
 	public sealed class ValueFormat : IValueFormat
 	{
-		internal AxisBase aqv;
-		internal int aqu = -1;
-		internal string aqt;
+		internal AxisBase ownerAxis;
+		internal int decimals = -1;
+		internal string customFormat;
 		internal bool ban;
 		internal bool bap;
 		private AxisFormat _Format;
 
 		public ValueFormat(AxisBase axis)
 		{
-			aqv = axis;
+			ownerAxis = axis;
 		}
 
 		/// <summary>Number of decimals; -1 for automatic.</summary>
-		public int Decimals { get { return aqu; } set { aqu = value; ban = value >= 0; bap = ban; } }
+		public int Decimals { get { return decimals; } set { decimals = value; ban = value >= 0; bap = ban; } }
 		public AxisFormat Format { get { return _Format; } set { _Format = value; } }
-		public string CustomFormat { get { return aqt; } set { aqt = value; } }
+		public string CustomFormat { get { return customFormat; } set { customFormat = value; } }
 
 		public string FormatNumber(double value)
 		{
-			if (aqt != null)
-				return value.ToString(aqt, CultureInfo.CurrentCulture);
-			return aqu >= 0 ? value.ToString("N" + aqu, CultureInfo.CurrentCulture) : value.ToString(CultureInfo.CurrentCulture);
+			if (customFormat != null)
+				return value.ToString(customFormat, CultureInfo.CurrentCulture);
+			return decimals >= 0 ? value.ToString("N" + decimals, CultureInfo.CurrentCulture) : value.ToString(CultureInfo.CurrentCulture);
 		}
 	}
 
@@ -223,14 +223,14 @@ namespace SysaVo.ChartFX
 	public sealed class LabelList : ILabelList
 	{
 		private ArrayList _Labels = new ArrayList();
-		internal bool aro;
+		internal bool isAuto;
 		internal int arj;
 		private object _Owner;
 
 		internal LabelList(object owner, bool auto)
 		{
 			_Owner = owner;
-			aro = auto;
+			isAuto = auto;
 		}
 
 		internal static LabelList CreateEmpty()

@@ -120,7 +120,7 @@ namespace SysaVo.ChartFX.UI
 		}
 
 		/// <summary>Index of the palette colour chosen, or -1 for a custom colour.</summary>
-		internal int azf { get { return SelectedIndex; } }
+		internal int PaletteIndex { get { return SelectedIndex; } }
 
 		protected override void OnSelectionChangeCommitted(EventArgs e)
 		{

@@ -167,18 +167,18 @@ namespace SysaVo.ChartFX.UI
             {
                 this.chart.Palette = StyleHelper.PaletteNames[this.comboPalette.SelectedIndex];
             }
-            // azf of -1 means no listed color was picked, so the chart's color is left unchanged.
-            index = this.pickerBackColor.azf;
+            // PaletteIndex of -1 means no listed color was picked, so the chart's color is left unchanged.
+            index = this.pickerBackColor.PaletteIndex;
             if (index != -1)
             {
-                this.chart.backColor = this.chart.chartData.bav[index];
+                this.chart.backColor = this.chart.chartData.palette[index];
             }
-            index = this.pickerInsideColor.azf;
+            index = this.pickerInsideColor.PaletteIndex;
             if (index != -1)
             {
                 // Only the RGB comes from the picked entry; the chart's existing inside-color
                 // alpha is kept.
-                this.chart.insideColor = Color.FromArgb(this.chart.InsideColor.A, this.chart.chartData.bav[index]);
+                this.chart.insideColor = Color.FromArgb(this.chart.InsideColor.A, this.chart.chartData.palette[index]);
             }
             // A single notification covers all the axes, style and palette changes made above.
             this.chart.OnSetProp(SetPropFlag.Axes | SetPropFlag.Styles | SetPropFlag.Palette);
