@@ -263,47 +263,47 @@ namespace SysaVo.ChartFX.UI
             this.upDownYAngle.Enabled = flag;
         }
 
-        private void OnPaletteDrawItem(object b, DrawItemEventArgs d)
+        private void OnPaletteDrawItem(object sender, DrawItemEventArgs e)
         {
             string str;
             // Index is -1 when drawing the edit area with no item, so the chart's current palette
             // is drawn.
-            if (d.Index >= 0)
+            if (e.Index >= 0)
             {
-                str = StyleHelper.PaletteNames[d.Index];
+                str = StyleHelper.PaletteNames[e.Index];
             }
             else
             {
                 str = this.chart.Palette;
             }
-            StyleHelper.DrawPaletteEntry(d.Graphics, d.Bounds, str, ((d.State & DrawItemState.Selected) != DrawItemState.None) ? true : false);
+            StyleHelper.DrawPaletteEntry(e.Graphics, e.Bounds, str, ((e.State & DrawItemState.Selected) != DrawItemState.None) ? true : false);
         }
 
-        private void OnXAngleChanged(object b, System.EventArgs d)
+        private void OnXAngleChanged(object sender, System.EventArgs e)
         {
             this.angleX = Convert.ToInt16(this.upDownXAngle.Value, CultureInfo.CurrentCulture);
             this.UpdateBallPosition();
             this.pictureRotate.Invalidate();
         }
 
-        private void OnYAngleChanged(object b, System.EventArgs d)
+        private void OnYAngleChanged(object sender, System.EventArgs e)
         {
             this.angleY = Convert.ToInt16(this.upDownYAngle.Value, CultureInfo.CurrentCulture);
             this.UpdateBallPosition();
             this.pictureRotate.Invalidate();
         }
 
-        private void OnViewOptionChanged(object b, System.EventArgs d)
+        private void OnViewOptionChanged(object sender, System.EventArgs e)
         {
             this.UpdateEnabledState();
         }
 
-        private void OnRotateMouseDown(object b, MouseEventArgs d)
+        private void OnRotateMouseDown(object sender, MouseEventArgs e)
         {
             // The hit test uses the square the ball is drawn in, so a drag starts only when the
             // press lands on the ball.
             Rectangle rectangle = new Rectangle(this.ballCenter.X - (this.ballSize / 2), this.ballCenter.Y - (this.ballSize / 2), this.ballSize, this.ballSize);
-            if (rectangle.Contains(d.X, d.Y))
+            if (rectangle.Contains(e.X, e.Y))
             {
                 this.dragging = true;
                 // Mouse capture can be refused with a SecurityException. Dragging still works
@@ -318,7 +318,7 @@ namespace SysaVo.ChartFX.UI
             }
         }
 
-        private void OnRotateMouseUp(object b, MouseEventArgs d)
+        private void OnRotateMouseUp(object sender, MouseEventArgs e)
         {
             this.dragging = false;
             try
@@ -330,14 +330,14 @@ namespace SysaVo.ChartFX.UI
             }
         }
 
-        private void OnRotateMouseMove(object b, MouseEventArgs d)
+        private void OnRotateMouseMove(object sender, MouseEventArgs e)
         {
             if (this.dragging)
             {
                 int num = this.pictureRotate.Width / 2;
                 int num2 = this.pictureRotate.Height / 2;
-                double num3 = d.X - num;
-                double num4 = num2 - d.Y;
+                double num3 = e.X - num;
+                double num4 = num2 - e.Y;
                 double num5 = num3 * num3;
                 double num6 = num4 * num4;
                 double num7 = this.sphereRadius * this.sphereRadius;
@@ -388,7 +388,7 @@ namespace SysaVo.ChartFX.UI
             }
         }
 
-        private void OnRotatePaint(object b, PaintEventArgs d)
+        private void OnRotatePaint(object sender, PaintEventArgs e)
         {
             if (this.pictureRotate.Enabled)
             {
@@ -404,7 +404,7 @@ namespace SysaVo.ChartFX.UI
                 // The balls bitmap holds two frames of ballSize each, side by side. The frame at x
                 // = ballSize is drawn when |angleY| > 90, i.e. the ball is on the far side of the
                 // sphere; otherwise the frame at x = 0 is drawn.
-                d.Graphics.DrawImage(this.ballsBitmap, this.ballCenter.X - (this.ballSize / 2), this.ballCenter.Y - (this.ballSize / 2), srcRect, GraphicsUnit.Pixel);
+                e.Graphics.DrawImage(this.ballsBitmap, this.ballCenter.X - (this.ballSize / 2), this.ballCenter.Y - (this.ballSize / 2), srcRect, GraphicsUnit.Pixel);
             }
         }
 
