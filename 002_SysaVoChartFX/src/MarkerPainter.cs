@@ -1723,12 +1723,12 @@ namespace SysaVo.ChartFX {
 			to.m_clrBack = BarHelper.GetBorderEffectColor(BorderEffect.Etched, to.m_clrFore);
 		}
 
-		private void ApplyAntiAliasColors(AttributesBase b) {
+		private void ApplyAntiAliasColors(AttributesBase attributes) {
 			if( IsTypeEx( ChartTypeEx.UseAA )){
-				b.m_clrBack = Color.White;
-				b.m_clrFore = Color.Black;
-				b.m_clrLabel = Color.Black;
-				b.m_nScheme = Scheme.Hatch;
+				attributes.m_clrBack = Color.White;
+				attributes.m_clrFore = Color.Black;
+				attributes.m_clrLabel = Color.Black;
+				attributes.m_nScheme = Scheme.Hatch;
 			}
 		}
 
@@ -1862,7 +1862,7 @@ namespace SysaVo.ChartFX {
 		/// During detection the border pen is copied through BarHelper.ClonePen, so colours do not matter
 		/// on the test surface.
 		/// </summary>
-		public Pen CreateAxisPen(Line b, ElementColor d) {
+		public Pen CreateAxisPen(Line line, ElementColor element) {
 			if( m_bDetecting)
 				return BarHelper.ClonePen(m_penBorder);
 
@@ -1870,13 +1870,13 @@ namespace SysaVo.ChartFX {
 			if( IsTypeEx( ChartTypeEx.UseAA )){
 				clr = Color.Black;
 			}
-			if (b != null)
-				return b.CreatePen(clr);
+			if (line != null)
+				return line.CreatePen(clr);
 			else
-				return new Pen(m_scaleInfo.GetElementColor( d, Color.Empty));
+				return new Pen(m_scaleInfo.GetElementColor( element, Color.Empty));
 		}
 		
-		public Pen CreateHighlightPen(Line b, ElementColor d, int e, int f) {
+		public Pen CreateHighlightPen(Line line, ElementColor element, int series, int point) {
 			if( m_bDetecting)
 				return BarHelper.ClonePen(m_penBorder);
 
@@ -1885,11 +1885,11 @@ namespace SysaVo.ChartFX {
 				clr = Color.Black;
 			}
 
-			if (b != null) {
-				clr = DimIfNotHighlighted(clr, e, f, false);
-				return b.CreatePen(clr);
+			if (line != null) {
+				clr = DimIfNotHighlighted(clr, series, point, false);
+				return line.CreatePen(clr);
 			} else {
-				clr = DimIfNotHighlighted(m_scaleInfo.GetElementColor(d, clr), e, f, false);
+				clr = DimIfNotHighlighted(m_scaleInfo.GetElementColor(element, clr), series, point, false);
 				return new Pen(clr);
 			}
 		}
@@ -2160,8 +2160,8 @@ namespace SysaVo.ChartFX {
 				m_attributesThis.m_image);
 		}
 
-		private void SetGalleryProp(GalleryProp b) {
-			m_dwTypeProp = b;
+		private void SetGalleryProp(GalleryProp prop) {
+			m_dwTypeProp = prop;
 			m_bConnected = !(0 == (m_dwTypeProp & GalleryProp.Connected));
 			// Stacked and AbsVert galleries accumulate. Percent stacking also needs point totals,
 			// and series totals need per-series sums.
@@ -2257,15 +2257,15 @@ namespace SysaVo.ChartFX {
 			return nCoor;
 		}
 
-		internal void DrawHorizontalGrid(Pen b, int d, bool e) {
+		internal void DrawHorizontalGrid(Pen pen, int y, bool onWall) {
 			int f, g;
 
 			PaneEnumerator iterator = new PaneEnumerator(m_scaleInfo.m_bHorizontal ? m_panes : null, m_scaleInfo.m_rcChart);
 			foreach(Rectangle rc in iterator) {
 				if( IsType(ChartType.Detection)) {
-					// In 3D, e puts the grid on the wall. Otherwise it goes on the back, or on the
+					// In 3D, onWall puts the grid on the wall. Otherwise it goes on the back, or on the
 					// front when the wall sits at the back.
-					if( e)
+					if( onWall)
 						f = m_scaleInfo.m_zWall;
 					else
 					if( m_scaleInfo.m_zWall != 0)
@@ -2273,32 +2273,32 @@ namespace SysaVo.ChartFX {
 					else
 						f = (int) m_scaleInfo.m_zMax;
 
-					m_px3D.DrawLine(m_gx, b, rc.Left, d, f, rc.Right, d, f);
+					m_px3D.DrawLine(m_gx, pen, rc.Left, y, f, rc.Right, y, f);
 					// The matching line along the side wall is drawn only for pane index 0. With
 					// no panes Index is -1, so it is skipped.
 					if( 0 == iterator.Index ) {
-						if( e)
+						if( onWall)
 							g = m_scaleInfo.m_xWall;
 						else
 							if( m_scaleInfo.m_x3DSig > 0)
 								g = m_rcChart.Left;
 							else
 								g = m_rcChart.Right - 1;
-						m_px3D.DrawLine(m_gx, b, g, d, 0, g, d, (int) m_scaleInfo.m_zMax);
+						m_px3D.DrawLine(m_gx, pen, g, y, 0, g, y, (int) m_scaleInfo.m_zMax);
 					}
 				} else {
-					m_gx.DrawLine(b, rc.Left, d, rc.Right, d);
+					m_gx.DrawLine(pen, rc.Left, y, rc.Right, y);
 				}
 			}
 		}
 		
-		internal void DrawVerticalGrid(Pen b, int d, bool e) {
+		internal void DrawVerticalGrid(Pen pen, int x, bool onWall) {
 			int i, nTemp;
 			bool bTemp;
 			PaneEnumerator iterator = new PaneEnumerator(m_scaleInfo.m_bHorizontal ? null : m_panes, m_scaleInfo.m_rcChart);
 			foreach (Rectangle rc in iterator) {
 				if(IsType(ChartType.Detection)) {
-					if( e)
+					if( onWall)
 						i = m_scaleInfo.m_zWall;
 					else
 					if(m_scaleInfo.m_zWall != 0)
@@ -2306,68 +2306,68 @@ namespace SysaVo.ChartFX {
 					else
 						i = (int) m_scaleInfo.m_zMax;
 					
-					m_px3D.DrawLine(m_gx, b, d, rc.Bottom, i, d, rc.Top, i);
+					m_px3D.DrawLine(m_gx, pen, x, rc.Bottom, i, x, rc.Top, i);
 					
 					if(0 == iterator.Index) {
-						bTemp = e;
-						// The bottom or top edge is chosen by e, flipped when zero is not at the
+						bTemp = onWall;
+						// The bottom or top edge is chosen by onWall, flipped when zero is not at the
 						// top.
 						if((m_scaleInfo.m_dwFlags & ScaleFlags.ZeroAtTop) == 0)
-							bTemp = !e;
+							bTemp = !onWall;
 						
 						if( bTemp)
 							nTemp = m_rcChart.Bottom;
 						else
 							nTemp = m_rcChart.Top;
 					
-						m_px3D.DrawLine(m_gx, b, d, nTemp, 0, d, nTemp, (int) m_scaleInfo.m_zMax);
+						m_px3D.DrawLine(m_gx, pen, x, nTemp, 0, x, nTemp, (int) m_scaleInfo.m_zMax);
 					}
 				} else {
-					m_gx.DrawLine(b, d, rc.Top, d, rc.Bottom);
+					m_gx.DrawLine(pen, x, rc.Top, x, rc.Bottom);
 				}
 			}
 		}
 		
-		internal void DrawXWalls(Brush b, int d, int e) {
+		internal void DrawXWalls(Brush brush, int y1, int y2) {
 			Point3D[] pts1 = new Point3D[4];
 			Point3D[] pts2 = new Point3D[4];
 			pts1[0].z = pts1[1].z = pts1[2].z = pts1[3].z = m_scaleInfo.m_zWall;
 			pts2[0].x = pts2[1].x = pts2[2].x = pts2[3].x = m_scaleInfo.m_xWall;
 			pts2[1].z = pts2[2].z = 0;
 			pts2[0].z = pts2[3].z = m_scaleInfo.m_zMax;
-			pts2[0].y = pts2[1].y = pts1[0].y = pts1[1].y = d;
-			pts2[2].y = pts2[3].y = pts1[2].y = pts1[3].y = e;
+			pts2[0].y = pts2[1].y = pts1[0].y = pts1[1].y = y1;
+			pts2[2].y = pts2[3].y = pts1[2].y = pts1[3].y = y2;
 
 			PaneEnumerator iterator = new PaneEnumerator(m_scaleInfo.m_bHorizontal ? m_panes : null, m_scaleInfo.m_rcChart);
 			foreach (Rectangle rc in iterator) {
 				pts1[0].x = pts1[3].x = rc.Left;
 				pts1[1].x = pts1[2].x = rc.Right;
 
-				m_px3D.Plane(m_gx, pts1, 4, b, null);
+				m_px3D.Plane(m_gx, pts1, 4, brush, null);
 				if(IsType(ChartType.Detection)) {
-					m_px3D.Plane(m_gx, pts2, 4, b, null);
+					m_px3D.Plane(m_gx, pts2, 4, brush, null);
 				}
 			}
 		}
 
-		internal void DrawYWalls(Brush b, int d, int e) {
+		internal void DrawYWalls(Brush brush, int x1, int x2) {
 			Point3D[] pts1 = new Point3D[4];
 			Point3D[] pts2 = new Point3D[4];
 			pts1[0].z = pts1[1].z = pts1[2].z = pts1[3].z = m_scaleInfo.m_zWall;
 			pts2[0].y = pts2[1].y = pts2[2].y = pts2[3].y = m_rcChart.Bottom;
 			pts2[0].z = pts2[1].z = 0;
 			pts2[2].z = pts2[3].z = m_scaleInfo.m_zMax;
-			pts2[0].x = pts2[3].x = pts1[0].x = pts1[3].x = d;
-			pts2[1].x = pts2[2].x = pts1[1].x = pts1[2].x = e;
+			pts2[0].x = pts2[3].x = pts1[0].x = pts1[3].x = x1;
+			pts2[1].x = pts2[2].x = pts1[1].x = pts1[2].x = x2;
 
 			PaneEnumerator iterator = new PaneEnumerator(m_scaleInfo.m_bHorizontal ? null : m_panes, m_scaleInfo.m_rcChart);
 			foreach (Rectangle rc in iterator) {
 				pts1[0].y = pts1[1].y = rc.Top;
 				pts1[2].y = pts1[3].y = rc.Bottom;
 
-				m_px3D.Plane(m_gx, pts1, 4, b, null);
+				m_px3D.Plane(m_gx, pts1, 4, brush, null);
 				if(IsType(ChartType.Detection) && 0 != (m_scaleInfo.m_dwFlags & ScaleFlags.ZeroAtTop))
-					m_px3D.Plane(m_gx, pts2, 4, b, null);
+					m_px3D.Plane(m_gx, pts2, 4, brush, null);
 			}
 		}
 		
@@ -2390,14 +2390,14 @@ namespace SysaVo.ChartFX {
 		}
 
 		// Draws the text below the x axis
-		internal void DrawCaption(Font b, string d) {
+		internal void DrawCaption(Font font, string text) {
 			Rectangle rc = m_scaleInfo.m_rcControl;
 			
 			DrawText dt = new DrawText(
 				m_scaleInfo.GetElementColor( ElementColor.Value, m_attributesThis.m_clrLabel),
 				StringAlignment.Center, StringAlignment.Center);
 		
-			dt.DrawString(m_gx, b, d, ref rc);
+			dt.DrawString(m_gx, font, text, ref rc);
 		
 			dt.Dispose();
 		}
@@ -2552,14 +2552,14 @@ namespace SysaVo.ChartFX {
 			}
 		}
 		
-		internal void DrawAxisFrames3D(AxesStyle b, int d) {
+		internal void DrawAxisFrames3D(AxesStyle style, int thickness) {
 			m_px3D.SelectMarker(m_gx, null);
 			int nXScr;
 			bool bRow;
 			Brush brush;
 			Pen pen;
 			Point3D ptf1, ptf2;
-			nXScr = XScrToPrn(d);
+			nXScr = XScrToPrn(thickness);
 
 			PaneEnumerator iterator = new PaneEnumerator(m_panes, m_scaleInfo.m_rcChart);
 			foreach (Rectangle rc in iterator) {
@@ -2573,7 +2573,7 @@ namespace SysaVo.ChartFX {
 				if(varAxe != null && varAxe.backColor != Color.Empty)
 					clr = varAxe.backColor;
 
-				switch (b) {
+				switch (style) {
 				case AxesStyle.Box:
 				case AxesStyle.Raised:
 					{
@@ -2650,17 +2650,17 @@ namespace SysaVo.ChartFX {
 		}
 
 		// Draws the history line when needed
-		internal void DrawSelectionLine(ChartDataSet b) {
+		internal void DrawSelectionLine(ChartDataSet data) {
 			// The history line is drawn when bit 1 of anb is set and the chart is not graded. It
 			// goes at amy-1, or at the last point when amy is 0, and only if that point is on
 			// screen.
 			if (0 == (m_scaleInfo.m_dwFlags & ScaleFlags.Grade) &&
-				0 != ((int) b.anb & 1)) {
+				0 != ((int) data.anb & 1)) {
 				int nIndex;
-				if (b.amy != 0)
-					nIndex = b.amy - 1;
+				if (data.amy != 0)
+					nIndex = data.amy - 1;
 				else
-					nIndex = b.pointCount - 1;
+					nIndex = data.pointCount - 1;
 				
 				if (nIndex >= m_scaleInfo.m_nScrollPos &&
 					nIndex - m_scaleInfo.m_nScrollPos < m_scaleInfo.m_nNumMark) {
@@ -2683,7 +2683,7 @@ namespace SysaVo.ChartFX {
 		}
 		
 		// Selects the color and pattern of the brush
-		private Brush CreatePatternBrush(Color b, Color d) {
+		private Brush CreatePatternBrush(Color fore, Color back) {
 			Image ChImage = m_attributesThis.m_image;
 
 			if(ChImage != null)
@@ -2692,7 +2692,7 @@ namespace SysaVo.ChartFX {
 			// Patterns wrap at 53, the number of GDI+ hatch styles.
 			int aux = m_attributesThis.m_nPattern % 53;
 
-			return new HatchBrush((HatchStyle) aux, b, d);
+			return new HatchBrush((HatchStyle) aux, fore, back);
 		}
 
 		// Selects the color and gradient of the brush
