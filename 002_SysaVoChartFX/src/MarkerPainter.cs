@@ -1827,7 +1827,7 @@ namespace SysaVo.ChartFX {
 			}
 		}
 
-		private Brush CreateFillBrush(ref Rectangle b, bool d) {
+		private Brush CreateFillBrush(ref Rectangle rect, bool stretch3D) {
 			Brush brush;
 			Color f, g;
 			Color h;
@@ -1847,7 +1847,7 @@ namespace SysaVo.ChartFX {
 					brush = CreatePatternBrush(f, g);
 					break;
 				case Scheme.Gradient:
-					brush = CreateGradientBrush(f, g, b, d);
+					brush = CreateGradientBrush(f, g, rect, stretch3D);
 					break;
 				default:
 					brush = null;
@@ -1914,11 +1914,11 @@ namespace SysaVo.ChartFX {
 			return pen;
 		}
 		
-		private Color GetMarkerBorderColor(bool b) {
+		private Color GetMarkerBorderColor(bool useFore) {
 			if(m_attributesThis.m_nScheme == Scheme.Hatch)
 				return Color.Black;
 			Color c = Color.Empty;
-			if( b )
+			if( useFore )
 				c = m_attributesThis.m_clrFore;
 			else// border
 			if(m_attributesThis.m_nBorderEffect != BorderEffect.None)
@@ -2403,10 +2403,10 @@ namespace SysaVo.ChartFX {
 		}
 		
 		// Draws the chart background
-		internal void EraseBackground(PaintBar b, IAdornment d, bool e, Point f) {
+		internal void EraseBackground(PaintBar paint, IAdornment adornment, bool allowFill, Point offset) {
 			Brush fillBrush;
-			bool fill = e &&  !IsTypeEx(ChartTypeEx.Marker2D) && (0 != (m_dwTypeProp & GalleryProp.Area))
-				&& !m_scaleInfo.m_rcChart.IsEmpty() && d == null;
+			bool fill = allowFill &&  !IsTypeEx(ChartTypeEx.Marker2D) && (0 != (m_dwTypeProp & GalleryProp.Area))
+				&& !m_scaleInfo.m_rcChart.IsEmpty() && adornment == null;
 				
 			Color chartBackColor = Chart.BackColor;
 				
@@ -2435,16 +2435,16 @@ namespace SysaVo.ChartFX {
 				} else {
 					PaintInfo paintInfo = new PaintInfo();
 					paintInfo.gx = m_gx;
-					paintInfo.adornmentInfo.ptOffset = f;
+					paintInfo.adornmentInfo.ptOffset = offset;
 					paintInfo.adornmentInfo.host = this.Chart;
-					paintInfo.paintBar = b;
-					BarHelper.SetPaintBackground(ref paintInfo, ref rect, d, chartBackColor);
+					paintInfo.paintBar = paint;
+					BarHelper.SetPaintBackground(ref paintInfo, ref rect, adornment, chartBackColor);
 				}
 			}
 			m_px3D.EraseBkgnd(m_gx, BackColor);
 		}
 
-		internal void DrawAxes(AxesStyle b, bool d) {
+		internal void DrawAxes(AxesStyle style, bool fillPanes) {
 			Pen pen;
 			PaneEnumerator iterator = new PaneEnumerator(m_panes, m_scaleInfo.m_rcChart);
 
@@ -2452,7 +2452,7 @@ namespace SysaVo.ChartFX {
 				Pane varAxe = iterator.CurrentPane;
 				Rectangle rb = rc;
 				
-				if(d) {
+				if(fillPanes) {
 					Color colorB = this.Chart.BackColor;
 					Color colorF = this.Chart.InsideColor;
 					
@@ -2474,7 +2474,7 @@ namespace SysaVo.ChartFX {
 				} else {
 					bool useAA = IsTypeEx( ChartTypeEx.UseAA | ChartTypeEx.Corners );
 					
-					switch (b) {
+					switch (style) {
 						case AxesStyle.None:
 						{
 							break;
@@ -2499,7 +2499,7 @@ namespace SysaVo.ChartFX {
 							ScaleFlags dwFlag3, dwFlag4, dwFlag1, dwFlag2;
 							bool bRight, bLeft, aRight, aLeft;
 
-							if(b == AxesStyle.AxisX) {
+							if(style == AxesStyle.AxisX) {
 								if( m_scaleInfo.m_bHorizontal) {
 									dwFlag1 = ScaleFlags.PositiveY;
 									dwFlag2 = ScaleFlags.NegativeX;
@@ -2641,10 +2641,10 @@ namespace SysaVo.ChartFX {
 			}
 		}
 		
-		private Pen CreateBorderLinePen(ref LineInfo b, bool d)	{
+		private Pen CreateBorderLinePen(ref LineInfo line, bool useFore)	{
 			Pen pen;
-			Color clr = GetMarkerBorderColor(d);
-			pen = b.CreatePen(clr);
+			Color clr = GetMarkerBorderColor(useFore);
+			pen = line.CreatePen(clr);
 			pen.Alignment = PenAlignment.Right;
 			return pen;
 		}
@@ -2696,14 +2696,14 @@ namespace SysaVo.ChartFX {
 		}
 
 		// Selects the color and gradient of the brush
-		private Brush CreateGradientBrush(Color b, Color d, Rectangle e, bool f) {
+		private Brush CreateGradientBrush(Color fore, Color back, Rectangle rect, bool stretch3D) {
 			Point3D pt;
 			Point aptPanePoint;
 			int xScr;
 			// The gradient is stretched over the oblique depth face so the side and front of a bar
 			// shade as one.
-			if(f) {
-                e.Inflate(1, 1);
+			if(stretch3D) {
+                rect.Inflate(1, 1);
 
 				if(IsType(ChartType.Detection) && !m_b3DViewVal) {
 					pt.x = 0;
@@ -2711,16 +2711,16 @@ namespace SysaVo.ChartFX {
 					pt.z = m_nCluster * m_zDist;
 					aptPanePoint = m_px3D.Proyect(ref pt);
 
-					e.Offset(aptPanePoint.X, aptPanePoint.Y);
+					rect.Offset(aptPanePoint.X, aptPanePoint.Y);
 					xScr = (int) (m_zWidth * 0.7071);
 					
-					e.Width += xScr;
-					e.Y -= xScr;
-					e.Height += xScr;
+					rect.Width += xScr;
+					rect.Y -= xScr;
+					rect.Height += xScr;
 				}
 			}
-			d = m_attributesThis.m_clrBack;
-			Brush brush = new LinearGradientBrush(e, b, d, 
+			back = m_attributesThis.m_clrBack;
+			Brush brush = new LinearGradientBrush(rect, fore, back, 
 				m_scaleInfo.m_bHorizontal? LinearGradientMode.Horizontal : LinearGradientMode.Vertical);
 			return brush;
 		}
@@ -2742,24 +2742,24 @@ namespace SysaVo.ChartFX {
 		}
 		
 		/// <summary>
-		/// Builds a 1x1 white bitmap translated by (-b, -d), so only drawing that covers screen
-		/// point (b, d) reaches pixel (0, 0). DetectCheck then reports a hit when that pixel is no
+		/// Builds a 1x1 white bitmap translated by (-x, -y), so only drawing that covers screen
+		/// point (x, y) reaches pixel (0, 0). DetectCheck then reports a hit when that pixel is no
 		/// longer white.
 		/// </summary>
-		internal IGraphicsEx InitDetect(int b, int d) {
+		internal IGraphicsEx InitDetect(int x, int y) {
 			m_bitmapDetect = new Bitmap(1, 1);
 			// set the pixel to white, so anything will be different.
 			m_bitmapDetect.SetPixel(0, 0, Color.White);
 			Graphics gx = Graphics.FromImage(m_bitmapDetect);
 			// The translation maps the tested point onto the single pixel. Without it, hits would
 			// only register at the origin.
-			gx.TranslateTransform(-b, -d);
+			gx.TranslateTransform(-x, -y);
 			m_gx = m_gxUtil = new GraphicsEx(gx);
 			// Smoothing is turned off so that anti-aliased edges do not tint the pixel and cause
 			// false hits near shapes.
 			m_gx.Smooth = SmoothFlags.None;
-			m_xDetect = b;
-			m_yDetect = d;
+			m_xDetect = x;
+			m_yDetect = y;
 			return m_gx;
 		}
 		
