@@ -49,15 +49,15 @@ namespace SysaVo.ChartFX
 
 
 		// -------------------------------------------------------------------
-		void IRequiresDisplayInfo.SetDisplayInfo(IDisplayInfo v)
+		void IRequiresDisplayInfo.SetDisplayInfo(IDisplayInfo info)
 		{
 			// Every existing section is given the same display info. NewItem supplies sections
 			// that accept it.
-			displayInfo = v;
+			displayInfo = info;
 			int n = this.Count;
 			for(int i = 0; i < n; i++)
 			{
-				((IRequiresDisplayInfo)items[i]).SetDisplayInfo(v);
+				((IRequiresDisplayInfo)items[i]).SetDisplayInfo(info);
 			}
 		}
 

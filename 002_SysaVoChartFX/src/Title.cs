@@ -231,13 +231,13 @@ namespace SysaVo.ChartFX {
 		}
 
 		// core methods
-		internal void DrawTitle(MarkerPainter b, Rectangle[] ary, ref Rectangle coord, 
+		internal void DrawTitle(MarkerPainter painter, Rectangle[] ary, ref Rectangle coord, 
 			bool isPrint) {
 			// While printing only DoNotPrint hides the title; on screen either DoNotDisplay or
 			// DoNotPrint hides it, so a print-only title is never shown on screen.
 			TitleFlag checkBits = (TitleFlag)
 				(isPrint ? TitleFlag.DoNotPrint : TitleFlag.DoNotDisplay | TitleFlag.DoNotPrint);
-			IGraphicsEx gx = b.m_gx;
+			IGraphicsEx gx = painter.m_gx;
 			if ((FlagsValue & checkBits) != 0)
 				return;
 			gx.CurrentObject = this;
@@ -296,13 +296,13 @@ namespace SysaVo.ChartFX {
 	
 			// In hit-detection mode only the text rectangle is filled with the detection brush, so
 			// a hit counts only over the text, not over the background band.
-			if (b.m_bDetecting)
-				b.m_gx.FillRectangle(b.m_brushFill, rcText);
+			if (painter.m_bDetecting)
+				painter.m_gx.FillRectangle(painter.m_brushFill, rcText);
 			else {
 				Color clrText = TextColor, clrBack = BackColor;
 				// Night mode forces black on white-on-black for opaque backgrounds and black text
 				// when transparent, overriding the configured colours.
-				if (b.IsTypeEx(ChartTypeEx.NightMode)) {
+				if (painter.IsTypeEx(ChartTypeEx.NightMode)) {
 					if (clrBack != Color.Transparent) {
 						clrBack = Color.Black;
 						clrText = Color.White;
@@ -716,13 +716,13 @@ namespace SysaVo.ChartFX {
 		}
 
 		// core methods
-		internal void DrawAll(MarkerPainter b, Rectangle[] ary) {
+		internal void DrawAll(MarkerPainter painter, Rectangle[] ary) {
 			if (Count == 0)
 				return;
 			Rectangle coord = new Rectangle(0,0,0,0);
 			foreach (TitleDockable title in List) {
 				// <<-- let the title handle all the drawing...
-				title.DrawTitle(b, ary, ref coord, false);
+				title.DrawTitle(painter, ary, ref coord, false);
 			}
 		}
 
@@ -751,16 +751,16 @@ namespace SysaVo.ChartFX {
 		}
 
 		// hit test...
-		internal IUIObject HitTest(MarkerPainter b, Rectangle[] arys) {
+		internal IUIObject HitTest(MarkerPainter painter, Rectangle[] arys) {
 			if (Count == 0)
 				return null;
 			Rectangle coord = new Rectangle(0,0,0,0);
 			foreach (TitleDockable title in List) {
 				// <<-- let the title handle all the drawing...
-				title.DrawTitle(b, arys, ref coord, false);
+				title.DrawTitle(painter, arys, ref coord, false);
 				// HitTest draws in the order of DrawAll so each title sees the same slot as when
 				// painted; the first title whose text was hit wins.
-				if (b.DetectCheck())
+				if (painter.DetectCheck())
 					return title;
 			}
 			return null;
