@@ -1402,10 +1402,10 @@ namespace SysaVo.ChartFX {
 			return sb.ToString();
 		}
 
-		internal void ApplySeriesStyle(int b) {
+		internal void ApplySeriesStyle(int series) {
 			if( Chart.seriesAttributes != null) {
 				PointStyle = BaseStyle.GetClone();
-				if(Chart.seriesAttributes.CopySeriesAttributes(b, PointStyle)) {
+				if(Chart.seriesAttributes.CopySeriesAttributes(series, PointStyle)) {
 					m_attributesThis = PointStyle;
 					SetGalleryProp(m_attributesThis.m_dwTypeProp);
 				}
@@ -1632,18 +1632,18 @@ namespace SysaVo.ChartFX {
 			return bChanges;
 		}
 		
-		internal void InitLabelFont(bool b) {
+		internal void InitLabelFont(bool forMeasure) {
 			int nAngle, nHeight;
 			DT sec1;
 			DT dwNewAlign;
 
-			// Detection never needs label fonts unless measuring is asked for through b.
-			if(m_bDetecting && !b)
+			// Detection never needs label fonts unless measuring is asked for through forMeasure.
+			if(m_bDetecting && !forMeasure)
 				return;
 
 			m_attributesThis.m_clrLabel = m_scaleInfo.GetElementColor( ElementColor.Value, m_attributesThis.m_clrLabel);
 
-			if(b || IsType(ChartType.UserLabels) || 0 != (m_dwTypeProp & GalleryProp.AlwaysLabels))
+			if(forMeasure || IsType(ChartType.UserLabels) || 0 != (m_dwTypeProp & GalleryProp.AlwaysLabels))
 				if( m_fontLabels == null || IsMulti(MultiFlag.Label | MultiFlag.LabelAlign | MultiFlag.Font | MultiFlag.Axis)) {
 					nAngle = m_attributesThis.m_nLabelAngle * 10;
 					m_fontLabels = Chart.GetLabelFont(m_attributesThis.m_fontLabel);
@@ -2213,42 +2213,42 @@ namespace SysaVo.ChartFX {
 		}
 
 		// Draws the guide lines
-		internal void DrawGridLines(bool b, bool d) {
+		internal void DrawGridLines(bool force, bool onWall) {
 			Axis axis = Chart.axisY;
-			if(b || (!d && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || (d && 0 == (axis.StyleFlags & AxisStyle.InverseXY)))
+			if(force || (!onWall && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || (onWall && 0 == (axis.StyleFlags & AxisStyle.InverseXY)))
 				if(axis.CrossesZero())
-					DrawGridLine(d, 0, axis, m_scaleInfo.m_bHorizontal, axis.gridLine,
+					DrawGridLine(onWall, 0, axis, m_scaleInfo.m_bHorizontal, axis.gridLine,
 						ElementColor.Border, true, -2, -2);
 			
 			if( m_scaleInfo.m_bUseXData) {
 				axis = Chart.axisX;
-				if(b || (!d && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || 
-					(d &&  0 == (axis.StyleFlags & AxisStyle.InverseXY)))
+				if(force || (!onWall && 0 != (axis.StyleFlags & AxisStyle.InverseXY)) || 
+					(onWall &&  0 == (axis.StyleFlags & AxisStyle.InverseXY)))
 					if(axis.CrossesZero() )
-						DrawGridLine(d, 0, axis, !m_scaleInfo.m_bHorizontal, axis.gridLine, ElementColor.Border,
+						DrawGridLine(onWall, 0, axis, !m_scaleInfo.m_bHorizontal, axis.gridLine, ElementColor.Border,
 							true, -2, -2);
 			}
 		}
 
 		/// <summary>
-		/// Returns the pixel of value d, or -1 when it falls outside the plot, in which case
+		/// Returns the pixel of value, or -1 when it falls outside the plot, in which case
 		/// nothing is drawn.
 		/// </summary>
-		internal int DrawGridLine(bool b, double d, Axis e, bool f, Line g, ElementColor i, bool n, int r, int s) {
+		internal int DrawGridLine(bool onWall, double value, Axis axis, bool vertical, Line line, ElementColor element, bool draw, int series, int point) {
 			int nCoor;
-			Pen pen = CreateHighlightPen(g, i, r, s);
+			Pen pen = CreateHighlightPen(line, element, series, point);
 			
-			nCoor = e.ValueToPixel(d);
-			if( f) {
+			nCoor = axis.ValueToPixel(value);
+			if( vertical) {
 				if (nCoor >= m_scaleInfo.m_rcChart.left && nCoor <= m_scaleInfo.m_rcChart.right) {
-					if (n)
-						DrawVerticalGrid(pen, nCoor, b);
+					if (draw)
+						DrawVerticalGrid(pen, nCoor, onWall);
 				} else
 					nCoor = -1;
 			} else {
 				if(nCoor >= m_scaleInfo.m_rcChart.top && nCoor <= m_scaleInfo.m_rcChart.bottom) {
-					if (n)
-						DrawHorizontalGrid(pen, nCoor, b);
+					if (draw)
+						DrawHorizontalGrid(pen, nCoor, onWall);
 				} else
 					nCoor = -1;
 			}
