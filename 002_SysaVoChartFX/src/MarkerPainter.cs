@@ -2655,7 +2655,7 @@ namespace SysaVo.ChartFX {
 			// goes at amy-1, or at the last point when amy is 0, and only if that point is on
 			// screen.
 			if (0 == (m_scaleInfo.m_dwFlags & ScaleFlags.Grade) &&
-				0 != ((int) data.anb & 1)) {
+				0 != (data.anb & 1)) {
 				int nIndex;
 				if (data.amy != 0)
 					nIndex = data.amy - 1;

@@ -1083,8 +1083,8 @@ namespace SysaVo.ChartFX
                 points[i].y = y;
                 // Rounding to the nearest integer keeps points on opposite sides of the ring
                 // symmetric.
-                points[i].x = x + ((int) Math.Floor((double) ((rx * sin) + 0.5)));
-                points[i].z = z + ((int) Math.Floor((double) ((rz * cos) + 0.5)));
+                points[i].x = x + ((int) Math.Floor((rx * sin) + 0.5));
+                points[i].z = z + ((int) Math.Floor((rz * cos) + 0.5));
                 // The next sine and cosine come from angle subtraction, which avoids calling Sin
                 // and Cos for every point.
                 double nextCos = (cos * cosStep) + (sin * sinStep);
@@ -1518,11 +1518,11 @@ namespace SysaVo.ChartFX
             {
                 if (horizontal)
                 {
-                    start += count - ((int) Math.Floor((double) ((BarHelper.DegreesToRadians(this.RotationXSteps * 5) / angle) + 0.5)));
+                    start += count - ((int) Math.Floor((BarHelper.DegreesToRadians(this.RotationXSteps * 5) / angle) + 0.5));
                 }
                 else
                 {
-                    start += (int) Math.Floor((double) ((BarHelper.DegreesToRadians(this.RotationYSteps * 5) / angle) + 0.5));
+                    start += (int) Math.Floor((BarHelper.DegreesToRadians(this.RotationYSteps * 5) / angle) + 0.5);
                 }
                 start %= count;
             }

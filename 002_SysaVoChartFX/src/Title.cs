@@ -235,7 +235,7 @@ namespace SysaVo.ChartFX {
 			bool isPrint) {
 			// While printing only DoNotPrint hides the title; on screen either DoNotDisplay or
 			// DoNotPrint hides it, so a print-only title is never shown on screen.
-			TitleFlag checkBits = (TitleFlag)
+			TitleFlag checkBits =
 				(isPrint ? TitleFlag.DoNotPrint : TitleFlag.DoNotDisplay | TitleFlag.DoNotPrint);
 			IGraphicsEx gx = painter.m_gx;
 			if ((FlagsValue & checkBits) != 0)

@@ -416,8 +416,8 @@ namespace SysaVo.ChartFX.UI
             double num3 = this.sphereRadius * this.sphereRadius;
             // Abs guards against tiny negative results from rounding before the square root. The
             // denominator becomes zero only when both sin(angleX) and cos(90 - angleY) are ±1.
-            double num4 = Math.Abs((double) (((((num3 * num2) * num2) * num1) * num1) / (1.0 - ((num * num) * (num2 * num2)))));
-            double num5 = Math.Abs((double) ((num3 - num4) * (num * num)));
+            double num4 = Math.Abs(((((num3 * num2) * num2) * num1) * num1) / (1.0 - ((num * num) * (num2 * num2))));
+            double num5 = Math.Abs((num3 - num4) * (num * num));
             int num6 = (int) Math.Sqrt(num4);
             int num7 = (int) Math.Sqrt(num5);
             // The square roots lose the sign, so it is restored from the angles. Y is subtracted

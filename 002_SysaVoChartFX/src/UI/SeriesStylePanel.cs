@@ -298,10 +298,10 @@ sealed class SeriesStylePanel : ChartPanelBase
                 }
             }
             // Runs once after the cleanup loop, never once per cleared attribute.
-            baseCC.PA((AttributeCode)AttributeCode.Attribute);
+            baseCC.PA(AttributeCode.Attribute);
         }
 
-        baseCC.OnSetProp((SetPropFlag)(SetPropFlag.CompleteRepaintPreserveScales | SetPropFlag.DecorationsAlways));
+        baseCC.OnSetProp(SetPropFlag.CompleteRepaintPreserveScales | SetPropFlag.DecorationsAlways);
     }
 
     // Internals
