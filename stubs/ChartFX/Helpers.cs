@@ -1,6 +1,6 @@
 // Stand-in for the helper functions of the chart library core that part 002 calls: colours, pens,
-// fonts, rectangles, angles, persistence helpers (ChartUtil, and BarHelper which 002 calls under
-// short names) and the 3D bar drawing (Bar). Plain System.Drawing; written from their uses in 002.
+// fonts, rectangles, angles, persistence helpers (ChartUtil and BarHelper)
+// and the 3D bar drawing (Bar). Plain System.Drawing; written from their uses in 002.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
