@@ -674,8 +674,8 @@ namespace SysaVo.ChartFX
 		{
 			string s;
 
-			if (this.chartDisplay.ChartOwner.yu != null)
-				s = this.chartDisplay.GetInfoString(pm, this.chartDisplay.ChartOwner.yu, HitType.YValue, pm.m_nCurSer, pm.m_nCurVal, GetInfoStringFlag.none, null);
+			if (this.chartDisplay.ChartOwner.pointLabelMask != null)
+				s = this.chartDisplay.GetInfoString(pm, this.chartDisplay.ChartOwner.pointLabelMask, HitType.YValue, pm.m_nCurSer, pm.m_nCurVal, GetInfoStringFlag.none, null);
 			else
 				s = GetFormat(true).FormatNumber(dHeight / UnitSize);
 

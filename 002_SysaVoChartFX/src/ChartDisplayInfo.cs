@@ -191,7 +191,7 @@ namespace SysaVo.ChartFX
 				{
 					// The 3D depth widens the left and bottom space. Scrollable charts keep at
 					// least 8 units so the scroll bar fits.
-					int num = XScrToPrn( ChartOwner.yl );
+					int num = XScrToPrn( ChartOwner.wallFrameWidth );
 					if( ChartOwner.Scrollable )
 					{
 						num = Math.Max( num, 8 );

@@ -196,12 +196,12 @@ namespace SysaVo.ChartFX {
 		}
 		
 		/// <summary>
-		/// Widens the 3D box by the printer-scaled value of Chart.yl on the left, the bottom and
+		/// Widens the 3D box by the printer-scaled value of Chart.wallFrameWidth on the left, the bottom and
 		/// both depth ends, so wall frames drawn outside the plot still fit in the view.
 		/// </summary>
 		internal void Resize3DView() {
 			if(IsType(ChartType.Detection)) {
-				int xSig = XScrToPrn(Chart.yl);
+				int xSig = XScrToPrn(Chart.wallFrameWidth);
 				m_px3D.Resize(ref m_scaleInfo.m_rcControl, -xSig, (int) m_scaleInfo.m_zMax + xSig, 1);
 				RECT rc = m_scaleInfo.m_rcChart;
 				rc.bottom += xSig;
@@ -1378,8 +1378,8 @@ namespace SysaVo.ChartFX {
 		}
 
 		public override string GetPercentageLabel(PercLabelInfo percLabel, double dRel) {
-            if (Chart.yu != null) {
-				return m_scaleInfo.GetInfoString(this, Chart.yu, HitType.Focus, m_nCurSer, m_nCurVal, GetInfoStringFlag.None, null);
+            if (Chart.pointLabelMask != null) {
+				return m_scaleInfo.GetInfoString(this, Chart.pointLabelMask, HitType.Focus, m_nCurSer, m_nCurVal, GetInfoStringFlag.None, null);
 			}
 
 			System.Text.StringBuilder sb = percLabel.m_sb;

@@ -517,11 +517,11 @@ namespace SysaVo.ChartFX
 		internal ChartTypeEx chartTypeEx;
 		internal BehaviorOptions yi;
 		internal BehaviorOptions yj;
-		internal int yl;
+		internal int wallFrameWidth;
 		internal Color backColor;
 		internal Color insideColor;
 		internal Line historyLine;
-		internal string yu;
+		internal string pointLabelMask;
 		internal int labelOffsetX;
 		internal int labelOffsetY;
 		internal AreaDecoration zx;
