@@ -174,129 +174,129 @@ namespace SysaVo.ChartFX
 		/// </summary>
 		private void ComputeMargins( IGraphicsEx graphics )
 		{
-			bool flag = false;
+			bool ownsGraphics = false;
 			// Without a usable graphics object, one is made from the chart and disposed at the
 			// end, so callers may pass null.
 			if( graphics == null || ( ( m_dwFlags & ScaleFlags.Logarithmic ) != 0 ) )
 			{
 				graphics = BarHelper.CreateMeasureGraphics( ChartOwner );
-				flag = true;
+				ownsGraphics = true;
 			}
-			Rectangle rectangle = new Rectangle( 0, 0, 0, 0 );
-			bool flag2 = ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.LockYAxisAutoScaleMax ) != 0;
-			if( flag2 )
+			Rectangle needed = new Rectangle( 0, 0, 0, 0 );
+			bool lockYAxis = ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.LockYAxisAutoScaleMax ) != 0;
+			if( lockYAxis )
 			{
-				ChartOwner.axes.JJ( pendingProps, ref rectangle, graphics );
+				ChartOwner.axes.JJ( pendingProps, ref needed, graphics );
 				if( ChartOwner.Chart3D )
 				{
 					// The 3D depth widens the left and bottom space. Scrollable charts keep at
 					// least 8 units so the scroll bar fits.
-					int num = XScrToPrn( ChartOwner.wallFrameWidth );
+					int depth = XScrToPrn( ChartOwner.wallFrameWidth );
 					if( ChartOwner.Scrollable )
 					{
-						num = Math.Max( num, 8 );
+						depth = Math.Max( depth, 8 );
 					}
-					rectangle.X += num;
-					rectangle.Height += num;
+					needed.X += depth;
+					needed.Height += depth;
 					if( !ChartOwner.View3D )
 					{
 						// Oblique projection shifts depth by about cos 45 degrees along the other
 						// axis. Example: depth 20 adds 14 to top and right.
-						int num2 = (int)( num * 0.7071 );
-						rectangle.Y += num2;
-						rectangle.Width += num2;
+						int obliqueShift = (int)( depth * 0.7071 );
+						needed.Y += obliqueShift;
+						needed.Width += obliqueShift;
 					}
 				}
 			}
 			if( ChartOwner.zx != null )
 			{
-				ChartOwner.zx.KL( pendingProps, ref rectangle, graphics );
+				ChartOwner.zx.KL( pendingProps, ref needed, graphics );
 			}
 			if( ChartOwner.zy != null )
 			{
-				ChartOwner.zy.Q0( pendingProps, ref rectangle, graphics );
+				ChartOwner.zy.Q0( pendingProps, ref needed, graphics );
 			}
-			RECT rect = ChartOwner.dockedElement.DockedBounds;
-			RECT rect2;
-			if( flag2 )
-				rect2 = new RECT( 50, 0x1e, 0x1e, 0x1e );
+			RECT docked = ChartOwner.dockedElement.DockedBounds;
+			RECT defaults;
+			if( lockYAxis )
+				defaults = new RECT( 50, 0x1e, 0x1e, 0x1e );
 			else
-				rect2 = new RECT( 30, 0x1e, 0x1e, 0x1e );
+				defaults = new RECT( 30, 0x1e, 0x1e, 0x1e );
 			if( ( pendingProps & SetPropFlag._MarginLeft ) != 0 )
 			{
-				int num3 = ChartOwner.fixedMargins.left;
-				if( num3 == 0 )
+				int left = ChartOwner.fixedMargins.left;
+				if( left == 0 )
 				{
-					num3 = rect.left;
-					if( num3 == 0 )
+					left = docked.left;
+					if( left == 0 )
 					{
-						num3 = rect2.left;
+						left = defaults.left;
 					}
 					else
 					{
 						// A docked value is a base; needed space is added to it rather than
 						// compared against it.
-						num3 += rectangle.X;
+						left += needed.X;
 					}
 				}
-				margins.left = Math.Max( num3, rectangle.X );
+				margins.left = Math.Max( left, needed.X );
 			}
 			if( ( pendingProps & SetPropFlag._MarginTop ) != 0 )
 			{
-				int num4 = ChartOwner.fixedMargins.top;
-				if( num4 == 0 )
+				int top = ChartOwner.fixedMargins.top;
+				if( top == 0 )
 				{
-					num4 = rect.top;
-					if( num4 == 0 )
+					top = docked.top;
+					if( top == 0 )
 					{
-						num4 = rect2.top;
+						top = defaults.top;
 					}
 					else
 					{
-						num4 += rectangle.Y;
+						top += needed.Y;
 					}
 				}
-				margins.top = Math.Max( num4, rectangle.Y );
+				margins.top = Math.Max( top, needed.Y );
 			}
 			if( ( pendingProps & SetPropFlag._MarginRight ) != 0 )
 			{
-				int num5 = ChartOwner.fixedMargins.right;
-				if( num5 == 0 )
+				int right = ChartOwner.fixedMargins.right;
+				if( right == 0 )
 				{
-					num5 = rect.right;
-					if( num5 == 0 )
+					right = docked.right;
+					if( right == 0 )
 					{
-						num5 = rect2.right;
+						right = defaults.right;
 					}
 					else
 					{
-						num5 += rectangle.Width;
+						right += needed.Width;
 					}
 				}
-				margins.right = Math.Max( num5, rectangle.Width );
+				margins.right = Math.Max( right, needed.Width );
 			}
 			if( ( pendingProps & SetPropFlag._MarginBottom ) != 0 )
 			{
 				if( ChartOwner.bae != null )
 				{
-					rectangle.Height += 15;
+					needed.Height += 15;
 				}
-				int num6 = ChartOwner.fixedMargins.bottom;
-				if( num6 == 0 )
+				int bottom = ChartOwner.fixedMargins.bottom;
+				if( bottom == 0 )
 				{
-					num6 = rect.bottom;
-					if( num6 == 0 )
+					bottom = docked.bottom;
+					if( bottom == 0 )
 					{
-						num6 = rect2.bottom;
+						bottom = defaults.bottom;
 					}
 					else
 					{
-						num6 += rectangle.Height;
+						bottom += needed.Height;
 					}
 				}
-				margins.bottom = Math.Max( num6, rectangle.Height );
+				margins.bottom = Math.Max( bottom, needed.Height );
 			}
-			if( flag )
+			if( ownsGraphics )
 			{
 				graphics.Dispose();
 			}
