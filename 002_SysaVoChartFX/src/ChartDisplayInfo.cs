@@ -66,8 +66,8 @@ namespace SysaVo.ChartFX
 		internal void ComputeAxisRange()
 		{
 			Axis axis = ChartOwner.axisX;
-			bool b = ChartOwner.dataSet.xValues.HasData && ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.ReversedZValues ) != 0;
-			if( !b )
+			bool useDataRange = ChartOwner.dataSet.xValues.HasData && ( ChartOwner.chartAttributes.m_dwTypeProp & MultiFlag.ReversedZValues ) != 0;
+			if( !useDataRange )
 			{
 				if( ( axis.StyleFlags & AxisFlag.StartFromOne ) != 0 )
 				{
@@ -84,9 +84,9 @@ namespace SysaVo.ChartFX
 				// Reversal swaps the ends after padding, so the padded span stays the same width.
 				if( ( axis.StyleFlags & AxisFlag.ReverseValues ) != 0 )
 				{
-					double num3 = axis.ScaleMin;
+					double oldMin = axis.ScaleMin;
 					axis.ScaleMin = axis.ScaleMax;
-					axis.ScaleMax = num3;
+					axis.ScaleMax = oldMin;
 				}
 			}
 			else
@@ -163,8 +163,8 @@ namespace SysaVo.ChartFX
 		{
 			// Fifteen units are reserved when bae is set; ComputeMargins adds the same 15 to the
 			// bottom for the same condition.
-			int num = ( ChartOwner.bae != null ) ? 15 : 0;
-			return BarHelper.GetLayoutRectangles( ref m_rcControl, ref m_rcChart, num );
+			int reserved = ( ChartOwner.bae != null ) ? 15 : 0;
+			return BarHelper.GetLayoutRectangles( ref m_rcControl, ref m_rcChart, reserved );
 		}
 
 		/// <summary>
