@@ -2258,7 +2258,7 @@ namespace SysaVo.ChartFX {
 		}
 
 		internal void DrawHorizontalGrid(Pen pen, int y, bool onWall) {
-			int f, g;
+			int z, x;
 
 			PaneEnumerator iterator = new PaneEnumerator(m_scaleInfo.m_bHorizontal ? m_panes : null, m_scaleInfo.m_rcChart);
 			foreach(Rectangle rc in iterator) {
@@ -2266,25 +2266,25 @@ namespace SysaVo.ChartFX {
 					// In 3D, onWall puts the grid on the wall. Otherwise it goes on the back, or on the
 					// front when the wall sits at the back.
 					if( onWall)
-						f = m_scaleInfo.m_zWall;
+						z = m_scaleInfo.m_zWall;
 					else
 					if( m_scaleInfo.m_zWall != 0)
-						f = 0;
+						z = 0;
 					else
-						f = (int) m_scaleInfo.m_zMax;
+						z = (int) m_scaleInfo.m_zMax;
 
-					m_px3D.DrawLine(m_gx, pen, rc.Left, y, f, rc.Right, y, f);
+					m_px3D.DrawLine(m_gx, pen, rc.Left, y, z, rc.Right, y, z);
 					// The matching line along the side wall is drawn only for pane index 0. With
 					// no panes Index is -1, so it is skipped.
 					if( 0 == iterator.Index ) {
 						if( onWall)
-							g = m_scaleInfo.m_xWall;
+							x = m_scaleInfo.m_xWall;
 						else
 							if( m_scaleInfo.m_x3DSig > 0)
-								g = m_rcChart.Left;
+								x = m_rcChart.Left;
 							else
-								g = m_rcChart.Right - 1;
-						m_px3D.DrawLine(m_gx, pen, g, y, 0, g, y, (int) m_scaleInfo.m_zMax);
+								x = m_rcChart.Right - 1;
+						m_px3D.DrawLine(m_gx, pen, x, y, 0, x, y, (int) m_scaleInfo.m_zMax);
 					}
 				} else {
 					m_gx.DrawLine(pen, rc.Left, y, rc.Right, y);
