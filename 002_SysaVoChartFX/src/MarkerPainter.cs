@@ -202,12 +202,12 @@ namespace SysaVo.ChartFX {
 		internal void Resize3DView() {
 			if(IsType(ChartType.Detection)) {
 				int xSig = XScrToPrn(Chart.wallFrameWidth);
-				m_px3D.Resize(ref m_scaleInfo.m_rcControl, -xSig, (int) m_scaleInfo.m_zMax + xSig, 1);
+				m_px3D.Resize(ref m_scaleInfo.m_rcControl, -xSig, m_scaleInfo.m_zMax + xSig, 1);
 				RECT rc = m_scaleInfo.m_rcChart;
 				rc.bottom += xSig;
 				rc.left -= xSig;
 				m_px3D.SelectView(ref m_scaleInfo.m_rcControl, ref rc, -xSig,
-					(int) m_scaleInfo.m_zMax + xSig);
+					m_scaleInfo.m_zMax + xSig);
 			}
 		}
 
@@ -2271,7 +2271,7 @@ namespace SysaVo.ChartFX {
 					if( m_scaleInfo.m_zWall != 0)
 						z = 0;
 					else
-						z = (int) m_scaleInfo.m_zMax;
+						z = m_scaleInfo.m_zMax;
 
 					m_px3D.DrawLine(m_gx, pen, rc.Left, y, z, rc.Right, y, z);
 					// The matching line along the side wall is drawn only for pane index 0. With
@@ -2284,7 +2284,7 @@ namespace SysaVo.ChartFX {
 								x = m_rcChart.Left;
 							else
 								x = m_rcChart.Right - 1;
-						m_px3D.DrawLine(m_gx, pen, x, y, 0, x, y, (int) m_scaleInfo.m_zMax);
+						m_px3D.DrawLine(m_gx, pen, x, y, 0, x, y, m_scaleInfo.m_zMax);
 					}
 				} else {
 					m_gx.DrawLine(pen, rc.Left, y, rc.Right, y);
@@ -2304,7 +2304,7 @@ namespace SysaVo.ChartFX {
 					if(m_scaleInfo.m_zWall != 0)
 						i = 0;
 					else
-						i = (int) m_scaleInfo.m_zMax;
+						i = m_scaleInfo.m_zMax;
 					
 					m_px3D.DrawLine(m_gx, pen, x, rc.Bottom, i, x, rc.Top, i);
 					
@@ -2320,7 +2320,7 @@ namespace SysaVo.ChartFX {
 						else
 							nTemp = m_rcChart.Top;
 					
-						m_px3D.DrawLine(m_gx, pen, x, nTemp, 0, x, nTemp, (int) m_scaleInfo.m_zMax);
+						m_px3D.DrawLine(m_gx, pen, x, nTemp, 0, x, nTemp, m_scaleInfo.m_zMax);
 					}
 				} else {
 					m_gx.DrawLine(pen, x, rc.Top, x, rc.Bottom);
@@ -2591,7 +2591,7 @@ namespace SysaVo.ChartFX {
 						ptf1.y = rc.Y;
 						ptf2.y = rc.Bottom + (bRow ? nDisp : 0);
 						ptf1.z = m_scaleInfo.m_zSig > 0 ? 0 : -nXScr;
-						ptf2.z = m_scaleInfo.m_zSig > 0 ? (int) m_scaleInfo.m_zMax + nXScr : (int) m_scaleInfo.m_zMax;
+						ptf2.z = m_scaleInfo.m_zSig > 0 ? m_scaleInfo.m_zMax + nXScr : m_scaleInfo.m_zMax;
 
 						m_px3D.Cube(m_gx, ptf1, ptf2, 
 							brush,
@@ -2614,7 +2614,7 @@ namespace SysaVo.ChartFX {
 							ptf1.y = rc.Bottom;
 							ptf2.y = rc.Bottom + nDisp;
 							ptf1.z = 0;
-							ptf2.z = (int) m_scaleInfo.m_zMax;
+							ptf2.z = m_scaleInfo.m_zMax;
 							m_px3D.Cube(m_gx, ptf1, ptf2,
 								brush,
 								pen, null,
@@ -2631,7 +2631,7 @@ namespace SysaVo.ChartFX {
 					
 					pen = CreateAxisPen(Chart.axisY.AxisLine, ElementColor.Border);
 					m_px3D.DrawLine(m_gx, pen, rc.Left, rc.Bottom ,0, rc.Right + 1, rc.Bottom, 0);
-					m_px3D.DrawLine(m_gx, pen, m_scaleInfo.m_xWall, rc.Bottom, 0, m_scaleInfo.m_xWall, rc.Bottom, (int) m_scaleInfo.m_zMax);
+					m_px3D.DrawLine(m_gx, pen, m_scaleInfo.m_xWall, rc.Bottom, 0, m_scaleInfo.m_xWall, rc.Bottom, m_scaleInfo.m_zMax);
 					pen.Dispose();
 					break;
 				case AxesStyle.None:
