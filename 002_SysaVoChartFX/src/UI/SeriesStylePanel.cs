@@ -74,7 +74,7 @@ sealed class SeriesStylePanel : ChartPanelBase
     public override void BindTarget(object b, IUIObject d, ControlFactory e)
     {
         baseCC = (ChartCore)b;
-        Text = (string)baseCC.GetString("Series");
+        Text = baseCC.GetString("Series");
         SeriesTreeNode ci = d as SeriesTreeNode;
 
         if (ci != null)
@@ -313,7 +313,7 @@ sealed class SeriesStylePanel : ChartPanelBase
         }
         else
         {
-            lbSeries.Text=(string)baseCC.GetString("AllSeries");
+            lbSeries.Text=baseCC.GetString("AllSeries");
         }
         scheme=seriesAttributes.Scheme;
         color = seriesAttributes.Color;
