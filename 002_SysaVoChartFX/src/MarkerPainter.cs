@@ -2293,34 +2293,34 @@ namespace SysaVo.ChartFX {
 		}
 		
 		internal void DrawVerticalGrid(Pen pen, int x, bool onWall) {
-			int i, nTemp;
-			bool bTemp;
+			int z, y;
+			bool atBottom;
 			PaneEnumerator iterator = new PaneEnumerator(m_scaleInfo.m_bHorizontal ? null : m_panes, m_scaleInfo.m_rcChart);
 			foreach (Rectangle rc in iterator) {
 				if(IsType(ChartType.Detection)) {
 					if( onWall)
-						i = m_scaleInfo.m_zWall;
+						z = m_scaleInfo.m_zWall;
 					else
 					if(m_scaleInfo.m_zWall != 0)
-						i = 0;
+						z = 0;
 					else
-						i = m_scaleInfo.m_zMax;
+						z = m_scaleInfo.m_zMax;
 					
-					m_px3D.DrawLine(m_gx, pen, x, rc.Bottom, i, x, rc.Top, i);
+					m_px3D.DrawLine(m_gx, pen, x, rc.Bottom, z, x, rc.Top, z);
 					
 					if(0 == iterator.Index) {
-						bTemp = onWall;
+						atBottom = onWall;
 						// The bottom or top edge is chosen by onWall, flipped when zero is not at the
 						// top.
 						if((m_scaleInfo.m_dwFlags & ScaleFlags.ZeroAtTop) == 0)
-							bTemp = !onWall;
+							atBottom = !onWall;
 						
-						if( bTemp)
-							nTemp = m_rcChart.Bottom;
+						if( atBottom)
+							y = m_rcChart.Bottom;
 						else
-							nTemp = m_rcChart.Top;
+							y = m_rcChart.Top;
 					
-						m_px3D.DrawLine(m_gx, pen, x, nTemp, 0, x, nTemp, m_scaleInfo.m_zMax);
+						m_px3D.DrawLine(m_gx, pen, x, y, 0, x, y, m_scaleInfo.m_zMax);
 					}
 				} else {
 					m_gx.DrawLine(pen, x, rc.Top, x, rc.Bottom);
