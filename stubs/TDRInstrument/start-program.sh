@@ -5,7 +5,7 @@
 # (cables LENGTH:VF:open|short; three sample cables when none is given). Build first.
 set -e
 cd "$(dirname "$0")/../.."
-program=015_DallenoTornadoDesktopGuiPrototyp/bin/Release/net48/Dalleno.Tornado.Desktop.GuiPrototype1.exe
+program=Dalleno.Tornado.Desktop.GuiPrototype1/bin/Release/net48/Dalleno.Tornado.Desktop.GuiPrototype1.exe
 instrument=stubs/TDRInstrument/bin/Release/net48
 link=/tmp/TDRInstrument-$$
 setting() { sed -i "s|key=\"TDRPortName\" value=\"[^\"]*\"|key=\"TDRPortName\" value=\"$1\"|" $program.config; }
