@@ -115,8 +115,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes.ResultDetailPanes
                         }
                         else
                         {
-                            // The cast to float only binds to LengthLimit, so the division is done
-                            // in float. Changing either operand to double alters the rounding
+                            // LengthLimit and MeterToFeetRatio are both float, so the division is
+                            // done in float. Changing either operand to double alters the rounding
                             // before RoundupData.
                             temp = managerApplicationManager.Length.LengthLimit / managerApplicationManager.MeterToFeetRatio;
                         }
