@@ -26,6 +26,8 @@ namespace SysaVo.ChartFX
 		private int _ID;
 		private bool _Checked;
 		private bool _Enabled = true;
+		/// <summary>The command's button (or separator) where it stands on a toolbar.</summary>
+		internal ToolStripItem Button;
 
 		internal CommandItem(int id)
 		{
@@ -33,7 +35,17 @@ namespace SysaVo.ChartFX
 		}
 
 		public int ID { get { return _ID; } }
-		public bool Checked { get { return _Checked; } set { _Checked = value; } }
+		public bool Checked
+		{
+			get { return _Checked; }
+			set
+			{
+				_Checked = value;
+				ToolStripButton button = Button as ToolStripButton;
+				if (button != null)
+					button.Checked = value;
+			}
+		}
 		public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 	}
 
@@ -42,15 +54,25 @@ namespace SysaVo.ChartFX
 	public class CommandBar : ICommandBar
 	{
 		private ArrayList _Items = new ArrayList();
+		private ToolStrip _Strip;
+		private EventHandler _Click;
 
 		internal CommandBar()
 		{
 		}
 
+		/// <summary>A toolbar: each command added has its button on strip, in order, and a button's
+		/// click goes to click.</summary>
+		internal CommandBar(ToolStrip strip, EventHandler click)
+		{
+			_Strip = strip;
+			_Click = click;
+		}
+
 		public int Count { get { return _Items.Count; } }
 
-		/// <summary>The commands by position.</summary>
-		public CommandItem this[int pos] { get { return GetCommandFromPos(pos); } }
+		/// <summary>The command with this ID.</summary>
+		public CommandItem this[int id] { get { return (CommandItem)_Items[GetCommandPosFromID(id)]; } }
 
 		public CommandBar Commands { get { return this; } }
 
@@ -69,10 +91,29 @@ namespace SysaVo.ChartFX
 			return -1;
 		}
 
+		/// <summary>Adds a command, and on a toolbar its button with this caption; a command
+		/// without a caption stands as a separator.</summary>
+		internal void Add(int id, string text)
+		{
+			CommandItem item = new CommandItem(id);
+			_Items.Add(item);
+			if (_Strip == null)
+				return;
+			item.Button = text == null ? (ToolStripItem)new ToolStripSeparator() : new ToolStripButton(text);
+			item.Button.Tag = item;
+			item.Button.Click += _Click;
+			_Strip.Items.Add(item.Button);
+		}
+
 		public void RemoveAt(int pos)
 		{
 			if (pos >= 0 && pos < _Items.Count)
+			{
+				CommandItem item = (CommandItem)_Items[pos];
 				_Items.RemoveAt(pos);
+				if (item.Button != null)
+					_Strip.Items.Remove(item.Button);
+			}
 		}
 
 		void ICommandBar.ShowCommandMenu(object owner, int id, Control control, Point pt, CommandEventHandler handler, CommandMenuFlags flags, IUIObject obj)
@@ -487,6 +528,10 @@ namespace SysaVo.ChartFX
 	public abstract class ChartCore : UserControl, IFrameClient
 	{
 		#region Fields
+		/// <summary>The IDs of the toolbar's commands.</summary>
+		internal const int CommandLoadFile = 29517, CommandSaveFile = 29518, CommandRestoreDefaults = 29519,
+			CommandCopyAsBitmap = 29464, CommandSetZoom = 29448, CommandPrinting = 29443;
+
 		internal ChartDataSet dataSet = new ChartDataSet();
 		internal ChartData chartData = new ChartData();
 		internal SeriesAttributesCollection seriesAttributes;
@@ -559,7 +604,9 @@ namespace SysaVo.ChartFX
 		private SeriesLegend _SerLeg = new SeriesLegend();
 		private LegendBox _LegendBox = new LegendBox();
 		private LegendBox _SerLegBox = new LegendBox();
-		private CommandBar _ToolBar = new CommandBar();
+		private CommandBar _Commands = new CommandBar();
+		private ToolStrip _ToolStrip = new ToolStrip();
+		private CommandBar _ToolBar;
 		private ChartPrinter _Printer;
 		private Gallery _Gallery = Gallery.Lines;
 		private MarkerShape _MarkerShape = MarkerShape.Rect;
@@ -597,6 +644,18 @@ namespace SysaVo.ChartFX
 			galleryLinker = new GalleryLinker(this);
 			PointAccess = new PointAttributesAccess(this);
 			displayFont = pointFont = Control.DefaultFont;
+			// The toolbar, shown while ToolBar is true, starts with the commands that the trace view
+			// names, in an order that its removals reduce to Load File, Save File, Set Zoom, Printing.
+			_ToolBar = new CommandBar(_ToolStrip, new EventHandler(ToolBarButtonClick));
+			_ToolBar.Add(CommandLoadFile, "Load File");
+			_ToolBar.Add(CommandSaveFile, "Save File");
+			_ToolBar.Add(0, null);
+			_ToolBar.Add(CommandSetZoom, "Set Zoom");
+			_ToolBar.Add(CommandCopyAsBitmap, "Copy As Bitmap");
+			_ToolBar.Add(CommandRestoreDefaults, "Restore Defaults");
+			_ToolBar.Add(CommandPrinting, "Printing");
+			_ToolStrip.Visible = false;
+			Controls.Add(_ToolStrip);
 			// A resized chart is drawn whole again: its axes and plot scale with its size.
 			SetStyle(ControlStyles.ResizeRedraw, true);
 		}
@@ -608,7 +667,7 @@ namespace SysaVo.ChartFX
 		internal ContainerFrame m_Legend { get { return chartContext; } }
 		internal IHighlightManager Highlight { get { return highlightHost; } }
 		internal PaneCollection Panes { get { return m_panes; } }
-		internal CommandBar Commands { get { return _ToolBar; } }
+		internal CommandBar Commands { get { return _Commands; } }
 		internal bool IsDesignMode { get { return DesignMode; } }
 		internal bool CrossHairs { get { return _CrossHairs; } }
 		internal bool ShowTips { get { return _ShowTips; } }
@@ -795,6 +854,12 @@ namespace SysaVo.ChartFX
 		{
 			base.OnPaint(e);
 			Rectangle rect = ClientRectangle;
+			// The plot is laid out below the toolbar.
+			if (_ToolBarVisible)
+			{
+				rect.Y += _ToolStrip.Height;
+				rect.Height -= _ToolStrip.Height;
+			}
 			PaintAll(PaintBar.Client, new GraphicsEx(e.Graphics), ref rect);
 		}
 
@@ -1131,6 +1196,25 @@ namespace SysaVo.ChartFX
 		}
 		#endregion
 
+		/// <summary>A toolbar button raises InternalCommand with its command's ID. Where that leaves it
+		/// unhandled, the chart does its own part: Set Zoom turns Zoom and the button on or off, and
+		/// Printing prints through Printer, its dialog first.</summary>
+		private void ToolBarButtonClick(object sender, EventArgs e)
+		{
+			CommandItem command = (CommandItem)((ToolStripItem)sender).Tag;
+			CommandUIEventArgs args = new CommandUIEventArgs(command.ID);
+			OnInternalCommand(args);
+			if (args.Handled)
+				return;
+			if (command.ID == CommandSetZoom)
+			{
+				Zoom = !Zoom;
+				command.Checked = Zoom;
+			}
+			else if (command.ID == CommandPrinting && Printer.PrintDialog())
+				Printer.Document.Print();
+		}
+
 		#region Events raised for the chart
 		protected internal virtual void OnAttributesChanged(EventArgs e) { }
 		protected internal virtual void OnChangedByUser(ChangedByUserEventArgs e) { }
@@ -1167,7 +1251,7 @@ namespace SysaVo.ChartFX
 		public LegendBox SerLegBoxObj { get { return _SerLegBox; } }
 		public bool SerLegBox { get { return _SerLegBox.Visible; } set { _SerLegBox.Visible = value; Invalidate(); } }
 		public CommandBar ToolBarObj { get { return _ToolBar; } }
-		public bool ToolBar { get { return _ToolBarVisible; } set { _ToolBarVisible = value; Invalidate(); } }
+		public bool ToolBar { get { return _ToolBarVisible; } set { _ToolBarVisible = value; _ToolStrip.Visible = value; Invalidate(); } }
 		public ChartPrinter Printer { get { return _Printer ?? (_Printer = new ChartPrinter(this)); } }
 
 		public int NSeries { get { return dataSet.seriesCount; } set { dataSet.SetSize(value, -1); } }

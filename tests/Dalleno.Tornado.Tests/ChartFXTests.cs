@@ -314,6 +314,60 @@ namespace Dalleno.Tornado.Tests
             }
         }
 
+        /// <summary>Answers the file dialog that click opens as a user does: the file's path in its
+        /// file name box, then its Save or Open button.</summary>
+        private static void AnswerFileDialog(string file, ToolStripItem click)
+        {
+            Func<Control, Control[]> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child))).ToArray();
+            // Messages left by an earlier test's disposed windows would end the dialog at once.
+            Application.DoEvents();
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    Control[] controls = all(dialog);
+                    controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    controls.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Open")).PerformClick();
+                };
+                timer.Start();
+                click.PerformClick();
+            }
+        }
+
+        [Fact]
+        public void TraceView_ToolBar_SavesTheChartAsGtxAndBmp_AndLoadsTheGtxBack()
+        {
+            ManagerApplicationManager app = OpenApp();
+            InsertTrace(app, "T1", "Trace 1", 0);
+            string gtx = Path.Combine(app.DataSourceInfo.DatabasePath, "charts", "trace.gtx");
+            using (new PastChartLicenceCheck())
+            using (Form form = new Form())
+            {
+                Chart chart = ShowTickedTrace(app, form).m_grphTDRGraphicResult;
+                ToolStrip toolBar = chart.Controls.OfType<ToolStrip>().Single();
+                Assert.True(toolBar.Visible);
+                Assert.Equal(new[] { "Load File", "Save File", "Set Zoom", "Printing" }, toolBar.Items.Cast<ToolStripItem>().Select(b => b.Text));
+                int series = ((TraceGraphicDataInfo)app.TDRTraceMgr.TraceGraphicDataList[0]).SeriesIndex;
+                double[] saved = Enumerable.Range(0, 1000).Select(j => chart.Value[series, j]).ToArray();
+
+                AnswerFileDialog(gtx, toolBar.Items[1]);
+                Assert.True(File.Exists(gtx));
+                using (Bitmap bitmap = new Bitmap(Path.ChangeExtension(gtx, ".bmp")))
+                    Assert.Equal(chart.Size, bitmap.Size);
+
+                for (int j = 0; j < 1000; j++)
+                    chart.Value[series, j] = 0;
+                AnswerFileDialog(gtx, toolBar.Items[0]);
+                Assert.Equal(saved, Enumerable.Range(0, 1000).Select(j => chart.Value[series, j]));
+            }
+        }
+
         /// <summary>The pages of the report window that open brings up (the window is closed
         /// after) and the texts of the message boxes shown meanwhile.</summary>
         private static PagesCollection OpenedReportPages(IApplicationManager app, Action open, out string shown)

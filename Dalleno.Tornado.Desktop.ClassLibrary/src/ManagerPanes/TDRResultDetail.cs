@@ -3976,9 +3976,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
 
                     if (dlgSaveFile.ShowDialog() == DialogResult.OK)
                     {
-                        // The folder part is everything before the last backslash, and it is
-                        // created if missing.
-                        iPos = dlgSaveFile.FileName.LastIndexOf("\\");
+                        // The folder part is everything before the last backslash or slash, and it
+                        // is created if missing.
+                        iPos = dlgSaveFile.FileName.LastIndexOfAny(new char[] { '\\', '/' });
                         strPath = dlgSaveFile.FileName.Substring(0, iPos);
                         if (!System.IO.Directory.Exists(strPath))
                         {
