@@ -1348,12 +1348,15 @@ namespace SysaVo.ChartFX
 				Export(format, stream);
 		}
 
-		/// <summary>Reads chart data written by Export (Binary/Native).</summary>
+		/// <summary>Reads chart data written by Export (Binary/Native). A stream that holds anything
+		/// else throws before the chart is changed.</summary>
 		public void Import(FileFormat format, Stream stream)
 		{
 			BinaryReader reader = new BinaryReader(stream);
 			int series = reader.ReadInt32();
 			int points = reader.ReadInt32();
+			if (series < 0 || points < 0 || stream.Length - stream.Position != 16L * series * points)
+				throw new InvalidDataException("The stream holds no chart data written by Export.");
 			dataSet.SetSize(series, points);
 			for (int s = 0; s < series; s++)
 				for (int p = 0; p < points; p++)

@@ -365,6 +365,12 @@ namespace Dalleno.Tornado.Tests
                     chart.Value[series, j] = 0;
                 AnswerFileDialog(gtx, toolBar.Items[0]);
                 Assert.Equal(saved, Enumerable.Range(0, 1000).Select(j => chart.Value[series, j]));
+
+                // A file that is no chart file leaves the chart as it was.
+                int points = chart.NValues;
+                AnswerFileDialog(Path.ChangeExtension(gtx, ".bmp"), toolBar.Items[0]);
+                Assert.Equal(points, chart.NValues);
+                Assert.Equal(saved, Enumerable.Range(0, 1000).Select(j => chart.Value[series, j]));
             }
         }
 
