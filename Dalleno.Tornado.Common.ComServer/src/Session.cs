@@ -749,6 +749,9 @@ namespace Dalleno.Tornado.Common.ComServer
                 case "LCMDCheckAXTTestStatus":
                     ReportAXTTestStatusToLCMD();
                     break;
+                case "LCMDExitAXTTest":
+                    ExitAXTTest();
+                    break;
                 case "LCMDCheckAquisition":
                     ReportAXTAquisitionStatusToLCMD();
                     break;
@@ -766,8 +769,8 @@ namespace Dalleno.Tornado.Common.ComServer
         private void InitiateAXTTest(string TestType, ref byte[] BytData)
         {
             byte[] XmlBytData = null;
-            _ComServer.StartAXTTest(TestType);
             _ComServer.AXTEvent.Reset();
+            _ComServer.StartAXTTest(TestType);
             _ComServer.AXTEvent.WaitOne();
 
             if (_ComServer.TestStatus == TestStatusEnum.TestInProgress)

@@ -176,6 +176,44 @@ namespace Dalleno.Tornado.Tests
             again.Stop();
         }
 
+        /// <summary>
+        /// The tester's USB session on the desktop's AXT requests: exit ends the test and goes back
+        /// to the home screen; a start whose test reports itself running at once gets its answer.
+        /// </summary>
+        [Fact]
+        public void TesterEndsAndStartsAnAXTTestOnTheDesktopsRequestOverUsb()
+        {
+            TpComServer server = new TpComServer();
+            Session session = new Session { ComServer = server, DeviceType = "Primary" };
+            int exits = 0, homes = 0;
+            server.OnExitAXTTest += delegate { exits++; return true; };
+            server.OnHomeScreen += delegate { homes++; return true; };
+            server.OnInitiateAXTTest += delegate (string testType)
+            {
+                server.TestStatus = TestStatusEnum.TestInProgress;
+                server.AXTEvent.Set();
+                return true;
+            };
+            byte[] data = null;
+
+            session.ProcessPrimaryDeviceMessage("LCMDExitAXTTest", DeviceMessage.BuildDeviceString("LCMDExitAXTTest"), ref data);
+            Assert.Equal(1, exits);
+            Assert.Equal(1, homes);
+
+            Thread start = new Thread(() => session.ProcessPrimaryDeviceMessage("LCMDInitiateAXTTest",
+                DeviceMessage.BuildDeviceStringGetAXTInfo("LCMDInitiateAXTTest", "Channel"), ref data));
+            start.IsBackground = true;
+            start.Start();
+            try
+            {
+                Assert.True(start.Join(5000));
+            }
+            finally
+            {
+                server.AXTEvent.Set();
+            }
+        }
+
         [Fact]
         public void TruncatedResponseIsRejectedBeforeTheDesktopStoresAnything()
         {
