@@ -487,12 +487,13 @@ namespace Dalleno.Tornado.Common.ComClient
                         string returnData = Encoding.ASCII.GetString(receiveBytes, 0, receiveBytes.Length);
 						
 						// Only when someone subscribes to OnDeviceEvent is the current TCP
-						// connection dropped, so the most recent announcing device can be
-						// connected next.
+						// connection dropped and the subscriber told of the announcing device,
+						// so it can be connected next.
 						if (OnDeviceEvent != null)
 						{
 							//Disconnect the current connection, we want the last one
 							DisconnectByEthernet();
+							OnDeviceEvent(returnData, "", "");
 						}
 						// Waits half a second between handled announcements, which spaces out
 						// repeated disconnects.
