@@ -301,6 +301,10 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 						}
 						this.OnUpdateProjectDataInMeasurementManager(cableMediaTypeName);
 					}
+					else
+					{
+						this.SetCurrentSCTAppData(ref CurrentAppData);
+					}
 				}
 				else
 				{
@@ -309,8 +313,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 				}
 
 				// The old-location entry is deleted only after the transfer and after the live
-				// settings are set. This runs even if the transfer returned false.
-				if (this.TmpExistProjectLocation != DestinationFolderName)
+				// settings are set, and only if the transfer succeeded.
+				if (this.TmpExistProjectLocation != DestinationFolderName && retCode)
 				{
 					this.DeleteSCTAppDataUnderProject(this.TmpExistProjectKey, this.TmpExistProjectLocation);
 				}

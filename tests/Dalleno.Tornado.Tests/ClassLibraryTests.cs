@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Text;
 using Dalleno.Tornado.Common.ClassLibrary;
@@ -56,6 +57,95 @@ namespace Dalleno.Tornado.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void NewProjectIsWrittenWithoutSettingItsTime()
+        {
+            Project project = new Project();
+            project.Name = "Building A";
+            TwistedPairProject tpProject = new TwistedPairProject();
+            MemoryStream stream = new MemoryStream();
+            project.WriteFile(ref stream, ref tpProject);
+
+            stream.Position = 0;
+            Project read = new Project();
+            read.ReadFile(ref stream, ref tpProject);
+            Assert.Equal("Building A", read.Name);
+        }
+
+        [Fact]
+        public void FullSweepWritesEveryArrayOnce()
+        {
+            float[][,] a = new float[14][,];
+            for (int k = 0; k < a.Length; k++)
+            {
+                a[k] = new float[,] { { k + 1 } };
+            }
+            int[,] wiremap = new int[,] { { 15 } };
+            MemoryStream stream = new MemoryStream();
+            BinaryWriter writer = new BinaryWriter(stream);
+            TwistedPairFullSweepResult.WriteFile(ref writer, 1, 1, ref a[0], ref a[1], ref a[2], ref a[3], ref a[4], ref a[5],
+                ref a[6], ref a[7], ref a[8], ref a[9], ref a[10], ref a[11], ref a[12], ref a[13], ref wiremap);
+
+            BinaryReader reader = new BinaryReader(new MemoryStream(stream.ToArray()));
+            float[] written = new float[14];
+            for (int k = 0; k < written.Length; k++)
+            {
+                written[k] = reader.ReadSingle();
+            }
+            Array.Sort(written);
+            Assert.Equal(new float[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14 }, written);
+            Assert.Equal(15, reader.ReadInt32());
+        }
+
+        [Fact]
+        public void EditingTheLoadedProjectKeepsItsSettingsAndEntry()
+        {
+            // The tester keeps its project list in \IPSM\Project; a list already there is put back after.
+            string folder = Path.Combine(Path.DirectorySeparatorChar + "IPSM", "Project");
+            string file = Path.Combine(folder, "SCTAppData.xml");
+            Directory.CreateDirectory(folder);
+            byte[] saved = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            try
+            {
+                File.Delete(file);
+                AutoTestInfo info = new AutoTestInfo();
+                info.OnUpdateProjectDataInMeasurementManager += name => { };
+                string key = Guid.NewGuid().ToString();
+                info.SCTAppData.ProjectKey = key;
+                info.SCTAppData.ProjectName = "Building A";
+                info.SCTAppData.ProjectLocation = "IPSM";
+                info.SCTAppData.CableMediaTypeEnum = "1";
+                Assert.True(info.UpdateSCTAppDataUnderProject("IPSM"));
+
+                // A new media type for the loaded project leaves the live settings as they were.
+                info.ProjectMode = ProjectModeEnum.EditProject;
+                info.TmpExistProjectKey = info.TmpProjectKey = key;
+                info.TmpExistProjectLocation = "IPSM";
+                info.TmpDisplayProjectLocation = "Internal";
+                info.TmpProjectName = "Building B";
+                info.TmpCableMediaTypeEnum = "2";
+                info.SaveSCTAppData();
+                Assert.Equal("Building A", info.SCTAppData.ProjectName);
+                Assert.Equal("1", info.SCTAppData.CableMediaTypeEnum);
+
+                // A move to a memory card that is not there fails and keeps the entry where it was.
+                info.TmpCableMediaTypeEnum = "1";
+                info.TmpDisplayProjectLocation = "CF";
+                Assert.False(info.SaveSCTAppData());
+                DataSet data = new DataSet();
+                data.ReadXml(file);
+                Assert.Single(data.Tables[AutoTestInfo.ProjectDataTable].Select("ProjectKey = '" + key + "'"));
+            }
+            finally
+            {
+                File.Delete(file);
+                if (saved != null)
+                {
+                    File.WriteAllBytes(file, saved);
+                }
             }
         }
 

@@ -38,7 +38,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
         /// <summary>
         /// A <see cref="DateTime" /> value that is used as the <see cref="Project" />.
         /// </summary>
-		public DateTime LastModified=DateTime.MinValue;
+		public DateTime LastModified=DateTime.Now;
         /// <summary>
         /// A Int value that represents the <see cref="CableMediaTypeEnum" />.
         /// </summary>

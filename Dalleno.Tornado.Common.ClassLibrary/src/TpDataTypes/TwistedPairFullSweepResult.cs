@@ -148,8 +148,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 			FileStream Stream = new FileStream( FileName, FileMode.Create, FileAccess.Write, FileShare.None );
 			BinaryWriter Writer = new BinaryWriter( Stream, System.Text.Encoding.Unicode ); 
 
-			// WriteFile receives the arrays in this order, and any reader must follow the same
-			// order.
+			// WriteFile receives the arrays in this order and writes them in it, except that the
+			// PS NEXT block follows the resistance block; any reader must follow that order.
 			WriteFile( 
 				ref Writer, XDim, YDim,
 				ref TpACRResult,
@@ -251,7 +251,7 @@ namespace Dalleno.Tornado.Common.ClassLibrary.TpDataTypes
 					Writer.Write( TpResistenceResult[i,j] );
 			for ( int i = 0; i < XDim; i++)
 				for ( int j = 0; j < YDim; j++)
-					Writer.Write( TpResistenceResult[i,j] );
+					Writer.Write( TpPSNEXTResult[i,j] );
 			for ( int i = 0; i < XDim; i++)
 				for ( int j = 0; j < YDim; j++)
 					Writer.Write( TpReturnLossResult[i,j] );
