@@ -33,10 +33,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.TDR
 
         public new void Close()
         {
+            // BaseStream can be read only while the port is open, so it is taken before
+            // base.Close; the two calls must stay paired with the ones in Open.
+            System.IO.Stream stream = this.BaseStream;
             base.Close();
-            // BaseStream is read after base.Close; the two calls must stay paired with the ones in
-            // Open.
-            GC.ReRegisterForFinalize(this.BaseStream);
+            GC.ReRegisterForFinalize(stream);
         }
         #endregion
 
