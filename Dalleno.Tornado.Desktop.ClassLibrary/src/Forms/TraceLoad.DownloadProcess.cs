@@ -422,9 +422,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             }
             catch (Exception ex)
             {
-                // An exception is only stored in m_strLastErrorMessage. The method still returns
-                // true below, so the caller sees success.
+                // The download has failed: the message is kept and the caller sees false.
                 m_strLastErrorMessage = ex.Message;
+                return false;
             }
             bReturn = true;
             managerApplicationManager.TDRTraceMgr.TraceUSBMgr.MsgType = (int)USBCommWrapperMessages_Recieve.USBCommWrapper_Completed;
