@@ -906,8 +906,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
             // Assign new Guids to traces
             for (i = 0; i < dtTrace.Rows.Count; i++)
             {
-                // Has trace name and Guid has not been assigned. 
-                if (dtTrace.Rows[i][Column_TraceName].ToString() != "" &&
+                // Holds a trace (trace icon) and Guid has not been assigned. 
+                if (dtTrace.Rows[i][" "].ToString() != "" &&
                     dtTrace.Rows[i].IsNull("   "))
                 {
                     guid = Guid.NewGuid();
