@@ -177,7 +177,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 }
             }
             // The fibre stage runs whatever the twisted-pair outcome was, and its own load result
-            // replaces success.
+            // replaces success. It needs the CertificationResults table, which a failed project
+            // or result load leaves out.
+            if (CertResultDataSet.Tables["CertificationResults"] == null)
+                return false;
             selectInfo.Clear();
             selectInfo.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.DS);
             selectInfo.AddFromTables("FiberOpticalCertificationResult");
