@@ -43,13 +43,13 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
     //Purpose : Configures a communications device according to the specifications in a device control block.
     //Defination : WINBASEAPI BOOL WINAPI SetCommState(IN HANDLE hFile,IN LPDCB lpDCB);
     [DllImport("kernel32.dll", SetLastError = true, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-    public static extern Int32 SetCommState(IntPtr hDevice, ref IntPtr ptrBuffer);
+    public static extern Int32 SetCommState(IntPtr hDevice, IntPtr ptrBuffer);
 
     //Purpose : Fills a specified device control block (DCB) with values that specify the 
     //current state of the communications device. 
     //Defination : WINBASEAPI BOOL WINAPI GetCommState(IN  HANDLE hFile,OUT LPDCB lpDCB);
     [DllImport("kernel32.dll", SetLastError = true, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-    public static extern Int32 GetCommState(IntPtr hDevice, out IntPtr ptrBuffer);
+    public static extern Int32 GetCommState(IntPtr hDevice, IntPtr ptrBuffer);
 
     //Purpose : Initializes the communications parameters (queue sizes) for a specified communications device.
     //Defination : WINBASEAPI BOOL WINAPI SetupComm(IN HANDLE hFile,IN DWORD dwInQueue,IN DWORD dwOutQueue);
