@@ -230,6 +230,33 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(new[] { "Import1", "Import2" }, traces.Select(t => t.TraceName).ToArray());
             Assert.Equal(traces[1].TraceKey, traces[0].LinkedTraceKey);
             Assert.Equal(traces[0].TraceKey, traces[1].LinkedTraceKey);
+
+            // A tick cell left empty fails the download.
+            device.Rows[0]["  "] = false;
+            device.Rows.Add("", "1", "M6", null, null, null);
+            Assert.False((bool)Call(form, "StartDownloadProcess"));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void TraceLoad_AssignsKeysToTheMemoriesThatHoldATraceWithoutOne()
+        {
+            ManagerApplicationManager app = OpenApp();
+            Duplex link = new Duplex(new byte[] { USBCommWrapper.TDRToPC, USBCommWrapper.TDRGUIDAssigned, 0, 0, unchecked((byte)(USBCommWrapper.TDRToPC + USBCommWrapper.TDRGUIDAssigned)) });
+            typeof(TDRTraceUSBManager).GetField("m_Stream", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.TDRTraceMgr.TraceUSBMgr, link);
+            TraceLoad form = new TraceLoad(app);
+            Call(form, "BuildTDRDeviceTraceList");
+            DataTable device = (DataTable)Field(form, "m_dtTDRTraceTable");
+            device.Rows.Add("", "1", "M1", null, null, false); // empty
+            device.Rows.Add("", "1", "M2", new System.Drawing.Bitmap(1, 1), null, false); // a trace without a key
+
+            Call(form, "AssignGuidsToTraces");
+
+            byte[] sent = link.Written.ToArray();
+            Assert.Equal(USBCommWrapper.PCAssignGUID, sent[1]);
+            Assert.Equal(2, sent[4]);
+            Assert.Equal("", device.Rows[0]["TraceKey"]);
+            Assert.Equal(new Dalleno.Tornado.Common.KeyGenerator.Oid(device.Rows[1]["TraceKey"].ToString()).Value.ToByteArray(), sent.Skip(5).Take(16).ToArray());
             form.Dispose();
         }
 
@@ -246,6 +273,20 @@ namespace Dalleno.Tornado.Tests
             // The port that the tests' setting TDRPortName names.
             System.Diagnostics.Process.Start("ln", "-sfn " + tdr.PortName + " " + ConfigurationManager.AppSettings["TDRPortName"]).WaitForExit();
             return tdr;
+        }
+
+        [Fact]
+        public void TDRSerialPort_ClosesItsOpenPort()
+        {
+            TDRInstrument.Instrument tdr = StartInstrument();
+            Dalleno.Tornado.Desktop.ClassLibrary.TDR.TDRSerialPort port = new Dalleno.Tornado.Desktop.ClassLibrary.TDR.TDRSerialPort();
+            port.PortName = ConfigurationManager.AppSettings["TDRPortName"];
+            port.Open();
+
+            port.Close();
+
+            Assert.False(port.IsOpen);
+            tdr.Close();
         }
 
         /// <summary>One step of the dialog: the worker's part, then the timer's display of its result.</summary>
