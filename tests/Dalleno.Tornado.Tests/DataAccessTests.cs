@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.IO;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
@@ -85,6 +86,70 @@ namespace Dalleno.Tornado.Tests
             select.AddParameter("Key", "K'1", ColumnType.Varchar);
             Assert.True(db.LoadRecord(ref select), db.LastErrorMessage);
             Assert.Equal("O'Neil", Assert.Single(select.DbDataSet.Tables[0].Select())["Name"]);
+        }
+
+        [Fact]
+        public void RowIsWrittenAsGivenInEitherInputForm()
+        {
+            OpenStorage();
+            TpDbManager db = TpDbManager.GetInstance();
+            string read = "SELECT Name FROM TwistedPairCableManufacturer WHERE TwistedPairCableManufacturerKey = @0";
+            DbInsertInfo insert = new DbInsertInfo();
+            insert.InsertTable = "TwistedPairCableManufacturer";
+            insert.AddColumnValue("TwistedPairCableManufacturerKey", "'K1'", ColumnType.String);
+            insert.AddColumnValue("Name", "'Smith, Jones'", ColumnType.String);
+            Assert.True(db.InsertRecord(ref insert), db.LastErrorMessage);
+            Assert.Equal("Smith, Jones", TestSql.ReadRow(read, "K1")["Name"]);
+
+            DbUpdateInfo update = new DbUpdateInfo();
+            update.UpdateTable = "TwistedPairCableManufacturer";
+            update.AddColumnValue("Name", "'Jones, Smith'", ColumnType.String);
+            update.AddCriteria("TwistedPairCableManufacturer", "TwistedPairCableManufacturerKey", "'K1'", "=");
+            Assert.True(db.UpdateRecord(ref update), db.LastErrorMessage);
+            Assert.Equal("Jones, Smith", TestSql.ReadRow(read, "K1")["Name"]);
+
+            update = new DbUpdateInfo();
+            update.UpdateTable = "TwistedPairCableManufacturer";
+            update.InputType = "DataSet";
+            update.DSUpdateData = OneRow("Name", "Brown");
+            update.DSCriterias = OneRow("TwistedPairCableManufacturerKey", "K1");
+            Assert.True(db.UpdateRecord(ref update), db.LastErrorMessage);
+            Assert.Equal("Brown", TestSql.ReadRow(read, "K1")["Name"]);
+
+            DbDeleteInfo delete = new DbDeleteInfo();
+            delete.DeleteTable = "TwistedPairCableManufacturer";
+            delete.InputType = "DataSet";
+            delete.DSCriterias = OneRow("TwistedPairCableManufacturerKey", "K1");
+            Assert.True(db.DeleteRecord(ref delete), db.LastErrorMessage);
+            Assert.Equal(0L, TestSql.ReadRow("SELECT COUNT(*) AS N FROM TwistedPairCableManufacturer")["N"]);
+        }
+
+        private static DataSet OneRow(string column, string value)
+        {
+            DataSet data = new DataSet();
+            data.Tables.Add().Columns.Add(column, typeof(string));
+            data.Tables[0].Rows.Add(value);
+            return data;
+        }
+
+        [Theory]
+        [InlineData("TwistedPairACRResult")]
+        [InlineData("TwistedPairELFEXTResult")]
+        [InlineData("Equipment")]
+        [InlineData("CompanyLogo")]
+        public void StoredProcedureLoadRunsTheProcedureAndNoSelect(string table)
+        {
+            OpenStorage();
+            TpDbManager db = TpDbManager.GetInstance();
+            DbSelectInfo select = new DbSelectInfo();
+            select.SetQueryInfo("SINGLE_TABLE_QUERY", "NoneDataSet", "DataSet", ExecuteType.StoredProcedure);
+            select.AddFromTables(table);
+            select.StoredProcedure = "Load" + table;
+            select.AddParameter("Key", "K1", ColumnType.Varchar);
+            // The procedure takes its parameters; only SQL Server runs one, so here the load
+            // fails rather than answering with the table's rows.
+            Assert.False(db.LoadRecord(table, ref select));
+            Assert.Empty(select.Parameters);
         }
 
         [Fact]

@@ -681,7 +681,9 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				else
 				{
 					tempColumnNames+= column.ColumnName;
-					tempColumnValues+= column.Value.ToString().Replace(',','.');
+					// Only a number's decimal comma becomes a dot; a quoted text value keeps its commas.
+					string value = column.Value.ToString();
+					tempColumnValues+= value.StartsWith("'") ? value : value.Replace(',','.');
                     if ((_DbServerType == DbServerTypeEnum.VistaDB) &&  tempColumnValues.Contains("{ts"))
                     {
                         ChangeTimeString(ref tempColumnValues);
@@ -726,7 +728,12 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 				else
 				{
 					tempColumnName = column.ColumnName;
-					tempColumnValue = column.Value.ToString().Replace(',','.');
+					// Only a number's decimal comma becomes a dot; a quoted text value keeps its commas.
+					tempColumnValue = column.Value.ToString();
+					if (!tempColumnValue.StartsWith("'"))
+					{
+						tempColumnValue = tempColumnValue.Replace(',','.');
+					}
                     if ((_DbServerType == DbServerTypeEnum.VistaDB) && tempColumnValue.Contains("{ts"))
                     {
                         ChangeTimeString(ref tempColumnValue);
@@ -795,6 +802,10 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
 			string criteriaColumn;
 			string criteriaValue;
 
+			if (DbCriteria.Tables[0].Columns.Count > 0)
+			{
+				sql = " Where ";
+			}
 			for (int i = 0; i < DbCriteria.Tables[0].Columns.Count; i ++)
 			{
 				criteriaColumn = DbCriteria.Tables[0].Columns[i].ColumnName;

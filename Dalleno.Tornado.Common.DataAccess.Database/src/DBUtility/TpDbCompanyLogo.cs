@@ -33,9 +33,21 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
                 this._DbDataSet.Clear();
             }
 
-            strDbStatement = BuildSelectSQL(ref SelectInfo);
+            // A stored-procedure request ignores the select fields and uses only the procedure
+            // name and its parameter list.
+            if (SelectInfo.ExecuteType == ExecuteType.StoredProcedure)
+            {
+                ArrayList alInputParameters = SelectInfo.Parameters;
 
-            bExecutedOK = this.ExecuteQueryByAdapter(strDbStatement, ref dbDataSet);
+                bExecutedOK = this.ExecuteQueryByStoredProcedure(SelectInfo.StoredProcedure,
+                    ref alInputParameters, ref dbDataSet);
+            }
+            else
+            {
+                strDbStatement = BuildSelectSQL(ref SelectInfo);
+
+                bExecutedOK = this.ExecuteQueryByAdapter(strDbStatement, ref dbDataSet);
+            }
 
             if (bExecutedOK == true)
             {

@@ -81,12 +81,22 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
             }
             else
             {
-                // Only the column-values form is handled here. InputType is not consulted, so
-                // DataSet inputs are never used by this method.
-                DbColumnValues UpdateData = UpdateInfo.ColumnValues;
-                ArrayList Criterias = UpdateInfo.Criterias;
+                // Only the exact string "DataSet" chooses the DataSet inputs. Anything else uses
+                // ColumnValues and Criterias.
+                if (UpdateInfo.InputType == "DataSet")
+                {
+                    DataSet UpdateData = UpdateInfo.DSUpdateData;
+                    DataSet Criterias = UpdateInfo.DSCriterias;
 
-                SQL += BuildUpdateClause(ref UpdateData, ref Criterias);
+                    SQL += BuildUpdateClause(ref UpdateData, ref Criterias);
+                }
+                else
+                {
+                    DbColumnValues UpdateData = UpdateInfo.ColumnValues;
+                    ArrayList Criterias = UpdateInfo.Criterias;
+
+                    SQL += BuildUpdateClause(ref UpdateData, ref Criterias);
+                }
 
                 // The SQL is run with _ParamArray when that list is non-empty, presumably after
                 // BuildUpdateClause has filled it. With no entries, the plain overload is used.

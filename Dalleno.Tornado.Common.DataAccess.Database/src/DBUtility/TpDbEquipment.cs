@@ -18,8 +18,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
         #region ITpDataAccess Members
 
         /// <summary>
-        /// This class ignores SelectInfo.ExecuteType and always builds and runs a SELECT, so a
-        /// stored procedure name in SelectInfo has no effect here.
+        /// Runs a stored procedure when ExecuteType says so, otherwise builds a SELECT from
+        /// SelectInfo. Returns false on failure.
         /// </summary>
         public bool LoadRecord(ref DbSelectInfo SelectInfo)
         {
@@ -28,8 +28,18 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
             string SQL;
             DataSet DS = null;
 
-            SQL = BuildSelectSQL(ref SelectInfo);
-            Result = ExecuteQueryByAdapter(SQL, ref DS);            
+            if ( SelectInfo.ExecuteType == ExecuteType.StoredProcedure )
+            {
+                ArrayList SPParams = SelectInfo.Parameters;
+
+                // The ref parameter list lets output values return through SelectInfo.Parameters.
+                Result = ExecuteQueryByStoredProcedure(SelectInfo.StoredProcedure, ref SPParams, ref DS);
+            }
+            else
+            {
+                SQL = BuildSelectSQL(ref SelectInfo);
+                Result = ExecuteQueryByAdapter(SQL, ref DS);            
+            }
  
             // SelectInfo is filled only when the query succeeded.
             if ( Result )

@@ -20,11 +20,21 @@ namespace Dalleno.Tornado.Common.DataAccess.Database.DBUtility
             string strDbStatement;
             DataSet dbDataSet = null;
 
-            // Unlike the other result tables, loading always builds a select statement, and a
-            // stored-procedure request is not honoured here.
-            strDbStatement = BuildSelectSQL(ref SelectInfo);
+            // A stored-procedure request ignores the select fields and uses only the procedure
+            // name and its parameter list.
+            if (SelectInfo.ExecuteType == ExecuteType.StoredProcedure)
+            {
+                ArrayList alInputParameters = SelectInfo.Parameters;
 
-            bExecutedOK = this.ExecuteQueryByAdapter(strDbStatement, ref dbDataSet);
+                bExecutedOK = this.ExecuteQueryByStoredProcedure(SelectInfo.StoredProcedure,
+                    ref alInputParameters, ref dbDataSet);
+            }
+            else
+            {
+                strDbStatement = BuildSelectSQL(ref SelectInfo);
+
+                bExecutedOK = this.ExecuteQueryByAdapter(strDbStatement, ref dbDataSet);
+            }
 
             // SelectInfo gets output data only when the query ran.
             if (bExecutedOK == true)
