@@ -68,8 +68,8 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 		/// Writes the project record for the current ProjectMode. Edit mode first reads the
 		/// existing record under its old key, name and location, then applies the new name,
 		/// location and time before saving, so fields not set here keep their stored values.
-		/// Returns false, with _LastErrorMessage set, if anything throws; any other mode returns
-		/// false.
+		/// If that read fails, nothing is saved and false is returned. Returns false, with
+		/// _LastErrorMessage set, if anything throws; any other mode returns false.
 		/// </summary>
 		public bool SaveProjectData()
 		{
@@ -98,6 +98,10 @@ namespace Dalleno.Tornado.Common.ClassLibrary
 					// The read must come before the name and location are overwritten, because the
 					// lookup uses the old values.
 					retCode = this.OnProjectReadFile( ref tmpProject, ref tmpTPProject);
+					if (!retCode)
+					{
+						return false;
+					}
 
 					SCTMonitorOutput("TpDefines.cs", "SaveProjectData", "BusinessLogicObj.ProjectReadFile() return true - Success!", "RetCode", retCode.ToString());
 

@@ -457,8 +457,8 @@ namespace Dalleno.Tornado.Common.ComServer
                 DeviceMessage.ParseDeviceStringGetLimitFileInfo(DeviceString, out LimitFileName, out LimitInfo);
 
                  IsSuccessful = Limit.ParseLimitInfo(LimitInfo, ref LimitDataList, out LimitLabelList, out LimitDataNumList);
-                 if(IsSuccessful) Limit.CompareAndSaveLimitInfo(LimitFileName, ref LimitLabelList, ref LimitDataNumList);
-                 SendMessage(ref BytData, "Acknowledge", DesktopDeviceComm.OutActionEnum.Normal);
+                 if(IsSuccessful) IsSuccessful = Limit.CompareAndSaveLimitInfo(LimitFileName, ref LimitLabelList, ref LimitDataNumList);
+                 SendMessage(ref BytData, IsSuccessful ? "Acknowledge" : "Error", DesktopDeviceComm.OutActionEnum.Normal);
              }
              catch (Exception ex )
              {
@@ -489,8 +489,8 @@ namespace Dalleno.Tornado.Common.ComServer
 
                 DeviceMessage.ParseDeviceStringGetCableFileInfo(DeviceString, out CableFileName, out CableInfo);
                 IsSuccessful = Cable.ParseCableInfo(CableInfo, ref  CableDataList , out  CableLabelList, out CableDataNumList );
-                if (IsSuccessful) Cable.CompareAndSaveCableInfo(CableFileName, ref  CableLabelList, ref  CableDataNumList );
-                SendMessage(ref BytData, "Acknowledge", DesktopDeviceComm.OutActionEnum.Normal);
+                if (IsSuccessful) IsSuccessful = Cable.CompareAndSaveCableInfo(CableFileName, ref  CableLabelList, ref  CableDataNumList );
+                SendMessage(ref BytData, IsSuccessful ? "Acknowledge" : "Error", DesktopDeviceComm.OutActionEnum.Normal);
             }
             catch (Exception ex)
             {

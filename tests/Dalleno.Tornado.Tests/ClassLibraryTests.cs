@@ -149,6 +149,32 @@ namespace Dalleno.Tornado.Tests
             }
         }
 
+        /// <summary>
+        /// Editing a project whose stored record cannot be read saves nothing, so the fields the
+        /// edit does not set are not written back blank over the stored ones.
+        /// </summary>
+        [Fact]
+        public void EditingAProjectWhoseRecordCannotBeReadSavesNothing()
+        {
+            AutoTestInfo info = new AutoTestInfo();
+            int saves = 0;
+            info.OnProjectReadFile += delegate (ref Project project, ref TwistedPairProject tpProject) { return false; };
+            info.OnSaveProjectData += delegate (ref string oldName, ref string oldLocation, ref Project project, ref TwistedPairProject tpProject)
+            {
+                saves++;
+                return true;
+            };
+            info.ProjectMode = ProjectModeEnum.EditProject;
+            info.TmpExistProjectKey = info.TmpProjectKey = Guid.NewGuid().ToString();
+            info.TmpExistProjectName = "Building A";
+            info.TmpExistProjectLocation = "IPSM";
+            info.TmpProjectName = "Building B";
+            info.TmpDisplayProjectLocation = "Internal";
+
+            Assert.False(info.SaveProjectData());
+            Assert.Equal(0, saves);
+        }
+
         [Fact]
         public void DeviceMessageStreamRoundTripsStringAndData()
         {

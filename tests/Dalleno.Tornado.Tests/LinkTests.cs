@@ -214,6 +214,71 @@ namespace Dalleno.Tornado.Tests
             }
         }
 
+        private class SessionEnd : ICommServerNotificationReceiver
+        {
+            public bool OnSessionShutdown(int SessionID) { return true; }
+        }
+
+        /// <summary>
+        /// The tester's answer over Ethernet to limit and cable files from the desktop: a list cut
+        /// off inside its first length, or a whole list for a folder that is not under a Limit or
+        /// Cable folder, is not stored and is answered with Error rather than Acknowledge.
+        /// </summary>
+        [Fact]
+        public void TesterAnswersErrorForLimitAndCableFilesItDidNotStore()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            TcpClient link = new TcpClient();
+            link.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+            TcpClient desktop = listener.AcceptTcpClient();
+            listener.Stop();
+            desktop.ReceiveTimeout = 5000;
+
+            TpComServer server = new TpComServer();
+            Session session = new Session { ComServer = server, DeviceType = "Primary" };
+            ICommMessageHandler handler = null;
+            ICommServerNotificationReceiver ended = new SessionEnd();
+            session.RunSession(ref link, 1, ref handler, ref ended);
+            for (int i = 0; i < 100 && server.BinaryWriter == null; i++)
+                Thread.Sleep(50);
+
+            byte[] cut = new byte[] { 4, 0 };
+            byte[] whole = new byte[] { 4, 0, 0, 0, 1, 2, 3, 4 };
+            string[] answers = new string[4];
+            BinaryReader reader = new BinaryReader(desktop.GetStream());
+            try
+            {
+                for (int i = 0; i < answers.Length; i++)
+                {
+                    bool limit = i % 2 == 0;
+                    string folder = i < 2 ? (limit ? @"C:\Lib\Limit\Cat6" : @"C:\Lib\Cable\Cat6") : @"C:\Lib\Cat6";
+                    byte[] data = (byte[])(i < 2 ? cut : whole).Clone();
+                    if (limit)
+                        session.ProcessPrimaryDeviceMessage("DownloadLimit", DeviceMessage.BuildDeviceStringGetLimitFileInfo("DownloadLimit", folder, "Cat6.meg"), ref data);
+                    else
+                        session.ProcessPrimaryDeviceMessage("DownloadCable", DeviceMessage.BuildDeviceStringGetCableFileInfo("DownloadCable", folder, "Cat6.cab"), ref data);
+
+                    byte[] size = reader.ReadBytes(4);
+                    byte[] rest = reader.ReadBytes(BitConverter.ToInt32(size, 0) - 4);
+                    MemoryStream reply = new MemoryStream();
+                    reply.Write(size, 0, 4);
+                    reply.Write(rest, 0, rest.Length);
+                    reply.Position = 0;
+                    string deviceString;
+                    byte[] replyData;
+                    Assert.True(DeviceMessage.ParseByteStream(ref reply, out deviceString, out replyData));
+                    DeviceMessage.ParseDeviceStringGetMsgType(deviceString, out answers[i]);
+                }
+            }
+            finally
+            {
+                desktop.Close();
+            }
+
+            Assert.Equal(new[] { "Error", "Error", "Error", "Error" }, answers);
+        }
+
         [Fact]
         public void TruncatedResponseIsRejectedBeforeTheDesktopStoresAnything()
         {

@@ -8,6 +8,7 @@ using System.Runtime.Remoting.Proxies;
 using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
+using Dalleno.Tornado.Common.ComClient;
 using Dalleno.Tornado.Common.DataAccess;
 using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
 using Dalleno.Tornado.Desktop.ClassLibrary.Interfaces;
@@ -27,6 +28,7 @@ namespace Dalleno.Tornado.Tests
         private class FakeApp : RealProxy
         {
             public TDRTraceManager TraceMgr;
+            public TpComClient ComClient = new TpComClient();
             public FakeApp() : base(typeof(IApplicationManager)) { }
             public IApplicationManager App { get { return (IApplicationManager)GetTransparentProxy(); } }
             public override IMessage Invoke(IMessage msg)
@@ -36,6 +38,7 @@ namespace Dalleno.Tornado.Tests
                 switch (call.MethodName)
                 {
                     case "get_TDRTraceMgr": result = TraceMgr; break;
+                    case "get_ComClient": result = ComClient; break;
                     case "get_UnitSelected": result = UnitEnum.Meter; break;
                     case "get_MeterToFeetRatio": result = 3.2808f; break;
                 }
@@ -146,6 +149,34 @@ namespace Dalleno.Tornado.Tests
         /// An application manager whose data calls go to the data layer, opened on a copy of the
         /// template database.
         /// </summary>
+        /// <summary>
+        /// A simple log whose file cannot be made (a folder already holds its name) leaves logging
+        /// off, so later entries are not handed to a writer that was never created.
+        /// </summary>
+        [Fact]
+        public void SimpleLog_ThatCannotBeCreated_StaysOff()
+        {
+            MonitorManager monitor = new MonitorManager(NewApp().App);
+            string folder = ".\\SimpleLog";
+            string blocked = folder + "\\Log.txt";
+            bool hadFolder = Directory.Exists(folder);
+            Directory.CreateDirectory(blocked);
+            try
+            {
+                monitor.SimpleLoggingEnabled = true;
+                monitor.LANViewSimpleLoggingInitialze();
+
+                Assert.False(monitor.SimpleLoggingEnabled);
+                monitor.LANViewSimpleLoggingOutput("Connected");
+                monitor.LANViewSimpleLoggingOutput("ManagersTests.cs", "Connected");
+            }
+            finally
+            {
+                Directory.Delete(blocked);
+                if (!hadFolder && Directory.Exists(folder)) Directory.Delete(folder);
+            }
+        }
+
         private class DbApp : RealProxy
         {
             private readonly TpDbManager _Db = TpDbManager.GetInstance();

@@ -80,7 +80,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		/// <summary>
 		/// Does nothing unless SimpleLoggingEnabled is already true, so set that property before
 		/// calling this. The folder and file paths are relative and resolve against the process
-		/// working directory.
+		/// working directory. If the log file cannot be created, SimpleLoggingEnabled is turned
+		/// off.
 		/// </summary>
 		public void LANViewSimpleLoggingInitialze()
 		{
@@ -110,6 +111,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				catch(Exception Errr)
 				{
 					_LastErrorMessage = Errr.Message;
+					_SimpleLoggingEnabled = false;
 				}
 			}
         }
@@ -128,9 +130,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 
 		/// <summary>
-		/// If SimpleLoggingEnabled is true, LANViewSimpleLoggingInitialze must have succeeded
-		/// first, because _LogWriter is used without a null check. A failed or skipped
-		/// initialisation makes this call throw.
+		/// If SimpleLoggingEnabled is true, LANViewSimpleLoggingInitialze must have been called
+		/// first, because _LogWriter is used without a null check. A skipped initialisation makes
+		/// this call throw; a failed one turns logging off, so this call writes nothing.
 		/// </summary>
 		public	void	LANViewSimpleLoggingOutput(string LogInfo)
 		{
