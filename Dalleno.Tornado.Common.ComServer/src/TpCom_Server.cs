@@ -1169,17 +1169,18 @@ namespace Dalleno.Tornado.Common.ComServer
             bool result;
             uint bytes = 0;
             IntPtr nullPtr = IntPtr.Zero;
-            IntPtr SCTEventStructPtr = IntPtr.Zero;
+            IntPtr SCTEventStructPtr = Marshal.AllocHGlobal(Marshal.SizeOf(SCTEvents));
 
             result = CommServerWrapper.KernelIoControl(
                 CommServerWrapper.IOCTL_GET_SCT_EVENTS(),
                 nullPtr,
                 0,
-                ref SCTEventStructPtr,
+                SCTEventStructPtr,
                 (uint)Marshal.SizeOf(SCTEvents),
                 ref bytes);
 
             Marshal.PtrToStructure(SCTEventStructPtr, SCTEvents);
+            Marshal.FreeHGlobal(SCTEventStructPtr);
 
 
             return result;
