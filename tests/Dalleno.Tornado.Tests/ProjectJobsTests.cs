@@ -78,6 +78,74 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(Key(6), TestSql.ReadRow("Select EndpointTreeKey From EndpointTreeItems Where EndpointTreeItemKey = @0", Key(31))[0]);
         }
 
+        /// <summary>Merges the first project of the list into the second, as the Merge projects dialog does.</summary>
+        private static void Merge(ManagerApplicationManager app)
+        {
+            DBMergeProject form = new DBMergeProject(app, ListAllOr.ShowForOneProject);
+            form.Show();
+            ((ComboBox)FormsTests.Field(form, "cboTarget")).SelectedIndex = 1;
+            bool merged = false;
+            string shown = FormsTests.CloseMessageBoxes(() => merged = (bool)FormsTests.Call(form, "OnOK"));
+            form.Close();
+            Assert.True(merged, shown);
+        }
+
+        /// <summary>The rows of a detail table that reach a result of project Beta through their parent's keys.</summary>
+        private static long InBeta(string Table, string Parent)
+        {
+            string parentKey = Parent + "CertificationResultKey";
+            return Convert.ToInt64(TestSql.ReadRow("Select Count(*) From " + Table + " d Join " + Parent + "CertificationResult p On p." + parentKey + " = d." + parentKey
+                + " Join CertificationResults c On c.CertificationResultKey = p.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]);
+        }
+
+        [Fact]
+        public void MergeProject_MovesEveryRecordOfAResult_AndResultsWithoutSomeDetails()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            TestSql.Execute("Insert Into Project (ProjectKey, Name, LastModified) Values (@0, @1, @2), (@3, @4, @5)", Key(1), "Alpha", "2020-01-01", Key(2), "Beta", "2020-01-02");
+            TestSql.Execute("Insert Into CertificationResults (CertificationResultKey, ProjectKey, CircuitId) Values (@0, @1, @2), (@3, @1, @4)", Key(11), Key(1), "C11", Key(13), "C13");
+            // Result 11 holds two twisted-pair records, neither with a wire map; result 13 two fibre
+            // records, one with a loss row, neither with a length row.
+            for (int t = 21; t <= 22; t++)
+            {
+                TestSql.Execute("Insert Into TwistedPairCertificationResult (TwistedPairCertificationResultKey, CertificationResultKey, TwistedPairImpedanceResultKey) Values (@0, @1, @2)", Key(t), Key(11), "Impedance" + t);
+                foreach (string d in TpDetails.Where(d => d != "Wiremap").Concat(new[] { "Impedance" }))
+                    TestSql.Execute("Insert Into TwistedPair" + d + "Result (TwistedPair" + d + "ResultKey, TwistedPairCertificationResultKey) Values (@0, @1)", d + t, Key(t));
+            }
+            TestSql.Execute("Insert Into FiberOpticalCertificationResult (FiberOpticalCertificationResultKey, CertificationResultKey) Values (@0, @1), (@2, @1)", Key(23), Key(13), Key(24));
+            TestSql.Execute("Insert Into FiberOpticalLossResult (FiberOpticalLossResultKey, FiberOpticalCertificationResultKey) Values (@0, @1)", "Loss23", Key(23));
+
+            Merge(app);
+
+            Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From CertificationResults Where ProjectKey = @0", Key(2))[0]));
+            Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From TwistedPairCertificationResult t Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
+            Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From FiberOpticalCertificationResult f Join CertificationResults c On c.CertificationResultKey = f.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
+            Assert.Equal(0L, Convert.ToInt64(TestSql.ReadRow("Select (Select Count(*) From TwistedPairCertificationResult Where CertificationResultKey Not In (Select CertificationResultKey From CertificationResults))"
+                + " + (Select Count(*) From FiberOpticalCertificationResult Where CertificationResultKey Not In (Select CertificationResultKey From CertificationResults))")[0]));
+            Assert.Equal(new long[] { 2, 2, 2 }, new[] { "ACR", "Noise", "Impedance" }.Select(d => InBeta("TwistedPair" + d + "Result", "TwistedPair")).ToArray());
+            Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From TwistedPairImpedanceResult i Join TwistedPairCertificationResult t On t.TwistedPairImpedanceResultKey = i.TwistedPairImpedanceResultKey")[0]));
+            Assert.Equal(1L, InBeta("FiberOpticalLossResult", "FiberOptical"));
+        }
+
+        [Fact]
+        public void MergeProject_MovesTheAXTRecordsOfAVersion4Database()
+        {
+            ManagerApplicationManager app = FormsTests.OpenApp();
+            TestSql.Execute("Update Version Set Major = 4");
+            DbDataSourceInfo info = app.DataSourceInfo;
+            Assert.True(app.OpenDatabase(ref info), app.LastErrorMessage);
+            app.DataSourceInfo = info;
+            Assert.Equal(4, app.DataSourceInfo.Version);
+            AddProjects(app);
+            TestSql.Execute("Insert Into AXTCertificationResult (AXTCertificationResultKey, CertificationResultKey) Values (@0, @1)", Key(41), Key(11));
+            TestSql.Execute("Insert Into AXTPSANEXTResult (AXTPSANEXTResultKey, AXTCertificationResultKey) Values (@0, @1)", "PSANEXT41", Key(41));
+
+            Merge(app);
+
+            Assert.Equal(1L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From AXTCertificationResult a Join CertificationResults c On c.CertificationResultKey = a.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
+            Assert.Equal(1L, InBeta("AXTPSANEXTResult", "AXT"));
+        }
+
         [Fact]
         public void MergeProject_MovesTheTracesOfASourceWithoutResults_AndRefusesASourceWithNeither()
         {

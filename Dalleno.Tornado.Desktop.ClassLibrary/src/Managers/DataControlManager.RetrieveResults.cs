@@ -133,6 +133,10 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                 }
                 if (success)
                 {
+                    success = RetrieveResultData(ref TPResultKeyArray, "TwistedPairImpedanceResult", "TwistedPairCertificationResultKey", ref CertResultDataSet);
+                }
+                if (success)
+                {
                     success = RetrieveResultData(ref TPResultKeyArray, "TwistedPairInsertionLossResult", "TwistedPairCertificationResultKey", ref CertResultDataSet);
                 }
                 if (success)
@@ -325,11 +329,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                     if (CertResultDataSet.Tables["TwistedPairCertificationResult"] != null)
                     {
                         // Child rows are found by the old certification key, because none of them
-                        // has been rewritten yet. Only dataRows[0] is rekeyed, so at most one
-                        // twisted-pair record per certification result gets new keys.
-                        DataRow[] dataRows = CertResultDataSet.Tables["TwistedPairCertificationResult"].Select("CertificationResultKey='" + CertificationResultKey + "'");
-                        if (dataRows.Length > 0)
+                        // has been rewritten yet. Each twisted-pair record of the certification
+                        // result is rekeyed in turn as dataRows[0].
+                        DataRow[] tpRows = CertResultDataSet.Tables["TwistedPairCertificationResult"].Select("CertificationResultKey='" + CertificationResultKey + "'");
+                        for (int j = 0; j < tpRows.Length; j++)
                         {
+                            DataRow[] dataRows = { tpRows[j] };
                             // All detail keys are generated up front and written into the
                             // twisted-pair parent row. Each detail row below then receives the
                             // same value, so the parent's key columns and the detail rows' own
@@ -378,92 +383,143 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                             dataRows[0]["TwistedPairImpedanceResultKey"] = NewTwistedPairImpedanceResultKey;
                             dataRows[0]["TwistedPairReturnLossResultKey"] = NewTwistedPairReturnLossResultKey;
 
-                            dataRows = CertResultDataSet.Tables["TwistedPairWiremapResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairWiremapResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairWiremapResultKey"] = NewTwistedPairWiremapResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairWiremapResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairWiremapResultKey"] = NewTwistedPairWiremapResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairLengthResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairLengthResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairLengthResultKey"] = NewTwistedPairLengthResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairLengthResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairLengthResultKey"] = NewTwistedPairLengthResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairACRResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairACRResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairACRResultKey"] = NewTwistedPairACRResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairACRResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairACRResultKey"] = NewTwistedPairACRResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairPSACRResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairPSACRResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairPSACRResultKey"] = NewTwistedPairPSACRResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairPSACRResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairPSACRResultKey"] = NewTwistedPairPSACRResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairELFEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairELFEXTResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairELFEXTResultKey"] = NewTwistedPairELFEXTResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairELFEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairELFEXTResultKey"] = NewTwistedPairELFEXTResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairPSELFEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairPSELFEXTResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairPSELFEXTResultKey"] = NewTwistedPairPSELFEXTResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairPSELFEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairPSELFEXTResultKey"] = NewTwistedPairPSELFEXTResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairNEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairNEXTResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairNEXTResultKey"] = NewTwistedPairNEXTResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairNEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairNEXTResultKey"] = NewTwistedPairNEXTResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairPSNEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairPSNEXTResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairPSNEXTResultKey"] = NewTwistedPairPSNEXTResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairPSNEXTResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairPSNEXTResultKey"] = NewTwistedPairPSNEXTResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairDelayResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairDelayResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairDelayResultKey"] = NewTwistedPairDelayResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairDelayResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairDelayResultKey"] = NewTwistedPairDelayResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairDelayResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairDelayResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairDelayResultKey"] = NewTwistedPairDelayResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairDelayResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairDelayResultKey"] = NewTwistedPairDelayResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairSkewResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairSkewResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                // The skew row takes the key stored in the parent's
-                                // TwistedPairDelaySkewResultKey column, so the two sides still
-                                // match after rekeying.
-                                dataRows[0]["TwistedPairSkewResultKey"] = NewTwistedPairDelaySkewResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairSkewResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    // The skew row takes the key stored in the parent's
+                                    // TwistedPairDelaySkewResultKey column, so the two sides still
+                                    // match after rekeying.
+                                    dataRows[0]["TwistedPairSkewResultKey"] = NewTwistedPairDelaySkewResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairInsertionLossResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairInsertionLossResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairInsertionLossResultKey"] = NewTwistedPairInsertionLossResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairInsertionLossResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairInsertionLossResultKey"] = NewTwistedPairInsertionLossResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairResistenceResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairImpedanceResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairResistenceResultKey"] = NewTwistedPairResistenceResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairImpedanceResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairImpedanceResultKey"] = NewTwistedPairImpedanceResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["TwistedPairReturnLossResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["TwistedPairResistenceResult"] != null)
                             {
-                                dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
-                                dataRows[0]["TwistedPairReturnLossResultKey"] = NewTwistedPairReturnLossResultKey;
+                                dataRows = CertResultDataSet.Tables["TwistedPairResistenceResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairResistenceResultKey"] = NewTwistedPairResistenceResultKey;
+                                }
+                            }
+                            if (CertResultDataSet.Tables["TwistedPairReturnLossResult"] != null)
+                            {
+                                dataRows = CertResultDataSet.Tables["TwistedPairReturnLossResult"].Select("TwistedPairCertificationResultKey='" + TPCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["TwistedPairCertificationResultKey"] = NewTwistedPairCertificationResultKey;
+                                    dataRows[0]["TwistedPairReturnLossResultKey"] = NewTwistedPairReturnLossResultKey;
+                                }
                             }
                             // The noise table is there only when a result of the project has a noise row.
                             if (CertResultDataSet.Tables["TwistedPairNoiseResult"] != null)
@@ -482,11 +538,12 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                     if (CertResultDataSet.Tables["FiberOpticalCertificationResult"] != null)
                     {
                         // The fibre records follow the same rule as twisted pair. They are found
-                        // by the old certification key, only the first match is rekeyed, and the
+                        // by the old certification key, each match is rekeyed in turn, and the
                         // old fibre key is saved before it is overwritten.
-                        DataRow[] dataRows = CertResultDataSet.Tables["FiberOpticalCertificationResult"].Select("CertificationResultKey='" + CertificationResultKey + "'");
-                        if (dataRows.Length > 0)
+                        DataRow[] foRows = CertResultDataSet.Tables["FiberOpticalCertificationResult"].Select("CertificationResultKey='" + CertificationResultKey + "'");
+                        for (int j = 0; j < foRows.Length; j++)
                         {
+                            DataRow[] dataRows = { foRows[j] };
                             string NewFiberOpticalCertificationResultKey = new Oid().OidToShortString();
                             string NewFiberOpticalLossResultKey = new Oid().OidToShortString();
                             string NewFiberOpticalLengthResultKey = new Oid().OidToShortString();
@@ -494,27 +551,34 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
                             FOCertKeyArray.Add(FOCertificationResultKey);
                             dataRows[0]["FiberOpticalCertificationResultKey"] = NewFiberOpticalCertificationResultKey;
                             dataRows[0]["CertificationResultKey"] = NewCertificationResultKey;
-                            dataRows = CertResultDataSet.Tables["FiberOpticalLossResult"].Select("FiberOpticalCertificationResultKey='" + FOCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["FiberOpticalLossResult"] != null)
                             {
-                                dataRows[0]["FiberOpticalCertificationResultKey"] = NewFiberOpticalCertificationResultKey;
-                                dataRows[0]["FiberOpticalLossResultKey"] = NewFiberOpticalLossResultKey;
+                                dataRows = CertResultDataSet.Tables["FiberOpticalLossResult"].Select("FiberOpticalCertificationResultKey='" + FOCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["FiberOpticalCertificationResultKey"] = NewFiberOpticalCertificationResultKey;
+                                    dataRows[0]["FiberOpticalLossResultKey"] = NewFiberOpticalLossResultKey;
+                                }
                             }
-                            dataRows = CertResultDataSet.Tables["FiberOpticalLengthResult"].Select("FiberOpticalCertificationResultKey='" + FOCertificationResultKey + "'");
-                            if (dataRows.Length > 0)
+                            if (CertResultDataSet.Tables["FiberOpticalLengthResult"] != null)
                             {
-                                dataRows[0]["FiberOpticalCertificationResultKey"] = NewFiberOpticalCertificationResultKey;
-                                dataRows[0]["FiberOpticalLengthResultKey"] = NewFiberOpticalLengthResultKey;
+                                dataRows = CertResultDataSet.Tables["FiberOpticalLengthResult"].Select("FiberOpticalCertificationResultKey='" + FOCertificationResultKey + "'");
+                                if (dataRows.Length > 0)
+                                {
+                                    dataRows[0]["FiberOpticalCertificationResultKey"] = NewFiberOpticalCertificationResultKey;
+                                    dataRows[0]["FiberOpticalLengthResultKey"] = NewFiberOpticalLengthResultKey;
+                                }
                             }
                         }
                     }
 
                     #region AXTCertificationResult Tables
 
-                    // AXT result, data source version 5 or later
-                    if (_DataSourceInfoSource.Version >= 5)
+                    // AXT result, data source version 4 or later
+                    if (_DataSourceInfoSource.Version >= 4)
                     {
-                        // AXT rows are rekeyed only for data sources of version 5 or later.
+                        // AXT rows are rekeyed for the data sources whose AXT tables are loaded,
+                        // version 4 or later.
                         if (CertResultDataSet.Tables["AXTCertificationResult"] != null)
                         {
                             // The AXT parent table exists only when the load step found rows. This
