@@ -144,6 +144,7 @@ namespace Dalleno.Tornado.Tests
 
             Assert.Equal(1L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From AXTCertificationResult a Join CertificationResults c On c.CertificationResultKey = a.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
             Assert.Equal(1L, InBeta("AXTPSANEXTResult", "AXT"));
+            Assert.Equal(1L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From AXTCertificationResult")[0]));
         }
 
         [Fact]

@@ -384,8 +384,8 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
 					if (boolReturnVal)
 					{
-						// AXT rows are only deleted when the data source is version 5 or later.
-						if (_DataSourceInfoSource.Version >= 5)
+						// AXT rows are only deleted when the data source is version 4 or later.
+						if (_DataSourceInfoSource.Version >= 4)
 						{
 							boolReturnVal = DeleteAXTResultData(ref arrayAXTIDs);
 
