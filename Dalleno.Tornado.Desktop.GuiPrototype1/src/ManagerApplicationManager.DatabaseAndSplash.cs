@@ -796,17 +796,17 @@ namespace Dalleno.Tornado.Desktop.GuiPrototype1
             while (myEnumerator.MoveNext())
             {
                 CurTable = (DataTable)myEnumerator.Value;
-                // A DataTable can belong to only one DataSet. Adding a table that already belongs
-                // to another one throws, so the mapped tables belong to CurDs until the end of this call.
-                CurDs.Tables.Add(CurTable);
+                // A DataTable can belong to only one DataSet, so CurDs gets a copy of each mapped
+                // table; the mapped tables keep their data set and their rows.
+                CurDs.Tables.Add(CurTable.Copy());
             }
 
             ProjectFileName = ProjectFileName + FileIndex.ToString() + ".xml";
             // The leading backslash makes the path rooted at the current drive, not relative to
             // the working directory.
             CurDs.WriteXml("\\Data\\" + ProjectFileName);
-            // The tables in CurDs are the same objects held in _DataMapManager, so Clear also
-            // empties their rows.
+            // The tables in CurDs are copies, so Clear leaves the tables in _DataMapManager as they
+            // were.
             CurDs.Clear();
             CurDs.Tables.Clear();
         }

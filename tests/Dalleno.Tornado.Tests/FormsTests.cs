@@ -175,6 +175,53 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal("KB1", TestSql.ReadRow("Select Group_Concat(TwistedPairCertificationResultKey) From TwistedPairCertificationResult")[0]);
         }
 
+        [Fact]
+        public void CableDelete_DeleteDoesNothingWithoutACableList()
+        {
+            ManagerApplicationManager app = OpenApp();
+            app.CableInfoList = null;
+            CableDelete form = new CableDelete(app);
+            form.Show();
+
+            Call(form, "btnDelete_Click", null, EventArgs.Empty);
+            form.Close();
+        }
+
+        [Fact]
+        public void SaveProjectData_WritesTheMappedTablesAndKeepsTheirRows()
+        {
+            ManagerApplicationManager app = PanesTests.NewApp();
+            DataTable projects = new DataTable("Projects");
+            projects.Columns.Add("Name", typeof(string));
+            projects.Rows.Add("Site A");
+            DataTable cables = new DataTable("Cables"); // as loaded, in its own data set
+            cables.Columns.Add("Name", typeof(string));
+            cables.Rows.Add("Cat 6");
+            new DataSet("Loaded").Tables.Add(cables);
+            app.DataMapManager["Projects"] = projects;
+            app.DataMapManager["Cables"] = cables;
+            // The file goes to \Data\Project0.xml at the root of the current drive.
+            string folder = Path.Combine(Path.GetPathRoot(Environment.CurrentDirectory), "Data");
+            bool made = !Directory.Exists(folder);
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "Project0.xml");
+            string saved = File.Exists(file) ? File.ReadAllText(file) : null;
+            try
+            {
+                app.SaveProjectData();
+
+                Assert.Equal(1, projects.Rows.Count);
+                Assert.Equal(1, cables.Rows.Count);
+                Assert.Contains("Site A", File.ReadAllText(file));
+                Assert.Contains("Cat 6", File.ReadAllText(file));
+            }
+            finally
+            {
+                if (saved != null) File.WriteAllText(file, saved); else File.Delete(file);
+                if (made) Directory.Delete(folder);
+            }
+        }
+
         /// <summary>Writes go to Written, reads come from the reply bytes.</summary>
         private class Duplex : Stream
         {

@@ -161,5 +161,24 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(bodies.Count, grid.DisplayLayout.ValueLists["ValueListStandardBodies"].ValueListItems.Count);
             Assert.Equal("Create new Limit Line Wizard - 1 of 2", Field<Label>(wizard, "lblPageHeader").Text);
         }
+
+        [Fact]
+        public void LimitLineWizard_FinishSavesTheChosenMeasurement()
+        {
+            ManagerApplicationManager app = OpenApp();
+            LimitLineWizard wizard = new LimitLineWizard(app);
+            typeof(UserControl).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, new object[] { EventArgs.Empty });
+            UltraGridRow row = Field<UltraGrid>(wizard, "ultraGridTab2").Rows[0];
+            row.Cells["Name"].Value = "Wizard line";
+            row.Cells["Description"].Value = "Made in the wizard";
+            row.Cells["Measurement"].Value = 2; // "PSNEXT" in the measurement list
+
+            string shown = FormsTests.CloseMessageBoxes(() => wizard.GetType().GetMethod("FinishAddingNewTwistedPairLimitLine", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, null));
+
+            Assert.Contains("finished making a new Limit Line", shown);
+            DataRow saved = TestSql.ReadRow("Select MeasurementTypeEnum, Description From TwistedPairLimit Where Name = @0", "Wizard line");
+            Assert.Equal((int)MeasurementTypeEnum.PSNEXT, Convert.ToInt32(saved["MeasurementTypeEnum"]));
+            Assert.Equal("Made in the wizard", saved["Description"]);
+        }
     }
 }

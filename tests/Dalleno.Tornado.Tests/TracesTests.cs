@@ -86,6 +86,33 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
+        public void GenerateCsv_WritesCableAndNoteTextThatReadsBack()
+        {
+            ManagerApplicationManager app = OpenWithTraces();
+            DateTime taken = Taken;
+            string cable = "A,\"01\"", note = "\"Pair 3\", short, 2 m\r\nrecheck";
+            Assert.True(app.TDRTraceDataMgr.UpdateTraceInfo(T2, "Trace 2", cable, note, ref taken), app.LastErrorMessage);
+            string folder = Path.Combine(Path.GetTempPath(), "TracesTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            GenerateCSVFile dialog = new GenerateCSVFile(app);
+            dialog.CSVLevel = SelectedLevelEnum.ByTrace;
+            app.TDRTraceMgr.SelectedCSVTraceKeyList = new System.Collections.ArrayList { T2 };
+            ((TextBox)typeof(GenerateCSVFile).GetField("txtFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = folder;
+            Assert.True((bool)typeof(GenerateCSVFile).GetMethod("OnOK", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null));
+            TDRCSVManager csv = app.TDRTraceMgr.TDRCSVMgr;
+
+            Assert.True(csv.OpenCSVFileForRead(Directory.GetFiles(folder, "*.csv").Single()));
+            Assert.True(csv.ReadCSVData(), csv.LastErrorMessage);
+            csv.CloseCSVFile();
+
+            CSVTraceData back;
+            Assert.True(csv.FindImportedCSVTrace(T2, out back));
+            Assert.Equal(cable, back.CableID);
+            Assert.Equal(note, back.Note);
+            Assert.Equal(500, back.NumberOfPoints);
+        }
+
+        [Fact]
         public void EditTrace_StoresNameCableNoteAndDate()
         {
             ManagerApplicationManager app = OpenWithTraces();

@@ -1008,12 +1008,16 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Forms
         /// <summary>
         /// AutoResetEvent releases a single wait and then resets, so one click starts exactly one
         /// pass of StartDeleteCable. The button is disabled here and never re-enabled, so each
-        /// dialog runs at most one pass.
+        /// dialog runs at most one pass. With no cable list Initialize set up no event, so there is
+        /// nothing to start.
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
             this.btnDelete.Enabled = false;
-            this._AutoEvent.Set();
+            if (this._AutoEvent != null)
+            {
+                this._AutoEvent.Set();
+            }
         }
 
         /// <summary>

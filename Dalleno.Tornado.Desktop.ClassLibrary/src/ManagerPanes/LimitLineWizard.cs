@@ -822,6 +822,11 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.ManagerPanes
       //populate LimitLine with update info;
       LimitLine.Name = ultraGridTab2.Rows[0].Cells["Name"].Value.ToString();
       LimitLine.Description = ultraGridTab2.Rows[0].Cells["Description"].Value.ToString();
+      // The chosen measurement's name, without spaces, names its MeasurementTypeEnum value; the
+      // prompt entry names none. Standard and performance have no field in the limit line.
+      string Measurement = ultraGridTab2.Rows[0].Cells["Measurement"].Text.Replace(" ", "");
+      if (Enum.IsDefined(typeof(MeasurementTypeEnum), Measurement))
+        LimitLine.MeasurementType = (MeasurementTypeEnum)Enum.Parse(typeof(MeasurementTypeEnum), Measurement);
 
       // LimitLine is passed by ref, so the manager may replace the instance this wizard holds.
       managerApplicationManager.AddTwistedPairLimit(ref LimitLine);

@@ -231,7 +231,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		
 			m_csvTraceData.Time = strSplit[Col_TIME_INDEX].Trim(new char[] { '"' });
 		
-			m_csvTraceData.CableID = strSplit[Col_CABLEID_INDEX].Trim(new char[] { '"' });
+			m_csvTraceData.CableID = CSVText(strSplit[Col_CABLEID_INDEX]);
 			
 			m_csvTraceData.Date = strSplit[Col_DATE_INDEX].Trim(new char[] { '"' });
 			if(m_csvTraceData.Date == "")
@@ -291,7 +291,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				"ReadParameterDataForTDR2000_3OrTDR2000_2",
 				"Before m_csvTraceData.Note = strSplit[Col_NOTES_INDEX].Trim(new char[] { '\"' });");
 
-			m_csvTraceData.Note = strSplit[Col_NOTES_INDEX].Trim(new char[] { '\"' });
+			m_csvTraceData.Note = CSVText(strSplit[Col_NOTES_INDEX]);
 
 			m_csvTraceData.ZeroOffset = Convert.ToInt32(strSplit[Col_ZEROOFFSET_INDEX].Trim(new char[] { '\"' }));
 
@@ -469,7 +469,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		
 			m_csvTraceData.Time = strSplit[Col_TIME_INDEX].Trim(new char[] { '"' });
 		
-			m_csvTraceData.CableID = strSplit[Col_CABLEID_INDEX].Trim(new char[] { '"' });
+			m_csvTraceData.CableID = CSVText(strSplit[Col_CABLEID_INDEX]);
 			
 			m_csvTraceData.Date = strSplit[Col_DATE_INDEX].Trim(new char[] { '"' });
 			if(m_csvTraceData.Date == "")
@@ -511,7 +511,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				"ReadParameterDataForTDR2000_2",
 				"Before m_csvTraceData.Note = strSplit[Col_NOTES_INDEX].Trim(new char[] { '\"' });");
 
-			m_csvTraceData.Note = strSplit[Col_NOTES_INDEX].Trim(new char[] { '\"' });
+			m_csvTraceData.Note = CSVText(strSplit[Col_NOTES_INDEX]);
 
 			m_csvTraceData.ZeroOffset = Convert.ToInt32(strSplit[Col_ZEROOFFSET_INDEX].Trim(new char[] { '\r' }).Trim(new char[] { '\"' }));
 
@@ -660,6 +660,51 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 		}
 
 		/// <summary>
+		/// Splits on the separator except inside a quoted cell, where a doubled quote stands for one
+		/// quote. A quote opens a cell only at the cell's start, so a lone quote inside a cell stays
+		/// text. Each part keeps its quotes.
+		/// </summary>
+		private static string[] SplitCSV(string strText, char chSeparator)
+		{
+			ArrayList lstParts = new ArrayList();
+			bool bQuoted = false;
+			int iStart = 0;
+
+			for(int i = 0; i < strText.Length; i++)
+			{
+				if(strText[i] == '"' && bQuoted && i + 1 < strText.Length && strText[i + 1] == '"')
+				{
+					i++;
+				}
+				else if(strText[i] == '"' && (bQuoted || i == iStart || strText[i - 1] == ','))
+				{
+					bQuoted = !bQuoted;
+				}
+				else if(strText[i] == chSeparator && !bQuoted)
+				{
+					lstParts.Add(strText.Substring(iStart, i - iStart));
+					iStart = i + 1;
+				}
+			}
+			lstParts.Add(strText.Substring(iStart));
+
+			return (string[])lstParts.ToArray(typeof(string));
+		}
+
+		/// <summary>
+		/// The text of a cell: a quoted cell loses its enclosing quotes and each doubled quote in it
+		/// is read as one.
+		/// </summary>
+		private static string CSVText(string strCell)
+		{
+			if(strCell.Length > 1 && strCell[0] == '"' && strCell[strCell.Length - 1] == '"')
+			{
+				strCell = strCell.Substring(1, strCell.Length - 2).Replace("\"\"", "\"");
+			}
+			return strCell;
+		}
+
+		/// <summary>
 		/// Parses content loaded by OpenCSVFileForRead. Line 0 is the header. A BYTE value of "1"
 		/// starts a new trace; every other row is a sample of the current trace.
 		/// </summary>
@@ -684,8 +729,9 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 				strData = m_strReader.ReadToEnd();
 
 				// Splitting on '\n' alone leaves a trailing '\r' on each line. Only the last cell
-				// of a row needs it trimmed, which is why the readers trim '\r' there.
-				strCSVData = strData.Split(new char[] { '\n' });
+				// of a row needs it trimmed, which is why the readers trim '\r' there. A line break
+				// inside a quoted note stays in its line.
+				strCSVData = SplitCSV(strData, '\n');
 
 				iLength = strCSVData.Length;
 
@@ -700,7 +746,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 
                     // Process every data line of csv file
 
-                    strSplit = strDataLine.Split(new char[] { ',' });
+                    strSplit = SplitCSV(strDataLine, ',');
                     // A row with no comma, such as an empty final line, closes the current trace
                     // and ends parsing.
                     if (strSplit.Length == 1)
@@ -853,7 +899,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			strBuilder.Append("\"0\",");
 
 			// CableID
-			strBuilder.Append("\"" + Row["CableID"].ToString() + "\",");
+			strBuilder.Append("\"" + Row["CableID"].ToString().Replace("\"", "\"\"") + "\",");
 
 			// Date -- LastModified
 			strLastModified = "";
@@ -862,7 +908,7 @@ namespace Dalleno.Tornado.Desktop.ClassLibrary.Managers
 			strBuilder.Append("\"" + strLastModified + "\",");
 
 			// Notes
-			strBuilder.Append("\"" + Row["Note"].ToString() + "\",");
+			strBuilder.Append("\"" + Row["Note"].ToString().Replace("\"", "\"\"") + "\",");
 
 			// ZeroOffSet
 			strBuilder.Append("\"" + Row["ZeroOffset"].ToString() + "\",");
