@@ -862,7 +862,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				drEquipment["PrimaryVersionKey"]			= equipment.PrimaryVersionKey	;
 				drEquipment["SecondaryVersionKey"]			= equipment.SecondaryVersionKey	;
 				drEquipment["AdaptorPrimaryVersionKey"]		= equipment.AdaptorPrimaryVersionKey;
-				drEquipment["AdpatorSecondaryVersionKey"]	= equipment.AdaptorSecondaryVersionKey;
+				drEquipment["AdaptorSecondaryVersionKey"]	= equipment.AdaptorSecondaryVersionKey;
 				drEquipment["PrimaryName"]					= equipment.PrimaryName	;
 				drEquipment["SecondaryName"]				= equipment.SecondaryName	;
 				drEquipment["AdaptorPrimaryName"]			= equipment.AdaptorPrimaryName;
@@ -916,7 +916,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                 drEquipment["PrimaryVersionKey"]			= equipment.PrimaryVersionKey;
                 drEquipment["SecondaryVersionKey"]			= equipment.SecondaryVersionKey;
                 drEquipment["AdaptorPrimaryVersionKey"]		= equipment.AdaptorPrimaryVersionKey;
-                drEquipment["AdpatorSecondaryVersionKey"]	= equipment.AdaptorSecondaryVersionKey;
+                drEquipment["AdaptorSecondaryVersionKey"]	= equipment.AdaptorSecondaryVersionKey;
                 drEquipment["PrimaryName"]					= equipment.PrimaryName;
                 drEquipment["SecondaryName"]				= equipment.SecondaryName;
                 drEquipment["AdaptorPrimaryName"]			= equipment.AdaptorPrimaryName;

@@ -242,7 +242,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
                                       (limit.Obsolete?1:0) + "," + 
                                       limit.CableMediaTypeEnum + ",'" + 
                                       limit.Comment.ToString().Replace("'", "''") + "','" + 
-                                      limit.LastModified.ToLongTimeString() + "'," + 
+                                      limit.LastModified.ToString() + "'," + 
                                       limit.OriginTypeEnum + ",'" + 
                                       limit.Name.ToString().Replace("'", "''") + "')";
 
@@ -317,9 +317,9 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
             }
             finally
             {
-                // The Limit table of the transact data set is cleared after each call, whether the
-                // delete succeeded or failed.
-                transactTpDataSet.Tables["Limit"].Rows.Clear();
+                // The TwistedPairLimit table of the transact data set is cleared after each call,
+                // whether the delete succeeded or failed.
+                transactTpDataSet.Tables["TwistedPairLimit"].Rows.Clear();
             }
 
             return result;

@@ -33,7 +33,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
                     limit = new TwistedPairLimitLineFormula();
                     limit.TwistedPairLimitLineFormulaKey = new Oid(reader["TwistedPairLimitLineFormulaKey"].ToString());
                     limit.TwistedPairLimitKey = new Oid(reader["TwistedPairLimitKey"].ToString());
-                                        limit.StopFrequency = (float) reader["StopFrequency"];
+                                        limit.StopFrequency = (float) (double) reader["StopFrequency"];
                                         limit.FormulaEnum = (int) reader["FormulaEnum"];
                                         limit.UsedForEvaluation = (bool) reader["UsedForEvaluation"];
                     if(reader["Coefficient1"] != System.DBNull.Value) {limit.Coefficient1 = (float) (double) reader["Coefficient1"];}
@@ -366,7 +366,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-				string SQL = "select * from TwistedPairAutotestQuickPicks where TwistedPairProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
+				string SQL = "select * from TwistedPairAutotestQuickPick where TwistedPairProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
@@ -374,8 +374,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				TwistedPairAutotestQuickPickList.Clear();
 				while(reader.Read()){
 					TwistedPairAutotestQuickPick autotestQuickPick = new TwistedPairAutotestQuickPick();
-					autotestQuickPick.TwistedPairProjectKey = new Oid(reader["TwistedPairProjectQuickPick"].ToString());
-					autotestQuickPick.TwistedPairAutotestKey = new Oid(reader["TwistedPairAutotestQuickPick"].ToString());
+					autotestQuickPick.TwistedPairProjectKey = new Oid(reader["TwistedPairProjectKey"].ToString());
+					autotestQuickPick.TwistedPairAutotestKey = new Oid(reader["TwistedPairAutotestKey"].ToString());
 					TwistedPairAutotestQuickPickList.Add(autotestQuickPick);
 				}
 				reader.Close();
@@ -449,7 +449,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-				string SQL = "select * from CableQuickPicks where ProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
+				string SQL = "select * from CableQuickPick where ProjectKey = '" + project.ProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
@@ -457,8 +457,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				CableQuickPickList.Clear();
 				while(reader.Read()){
 					CableQuickPick cableQuickPick = new CableQuickPick();
-					cableQuickPick.ProjectKey = new Oid(reader["ProjectQuickPick"].ToString());
-					cableQuickPick.CableKey = new Oid(reader["CableQuickPick"].ToString());
+					cableQuickPick.ProjectKey = new Oid(reader["ProjectKey"].ToString());
+					cableQuickPick.CableKey = new Oid(reader["CableKey"].ToString());
 					CableQuickPickList.Add(cableQuickPick);
 				}
 				reader.Close();
@@ -531,7 +531,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 			GenericDbDataReader reader = null;
 			try{
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-				string SQL = "select * from TwistedPairCableQuickPicks where TwistedPairProjectKey = '" + project.TwistedPairProjectKey.OidToShortString() + "'";
+				string SQL = "select * from TwistedPairCableQuickPick where TwistedPairProjectKey = '" + project.TwistedPairProjectKey.OidToShortString() + "'";
 				this._LastUsedSQL = SQL;
 				command.CommandText  = SQL  ;
 				command.Connection = connection;
@@ -539,8 +539,8 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				TwistedPairCableQuickPickList.Clear();
 				while(reader.Read()){
 					TwistedPairCableQuickPick cableQuickPick = new TwistedPairCableQuickPick();
-					cableQuickPick.TwistedPairProjectKey = new Oid(reader["TwistedPairProjectQuickPick"].ToString());
-					cableQuickPick.TwistedPairCableKey = new Oid(reader["TwistedPairCableQuickPick"].ToString());
+					cableQuickPick.TwistedPairProjectKey = new Oid(reader["TwistedPairProjectKey"].ToString());
+					cableQuickPick.TwistedPairCableKey = new Oid(reader["TwistedPairCableKey"].ToString());
 					TwistedPairCableQuickPickList.Add(cableQuickPick);
 				}
 				reader.Close();
@@ -665,17 +665,17 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 			try{
 				
                 System.Data.DataRow dr;
-                dr = this.transactTpDataSet.Tables["CertificationResult"].NewRow();
+                dr = this.transactTpDataSet.Tables["CertificationResults"].NewRow();
                 dr["CertificationResultKey"] = certificationResult.CertificationResultKey;
-                this.transactTpDataSet.Tables["CertificationResult"].Rows.Add(dr);
+                this.transactTpDataSet.Tables["CertificationResults"].Rows.Add(dr);
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
-                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("CertificationResult", 0, 0);
+                command.CommandText  = this.sqlGenerator.GenerateDeleteSQLStatement("CertificationResults", 0, 0);
 				command.ExecuteNonQuery();
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
 				retval = false;
-			}finally {this.transactTpDataSet.Tables["CertificationResult"].Rows.Clear();}
+			}finally {this.transactTpDataSet.Tables["CertificationResults"].Rows.Clear();}
 
 			return retval;
 		}

@@ -6,6 +6,7 @@ using Dalleno.Tornado.Common.ClassLibrary;
 using Dalleno.Tornado.Common.ClassLibrary.Interfaces;
 using Dalleno.Tornado.Common.ClassLibrary.TpDataTypes;
 using Dalleno.Tornado.Common.DataAccess;
+using Dalleno.Tornado.Common.DataAccess.Database;
 using Dalleno.Tornado.Common.DataAccess.Database.DBUtility;
 using Dalleno.Tornado.Common.KeyGenerator;
 using Xunit;
@@ -153,7 +154,7 @@ namespace Dalleno.Tornado.Tests
         }
 
         [Fact]
-        public void CableAndLimitAreAdded()
+        public void CableAndLimitAreAddedAndTheLimitDeleted()
         {
             ITpDataStorageSystem storage = OpenStorage();
             Cable cable = new TwistedPairCable();
@@ -167,6 +168,7 @@ namespace Dalleno.Tornado.Tests
             limit.Name = "Cat6 Channel";
             limit.MeasurementType = MeasurementTypeEnum.NEXT;
             limit.OneMeterNormalized = true;
+            limit.LastModified = new DateTime(2020, 3, 14, 9, 26, 53);
             Assert.True(storage.AddTwistedPairLimit(ref limit), storage.GetLastErrorMessage());
             TwistedPairLimit read = new TwistedPairLimit();
             read.TwistedPairLimitKey = limit.TwistedPairLimitKey;
@@ -175,6 +177,71 @@ namespace Dalleno.Tornado.Tests
             Assert.Equal(MeasurementTypeEnum.NEXT, read.MeasurementType);
             Assert.True(read.OneMeterNormalized);
             Assert.False(read.Obsolete);
+            Assert.Equal(new DateTime(2020, 3, 14, 9, 26, 53), read.LastModified);
+
+            TwistedPairLimitLineFormula formula = new TwistedPairLimitLineFormula();
+            formula.TwistedPairLimitKey = limit.TwistedPairLimitKey;
+            formula.StopFrequency = 250;
+            Assert.True(storage.AddTwistedPairLimitLineFormula(ref formula), storage.GetLastErrorMessage());
+            TwistedPairLimitLineFormula readFormula = new TwistedPairLimitLineFormula();
+            Assert.True(storage.RetrieveTwistedPairLimitLineFormula(ref readFormula), storage.GetLastErrorMessage());
+            Assert.Equal(250f, readFormula.StopFrequency);
+
+            Assert.True(storage.DeleteTwistedPairLimit(ref limit), storage.GetLastErrorMessage());
+            ArrayList limits = new ArrayList();
+            Assert.True(storage.RetrieveTwistedPairLimits(ref limits), storage.GetLastErrorMessage());
+            Assert.Empty(limits);
+        }
+
+        [Fact]
+        public void EquipmentIsAddedAndUpdated()
+        {
+            ITpDataStorageSystem storage = OpenStorage();
+            Equipment equipment = new Equipment();
+            equipment.PrimarySerialNumber = "SN-1";
+            Assert.True(storage.AddEquipment(ref equipment), storage.GetLastErrorMessage());
+            Assert.Equal(1L, TestSql.ReadRow("SELECT COUNT(*) AS N FROM Equipment WHERE PrimarySerialNumber = @0", "SN-1")["N"]);
+
+            Equipment stored = new Equipment();
+            TestSql.Execute("INSERT INTO Equipment (EquipmentKey, PrimarySerialNumber) VALUES (@0, @1)", stored.EquipmentKey.OidToShortString(), "SN-2");
+            stored.PrimarySerialNumber = "SN-3";
+            Assert.True(storage.UpdateEquipment(ref stored), storage.GetLastErrorMessage());
+            Assert.Equal("SN-3", TestSql.ReadRow("SELECT PrimarySerialNumber FROM Equipment WHERE EquipmentKey = @0", stored.EquipmentKey.OidToShortString())["PrimarySerialNumber"]);
+        }
+
+        [Fact]
+        public void QuickPicksAreReadBack()
+        {
+            ITpDataStorageSystem storage = OpenStorage();
+            TpDatabaseDataAccess database = (TpDatabaseDataAccess)storage;
+            Project project = new Project();
+            Assert.True(storage.AddProject(ref project), storage.GetLastErrorMessage());
+            ArrayList picks = new ArrayList();
+
+            CableQuickPick cablePick = new CableQuickPick();
+            cablePick.ProjectKey = project.ProjectKey;
+            Assert.True(storage.AddCableQuickPick(ref cablePick), storage.GetLastErrorMessage());
+            Assert.True(storage.RetrieveCableQuickPicks(ref picks, ref project), storage.GetLastErrorMessage());
+            Assert.Equal(cablePick.CableKey.OidToShortString(), ((CableQuickPick)Assert.Single(picks)).CableKey.OidToShortString());
+
+            TwistedPairProject tpProject = new TwistedPairProject();
+            TwistedPairCableQuickPick tpCablePick = new TwistedPairCableQuickPick();
+            tpCablePick.TwistedPairProjectKey = tpProject.TwistedPairProjectKey;
+            Assert.True(database.AddTwistedPairCableQuickPick(ref tpCablePick), storage.GetLastErrorMessage());
+            Assert.True(database.RetrieveTwistedPairCableQuickPicks(ref picks, ref tpProject), storage.GetLastErrorMessage());
+            Assert.Equal(tpCablePick.TwistedPairCableKey.OidToShortString(), ((TwistedPairCableQuickPick)Assert.Single(picks)).TwistedPairCableKey.OidToShortString());
+
+            Assert.True(storage.RetrieveTwistedPairAutotestQuickPicks(ref picks, ref project), storage.GetLastErrorMessage());
+        }
+
+        [Fact]
+        public void CertificationResultIsDeleted()
+        {
+            TpDatabaseDataAccess storage = (TpDatabaseDataAccess)OpenStorage();
+            CertificationResult result = new CertificationResult();
+            TestSql.Execute("INSERT INTO CertificationResults (CertificationResultKey) VALUES (@0)", result.CertificationResultKey.OidToShortString());
+            Assert.True(storage.DeleteCertificationResult(ref result), storage.GetLastErrorMessage());
+            Assert.Equal(0L, TestSql.ReadRow("SELECT COUNT(*) AS N FROM CertificationResults")["N"]);
         }
 
         [Fact]
