@@ -81,7 +81,11 @@ public enum UniqueKeyType
     TwistedPairAutotestKey,
     TwistPairAutotestMeasurementKey,
     TwistedPairFullSweepResult,
-    ENDPOINTTREE_TABLE
+    ENDPOINTTREE_TABLE,
+    EndpointTreeItemKey,
+    EndpointTreeItemInformationKey,
+    EquipmentKey,
+    AutotestSummaryKey
 }
 
 #endregion

@@ -567,7 +567,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sqlGenerator.GenerateInsertSQLStatement("EndpointTreeItemInformation", 0, 0);
 				command.ExecuteNonQuery();
 
-				endpointTreeItemInformation.EndpointTreeItemInformationKey = RetrieveLastUniqueKey(UniqueKeyType.ENDPOINTTREE_TABLE);
+				endpointTreeItemInformation.EndpointTreeItemInformationKey = RetrieveLastUniqueKey(UniqueKeyType.EndpointTreeItemInformationKey);
 				Return = true;				
 			}
 
@@ -716,7 +716,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sqlGenerator.GenerateInsertSQLStatement("EndpointTreeItems", 0, 0);
 				command.ExecuteNonQuery();
 
-				endpointTreeItem.EndpointTreeItemKey = RetrieveLastUniqueKey(UniqueKeyType.ENDPOINTTREE_TABLE);
+				endpointTreeItem.EndpointTreeItemKey = RetrieveLastUniqueKey(UniqueKeyType.EndpointTreeItemKey);
 				Return = true;				
 			}
 
@@ -882,7 +882,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database
 				command.CommandText = sqlGenerator.GenerateInsertSQLStatement("Equipment", 0, 0);
 				command.ExecuteNonQuery();
 
-				equipment.EquipmentKey = RetrieveLastUniqueKey(UniqueKeyType.ENDPOINTTREE_TABLE);
+				equipment.EquipmentKey = RetrieveLastUniqueKey(UniqueKeyType.EquipmentKey);
 				Return = true;				
 			}
 

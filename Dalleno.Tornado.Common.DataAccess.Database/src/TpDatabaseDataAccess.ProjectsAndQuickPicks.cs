@@ -575,7 +575,7 @@ namespace Dalleno.Tornado.Common.DataAccess.Database {
 				if(this.connection.State == ConnectionState.Closed){this.connection.Open();}
                 command.CommandText  = this.sqlGenerator.GenerateInsertSQLStatement("AutotestSummary", 0, 0);
                 command.ExecuteNonQuery();
-                autotestSummary.AutotestSummaryKey = this.RetrieveLastUniqueKey(UniqueKeyType.ProductKey);
+                autotestSummary.AutotestSummaryKey = this.RetrieveLastUniqueKey(UniqueKeyType.AutotestSummaryKey);
 				retval = true;
 			}catch(Exception E){
 				this.LastErrorMessage = E.Message;
