@@ -62,15 +62,9 @@ namespace Dalleno.Tornado.Tests
         {
             ManagerApplicationManager app = FormsTests.OpenApp();
             AddProjects(app);
-            DBMergeProject form = new DBMergeProject(app, ListAllOr.ShowForOneProject);
-            form.Show();
-            ((ComboBox)FormsTests.Field(form, "cboTarget")).SelectedIndex = 1;
-            bool merged = false;
 
-            string shown = FormsTests.CloseMessageBoxes(() => merged = (bool)FormsTests.Call(form, "OnOK"));
-            form.Close();
+            Merge(app);
 
-            Assert.True(merged, shown);
             DataRow moved = TestSql.ReadRow("Select Count(*) As N, Sum(ProjectKey = @0), Sum(CertificationResultKey In (@1, @2)) From CertificationResults", Key(2), Key(11), Key(12));
             Assert.Equal(new long[] { 2, 2, 0 }, moved.ItemArray.Select(Convert.ToInt64).ToArray());
             Assert.Equal(2L, Convert.ToInt64(TestSql.ReadRow("Select Count(*) From TwistedPairNoiseResult l Join TwistedPairCertificationResult t On t.TwistedPairCertificationResultKey = l.TwistedPairCertificationResultKey Join CertificationResults c On c.CertificationResultKey = t.CertificationResultKey Where c.ProjectKey = @0", Key(2))[0]));
